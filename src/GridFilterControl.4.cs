@@ -1,0 +1,252 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+public sealed partial class GridFilterControl : UserControl
+{
+    void ValidatePolicies(object sender, EventArgs e)
+    {
+        loadingButton.Dock = DockStyle.Fill;
+        loadingButton.Visible = true;
+        editButton.Enabled = false;
+        filterPanel.Enabled = false;
+        buttonPanel.Enabled = false;
+        clearButton.Enabled = false;
+        cancelButton.Enabled = false;
+        // The second OrderBy is stable, so approved policies end up sorted by PoliceNo, with
+        // Dosyano only breaking ties between equal policy numbers.
+        foreach (var bs in Policies.Where(q => q.Onayli == true).OrderBy(a => a.Dosyano).OrderBy(a => a.PoliceNo))
+        {
+            try
+            {
+                // Clear the log first so each run reports this pass's findings only, without
+                // piling on earlier messages.
+                bs.HataLog = string.Empty;
+                if (bs.AcenteID > 1)
+                {
+                    // If no agency matches AcenteID, FirstOrDefault returns null and reading
+                    // KomisyonDagilimi throws. The catch below then records the generic message
+                    // for that policy.
+                    var ass = AppData.Agencies.Where(a => a.AcenteID == bs.AcenteID).FirstOrDefault();
+                    bs.DKomisyon = CalculateCommission(bs.Komisyon, bs.NetPrim, ass.KomisyonDagilimi, bs.SirketKodu, bs.AcenteNo, bs.BransNo);
+                }
+                // This is an else-if chain, so a policy gets at most one message per pass: the
+                // first rule it fails, in this order.
+                if (bs.AcenteID > 1 && bs.BrutPrim != 0 && bs.DKomisyon == 0)
+                {
+                    bs.HataLog += "Dağıtılmış Komisyon Değeri Sıfıra Eşittir. " + Environment.NewLine;
+                }
+                else if (bs.BransNo == 19)
+                {
+                    bs.HataLog += "Trafik Branşına Ait Police Veri Havuzu Üzerinden Değiştirilemez.." + Environment.NewLine;
+                }
+                else if (bs.TCVergiNo == string.Empty || bs.SigortaEttirenTCVergi == string.Empty || bs.TCVergiNo == null || bs.SigortaEttirenTCVergi == null)
+                {
+                    bs.HataLog += "Veri Tabanında Sigorta Ettiren ve Sigortalıların  TC ve Vergi No Verilerinde Hata Var... " + Environment.NewLine;
+                }
+                else if (bs.SigortaEttirenAdi == string.Empty || bs.SigortaliAdi == string.Empty || bs.SigortaEttirenAdi == null || bs.SigortaliAdi == null)
+                {
+                    bs.HataLog += "Veri Tabanında Sigorta Ettiren ve Sigortalıların Ad Verilerinde Hata Var... " + Environment.NewLine;
+                }
+            }
+            catch
+            {
+                bs.HataLog += "Hata Ayrıntısı Belirlenemedi..... " + Environment.NewLine;
+            }
+        }
+
+        var ProperityClient0 = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
+        ProperityClient0.HavuzHataKontrolDuzeltCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzHataKontrolDuzeltCompletedEventArgs>(OnValidationCompleted);
+        // All approved policies are sent, including those that just got a message. The correction
+        // call does not wait for the loop's results beyond what it places in HataLog.
+        ProperityClient0.HavuzHataKontrolDuzeltAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Policies.Where(a => a.Onayli).ToList());
+    }
+    void OnValidationCompleted(object sender, TransferLibrary.ServicePolice.HavuzHataKontrolDuzeltCompletedEventArgs e)
+    {
+        // The pool is reloaded only when the service reports a result above zero. Otherwise the
+        // grid keeps its current rows.
+        if (e.Result > 0)
+        {
+            RefreshPolicyPool();
+        }
+    }
+    void OnSearchKeyDown(object sender, KeyEventArgs e)
+    {
+        if (e.KeyCode == Keys.Enter)
+        {
+            RefreshPolicyPool();
+        }
+    }
+    void OnSelectCustomerClick(object sender, EventArgs e)
+    {
+        SearchDialog search = new SearchDialog();
+        search.ShowDialog();
+        // A MusID above zero means a customer was chosen in the dialog. Otherwise the current
+        // fields stay as they are.
+        if (search.SelectedCustomer.MusID > 0)
+        {
+            codeTextBox.Text = search.SelectedCustomer.MusteriAdi;
+            codeTextBox.Tag = search.SelectedCustomer.MusID.ToString();
+            agencyDropDown.SelectedValue = search.SelectedCustomer.AcenteID;
+        }
+    }
+    void OnCustomerNameTextChanged(object sender, EventArgs e)
+    {
+        // Clearing the name also drops the stored customer id, so no customer stays selected
+        // behind an empty box.
+        if (codeTextBox.Text == string.Empty)
+        {
+            codeTextBox.Tag = string.Empty;
+        }
+    }
+    void SavePolicyToPool(object sender, EventArgs e)
+    {
+        try
+        {
+            int policeId = int.Parse(policyGrid.CurrentRow.Cells[jp.jur(-1422769599)].Value.ToString());
+            PolicyForm st = new PolicyForm();
+            st.PoolPolicy = Policies.FirstOrDefault(a => a.PoliceID == policeId);
+
+            if (st.PoolPolicy != null)
+            {
+                try
+                {
+                    CurrencyPickerForm kur1 = new CurrencyPickerForm();
+                    kur1.LoadRates(st.PoolPolicy.TanzimTarihi, st.PoolPolicy.DovizTipi);
+                    kur1.ShowDialog();
+                    // If the dialog is closed without confirming, the policy's stored rate is used
+                    // for the conversion.
+                    if (kur1.IsConfirmed) { st.PoolPolicy.Kur = kur1.SelectedAmount; }
+                    // Each amount is multiplied by the rate as a float, converted to decimal and
+                    // rounded to 2 places. For example, 100 at a rate of 30.5 gives 3050.00.
+                    st.PoolPolicy.NetPrim = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.NetPrim * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.BrutPrim = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.BrutPrim * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.Komisyon = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.Komisyon * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.AKomisyon = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.AKomisyon * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.GiderVergisi = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.GiderVergisi * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.YSV = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.YSV * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.TrafikGelistirmeFonu = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.TrafikGelistirmeFonu * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.GuvenceHesapPayi = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.GuvenceHesapPayi * st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.AKomisyonTL = st.PoolPolicy.Komisyon;
+                    st.PoolPolicy.NetPrimTL = st.PoolPolicy.NetPrim;
+                    st.PoolPolicy.BrutPrimTL = st.PoolPolicy.BrutPrim;
+                    st.PoolPolicy.KomisyonTL = st.PoolPolicy.Komisyon;
+                    st.PoolPolicy.GiderVergisiTL = st.PoolPolicy.GiderVergisi;
+                    st.PoolPolicy.YSVTL = st.PoolPolicy.YSV;
+                    st.PoolPolicy.TrafikGelistirmeFonuTL = st.PoolPolicy.TrafikGelistirmeFonu;
+                    st.PoolPolicy.GuvenceHesapPayiTL = st.PoolPolicy.GuvenceHesapPayi;
+                    // After conversion the amounts are in local currency, so the currency is
+                    // switched and the rate set to 1. Saving again then leaves the amounts
+                    // unchanged.
+                    st.PoolPolicy.DovizTipi = jp.jur(-1422754709);
+                    st.PoolPolicy.Kur = 1;
+                }
+                catch
+                {
+
+                }
+
+                var ProperityClient0 = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
+                bool PrimMalEticaret = false;
+                // The reconciliation check runs only for agencies with AcenteID above 1. For the
+                // rest, PrimMalEticaret stays false and the save always goes ahead.
+                if (st.PoolPolicy.AcenteID > 1)
+                {
+                    PrimMalEticaret = ProperityClient0.KaynakMutabakatKontrol(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, st.PoolPolicy.Ay, st.PoolPolicy.Yil, 0, st.PoolPolicy.AcenteID);
+                }
+                // When the check returns true for the month and year, nothing is saved and no
+                // refresh follows.
+                if (!PrimMalEticaret)
+                {
+                    ProperityClient0.HavuzKaydetCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzKaydetCompletedEventArgs>(OnSaveCompleted);
+                    ProperityClient0.HavuzKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, st.PoolPolicy);
+                }
+            }
+        }
+        catch
+        {
+        }
+    }
+    void OnSaveCompleted(object sender, TransferLibrary.ServicePolice.HavuzKaydetCompletedEventArgs e)
+    {
+        RefreshPolicyPool();
+    }
+    void OnStateChanged2(object sender, Telerik.WinControls.UI.StateChangedEventArgs e)
+    {
+        RefreshFilterIcon();
+    }
+    void OnNoOpClick(object sender, EventArgs e)
+    {
+
+    }
+    void OnCurrentRowChanged(object sender, Telerik.WinControls.UI.CurrentRowChangedEventArgs e)
+    {
+
+    }
+    void OnGridCellClick(object sender, Telerik.WinControls.UI.GridViewCellEventArgs e)
+    {
+        try
+        {
+            // Reset before reading the grid, so a failed cast below leaves the flag false rather
+            // than stale.
+            checkDuplicateNumbers = false;
+            if (fillFromGridCheckBox.Checked)
+            {
+                codeTextBox.Text = (string)policyGrid.CurrentRow.Cells[jp.jur(-1422757650)].Value;
+                codeTextBox.Tag = policyGrid.CurrentRow.Cells[jp.jur(-1422757298)].Value;
+                // Duplicate checking is turned on only when the row's value in that cell is a
+                // positive number.
+                checkDuplicateNumbers = (int)policyGrid.CurrentRow.Cells[jp.jur(-1422757298)].Value > 0;
+            }
+        }
+        catch
+        {
+        }
+    }
+    private void OnPanelPaint(object sender, PaintEventArgs e)
+    {
+
+    }
+    void OnNoOpLoad(object sender, EventArgs e)
+    {
+
+    }
+    void OnCheckPoliceTypeClick(object sender, EventArgs e)
+    {
+        try
+        {
+            loadingButton.Dock = DockStyle.Fill;
+            loadingButton.Visible = true;
+            // With no agency selected, 0 is sent to the service.
+            int AcenteID = agencyDropDown.SelectedValue == null ? 0 : int.Parse(agencyDropDown.SelectedValue.ToString());
+            var ProperityClient0 = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
+            ProperityClient0.PoliceTuruKontrolCompleted += new EventHandler<TransferLibrary.ServicePolice.PoliceTuruKontrolCompletedEventArgs>(OnPoliceTypeCheckCompleted);
+            ProperityClient0.PoliceTuruKontrolAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value.Date, endDatePicker.Value.Date, AcenteID);
+        }
+        catch
+        {
+            loadingButton.Visible = false;
+        }
+    }
+    void OnPoliceTypeCheckCompleted(object sender, TransferLibrary.ServicePolice.PoliceTuruKontrolCompletedEventArgs e)
+    {
+        try
+        {
+            // Reading Result rethrows any error from the service call. The catch swallows it so
+            // the loader below is still hidden.
+            var a = e.Result;
+        }
+        catch { }
+        loadingButton.Visible = false;
+    }
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+}

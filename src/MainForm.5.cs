@@ -1,0 +1,728 @@
+using System;
+using System.Collections.Generic; 
+using Microsoft.Win32;
+using System.Reflection;
+using System.Diagnostics;
+using System.Data;
+using System.IO;
+using System.IO.IsolatedStorage;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
+using Telerik.WinControls.UI;
+
+public sealed partial class MainForm : RadForm
+{
+    /// <summary>
+    /// Handles files dropped on the main form. Each path is routed by its name: "pdf" anywhere
+    /// opens a policy, ".xml"/".XML" and ".xls" look up an insurer code and offer to register it.
+    /// One path can match more than one branch.
+    /// </summary>
+    private void ProcessDroppedFiles(object h, DragEventArgs p )
+	{ 
+		if (p.Data.GetDataPresent (  DataFormats.FileDrop ) )
+		{
+			string[] files;
+			 
+			files = (string[])p.Data.GetData (  DataFormats.FileDrop );
+            XDocument document;
+            string companyCode = string.Empty;
+            string pdfText, tramerNo, tramerPart, checkDigit, documentType;
+            int row;
+			string lastCompanyCode  =   string.Empty;
+            int start, end;
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate company;
+            Microsoft.Office.Interop.Excel.Range range;
+            string headerText, cellText;
+ 
+
+			foreach( string path   in files )
+			{
+                if (System.IO.File.Exists(path))
+                {
+              
+				// The test is on the whole path, not only the extension, so a folder or file name
+				// that contains "pdf" also lands here.
+				if ( path.IndexOf( "pdf" )  >  - 1   )
+				{
+
+
+					// Any failure while reading or parsing a PDF is swallowed, and the loop moves
+					// on to the next branch or file.
+					try
+					{
+						byte[] content    = System.IO.File.ReadAllBytes( path );
+						pdfText  = AppData.ExtractPdfText( content  );
+						documentType  =    string.Empty    ;
+						tramerNo  =   string.Empty    ;
+						tramerPart  =   string.Empty    ;
+						checkDigit  =   string.Empty    ;
+						
+						// The document type decides which label the line scan looks for. If
+						// neither phrase is found, the type stays empty and no Tramer number is
+						// ever taken, so the PDF is skipped without a message.
+						if (pdfText.IndexOf(  "Günlü" + "k Tam Kasko" )  >  - 1   )
+						{
+							documentType  =   "KaskoPdf"    ;
+						}
+						else if (pdfText.IndexOf(  "700 Günlük Kasko" )  >  - 1   ) 
+						{ 
+							documentType  =   "ktk-belge"    ;
+						}
+ 
+
+                        // Splitting only on "\n" leaves a trailing "\r" on Windows line endings.
+                        // That is why the KaskoPdf branch strips "\r" from the values it extracts.
+                        string[] lines = pdfText.Split(new string[] { "\n" },StringSplitOptions.None );
+
+                        foreach (string line  in lines )
+						{
+							// A failed parse on one line is ignored, and scanning continues with
+							// the next line.
+							try
+							{
+								// Once a Tramer number is set, the remaining lines are not parsed
+								// again. The check below then opens the form right away.
+								if ( tramerNo == string.Empty   )
+								{
+									if ( documentType  == "ktk-belge"   )
+									{
+
+
+										if (  line.IndexOf(  "Tramer No" )  >  - 1   )
+										{
+											// The start offset is the label position plus 2, not
+											// plus the label length. The substring taken here
+											// therefore begins inside the label text.
+											start  = line.IndexOf(  "Tramer No" ) + 2   ;
+											end  = line.IndexOf(  "-" , start );
+											// This search starts at the first dash itself, so it
+											// finds that same dash. The part substring is then
+											// measured from that position.
+											int secondDash = line.IndexOf(  "-" , end );
+                                            tramerNo  = line.Substring(start,end-start);
+											tramerPart  = line.Substring(end + 1 , secondDash - end +1);
+											checkDigit  = line.Substring(secondDash + 1 , 1);
+										}
+										else if (  line.IndexOf(  "Tramer Barkodu" )  >  - 1   )
+										{
+											start  = line.IndexOf(  "Tramer Barkodu" ) + 2   ;
+											end  = line.IndexOf(  "-" , start );
+											int secondDash = line.IndexOf(  "-" , end );
+                                            tramerNo  = line.Substring(start,end-start);
+											tramerPart  = line.Substring(end + 1 , secondDash - end +1);
+											checkDigit  = line.Substring(secondDash + 1 , 1);
+										}
+ 
+
+									}
+									else if (  documentType  == "KaskoPdf"   )
+									{
+
+										// The trigger is a line-level match, but the value is read
+										// from the whole text, starting at the first "Tramer
+										// Numarası" in the document.
+										if (  line.IndexOf(  "Tam Kask" + "o Sigorta Poliçe Numarası" )  >  - 1  && pdfText.IndexOf(  "Tramer" + " Numarası" )  >  - 1   )
+										{
+											int labelIndex = pdfText.IndexOf(  "Tramer Numarası" );
+											start = pdfText.IndexOf(  "-" , labelIndex ) + 1 ;
+											end = pdfText.IndexOf(  " " , start ) ;
+											tramerNo  = pdfText.Substring(start , end-start).Replace("-","").Replace("\r","");
+											// The single digit right after the number, minus one.
+											// For example, a digit 3 gives part "2". A non-digit
+											// throws, and the catch around this line leaves the
+											// number unset.
+											tramerPart  = (int.Parse(pdfText.Substring(end+1 ,1))-1).ToString();
+											checkDigit   = "0"   ;
+										} 
+										if (  line.IndexOf(  "Tramer Numaras" + "ı" )  >  - 1  && pdfText.IndexOf(  "TRMR" )  >  - 1   )
+										{ 
+											// Takes a 30-character window from "TRMR", splits it
+											// on spaces and keeps the third token with dashes
+											// removed. If the window runs past the end of the
+											// text, Substring throws and the line is skipped.
+											tramerNo  = pdfText.Substring(pdfText.IndexOf(  "TRMR" ), 30).Split(new char[]{' '})[2].Replace("-" , "").Replace("\r" , "");
+											tramerPart  = "0" ;
+											checkDigit   = "0"   ;
+										}
+
+									}
+
+								}
+							} catch
+							{
+							}
+
+
+							// The first file whose text yields a number opens the policy form
+							// modally. The handler then returns, so any remaining dropped files
+							// are never processed.
+							if (tramerNo != string.Empty )
+							{
+									PoliceForm policeForm = new PoliceForm();
+									policeForm.LoadPolicy(tramerNo , tramerPart ,checkDigit, path, content  ,  lines ,  documentType  );
+									policeForm.ShowDialog();
+									tramerNo = string.Empty;
+									tramerPart = string.Empty;
+									checkDigit = string.Empty;
+                                    return;
+								}
+							}
+						
+
+
+
+					}
+					catch
+					{
+					}
+				}
+
+				if ( path.IndexOf( ".XML" )  >  - 1  ||  path.IndexOf( ".xml" ) > -1  )
+				{
+				// Load throws on malformed XML, and no catch is present here, so the exception
+				// leaves the drop handler.
+				document = System.Xml.Linq.XDocument.Load( path );
+
+				// Each branch skips a fixed number of characters past the found position. That
+				// count is not the tag's length, so the extracted code keeps part of the tag. The
+				// first tag that matches wins, so the order of these branches matters.
+				if (  document.ToString().IndexOf(  "<innerKaskoXmlString><" )  >  - 1   )
+				{
+					start = document.ToString().IndexOf(  "<innerKaskoXmlString><" ) + 10 ;
+					end = document.ToString().IndexOf(  "></innerKaskoXmlString>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<innerTrafikXmlString>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<innerTrafikXmlString>" ) + 12 ;
+					end = document.ToString().IndexOf(  "</innerTrafikXmlString>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<innerTUMXmlString>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<innerTUMXmlString>" ) + 18 ;
+					end = document.ToString().IndexOf(  "</innerTUMXmlString>" , start );
+					companyCode  = document.ToString().Substring(start , end-start ) ;
+					}
+					else if (  document.ToString().IndexOf(  "<kaskoDegerlemeNo>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<kaskoDegerlemeNo>" ) + 8 ;
+					end = document.ToString().IndexOf(  "</kaskoDegerlemeNo>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<kaskoReasuransOrani>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<kaskoReasuransOrani>" ) + 11 ;
+					end = document.ToString().IndexOf(  "</kaskoReasuransOrani>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<companyField1>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<companyField1>" ) + 12 ;
+					end = document.ToString().IndexOf(  "</companyField1>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<companyField2>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<companyField2>" ) + 11 ;
+					end = document.ToString().IndexOf(  "</companyField2>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<tramerTaxNumber>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<tramerTaxNumber>" ) + 8 ;
+					end = document.ToString().IndexOf(  "</tramerTaxNumber>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<TaksitIndirimOrani>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<TaksitIndirimOrani>" ) + 20 ;
+					end = document.ToString().IndexOf(  "</TaksitIndirimOrani>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+					else if (  document.ToString().IndexOf(  "<TaksitSayisi>" )  >  - 1   )
+					{
+					start  = document.ToString().IndexOf(  "<TaksitSayisi>" ) + 10 ;
+					end = document.ToString().IndexOf(  "</TaksitSayisi>" , start );
+					companyCode  = document.ToString().Substring(start , end-start );
+					}
+
+					// companyCode is declared outside the loop and is never reset per file. A
+					// later file with no match reuses the code from an earlier file.
+					if (companyCode != string.Empty )
+					{
+					// A new service client is created for every lookup using the stored personnel
+					// credentials, and it is never closed here.
+					company = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint).SirketBilgisiAl(AppData.CurrentPersonel.Kullanici  , AppData.CurrentPersonel.Sifre, companyCode);
+						if ( company != null )
+						{
+							// The user is asked only when the code differs from the previous
+							// file's. A repeated code registers again without a prompt.
+							if ( lastCompanyCode != companyCode    )
+							{
+								if ( MessageBox.Show(company.SirketAdi + "   Şirketi Sisteme Entegre Olabilir. Entegre Olsun Mu ? " , "Acente Bilgi" , MessageBoxButtons.OKCancel  ) ==  DialogResult.OK   )
+								{
+								PolicyTransferJob transferJob = new PolicyTransferJob();
+								transferJob.RegisterCompany(company ,   path  );
+							}
+
+						}
+						else
+						{
+							PolicyTransferJob transferJob = new PolicyTransferJob();
+							transferJob.RegisterCompany(company ,   path  );
+							}
+
+							lastCompanyCode  = companyCode ;
+						}
+					}
+
+				}
+				 
+				// This also matches ".xlsx" and ".xlsm", because it is a substring test.
+				if (  path.IndexOf( ".xls" ) > -1  )
+				{
+					Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
+
+					Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Open(path , Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing ,Type.Missing );
+					// Worksheets are indexed from 1 in Excel interop.
+					Microsoft.Office.Interop.Excel.Worksheet sheet = workbook.Worksheets[1];
+					range = sheet.UsedRange;
+
+					// The variable is named row, but it walks header columns. The bound is strict,
+					// so the last used column is never checked. A blank header cell makes Value
+					// null, and ToString then throws.
+					for (row = 1 ; row < range.Columns.Count ; row ++)
+					{
+
+
+						headerText  = range.Cells[1, row].Value.ToString();
+						if (headerText .IndexOf( "Ye" + "nile" ) > -1  )
+						{
+							// For a renewal list, the code is the first space-separated word of
+							// the header.
+							companyCode  = headerText .Split(new char[]{' '})[0];
+							break;
+						}
+						if (headerText .IndexOf( "Eski" + "leme" ) > -1  )
+						{
+							cellText = range.Cells[2, row].Value.ToString();
+							if (cellText .IndexOf( "Tram" + "er" ) > -1  )
+							{
+								// Drops the first two and last two characters of the cell. For
+								// example, a 10-character cell gives its characters 2..7. Cells
+								// shorter than 4 characters throw.
+								companyCode  = cellText .Substring(2, cellText .Length -4 );
+								break;
+							}
+						}
+
+
+					}
+					// This closes the workbooks, but the Excel application object is not quit
+					// here.
+					excel.Workbooks.Close();
+					if (companyCode != string.Empty )
+					{
+						company  = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint).SirketBilgisiAl(AppData.CurrentPersonel.Kullanici  , AppData.CurrentPersonel.Sifre, companyCode);
+						if ( company != null )
+						{
+							if ( lastCompanyCode != companyCode    )
+							{
+								if ( MessageBox.Show(company.SirketAdi + "   Şirketi Sisteme Entegre Olabilir. Entegre Olsun Mu ? " , "Acente Bilgi" , MessageBoxButtons.OKCancel  ) ==  DialogResult.OK   )
+								{
+									PolicyTransferJob transferJob  = new PolicyTransferJob();
+									transferJob.RegisterCompany(company,  path);
+								}
+
+							}
+							else
+							{
+							PolicyTransferJob transferJob  = new PolicyTransferJob();
+							transferJob.RegisterCompany(company ,   path  );
+						}
+
+						lastCompanyCode  = companyCode ;
+						}
+					}
+
+
+				}
+ 
+			}
+			}
+		}
+	}
+
+
+
+	private void HandleDragEnter(object h, DragEventArgs p )
+	{
+		if(p.Data.GetDataPresent(DataFormats.FileDrop))
+		 p.Effect = DragDropEffects.Copy; else p.Effect = DragDropEffects.None;
+
+	}
+
+	 
+	/// <summary>
+	/// The screens opened below are cached in AppData.OpenScreens under a short Name, so reopening
+	/// reuses the same control and keeps its state. The else branch repeats the same lookup.
+	/// </summary>
+	private void ShowFilePanel(object h , System.EventArgs p)
+	{ 
+		ReconciliationForm screen = (ReconciliationForm)(object)AppData.OpenScreens.Find(c => c.Name=="ms");
+		if (screen == null)
+		{
+			screen = new ReconciliationForm();
+			screen.Dock = DockStyle.Fill ;
+			screen.Name = "ms";
+			AppData.OpenScreens.Add((UserControl)(object)screen);
+		}
+		else
+		{
+			screen = (ReconciliationForm)(object)AppData.OpenScreens.Find(c => c.Name=="ms");
+		}
+
+		AddPageTab("Reconciliation" , (System.Windows.Forms.UserControl)(object)screen , DropDownSettings);
+	}
+	 
+	/// <summary>
+	/// Dialog-style screens are found by their Form.Name among open forms. An existing one is
+	/// activated instead of a second being created.
+	/// </summary>
+	private void OpenStatusForm(object h , System.EventArgs p)
+	{
+		bool found  = false;
+
+		foreach (Form  form in  System.Windows.Forms.Application.OpenForms)
+		{
+
+			if ( form.Name  == "osgrssrdkrsrv"   )
+			{
+				found  = true;
+				form.Activate();
+			}
+		}
+		if (! found  )
+		{
+			// The button passed here is BottomLeftDropDown, the same one used by the other dialog
+			// openers.
+			ApplyButtonTheme(BottomLeftDropDown );
+            CommissionPackageForm packageForm = new CommissionPackageForm();
+
+            (packageForm as Form).Show((IWin32Window)this);
+        }
+	}
+	
+	private void ShowSettingsPanel(object h , System.EventArgs p)
+	{
+		FilterPanel screen = (FilterPanel)(object)AppData.OpenScreens.Find(c => c.Name=="pv");
+		if (screen == null)
+		{
+			screen = new FilterPanel();
+			screen.Dock = DockStyle.Fill ;
+			screen.Name = "pv";
+			AppData.OpenScreens.Add((UserControl)(object)screen);
+		}
+		else
+		{
+			screen = (FilterPanel)(object)AppData.OpenScreens.Find(c => c.Name=="pv");
+		}
+
+		AddPageTab("Filter" , (System.Windows.Forms.UserControl)(object)screen , BottomCenterDropDown);
+
+	}
+	 
+
+ 
+	private void HandleNoOpA(object h , System.EventArgs p)
+	{
+	 
+		
+	}
+	
+	private void TogglePopupEditor(object h , System.EventArgs p)
+	{
+		if ( PopupEditorSecondary.PopupEditorElement.IsPopupOpen )
+		{
+		PopupEditorSecondary.PopupEditorElement.ClosePopup()	;
+		}
+		else
+		{
+		PopupEditorSecondary.PopupEditorElement.ShowPopup()	;
+		}
+	}
+	
+	private void HandleNoOpB(object h , System.EventArgs p)
+	{
+
+	}
+	
+	private void AlignPopupEditor(object h , System.EventArgs p)
+	{
+		// Centres the popup under ButtonReset, then shifts it 3 pixels left. For example, with
+		// button Left 100, Width 40 and popup Width 200, this gives 100 - 80 - 3 = 17.
+		PopupEditorSecondary.Left = ButtonReset.Left  -(PopupContainerSecondary.Width - ButtonReset.Width) / 2 - 3  ; 
+	}
+	
+	private void ShowImportPanel(object h , System.EventArgs p)
+	{
+		CustomerUploadForm screen = (CustomerUploadForm)(object)AppData.OpenScreens.Find(c => c.Name=="mf");
+		if (screen == null)
+		{
+			screen = new CustomerUploadForm();
+			screen.Dock = DockStyle.Fill ;
+			screen.Name = "mf";
+			AppData.OpenScreens.Add((UserControl)(object)screen);
+		}
+		else
+		{
+			screen = (CustomerUploadForm)(object)AppData.OpenScreens.Find(c => c.Name=="mf");
+			
+		}
+
+		AddPageTab("Customer Upload" , (System.Windows.Forms.UserControl)(object)screen , DropDownPrint);
+
+
+	}
+	
+	private void OpenSelectionForm(object h , System.EventArgs p)
+	{
+		bool found  = false;
+
+		foreach (Form  form in  Application.OpenForms)
+		{
+
+			if ( form.Name  == "osgrssrapy"   )
+			{
+				found  = true;
+				form.Activate();
+			}
+		}
+		if (! found  )
+		{
+			ApplyButtonTheme(BottomLeftDropDown );
+			Form categoryForm  = new CategoryForm();
+			categoryForm.FormClosed  +=  OnChildFormClosed;
+			// This is shown modally, unlike the status form, which is shown modeless.
+			categoryForm.ShowDialog((IWin32Window)this);
+		}
+
+
+	}
+	
+	private void HandleNoOpC(object h , System.EventArgs p)
+	{
+	
+	}
+
+	private void HandleNoOpD(object h , System.EventArgs p)
+	{
+
+	}
+	
+	private void LoadCurrentYear(object h , System.EventArgs p)
+	{
+
+		UpdateYearLabel(DateTime.Now.Year ,true);
+
+	}
+
+
+    private void LoadPreviousYear(object h, System.EventArgs p)
+    {
+        
+        // The year is derived from the current date minus one year. In a leap-year February 29
+        // case, AddYears moves the day to February 28, and the year is unaffected.
+        DateTime previousYear  = DateTime.Now;
+
+        previousYear  = previousYear.AddYears( -1 );
+
+   
+        
+        UpdateYearLabel(previousYear.Year, true);
+
+    }
+
+    private void ClickReloadMenu(object h, System.EventArgs p)
+    {
+        // Reloading goes through the save menu's click handler, so that handler's logic runs.
+        MenuSave.PerformClick();
+    }
+    
+    
+    private void ShowExportPanel(object h, System.EventArgs p)
+    {
+        PoliceAnalysisView2 screen = (PoliceAnalysisView2)(object)AppData.OpenScreens.Find(c => c.Name == "dg");
+        if (screen == null)
+        {
+            screen = new PoliceAnalysisView2();
+            screen.Dock = DockStyle.Fill;
+            screen.Name = "dg";
+            AppData.OpenScreens.Add((UserControl)(object)screen);
+        }
+        else
+        {
+            screen = (PoliceAnalysisView2)(object)AppData.OpenScreens.Find(c => c.Name == "dg");
+        }
+
+        AddPageTab("Police Analysis", (System.Windows.Forms.UserControl)(object)screen, BottomCenterDropDown);
+
+
+    }
+
+
+    private void ShowListPanel(object h, System.EventArgs p)
+    {
+        CashLedgerControl screen = (CashLedgerControl)(object)AppData.OpenScreens.Find(c => c.Name == "cl");
+        if (screen == null)
+        {
+            screen = new CashLedgerControl();
+            screen.Dock = DockStyle.Fill;
+            screen.Name = "cl";
+            AppData.OpenScreens.Add((UserControl)(object)screen);
+        }
+        else
+        {
+            screen = (CashLedgerControl)(object)AppData.OpenScreens.Find(c => c.Name == "cl");
+        }
+
+        AddPageTab("Cash Ledger", (System.Windows.Forms.UserControl)(object)screen, DropDownSettings);
+    }
+    private void ShowLogPanel(object h, System.EventArgs p)
+    {
+
+        CheckListControl screen = (CheckListControl)(object)AppData.OpenScreens.Find(c => c.Name == "lr");
+        if (screen == null)
+        {
+            screen = new CheckListControl();
+            screen.Dock = DockStyle.Fill;
+            screen.Name = "lr";
+            AppData.OpenScreens.Add((UserControl)(object)screen);
+        }
+        else
+        {
+            screen = (CheckListControl)(object)AppData.OpenScreens.Find(c => c.Name == "lr");
+        }
+        AddPageTab("Check List", (System.Windows.Forms.UserControl)(object)screen, DropDownSettings);
+    }
+
+    private void HandleNoOpE(object h, System.EventArgs p)
+    {
+        
+    }
+    private void OpenHelpFile(object h, System.EventArgs p)
+    {
+        Process helpProcess = new Process();
+        // The relative file name is resolved against the startup folder set below. Start throws if
+        // the exe is missing.
+        helpProcess.StartInfo = new ProcessStartInfo("KONUSAYIM.exe");
+        helpProcess.StartInfo.WorkingDirectory = Application.StartupPath;
+        helpProcess.Start();
+    }
+    private void ShowHistoryPanel(object h, System.EventArgs p)
+    {
+
+        PaymentReportControl screen = (PaymentReportControl)(object)AppData.OpenScreens.Find(c => c.Name == "j");
+        if (screen == null)
+        {
+            screen = new PaymentReportControl();
+            screen.Dock = DockStyle.Fill;
+            screen.Name = "j";
+            AppData.OpenScreens.Add((UserControl)(object)screen);
+        }
+        else
+        {
+            screen = (PaymentReportControl)(object)AppData.OpenScreens.Find(c => c.Name == "j");
+        }
+
+        AddPageTab("Payment Report", (System.Windows.Forms.UserControl)(object)screen, DropDownSettings);
+    }
+
+
+
+    private void OpenDetailForm(object h, System.EventArgs p)
+    {
+        bool found = false;
+
+        foreach (Form form in Application.OpenForms)
+        {
+
+            if (form.Name == "rwq")
+            {
+                found = true;
+                form.Activate();
+            }
+        }
+        if (!found)
+        {
+            ApplyButtonTheme(BottomLeftDropDown);
+            Form departmentForm = new DepartmentForm();
+            departmentForm.FormClosed += OnChildFormClosed;
+            departmentForm.ShowDialog((IWin32Window)this);
+        }
+    }
+    
+    private void OpenAdminForm(object h, System.EventArgs p)
+    {
+        // Non-admins get ShowAccessDenied, which currently does nothing visible.
+        if (AppData.CurrentPersonel.isAdmin)
+        {
+            bool found = false;
+
+            foreach (Form form in Application.OpenForms)
+            {
+
+                if (form.Name == "rsd")
+                {
+                    found = true;
+                    form.Activate();
+                }
+            }
+            if (!found)
+            {
+                ApplyButtonTheme(BottomLeftDropDown);
+                Form permissionsForm = new PermissionsForm();
+                permissionsForm.FormClosed += OnChildFormClosed;
+                permissionsForm.ShowDialog((IWin32Window)this);
+            }
+        }
+        else ShowAccessDenied ();
+
+        
+    }
+    
+    
+    private void ShowAccessDenied()
+    {
+       
+
+    }
+    
+    private void ShowArchivePanel(object h, System.EventArgs p)
+    {
+        MailOrderPaymentControl screen = (MailOrderPaymentControl)(object)AppData.OpenScreens.Find(c => c.Name == "hf");
+        if (screen == null)
+        {
+            screen = new MailOrderPaymentControl();
+            screen.Dock = DockStyle.Fill;
+            screen.Name = "hf";
+            AppData.OpenScreens.Add((UserControl)(object)screen);
+        }
+        else
+        {
+            screen = (MailOrderPaymentControl)(object)AppData.OpenScreens.Find(c => c.Name == "hf");
+        }
+        AddPageTab("Mail Order Payment", (System.Windows.Forms.UserControl)(object)screen, DropDownSettings);
+    }
+
+    protected override void Dispose(bool h)
+	{
+		if ((h && (Components != null)))
+		{
+			Components.Dispose();
+		}
+		base.Dispose(h);
+	}
+}

@@ -1,0 +1,5 @@
+using Telerik.WinControls.UI;
+
+public sealed partial class SettingsForm : ShapedForm
+{
+}

@@ -1,0 +1,473 @@
+using System;
+using System.IO;
+using System.Drawing;
+using System.Linq;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Threading;
+
+using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Data;
+
+using TransferLibrary;
+using TransferLibrary.ServicePolice;
+using Syrotec.ServiceBB;
+
+namespace Syrotec
+{
+	public sealed partial class PolicyForm : ShapedForm
+	{
+		void FillCustomerInfo(object h, ServiceTeklif.MusteriBilgisiTekAlCompletedEventArgs p) {
+			try {
+				var musteri = p.Result;
+				if (musteri != null) {
+					contactTypeDropDown.SelectedIndex = musteri.Turu;
+					addressTextBox.Text = musteri.Adi;
+					accountNumberBox.Text = musteri.Soyadi;
+					cardNumberBox.Text = musteri.Adres;
+					districtCode = musteri.ilceKodu.ToString();
+					bankList.SelectedValue = musteri.ilKodu.ToString();
+					mobileMaskBox.Text = musteri.Cep;
+					emailTextBox.Text = musteri.EPosta;
+				}
+			} catch {}
+		}
+		void ValidateAndLookupCustomer(object h, EventArgs p) {
+			if ((cardHolderBox.Text.Length == 11 && contactTypeDropDown.SelectedIndex == 0 || cardHolderBox.Text.Length == 10 && contactTypeDropDown.SelectedIndex == 1) && Policy.PolId == 0 && PoolPolicy.PolId == 0)
+				RequestCustomerByInsuredId();
+		}
+		void CopyInsuredDetails(object h, EventArgs p) {
+			contactTypeDropDown.SelectedIndex = insuredIdTypeList.SelectedIndex;
+			cardHolderBox.Text = insuredTaxNoBox.Text;
+			addressTextBox.Text = insuredNameBox.Text;
+			accountNumberBox.Text = insuredSurnameBox.Text;
+			cardNumberBox.Text = insuredAddressBox.Text;
+			bankList.SelectedIndex = insuredCityList.SelectedIndex;
+			cityDropDown.SelectedIndex = insuredTypeDropDown.SelectedIndex;
+			mobileMaskBox.Text = insuredPhoneBox.Text;
+			emailTextBox.Text = insuredEmailBox.Text;
+			MessageBox.Show("Sigortalıyı Aynısı Seçili, Sigorta Ettirene Sigortaliyi Aktardı.");
+		}
+		void UpdateCommissionRate(object h, EventArgs p) {
+			try {
+				commissionRateLabel.Text = string.Format("Komisyon Oranı: %{0:N2}", Convert.ToDecimal(commissionBox.Value) / Convert.ToDecimal(netPremiumBox.Value));
+			} catch {}
+		}
+		private void ClearInputFields() {
+			try {
+				foreach (Control t in Controls) {
+					if (t is RadPageView || t is RadGroupBox) {
+						foreach (dynamic t1 in t.Controls)
+							foreach (dynamic t2 in t1.Controls)
+								foreach (Control t3 in t2.Controls) {
+									if (t3 is RadTextBox) {
+										t3.Text = string.Empty;
+									} else if (t3 is RadMaskedEditBox) {
+										((RadMaskedEditBox)t3).Text = string.Empty;
+									} else if (t3 is RadDropDownList) {
+										if(((RadDropDownList)t3).SelectedValue != null) {
+											((RadDropDownList)t3).SelectedIndex = -1;
+											((RadDropDownList)t3).Text = "Seçiniz";
+										}
+									} else if (t3 is RadDateTimePicker) {
+										((RadDateTimePicker)t3).SetToNullValue();
+									} else if (t3 is RadSpinEditor) {
+										((RadSpinEditor)t3).Value = 0;
+									}
+								}
+					}
+				}
+			} catch (Exception) { }
+		}
+		void OnPolicyFileDropped(object h, DragEventArgs p) {
+			ClearInputFields();
+			if (p.Data.GetDataPresent(DataFormats.FileDrop)) {
+				string[] strFiles = (string[])p.Data.GetData(DataFormats.FileDrop);
+				foreach (string fl in strFiles) {
+					if (File.Exists(fl) && fl.IndexOf(".PDF") > -1 | fl.IndexOf(".pdf") > -1) {
+						try {
+							byte[] fbyt = File.ReadAllBytes(fl);
+							ErrorMessages = new List<string>(); ErrorMessages.Add(fl);
+							OfferForm pk = new OfferForm();
+							Policy = pk.ReadPolicyFromPdf(fbyt);
+							if (Policy != null) {
+								PoliceSurrogate pol = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint).PoliceBul3(
+													AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre,
+													Policy.PoliceNo, Policy.ZeyilNo, Policy.TanzimTarihi, Policy.SirketKodu);
+								if (pol != null) {
+									Policy = pol;
+									if (Policy.PolId > 0) FillPolicyForm();
+								} else {
+									policyNoBox.Text = Policy.PoliceNo;
+									endorsementNoBox.Text = Policy.ZeyilNo;
+
+									renewalNoBox.Text = Policy.YenilemeNo;
+									productCodeBox.Text = Policy.UrunKodu;
+									PoliceSirketlerSurragate policeSirketler = AppData.PolicyCompanies.Find(MatchesPrimaryCompany);
+									if (policeSirketler != null)
+										companyList.SelectedValue = policeSirketler.AcenteKodu;
+									branchList.SelectedIndex = Policy.BransNo;
+									agencyNoBox.Text = Policy.AcenteNo;
+									issueDatePicker.Value = Policy.TanzimTarihi;
+									startDatePicker.Value = Policy.BaslangicTarihi;
+									endDatePicker.Value = Policy.BitisTarihi;
+
+									netPremiumBox.Value = Policy.NetPrim;
+									expenseTaxBox.Value = Policy.GiderVergisi;
+									ysvBox.Value = Policy.YSV;
+									guaranteeFundBox.Value = Policy.GuvenceHesapPayi;
+									trafficFundBox.Value = Policy.TrafikGelistirmeFonu;
+									grossPremiumBox.Value = Policy.BrutPrim;
+									commissionBox.Value = Policy.Komisyon;
+									commissionRateLabel.Text = string.Format("Komisyon Oranı: %{0:N2}", Policy.KomOran);
+
+									if (Policy.ZeyilKodu != null)
+										endorsementCodeList.SelectedIndex = (Policy.ZeyilKodu == string.Empty && Policy.BrutPrim > 0) ? 0 : int.Parse(Policy.ZeyilKodu);
+
+									activeSwitch.Value = true;
+									if (Policy.DovizTipi == "AMERİKAN DOLARI")
+										currencyList.SelectedIndex = 0;
+									else if (Policy.DovizTipi == "EURO")
+										currencyList.SelectedIndex = 1;
+									else if (Policy.DovizTipi == "İNGİLİZ STERLİNİ")
+										currencyList.SelectedIndex = 2;
+									else
+										currencyList.SelectedIndex = 0;
+									exchangeRateBox.Value = (Policy.Kur == 0 ? 1 : Policy.Kur);
+									if (Policy.DovizTipi == null)
+										currencyList.SelectedIndex = 0;
+									if (Policy.TCVergiNo.Length == 11) Policy.isTC = true;
+									if (Policy.SigortaEttirenTCVergi.Length == 11) Policy.SigortaEttirenisTC = true;
+
+									insuredIdTypeList.SelectedIndex = Policy.isTC ? 0 : 1;
+									contactTypeDropDown.SelectedIndex = Policy.SigortaEttirenisTC ? 0 : 1;
+
+									insuredNameBox.Text = Policy.SigortaliAdi;
+									insuredSurnameBox.Text = Policy.SigortaliSoyadi;
+									insuredAddressBox.Text = Policy.SigortaliAdres;
+									insuredTaxNoBox.Text = Policy.TCVergiNo;
+									insuredPhoneBox.Text = Policy.SigortaliTelefon;
+									insuredEmailBox.Text = Policy.SigortaliEPosta;
+
+									if (Policy.SigortaliIlKodu == null | Policy.SigortaliIlKodu == string.Empty) {
+										if (Policy.SigortaliIlAdi != null) {
+											IlIlceSurregate _il = AppData.Cities.Find(MatchesInsuredCityName);
+											if (_il != null) insuredCityList.SelectedValue = _il.IlKodu.ToString();
+										}
+									} else {
+										insuredCityList.SelectedValue = Policy.SigortaliIlKodu.ToString();
+									}
+									contactTypeDropDown.SelectedIndex = Policy.SigortaEttirenisTC ? 0 : 1;
+									addressTextBox.Text = Policy.SigortaEttirenAdi;
+									accountNumberBox.Text = Policy.SigortaEttirenSoyadi;
+									cardNumberBox.Text = Policy.SigortaEttirenAdresi;
+									cardHolderBox.Text = Policy.SigortaEttirenTCVergi;
+									mobileMaskBox.Text = Policy.SigortaEttirenTelefon;
+									emailTextBox.Text = Policy.SigortaliEPosta;
+									if (Policy.SigortaEttirenIlKodu == null | Policy.SigortaEttirenIlKodu == string.Empty) {
+										if (Policy.SigortaEttirenIlAdi != null) {
+											IlIlceSurregate _il = AppData.Cities.Find(MatchesPrimaryPolicyHolderCity);
+											if (_il != null) bankList.SelectedValue = _il.IlKodu.ToString();
+										}
+									} else {
+										bankList.SelectedValue = Policy.SigortaEttirenIlKodu.ToString();
+									}
+									riskAddressBox.Text = Policy.RizikoAdres;
+									if (Policy.RizikoIlKodu == null | Policy.RizikoIlKodu == string.Empty) {
+										if (Policy.RizikoIl != null) {
+											IlIlceSurregate _il = AppData.Cities.Find(MatchesRiskCityName);
+											if (_il != null) riskCityList.SelectedValue = _il.IlKodu.ToString();
+										}
+									} else {
+										riskCityList.SelectedValue = Policy.RizikoIlKodu.ToString();
+									}
+									try {
+										Policy.AracKodu = Markalar.MarkaKodu(Policy.AracMarkasi.ToUpper());
+										if (Policy.AracMarkaTipi != null && Policy.AracMarkaTipi.Any(t => char.IsDigit(t)))
+											Policy.AracKodu += Policy.AracMarkaTipi;
+										bankTextBox.Text = (Policy.AracKodu == null || Policy.AracKodu == string.Empty) ? string.Empty : Policy.AracKodu.Substring(0, 3);
+										if (Policy.AracKodu.Length > 3) {
+											installmentTextBox.Text = (Policy.AracKodu == null || Policy.AracKodu == string.Empty) ? string.Empty : Policy.AracKodu.Substring(3);
+											vehicleTypeBox.Text = Policy.AracMarkaTipi;
+										} else installmentTextBox.Text = vehicleTypeBox.Text = string.Empty;
+										bankDropDown.SelectedValue = bankTextBox.Text;
+										engineNoBox.Text = Policy.AracMotorNo;
+										chassisNoBox.Text = Policy.AracSasiNo;
+										vehicleUsageList.Text = Policy.AracKullanimTarzi;
+										colorList.Text = Policy.AracModelYili;
+										plateBox.Text = Policy.Plaka;
+										registrationCodeBox.Text = Policy.tescilKod;
+										registrationNoBox.Text = Policy.tescilNo;
+										expiryDatePicker.Value = DateTime.Parse(Policy.TrafikTescilTarihi);
+										passengerCountSpin.Value = (Policy.AracYolcuSayisi == null | Policy.AracYolcuSayisi == string.Empty) ? 0 : int.Parse(Policy.AracYolcuSayisi);
+									} catch { }
+								}
+							}
+						} catch (Exception) { }
+					}
+				}
+			}
+		}
+		void OnFileDragEnter(object h, DragEventArgs p) {
+			if (p.Data.GetDataPresent(DataFormats.FileDrop))
+				p.Effect = DragDropEffects.Copy;
+			else
+				p.Effect = DragDropEffects.None;
+		}
+		void OnCoveragePageChanged(object h, PositionChangedEventArgs p) {
+			if (branchList.SelectedIndex == 0 | branchList.SelectedIndex == 1 | branchList.SelectedIndex == 7 | branchList.SelectedIndex == 11) {
+				reviewPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+				coverPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+				vehiclePageView.SelectedPage = reviewPage;
+			} else if (branchList.SelectedIndex == 2 | branchList.SelectedIndex == 4 | branchList.SelectedIndex == 5) {
+				reviewPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+				coverPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+				vehiclePageView.SelectedPage = coverPage;
+			} else {
+				reviewPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+				coverPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+				listPage2.Item.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+				vehiclePageView.SelectedPage = listPage2;
+			}
+			if (PoolPolicy.PolId == 0 || Policy.PolId == 0) {
+				if (branchList.SelectedIndex == 3) {
+					insuredListPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+					emptyInsuredPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+					insuredGrid.DataSource = insureds;
+				} else {
+					insuredListPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+					emptyInsuredPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+					insuredGrid.DataSource = null;
+				}
+			}
+		}
+		void OnUnusedEvent(object h, EventArgs p) { }
+		void OnAttachDocumentClicked(object h, EventArgs p) {
+			fileDialog.Title = "Eklenecek Dosyalar";
+			fileDialog.ShowDialog();
+			try {
+				FileInfo fl = new FileInfo(fileDialog.FileName);
+				if (fl.Length > 5242880) {
+					ShowMessageDialog(4, "Dosya Boyutu İzin Verilen Sınır Olan 5MB'ı Aşmamalı !");
+					return;
+				}
+				PoliceEklerSurregate eska = new PoliceEklerSurregate();
+				eska.PoliceID = Policy.PolId;
+				eska.MusID = Policy.MusID;
+				eska.Aciklama = fileDialog.FileName;
+				if (Policy.Dokuman == string.Empty
+				    && (fileDialog.FileName.IndexOf(".PDF") > -1 | fileDialog.FileName.IndexOf(".pdf") > -1)) {
+					string icerik = AppData.ExtractPdfText(File.ReadAllBytes(fileDialog.FileName)), Sirket = string.Empty;
+					if (icerik.IndexOf("KASKO POLİÇESİ") > -1) Sirket = "ANADOLU KASKO";
+					else if (icerik.IndexOf("KasPolicesi") > -1) Sirket = "BEREKET KASKO";
+					else if (icerik.IndexOf("Elementary\r\nPolicy") > -1) Sirket = "BEREKET KASKO-INGILIZCE";
+					else if (icerik.IndexOf("KASKO POLİÇESİ") > -1) Sirket = "ERGO KASKO";
+					else if (icerik.IndexOf("MÜHENDİSLİK POLİÇESİ") > -1 | icerik.IndexOf("MUHENDISLIK POLICESI") > -1) Sirket = "ERGO MUHENDISLIK";
+					else if (icerik.IndexOf("NAKLİYAT POLİÇESİ") > -1) Sirket = "ERGO NAKLİYAT";
+					else if (icerik.IndexOf("KAZA POLİÇESİ") > -1) Sirket = "ERGO FERDI KAZA";
+					else if (icerik.IndexOf("CASCO INSURANCE POLICY") > -1) Sirket = "ERGO KASKO-INGILIZCE";
+					else if (icerik.IndexOf(StringResolver.Resolve(-1422695893)) > -1) Sirket = StringResolver.Resolve(-1422737858);
+					else if (icerik.IndexOf(StringResolver.Resolve(-1422717784)) > -1) Sirket = StringResolver.Resolve(-1422717729);
+					else if (icerik.IndexOf("ENGINEERING INSURANCE POLICY") > -1 | icerik.IndexOf("MUHENDISLIK POLICESI") > -1) Sirket = "ERGO MUHENDISLIK-INGILIZCE";
+					else if (icerik.IndexOf("TRANSPORT INSURANCE POLICY") > -1) Sirket = "ERGO NAKLIYAT-INGILIZCE";
+					else if (icerik.IndexOf("ACCIDENT INSURANCE POLICY") > -1) Sirket = "ERGO FERDI KAZA-INGILIZCE";
+					string[] lines = icerik.Split('\n'); PdfOkuma pk = new PdfOkuma();
+					PoliceSurrogate polmod = pk.PoliceOku(lines, Sirket, true);
+					if (polmod.PoliceNo == policyNoBox.Text && polmod.ZeyilNo == endorsementNoBox.Text && polmod.SirketKodu == companyList.DescriptionTextMember) {
+						eska.PoliceNo = policyNoBox.Text; eska.ZeyilNo = endorsementNoBox.Text; eska.YenilemeNo = renewalNoBox.Text;
+						eska.SirketKodu = companyList.DescriptionTextMember;
+					}
+				}
+				FileStream fs = new FileStream(fileDialog.FileName, FileMode.Open, FileAccess.Read);
+				BinaryReader br = new BinaryReader(fs);
+				byte[] bin = br.ReadBytes((Int32)fs.Length);
+				br.Close(); fs.Close(); eska.Dosya = bin;
+				eska.DosyaAdi = Path.GetFileName(fileDialog.FileName);
+				eska.DosyaUzanti = Path.GetExtension(fileDialog.FileName); eska.EkTipi = 2;
+				TransferLibrary.ServicePolice.PoliceServiceClient ust = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+				ust.EklerTekEkleCompleted += OnDocumentAdded;
+				ust.EklerTekEkleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, eska);
+			} catch { }
+		}
+		void OnDocumentAdded(object h, TransferLibrary.ServicePolice.EklerTekEkleCompletedEventArgs p) {
+			try {
+				attachments = p.Result;
+				TransferLibrary.ServicePolice.PoliceEklerSurregate eked = attachments.Find(MatchesPolicyNumber);
+				if (eked != null) {
+					Policy.Dokuman = eked.DosyaAdi;
+					documentButton.Image = Policy.Dokuman == string.Empty ? (Image)Resources2.NoDocumentImage() : (Image)Resources2.DocumentImage();
+				}
+				BindDocumentList();
+			} catch { }
+			waitingBar.Visible = false; waitingBar.StopWaiting();
+		}
+		void BindDocumentList() {
+			resultListView.DataSource = attachments;
+			resultListView.DisplayMember = "DosyaAdi";
+			resultListView.ValueMember = "EkId";
+		}
+		void OnDeleteDocumentClicked(object h, EventArgs p) {
+			if (MessageBox.Show("Seçili Dosyayı Silmek İstediğinize Emin Misiniz ?", "Eklenecek Dosyalar", MessageBoxButtons.OKCancel) == DialogResult.OK) {
+				TransferLibrary.ServicePolice.PoliceEklerSurregate esr = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
+				if (esr != null) {
+					TransferLibrary.ServicePolice.PoliceServiceClient ust = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+					ust.EklerSilCompleted += OnDocumentDeleted;
+					ust.EklerSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, esr.EkId);
+				}
+			}
+		}
+		void OnDocumentDeleted(object h, TransferLibrary.ServicePolice.EklerSilCompletedEventArgs p) {
+			attachments = p.Result; BindDocumentList();
+		}
+		void OnDownloadDocumentClicked(object h, EventArgs p) {
+			TransferLibrary.ServicePolice.PoliceEklerSurregate esr = (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
+			downloadFileName = esr.DosyaAdi;
+			try {
+				TransferLibrary.ServicePolice.PoliceServiceClient ust = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+				ust.EklerAlCompleted += OnAttachmentDownloaded;
+				ust.EklerAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, esr.EkId);
+			} catch { }
+		}
+		void OnAttachmentDownloaded(object h, TransferLibrary.ServicePolice.EklerAlCompletedEventArgs p) {
+			try {
+				byte[] srs = p.Result; string Path = System.IO.Path.GetTempPath();
+				string target = System.IO.Path.Combine(Path, System.IO.Path.GetFileName(downloadFileName));
+				File.WriteAllBytes(target, srs);
+				System.Diagnostics.Process.Start(target);
+			} catch { }
+		}
+		void ShowMessageDialog(int h, string p) {
+			Enabled = false;
+			TimedPopupForm pp = new TimedPopupForm();
+			pp.FormClosed += new FormClosedEventHandler(OnMessageDialogClosed);
+			pp.ApplyStatus(h, p);
+			pp.Left = Left + (Width - pp.Width) / 2;
+			pp.ShowDialog();
+		}
+		void OnMessageDialogClosed(object h, FormClosedEventArgs p) {
+			Enabled = true;
+		}
+		void DisableInputControls(object h, EventArgs p) {
+			holderGroup.Enabled = false;
+			detailsGroupBox.Enabled = false;
+			customerGroup.Enabled = false;
+			vehicleGroup.Enabled = false;
+			coverGroupBox.Enabled = false;
+		}
+		void EnableInputControls(object h, EventArgs p) {
+			holderGroup.Enabled = true;
+			detailsGroupBox.Enabled = true;
+			customerGroup.Enabled = true;
+			vehicleGroup.Enabled = true;
+			coverGroupBox.Enabled = true;
+		}
+		void OnPolicyholderTypeChanged(object h, PositionChangedEventArgs p) {
+			if (contactTypeDropDown.SelectedIndex == 1) {
+				addressTextBox.Width = 410;
+				accountNumberBox.Visible = false;
+			} else {
+				addressTextBox.Width = 203;
+				accountNumberBox.Visible = true;
+			}
+		}
+		void OnInsuredTypeChanged(object h, PositionChangedEventArgs p) {
+			if (insuredIdTypeList.SelectedIndex == 1) {
+				insuredNameBox.Width = 410;
+				insuredSurnameBox.Visible = false;
+			} else {
+				insuredNameBox.Width = 203;
+				insuredSurnameBox.Visible = true;
+			}
+		}
+		void RecalculatePremium(object h, EventArgs p) {
+			double kez = 0.02, ger = 0.05;
+			try {
+				if (PoolPolicy.PolId == 0 && Policy.PolId == 0 && ignoreChanges) {
+					if (branchList.SelectedIndex == 0) {
+						double otmoranbek = 0.05;
+						expenseTaxBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(otmoranbek);
+						trafficFundBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(otmoranbek);
+						guaranteeFundBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(kez);
+					} else if (branchList.SelectedIndex != 3) expenseTaxBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(ger);
+					grossPremiumBox.Value = Convert.ToDecimal(netPremiumBox.Value) + Convert.ToDecimal(expenseTaxBox.Value) + Convert.ToDecimal(ysvBox.Value) + Convert.ToDecimal(guaranteeFundBox.Value) + Convert.ToDecimal(trafficFundBox.Value);
+				}
+			} catch {}
+		}
+		void ApplyCommissionPercent(object h, EventArgs p) {
+			try {
+				if (PoolPolicy.PolId == 0 && Policy.PolId == 0 && Convert.ToDecimal(commissionBox.Value) != 0)
+					commissionBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(commissionBox.Value) / 100;
+			} catch {}
+		}
+		void RecalculateGrossPremium(object h, EventArgs p) {
+			try {
+				if (PoolPolicy.PolId == 0 && Policy.PolId == 0 && ignoreChanges)
+					grossPremiumBox.Value = Convert.ToDecimal(netPremiumBox.Value) + Convert.ToDecimal(expenseTaxBox.Value) + Convert.ToDecimal(ysvBox.Value) + Convert.ToDecimal(guaranteeFundBox.Value) + Convert.ToDecimal(trafficFundBox.Value);
+			} catch {}
+		}
+		void UpdateCommissionRatio(object h, EventArgs p) {
+			try {
+				contactTypeLabel.Text = string.Format("Komisyon Oranı: %{0:N2}", Convert.ToDecimal(agencyPhoneBox.Value) / Convert.ToDecimal(netPremiumBox.Value));
+			} catch {}
+		}
+		void OnCurrencyChanged(object h, PositionChangedEventArgs p) {
+			if (currencyList.SelectedIndex == 0) {
+				exchangeRateBox.Value = 1;
+				exchangeRateBox.ReadOnly = true;
+			}
+		}
+		void UpdateVerifyButtonVisibility(object h, EventArgs p) {
+			verifyButton.Visible = (registrationNoBox.Text.Length >= 6);
+		}
+		void OnSearchPolicyClicked(object h, EventArgs p) {
+			waitingBar.StartWaiting();
+			waitingBar.Visible = true;
+			registrationCodeBox.Enabled = false;
+			registrationNoBox.Enabled = false;
+			Policies.Clear();
+			Thread tarama = new Thread(SearchPolicies);
+			tarama.Start();
+		}
+		void OnInspectionQueryClicked(object h, EventArgs p) {
+			waitingBar.StartWaiting();
+			waitingBar.Visible = true;
+			Thread tarama = new Thread(QueryInspectionInfo);
+			tarama.Start();
+		}
+		void QueryInspectionInfo() {
+			InspectionQuery query = new InspectionQuery();
+			query.owner = this;
+			try {
+				query.tuvTurkInsurer = new TuvTurk();
+				query.tuvTurkInsurer.MuayeneBilgisiAl(plateBox.Text);
+				uploadButton.Invoke(new Action(query.ShowResult));
+			} catch {}
+			waitingBar.Visible = false; waitingBar.StopWaiting();
+		}
+		void OnOpenReferenceClicked(object h, EventArgs p) {
+			try {
+				if (customerIdBox.Text != string.Empty) {
+					PoliceCustomerForm pt = new PoliceCustomerForm() { customerId = int.Parse(customerIdBox.Text)};
+					pt.Show(this);
+				}
+			} catch {}
+		}
+		void HideWaitIndicator(object h, EventArgs p) {
+			waitingBar.Visible = false; waitingBar.StopWaiting();
+		}
+		void OnToggleCommissionClicked(object h, EventArgs p) {
+			if (Policy.PolId > 0) {
+				if (agencyPhoneLabel.Text == "Detaylı Göster") {
+					agencyPhoneLabel.Text = "Sade Göster";
+					agencyPhoneBox.Value = Policy.AKomisyon;
+					commissionTlBox.Value = Policy.AKomisyonTL;
+				} else {
+					agencyPhoneLabel.Text = "Detaylı Göster";
+					agencyPhoneBox.Value = Policy.DKomisyon;
+					commissionTlBox.Value = Policy.DKomisyonTL;
+				}
+			}
+		}
+	}
+}

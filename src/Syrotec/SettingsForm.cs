@@ -1,0 +1,232 @@
+using System;
+using System.Drawing;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Syrotec.ServicePersonel;
+using System.Runtime;
+using System.Drawing.Drawing2D;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using Telerik.WinControls.Data;
+using Telerik.WinControls.Enumerations;
+ using Telerik.WinControls.Layouts;
+ using Telerik.WinControls.Primitives;
+ using Telerik.WinControls.Styles;
+ using Telerik.WinControls.UI.Localization;
+namespace Syrotec
+{
+ public sealed partial class SettingsForm: Telerik.WinControls.UI.ShapedForm
+ {
+  /// <summary>
+  /// Applies settings returned by the asynchronous AyarListesiGetir service call. Reads p.Result
+  /// directly, so a faulted or cancelled call raises here instead of leaving the form half filled.
+  /// </summary>
+  private void LoadSettingsCompleted(object h, Syrotec.ServicePersonel.AyarListesiGetirCompletedEventArgs p)
+  {
+   // Replaces the shared settings list for the whole app, so other forms reading
+   // AppData.AppSettings see this result from here on.
+   AppData.AppSettings = p.Result; 
+
+   // Any entry of EncodedStringsQuinary with no setting of the same Ayar gets a menu entry titled
+   // with that string. Matching is exact and case-sensitive, and running this again adds duplicate
+   // entries because nothing is removed first.
+   foreach (string item in AppData.EncodedStringsQuinary)
+   {
+    if(AppData.AppSettings.Find(s => s.Ayar == item)==null) {AppData.ToolMenuEntries.Add(new AppData.MenuItem(){Title=item.ToString()});}
+   }
+   // Drop-downs are bound before the loop so that a stored SelectedIndex is applied to a populated
+   // list and not reset by a later binding.
+   BindDropDowns();
+   // Each setting is routed first by Aciklama (group) and then by Ayar (key). A setting whose pair
+   // matches no branch is ignored, and when a key repeats, the later setting wins.
+   foreach(var it in AppData.AppSettings)
+   {
+    PersonelContext t=new PersonelContext();
+    t.Personel=it;
+    string aciklama=t.Personel.Aciklama;
+    string ayar=t.Personel.Ayar;
+    // Colour settings store a packed ARGB integer in Secim. Color.FromArgb(int) takes the alpha
+    // from the top byte, so a value saved without alpha, such as 0x00FF0000, comes out fully
+    // transparent.
+    if(aciklama==StringResolver.jur(-1422771467))
+    {
+     if(ayar==StringResolver.jur(-1422771516)){ThemeLabel12.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422771498)){ThemeLabel12.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422771409)){ThemeLabel11.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422771394)){ThemeLabel11.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656298)){ThemeLabel10.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913685)){ThemeLabel10.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656200)){ThemeLabel09.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913666)){ThemeLabel09.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656245)){ThemeLabel08.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913708)){ThemeLabel08.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656218)){ThemeLabel07.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913619)){ThemeLabel07.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656082)){ThemeLabel05.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913662)){ThemeLabel05.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656121)){ThemeLabel04.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913634)){ThemeLabel04.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656140)){ThemeLabel06.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913541)){ThemeLabel06.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656227)){ThemeLabel03.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422913579)){ThemeLabel03.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656166)){ThemeLabel02.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422914509)){ThemeLabel02.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422656181)){ThemeLabel01.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422914550)){ThemeLabel01.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422771436)){ThemeLabel19.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422771353)){ThemeLabel19.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+    }
+    else if(aciklama==StringResolver.jur(-1422675448))
+    {
+     if(ayar==StringResolver.jur(-1422675205)){ThemeLabel18.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675428)){ThemeLabel18.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675249)){ThemeLabel17.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675337)){ThemeLabel17.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675234)){ThemeLabel16.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675379)){ThemeLabel16.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675147)){ThemeLabel15.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675289)){ThemeLabel15.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675190)){ThemeLabel14.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675325)){ThemeLabel14.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675100)){ThemeLabel13.BackColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+     else if(ayar==StringResolver.jur(-1422675232)){ThemeLabel13.ForeColor=System.Drawing.Color.FromArgb(t.Personel.Secim);}
+    }
+    else if(aciklama==StringResolver.jur(-1422771381))
+    {
+      // Shortcut entries are kept only for the signed-in user, whose id is held in Secim.
+      // AppData.CurrentPersonel must already be set, or this throws outside the try.
+      if(t.Personel.Secim==AppData.CurrentPersonel.PerID)
+      {
+       try
+       {
+        // The menu title is looked up in MenuEntries by the group value Aciklama, while Ayar
+        // becomes the key of the new item.
+        menuItems.Add(new AppData.MenuItem(){Title=AppData.MenuEntries.Find(u=>u.Key==t.Personel.Aciklama).Title,kisayol=t.Personel.Aciklama2,Key=t.Personel.Ayar});
+       }
+       catch
+       {
+        // When the lookup finds nothing, Find returns null and reading Title throws, so that
+        // setting is skipped. Any other failure in building the item is swallowed the same way.
+        continue;
+       }
+      }
+    }
+    else if(aciklama==StringResolver.jur(-1422691122))
+    {
+      if(ayar==StringResolver.jur(-1422691038))
+      {
+       EnabledCheckBox.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422726096))
+      {
+       OptionCheckBox2.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422914492))
+      {
+       OptionCheckBox6.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422914470))
+      {
+       OptionCheckBox3.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422702255))
+      {
+       OptionCheckBox1.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422725175))
+      {
+       OptionCheckBox4.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422771566))
+      {
+       OptionCheckBox5.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422914386))
+      {
+       OptionCheckBox7.Checked=t.Personel.Durum;
+      }
+      else if(ayar==StringResolver.jur(-1422760322))
+      {
+       // Paired fields hold "left<separator>right" in Aciklama2. A value without the separator is
+       // skipped and leaves both boxes unchanged. A null Aciklama2 throws here and ends the whole
+       // load.
+       if(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))<=-1){continue;}
+       // Secim is kept as text in the left box's Tag, presumably so it can be written back with
+       // the pair; only the assignment is shown.
+       PairLeftTextD.Tag=t.Personel.Secim.ToString();
+       // The value is split at the first separator only. For example, with separator "|" and
+       // "ab|cd|e", left is "ab" and right is "cd|e".
+       PairLeftTextD.Text=t.Personel.Aciklama2.Substring(0,t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081)));
+       // The +1 assumes a one-character separator; a longer one would leave its remaining
+       // characters at the start of the right text.
+       PairRightTextD.Text=t.Personel.Aciklama2.Substring(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))+1);
+      }
+      else if(ayar==StringResolver.jur(-1422725158))
+      {
+       if(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))<=-1){continue;}
+       PairLeftTextB.Tag=t.Personel.Secim.ToString();
+       PairLeftTextB.Text=t.Personel.Aciklama2.Substring(0,t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081)));
+       PairRightTextB.Text=t.Personel.Aciklama2.Substring(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))+1);
+      }
+      else if(ayar==StringResolver.jur(-1422761663))
+      {
+       if(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))<=-1){continue;}
+       PairLeftTextF.Tag=t.Personel.Secim.ToString();
+       PairLeftTextF.Text=t.Personel.Aciklama2.Substring(0,t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081)));
+       PairRightTextF.Text=t.Personel.Aciklama2.Substring(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))+1);
+      }
+      else if(ayar==StringResolver.jur(-1422914464))
+      {
+       if(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))<=-1){continue;}
+       PairLeftTextE.Tag=t.Personel.Secim.ToString();
+       PairLeftTextE.Text=t.Personel.Aciklama2.Substring(0,t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081)));
+       PairRightTextE.Text=t.Personel.Aciklama2.Substring(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))+1);
+      }
+      else if(ayar==StringResolver.jur(-1422756055))
+      {
+       if(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))<=-1){continue;}
+       PairLeftTextC.Tag=t.Personel.Secim.ToString();
+       PairLeftTextC.Text=t.Personel.Aciklama2.Substring(0,t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081)));
+       PairRightTextC.Text=t.Personel.Aciklama2.Substring(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))+1);
+      }
+      else if(ayar==StringResolver.jur(-1422762396))
+      {
+       if(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))<=-1){continue;}
+       PairLeftTextA.Tag=t.Personel.Secim.ToString();
+       PairLeftTextA.Text=t.Personel.Aciklama2.Substring(0,t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081)));
+       PairRightTextA.Text=t.Personel.Aciklama2.Substring(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))+1);
+      }
+      else if(ayar==StringResolver.jur(-1422760363))
+      {
+       if(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))<=-1){continue;}
+       PairLeftTextG.Tag=t.Personel.Secim.ToString();
+       PairLeftTextG.Text=t.Personel.Aciklama2.Substring(0,t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081)));
+       PairRightTextG.Text=t.Personel.Aciklama2.Substring(t.Personel.Aciklama2.IndexOf(StringResolver.jur(-1422756081))+1);
+      }
+      else if(ayar==StringResolver.jur(-1422914443))
+      {
+       // The stored index must be within the range of the bound items, which is why BindDropDowns
+       // runs earlier. An out-of-range value throws and stops the rest of the load.
+       ChoiceDropDown.SelectedIndex=t.Personel.Secim;
+      }
+    }
+   }
+   // The data source is cleared first so the grid rebinds to the same list instance; assigning the
+   // same object again might not refresh it.
+   ResultsGrid.DataSource = null;
+   ResultsGrid.DataSource=menuItems;
+  }
+  /// <summary>
+  /// Shared look for page view tab items: compact padding, centred text, and a fixed 9-point font
+  /// family.
+  /// </summary>
+  private void ConfigurePageItem(RadPageViewPage h)
+  {
+   h.Item.Padding=new Padding(3,2,3,2);
+   // A new FontFamily and Font are created on every call and are never disposed here.
+   h.Item.Font=new Font(new FontFamily(StringResolver.jur(-1422770294)),9);
+   h.Item.TextAlignment=ContentAlignment.MiddleCenter;
+  }
+ }
+}
