@@ -625,5 +625,113 @@ namespace Syrotec
                 frm = (uPoliceKontrol)aktifFormlar.Find(p => p.GetType() == typeof(uPoliceKontrol));
             SayfaKontrol("Poliçe Kontrol", frm, mPolice);
         }
+        private void btnIadeHavuzu_Click(object sender, EventArgs e)
+        {
+            SekmeAc<Finans.uIadeHavuzu>("İade Havuzu", mFinans);
+        }
+
+        private void BtnMailOrder_Click(object sender, EventArgs e)
+        {
+            SekmeAc<Finans.uMailOrder>("Mail Order", mFinans);
+        }
+
+        private void btnKasaDefteri_Click(object sender, EventArgs e)
+        {
+            SekmeAc<Finans.uKasaDefteri>("Kasa Defteri", mFinans);
+        }
+
+        private void btnCekDefteri_Click(object sender, EventArgs e)
+        {
+            SekmeAc<Finans.uCekDefteri>("Çek/Senet Defteri", mFinans);
+        }
+
+        /// <summary>
+        /// Opens a cached tab of type T, the way the other pool and ledger entries do.
+        /// </summary>
+        private void SekmeAc<T>(string baslik, RadDropDownButton menu) where T : UserControl, new()
+        {
+            T frm = (T)aktifFormlar.Find(p => p.GetType() == typeof(T));
+            if (frm == null)
+            {
+                frm = new T();
+                frm.Dock = DockStyle.Fill;
+                frm.Name = typeof(T).FullName.Replace("Syrotec.", "");
+                aktifFormlar.Add(frm);
+            }
+            SayfaKontrol(baslik, frm, menu);
+        }
+
+        private void btnKategoriler_Click(object sender, EventArgs e)
+        {
+            PencereAc<Tanimlar.frmKategori>();
+        }
+
+        private void btnDepartman_Click(object sender, EventArgs e)
+        {
+            PencereAc<Tanimlar.frmDepartman>();
+        }
+
+        private void btnYetkiler_Click(object sender, EventArgs e)
+        {
+            PencereAc<Tanimlar.frmYetkiler>();
+        }
+
+        /// <summary>
+        /// Activates the open definition window of type T, or opens one, as btnKullanicilar does.
+        /// </summary>
+        private void PencereAc<T>() where T : Form, new()
+        {
+            bool frmopen = false;
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.Name == typeof(T).Name) { frmopen = true; f.Activate(); }
+            }
+            if (frmopen == false)
+            {
+                SetToggleButtonsStateImages(mTanimlar);
+                T frm = new T();
+                frm.FormClosed += Ac_FormClosed;
+                frm.Show(this);
+            }
+        }
+
+        private void btnGuncelleme_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Shows the newest entry of guncelleme.json, read or not.
+                tanimlama.guncelleme = System.Linq.Enumerable.LastOrDefault(JsonConvert.DeserializeObject<System.Collections.Generic.List<tanimlama.Guncelleme>>(System.IO.File.ReadAllText(Application.StartupPath + "\\guncelleme.json")));
+                if (tanimlama.guncelleme != null)
+                {
+                    Guncelleme acGuncelleme = new Guncelleme();
+                    acGuncelleme.FormClosed += G_FormClosed;
+                    acGuncelleme.ShowDialog(this);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void btnHavuzAnalizi_Click(object sender, EventArgs e)
+        {
+            PoliceAnaliz(DateTime.Now.Year, false);
+        }
+
+        private void lblToplamPrim_Click(object sender, EventArgs e)
+        {
+            this.btnPoliceHavuzu.PerformClick();
+        }
+
+        private void blToplamPoliceEski_Click(object sender, EventArgs e)
+        {
+            // Last year's production: the analysis of the previous year, loaded.
+            PoliceAnaliz(DateTime.Now.Year - 1, true);
+        }
+
+        private void lblToplamHedef_Click(object sender, EventArgs e)
+        {
+            this.btnHedef.PerformClick();
+        }
     }
 }

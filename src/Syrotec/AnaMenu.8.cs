@@ -83,6 +83,14 @@ namespace Syrotec
             }
         }
 
+        /// <summary>
+        /// Called when YetkiAl restricts a menu entry. The tree holds no body for it; its twin in the
+        /// other version is empty, so nothing is shown.
+        /// </summary>
+        private void MesajBilgi()
+        {
+        }
+
         private void btnYenilemeListesi_Click(object sender, EventArgs e)
         {
 

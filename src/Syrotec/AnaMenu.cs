@@ -346,7 +346,7 @@ namespace Syrotec
             // the check simply runs again on the next tick.
             try
             {
-                Uri adr = new Uri("http://updates.example/update/ver.txt");
+                Uri adr = new Uri(System.Configuration.ConfigurationManager.AppSettings["GuncellemeAdresi"] ?? "http://updates.example/update/ver.txt");
                 var ver = new WebClient().DownloadString(adr);
                 // Versions are compared by removing the dots and parsing the rest as one integer,
                 // so "2.1.4" becomes 214 and is newer than "2.1.3", which becomes 213.

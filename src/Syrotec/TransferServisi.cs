@@ -4,7 +4,7 @@ using System.Linq;
 using TransferLibrary;
 using TBLibrary;
 using System.IO;
-using TransferLibrary.tbar;
+using static TransferLibrary.tbar;
 using System.Windows.Forms;
 using System.Data;
 using System.Globalization;

@@ -237,7 +237,7 @@ namespace Syrotec
                 }
                 else
                 {
-                    tanimlama.epBBankasi = new EndpointAddress("http://bb.vendor-one.example/BBService.svc");
+                    tanimlama.epBBankasi = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["BBServisAdresi"] ?? "http://bb.vendor-one.example/BBService.svc");
                     tanimlama.bBBankasi = "BasicHttpBinding_IBBService";
                 }
                 tanimlama.epPersonel = new EndpointAddress("http://" + txtEndPoint.Text + "/PersonelService.svc");
@@ -451,7 +451,7 @@ namespace Syrotec
                 kullaniciTakip.Gun = DateTime.Now.Day;
                 kullaniciTakip.Ay = DateTime.Now.Month;
                 kullaniciTakip.Yil = DateTime.Now.Year;
-                EndpointAddress EpYonetim = new EndpointAddress("http://online.vendor-three.example/TeklifService.svc");
+                EndpointAddress EpYonetim = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["YonetimServisAdresi"] ?? "http://online.vendor-three.example/TeklifService.svc");
                 ServiceTeklif.TeklifServiceClient yClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", EpYonetim);
                 yClient.KullaniciTakipKaydetAsync("yönetici", "SERVICE_PASSWORD_HASH_PLACEHOLDER", kullaniciTakip);
             }

@@ -1,4 +1,3 @@
-using Syrotec.Genel;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -13,7 +13,7 @@ using System.IO.Compression;
 using Telerik.WinControls;
 using Telerik.Reporting;
 using Telerik.WinControls.Layouts;
-using static TransferLibrary.ServicePolice;
+using TransferLibrary.ServicePolice;
 
 
 namespace Syrotec.Finans

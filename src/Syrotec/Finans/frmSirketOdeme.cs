@@ -88,7 +88,6 @@ namespace Syrotec.Finans {
         int polID = 0;
         int odemekesintihesabi = 0;
         public bool onay = false;
-        private IContainer components = null;
 
         
         /// <summary>

@@ -8,6 +8,7 @@ namespace Syrotec.Finans {
     using Telerik.WinControls.UI;
     using Telerik.WinControls.UI.Export;
     using TransferLibrary;
+    using ServicePolice = TransferLibrary.ServicePolice;
 
     public partial class frmTaksitDuzeltme : ShapedForm {
         public DateTime t1;

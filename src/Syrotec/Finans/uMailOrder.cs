@@ -10,6 +10,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using TransferLibrary;
+using ServicePolice = TransferLibrary.ServicePolice;
 
 namespace Syrotec.Finans
 {

@@ -1,4 +1,3 @@
-using Syrotec.Genel;
 using Syrotec.Properties;
 using Telerik.Charting;
 using Telerik.WinControls;
@@ -153,13 +152,13 @@ namespace Syrotec.Musteri
                     }
                 }
                 PoliceServiceClient PolClient;
-                PolClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", Genel.tanimlama.epPolice);
+                PolClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                 // Handlers are attached before each call starts, so a reply cannot arrive before
                 // its handler exists.
                 PolClient.MusteriListesiFiltreliCompleted += MusteriAl_MusteriListesiFiltreliCompleted;
                 PolClient.MusteriListesiFiltreliAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, filitre, f);
                 PolClient.MusteriDashboardCompleted += musteriAl_MusteriDashboardCompleted;
-                PolClient.MusteriDashboardAsync(Genel.tanimlama.KisiselBilgiler.Kullanici, Genel.tanimlama.KisiselBilgiler.Sifre);
+                PolClient.MusteriDashboardAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
             }
             catch { }
         }
@@ -422,9 +421,9 @@ namespace Syrotec.Musteri
                 {
                     int dosAna = int.Parse(dgvMusteriListesi.CurrentRow.Cells["MusID"].Value.ToString());
                     PoliceServiceClient MusteriClient;
-                    MusteriClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", Genel.tanimlama.epPolice);
+                    MusteriClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                     MusteriClient.MusteriSilCompleted += MusteriClient_MusteriSilCompleted;
-                    MusteriClient.MusteriSilAsync(Genel.tanimlama.KisiselBilgiler.Kullanici, Genel.tanimlama.KisiselBilgiler.Sifre, dosAna);
+                    MusteriClient.MusteriSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, dosAna);
                 }
 
             }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using TransferLibrary;
+using ServicePolice = TransferLibrary.ServicePolice;
 using Newtonsoft.Json;
 using Syrotec.Service;
 using Syrotec.ServiceBB;

@@ -13,7 +13,6 @@ using Syrotec.Properties;
 using TransferLibrary.ServicePersonel;
 using TransferLibrary.Providers;
 using Telerik.WinControls.UI.Docking;
-using Syrotec.Genel;
 using Newtonsoft.Json;
 using Telerik.Reporting;
 using PdfLibrary.Base;
@@ -27,7 +26,6 @@ namespace Syrotec.Police
 {
     public partial class frmPolice : ShapedForm
     {
-        public PoliceSurrogate police, havuz;
         void policeOdemePlani()
         {
             try {

@@ -7,7 +7,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using TransferLibrary;
 using TransferLibrary.ServicePolice;
-using TransferLibrary.tbar;
+using static TransferLibrary.tbar;
 using TBLibrary;
 using Syrotec.ServiceTeklif;
 using System.Collections.Generic;

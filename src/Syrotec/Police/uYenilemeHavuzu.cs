@@ -83,7 +83,6 @@ namespace Syrotec.Police
         public List<TransferLibrary.ServicePolice.PoliceBransDagilimi> yenilemedagilimi = new List<TransferLibrary.ServicePolice.PoliceBransDagilimi>();
         public List<Syrotec.ServicePersonel.PersonelSurragate> temslci = new List<PersonelSurragate>();
         private List<AyarSurregate> Renk = new List<AyarSurregate>();
-        public static List<Durum> yenilemedurum;
         TransferLibrary.tSbm tramer;
         TransferLibrary.tDoga doga;
         Thread sbm;

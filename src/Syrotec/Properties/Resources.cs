@@ -353,6 +353,27 @@ namespace Syrotec.Properties {
         /// This is the second Icon-typed property besides Syrotec. Every other property returns
         /// Bitmap and cannot be assigned where an Icon is required.
         /// </summary>
+        internal static global::System.Drawing.Icon Jaldalin {
+            get {
+                object obj = ResourceManager.GetObject("Jaldalin", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap Transfer2 {
+            get {
+                object obj = ResourceManager.GetObject("Transfer2", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap fendeto {
+            get {
+                object obj = ResourceManager.GetObject("fendeto", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static global::System.Drawing.Icon Broker2c {
             get {
                 object obj = ResourceManager.GetObject("Broker2c", resourceCulture);

@@ -3,8 +3,6 @@
 namespace Syrotec.ServicePersonel {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
         
         private void OnyasaklamaSayfaSilCompleted(object state) {

@@ -1,7 +1,5 @@
 namespace Syrotec.ServicePersonel {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
         /// <remarks/>
         public void PersonelSorumluAcenteSilAsync(string kullaniciAdi, string sifre, int PersonelSorumluAcenteId, object userState) {

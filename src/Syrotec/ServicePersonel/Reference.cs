@@ -832,25 +832,6 @@ namespace Syrotec.ServicePersonel {
         }
     }
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class FirmaKulSayilariCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        public FirmaKulSayilariCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public KullaniciSaySurregate Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((KullaniciSaySurregate)(this.results[0]));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Gorev", Namespace="http://schemas.datacontract.org/2004/07/crm2CSurrogateLibrary")]
     [System.SerializableAttribute()]

@@ -2,8 +2,6 @@ namespace Syrotec.ServiceTeklif {
     
     
     /// <remarks/>
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
         /// <summary>
         /// Must be called once with the IAsyncResult from the matching Begin call; any fault from

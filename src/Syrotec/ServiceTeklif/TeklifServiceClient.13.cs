@@ -2,8 +2,6 @@ namespace Syrotec.ServiceTeklif {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
         public void GorevDosyaIndirAsync(string kullaniciAdi, string sifre, string Ekler, object userState) {
             if ((this.onBeginGorevDosyaIndirDelegate == null)) {

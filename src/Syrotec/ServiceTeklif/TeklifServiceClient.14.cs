@@ -1,8 +1,6 @@
 namespace Syrotec.ServiceTeklif {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
         private void OnAnaliz_TumTeklifler_AcenteCompleted(object state) {
             if ((this.Analiz_TumTeklifler_AcenteCompleted != null)) {

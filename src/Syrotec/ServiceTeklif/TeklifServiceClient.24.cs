@@ -1,7 +1,5 @@
 namespace Syrotec.ServiceTeklif {
 
-[System.Diagnostics.DebuggerStepThrough()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
 
     private void OnSirketPersonelGuncelleCompleted(object state) {

@@ -1,6 +1,4 @@
 namespace Syrotec.ServiceTeklif {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
 
         private void OnTeklifDetayiAlCompleted(object state) {

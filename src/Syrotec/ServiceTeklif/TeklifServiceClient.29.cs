@@ -1,6 +1,4 @@
 namespace Syrotec.ServiceTeklif {
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
         /// <summary>
         /// Called by InvokeAsync with the array built in YeniTeklifDaskKaydetAsync. The indexes 0

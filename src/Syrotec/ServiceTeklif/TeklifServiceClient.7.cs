@@ -6,8 +6,6 @@ namespace Syrotec.ServiceTeklif {
     using System.Collections.Generic;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
 
         private void OnTramerSilCompleted(object state) {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Syrotec.Islemler;
 
 
 namespace Syrotec.Tanimlar
@@ -243,7 +242,7 @@ namespace Syrotec.Tanimlar
         private void mesajkutusu(int msg, string txt)
         {
             this.Enabled = false;
-            Islemler.frmMessageBox aForm = new Islemler.frmMessageBox();
+            frmMessageBox aForm = new frmMessageBox();
             aForm.FormClosed += new FormClosedEventHandler(UMessageBox1_FormClosed);
             aForm.mesajDetay(msg, txt);
             aForm.Left = this.Left + (this.Width - aForm.Width) / 2;

@@ -1,0 +1,63 @@
+// Stand-in for the maker's web services: hosts the services under one base address with BasicHttpBinding.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+
+namespace Syrotec.Server
+{
+    public static class ServerHost
+    {
+        /// <summary>
+        /// Opens PersonelService.svc, TeklifService.svc, PoliceService.svc and BBService.svc under
+        /// <paramref name="baseAddress"/>, all on one store kept in <paramref name="dataFolder"/>.
+        /// </summary>
+        public static List<ServiceHost> Start(string dataFolder, Uri baseAddress)
+        {
+            string seed = Path.Combine(Path.GetDirectoryName(typeof(ServerHost).Assembly.Location), "seed.json");
+            var store = new Store(dataFolder, seed);
+            var hosts = new List<ServiceHost>
+            {
+                Open(new PersonelService(store), typeof(Syrotec.ServicePersonel.IPersonelService), baseAddress, "PersonelService.svc"),
+                Open(new TeklifService(store), typeof(Syrotec.ServiceTeklif.ITeklifService), baseAddress, "TeklifService.svc"),
+                Open(new PoliceService(store), typeof(TransferLibrary.ServicePolice.IPoliceService), baseAddress, "PoliceService.svc"),
+                Open(new BBService(store), typeof(Syrotec.ServiceBB.IBBService), baseAddress, "BBService.svc"),
+            };
+            return hosts;
+        }
+
+        private static ServiceHost Open(object service, Type contract, Uri baseAddress, string path)
+        {
+            var binding = new BasicHttpBinding
+            {
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue,
+            };
+            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            binding.ReaderQuotas.MaxDepth = 128;
+            var host = new ServiceHost(service, new Uri(baseAddress, path));
+            host.AddServiceEndpoint(contract, binding, "");
+            host.Open();
+            return host;
+        }
+    }
+
+    internal static class Program
+    {
+        /// <summary>SyrotecServer.exe DATA_FOLDER [BASE_ADDRESS] (default http://127.0.0.1:8733/)</summary>
+        private static int Main(string[] args)
+        {
+            if (args.Length < 1)
+            {
+                Console.Error.WriteLine("usage: SyrotecServer.exe DATA_FOLDER [BASE_ADDRESS]");
+                return 2;
+            }
+            var baseAddress = new Uri(args.Length > 1 ? args[1] : "http://127.0.0.1:8733/");
+            ServerHost.Start(args[0], baseAddress);
+            Console.WriteLine("serving on " + baseAddress + " with data in " + Path.GetFullPath(args[0]));
+            System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+            return 0;
+        }
+    }
+}
