@@ -2904,4 +2904,2662 @@ internal sealed class Resources2 {
         object obj = GetResourceManager().GetObject(StringResolver.jur(-1422680335), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aab() {
+        object obj = GetResourceManager().GetObject("aab", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aac() {
+        object obj = GetResourceManager().GetObject("aac", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aan() {
+        object obj = GetResourceManager().GetObject("aan", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aap() {
+        object obj = GetResourceManager().GetObject("aap", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aaq() {
+        object obj = GetResourceManager().GetObject("aaq", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aau() {
+        object obj = GetResourceManager().GetObject("aau", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aaw() {
+        object obj = GetResourceManager().GetObject("aaw", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap abc() {
+        object obj = GetResourceManager().GetObject("abc", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap abd() {
+        object obj = GetResourceManager().GetObject("abd", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap abf() {
+        object obj = GetResourceManager().GetObject("abf", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap abv() {
+        object obj = GetResourceManager().GetObject("abv", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap abx() {
+        object obj = GetResourceManager().GetObject("abx", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aca() {
+        object obj = GetResourceManager().GetObject("aca", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap accept {
+        get {
+            object obj = GetResourceManager().GetObject("accept", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap acm() {
+        object obj = GetResourceManager().GetObject("acm", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap acn() {
+        object obj = GetResourceManager().GetObject("acn", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aco() {
+        object obj = GetResourceManager().GetObject("aco", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap acp() {
+        object obj = GetResourceManager().GetObject("acp", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap acr() {
+        object obj = GetResourceManager().GetObject("acr", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap action_icons_3 {
+        get {
+            object obj = GetResourceManager().GetObject("action_icons_3", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap add {
+        get {
+            object obj = GetResourceManager().GetObject("add", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap add_icon__1_ {
+        get {
+            object obj = GetResourceManager().GetObject("add_icon__1_", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap AddIcon() {
+        object obj = GetResourceManager().GetObject("AddIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap addup {
+        get {
+            object obj = GetResourceManager().GetObject("addup", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap adg() {
+        object obj = GetResourceManager().GetObject("adg", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap adj() {
+        object obj = GetResourceManager().GetObject("adj", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ads() {
+        object obj = GetResourceManager().GetObject("ads", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ady() {
+        object obj = GetResourceManager().GetObject("ady", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap adz() {
+        object obj = GetResourceManager().GetObject("adz", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aea() {
+        object obj = GetResourceManager().GetObject("aea", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aeb() {
+        object obj = GetResourceManager().GetObject("aeb", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aed() {
+        object obj = GetResourceManager().GetObject("aed", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aeq() {
+        object obj = GetResourceManager().GetObject("aeq", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aer() {
+        object obj = GetResourceManager().GetObject("aer", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aew() {
+        object obj = GetResourceManager().GetObject("aew", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap afd() {
+        object obj = GetResourceManager().GetObject("afd", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aff() {
+        object obj = GetResourceManager().GetObject("aff", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap afk() {
+        object obj = GetResourceManager().GetObject("afk", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap afq() {
+        object obj = GetResourceManager().GetObject("afq", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap afr() {
+        object obj = GetResourceManager().GetObject("afr", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap afw() {
+        object obj = GetResourceManager().GetObject("afw", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap afx() {
+        object obj = GetResourceManager().GetObject("afx", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap AggregateImage() {
+        object obj = GetResourceManager().GetObject("AggregateImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap AggregateSelectedImage() {
+        object obj = GetResourceManager().GetObject("AggregateSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap agi() {
+        object obj = GetResourceManager().GetObject("agi", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap agj() {
+        object obj = GetResourceManager().GetObject("agj", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap agk() {
+        object obj = GetResourceManager().GetObject("agk", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap agq() {
+        object obj = GetResourceManager().GetObject("agq", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap agz() {
+        object obj = GetResourceManager().GetObject("agz", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aha() {
+        object obj = GetResourceManager().GetObject("aha", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ahb() {
+        object obj = GetResourceManager().GetObject("ahb", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ahp() {
+        object obj = GetResourceManager().GetObject("ahp", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ahu() {
+        object obj = GetResourceManager().GetObject("ahu", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ahy() {
+        object obj = GetResourceManager().GetObject("ahy", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ahz() {
+        object obj = GetResourceManager().GetObject("ahz", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aim() {
+        object obj = GetResourceManager().GetObject("aim", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ain() {
+        object obj = GetResourceManager().GetObject("ain", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ait() {
+        object obj = GetResourceManager().GetObject("ait", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aiu() {
+        object obj = GetResourceManager().GetObject("aiu", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aiv() {
+        object obj = GetResourceManager().GetObject("aiv", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aiw() {
+        object obj = GetResourceManager().GetObject("aiw", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aja() {
+        object obj = GetResourceManager().GetObject("aja", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ajd() {
+        object obj = GetResourceManager().GetObject("ajd", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap aje() {
+        object obj = GetResourceManager().GetObject("aje", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ajf() {
+        object obj = GetResourceManager().GetObject("ajf", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ajg() {
+        object obj = GetResourceManager().GetObject("ajg", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ajs() {
+        object obj = GetResourceManager().GetObject("ajs", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ajv() {
+        object obj = GetResourceManager().GetObject("ajv", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap akb() {
+        object obj = GetResourceManager().GetObject("akb", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap akc() {
+        object obj = GetResourceManager().GetObject("akc", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Arrows_RoundLoop {
+        get {
+            object obj = GetResourceManager().GetObject("Arrows_RoundLoop", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ASAGI() {
+        object obj = GetResourceManager().GetObject("ASAGI", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Ayarlar_RF_37 {
+        get {
+            object obj = GetResourceManager().GetObject("Ayarlar_RF_37", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Ayarlar_RF_37_Hover {
+        get {
+            object obj = GetResourceManager().GetObject("Ayarlar_RF_37_Hover", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BackupDoneIcon {
+        get {
+            object obj = GetResourceManager().GetObject("BackupDoneIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BackupIcon {
+        get {
+            object obj = GetResourceManager().GetObject("BackupIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap balki {
+        get {
+            object obj = GetResourceManager().GetObject("balki", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Bar_icon_1 {
+        get {
+            object obj = GetResourceManager().GetObject("Bar_icon_1", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap bitis {
+        get {
+            object obj = GetResourceManager().GetObject("bitis", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BottomCenterImage() {
+        object obj = GetResourceManager().GetObject("BottomCenterImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BottomCenterSelectedImage() {
+        object obj = GetResourceManager().GetObject("BottomCenterSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BottomLeftImage() {
+        object obj = GetResourceManager().GetObject("BottomLeftImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BottomLeftSelectedImage() {
+        object obj = GetResourceManager().GetObject("BottomLeftSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BottomRightImage() {
+        object obj = GetResourceManager().GetObject("BottomRightImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap BottomRightSelectedImage() {
+        object obj = GetResourceManager().GetObject("BottomRightSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ButtonHoverImage() {
+        object obj = GetResourceManager().GetObject("ButtonHoverImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ButtonImage() {
+        object obj = GetResourceManager().GetObject("ButtonImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CalculateImage() {
+        object obj = GetResourceManager().GetObject("CalculateImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap cancel_icon {
+        get {
+            object obj = GetResourceManager().GetObject("cancel_icon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CancelIcon() {
+        object obj = GetResourceManager().GetObject("CancelIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CancelImage() {
+        object obj = GetResourceManager().GetObject("CancelImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CardBackground() {
+        object obj = GetResourceManager().GetObject("CardBackground", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap carpi() {
+        object obj = GetResourceManager().GetObject("carpi", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ChangeCustomerIcon {
+        get {
+            object obj = GetResourceManager().GetObject("ChangeCustomerIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CheckedIcon() {
+        object obj = GetResourceManager().GetObject("CheckedIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CheckHeaderImage() {
+        object obj = GetResourceManager().GetObject("CheckHeaderImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CheckImage() {
+        object obj = GetResourceManager().GetObject("CheckImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap clear_yellow1 {
+        get {
+            object obj = GetResourceManager().GetObject("clear_yellow1", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ClearIcon() {
+        object obj = GetResourceManager().GetObject("ClearIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap close_icon {
+        get {
+            object obj = GetResourceManager().GetObject("close_icon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CloseImage() {
+        object obj = GetResourceManager().GetObject("CloseImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap colors {
+        get {
+            object obj = GetResourceManager().GetObject("colors", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ColumnsImage() {
+        object obj = GetResourceManager().GetObject("ColumnsImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ColumnsSelectedImage() {
+        object obj = GetResourceManager().GetObject("ColumnsSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo1() {
+        object obj = GetResourceManager().GetObject("CompanyLogo1", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo10() {
+        object obj = GetResourceManager().GetObject("CompanyLogo10", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo2() {
+        object obj = GetResourceManager().GetObject("CompanyLogo2", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo3() {
+        object obj = GetResourceManager().GetObject("CompanyLogo3", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo4() {
+        object obj = GetResourceManager().GetObject("CompanyLogo4", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo5() {
+        object obj = GetResourceManager().GetObject("CompanyLogo5", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo6() {
+        object obj = GetResourceManager().GetObject("CompanyLogo6", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo7() {
+        object obj = GetResourceManager().GetObject("CompanyLogo7", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo8() {
+        object obj = GetResourceManager().GetObject("CompanyLogo8", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CompanyLogo9() {
+        object obj = GetResourceManager().GetObject("CompanyLogo9", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ConfirmIcon() {
+        object obj = GetResourceManager().GetObject("ConfirmIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ConfirmImage() {
+        object obj = GetResourceManager().GetObject("ConfirmImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap copy_yellow {
+        get {
+            object obj = GetResourceManager().GetObject("copy_yellow", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap csv {
+        get {
+            object obj = GetResourceManager().GetObject("csv", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap CsvImage() {
+        object obj = GetResourceManager().GetObject("CsvImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DateFilterCheckedImage {
+        get {
+            object obj = GetResourceManager().GetObject("DateFilterCheckedImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DateFilterImage {
+        get {
+            object obj = GetResourceManager().GetObject("DateFilterImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DefaultFileIcon() {
+        object obj = GetResourceManager().GetObject("DefaultFileIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap delete {
+        get {
+            object obj = GetResourceManager().GetObject("delete", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DeleteIcon() {
+        object obj = GetResourceManager().GetObject("DeleteIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DelIcon {
+        get {
+            object obj = GetResourceManager().GetObject("DelIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DetailIcon {
+        get {
+            object obj = GetResourceManager().GetObject("DetailIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DistributeIcon() {
+        object obj = GetResourceManager().GetObject("DistributeIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap DocumentImage() {
+        object obj = GetResourceManager().GetObject("DocumentImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap edit {
+        get {
+            object obj = GetResourceManager().GetObject("edit", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap edit_icon {
+        get {
+            object obj = GetResourceManager().GetObject("edit_icon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap EditIcon() {
+        object obj = GetResourceManager().GetObject("EditIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap eraser {
+        get {
+            object obj = GetResourceManager().GetObject("eraser", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap eraser_press {
+        get {
+            object obj = GetResourceManager().GetObject("eraser_press", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap error_red {
+        get {
+            object obj = GetResourceManager().GetObject("error_red", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap excel {
+        get {
+            object obj = GetResourceManager().GetObject("excel", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap excel2024 {
+        get {
+            object obj = GetResourceManager().GetObject("excel2024", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Excel_Icon_24() {
+        object obj = GetResourceManager().GetObject("Excel_Icon_24", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExcelIcon {
+        get {
+            object obj = GetResourceManager().GetObject("ExcelIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExcelImage() {
+        object obj = GetResourceManager().GetObject("ExcelImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap exclamation {
+        get {
+            object obj = GetResourceManager().GetObject("exclamation", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExportImage() {
+        object obj = GetResourceManager().GetObject("ExportImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExportImage1 {
+        get {
+            object obj = GetResourceManager().GetObject("ExportImage1", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExportImage2 {
+        get {
+            object obj = GetResourceManager().GetObject("ExportImage2", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExportImage3 {
+        get {
+            object obj = GetResourceManager().GetObject("ExportImage3", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExportImage4 {
+        get {
+            object obj = GetResourceManager().GetObject("ExportImage4", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExportSelectedImage() {
+        object obj = GetResourceManager().GetObject("ExportSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ExtraImage() {
+        object obj = GetResourceManager().GetObject("ExtraImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIcon() {
+        object obj = GetResourceManager().GetObject("FileIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIcon1() {
+        object obj = GetResourceManager().GetObject("FileIcon1", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIcon2() {
+        object obj = GetResourceManager().GetObject("FileIcon2", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIcon3() {
+        object obj = GetResourceManager().GetObject("FileIcon3", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIcon4() {
+        object obj = GetResourceManager().GetObject("FileIcon4", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIcon5() {
+        object obj = GetResourceManager().GetObject("FileIcon5", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIconA() {
+        object obj = GetResourceManager().GetObject("FileIconA", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIconB() {
+        object obj = GetResourceManager().GetObject("FileIconB", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIconC() {
+        object obj = GetResourceManager().GetObject("FileIconC", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIconD() {
+        object obj = GetResourceManager().GetObject("FileIconD", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FileIconE() {
+        object obj = GetResourceManager().GetObject("FileIconE", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap filter {
+        get {
+            object obj = GetResourceManager().GetObject("filter", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap filter_active {
+        get {
+            object obj = GetResourceManager().GetObject("filter_active", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap FilterIcon {
+        get {
+            object obj = GetResourceManager().GetObject("FilterIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap GetCloseImage() {
+        object obj = GetResourceManager().GetObject("GetCloseImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap GetMailIcon() {
+        object obj = GetResourceManager().GetObject("GetMailIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap GetUploadImage() {
+        object obj = GetResourceManager().GetObject("GetUploadImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap GroupImage() {
+        object obj = GetResourceManager().GetObject("GroupImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap GroupSelectedImage() {
+        object obj = GetResourceManager().GetObject("GroupSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap HelpSearchIcon() {
+        object obj = GetResourceManager().GetObject("HelpSearchIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap HistoryIcon {
+        get {
+            object obj = GetResourceManager().GetObject("HistoryIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap html {
+        get {
+            object obj = GetResourceManager().GetObject("html", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap HtmlImage() {
+        object obj = GetResourceManager().GetObject("HtmlImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap installment {
+        get {
+            object obj = GetResourceManager().GetObject("installment", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap KapatilanCek {
+        get {
+            object obj = GetResourceManager().GetObject("KapatilanCek", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap KartRes23 {
+        get {
+            object obj = GetResourceManager().GetObject("KartRes23", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Listele() {
+        object obj = GetResourceManager().GetObject("Listele", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ListeleHover() {
+        object obj = GetResourceManager().GetObject("ListeleHover", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ListHoverIcon {
+        get {
+            object obj = GetResourceManager().GetObject("ListHoverIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ListHoverImage() {
+        object obj = GetResourceManager().GetObject("ListHoverImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ListIcon {
+        get {
+            object obj = GetResourceManager().GetObject("ListIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ListImage() {
+        object obj = GetResourceManager().GetObject("ListImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap listm() {
+        object obj = GetResourceManager().GetObject("listm", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap loading {
+        get {
+            object obj = GetResourceManager().GetObject("loading", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Loading_Animation() {
+        object obj = GetResourceManager().GetObject("Loading_Animation", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Loading_Background() {
+        object obj = GetResourceManager().GetObject("Loading_Background", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap LoadingAnimation() {
+        object obj = GetResourceManager().GetObject("LoadingAnimation", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap LoadingBackground() {
+        object obj = GetResourceManager().GetObject("LoadingBackground", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap LoadingImage() {
+        object obj = GetResourceManager().GetObject("LoadingImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Icon similar to (Icon).
+    /// </summary>
+    internal static System.Drawing.Icon LoginFormIcon() {
+        object obj = GetResourceManager().GetObject("LoginFormIcon", resourceCulture);
+        return ((System.Drawing.Icon)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap LoginImage() {
+        object obj = GetResourceManager().GetObject("LoginImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Magnifier {
+        get {
+            object obj = GetResourceManager().GetObject("Magnifier", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap mini_down {
+        get {
+            object obj = GetResourceManager().GetObject("mini_down", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap mini_up {
+        get {
+            object obj = GetResourceManager().GetObject("mini_up", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap NewImage() {
+        object obj = GetResourceManager().GetObject("NewImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap NoDocumentImage() {
+        object obj = GetResourceManager().GetObject("NoDocumentImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap note {
+        get {
+            object obj = GetResourceManager().GetObject("note", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap NoteIcon {
+        get {
+            object obj = GetResourceManager().GetObject("NoteIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap NotifyHoverImage() {
+        object obj = GetResourceManager().GetObject("NotifyHoverImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap NotifyImage() {
+        object obj = GetResourceManager().GetObject("NotifyImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap okey_icon__1_ {
+        get {
+            object obj = GetResourceManager().GetObject("okey_icon__1_", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap OnayChecked {
+        get {
+            object obj = GetResourceManager().GetObject("OnayChecked", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap OnayUnchecked {
+        get {
+            object obj = GetResourceManager().GetObject("OnayUnchecked", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PauseImage() {
+        object obj = GetResourceManager().GetObject("PauseImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PaymentIcon {
+        get {
+            object obj = GetResourceManager().GetObject("PaymentIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap pdf {
+        get {
+            object obj = GetResourceManager().GetObject("pdf", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PdfIcon {
+        get {
+            object obj = GetResourceManager().GetObject("PdfIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PdfIcon_pr() {
+        object obj = GetResourceManager().GetObject("PdfIcon_pr", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PdfImage() {
+        object obj = GetResourceManager().GetObject("PdfImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PlayImage() {
+        object obj = GetResourceManager().GetObject("PlayImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap policy_tarz_ara1 {
+        get {
+            object obj = GetResourceManager().GetObject("policy_tarz_ara1", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PolicyIcon {
+        get {
+            object obj = GetResourceManager().GetObject("PolicyIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PolicyReached {
+        get {
+            object obj = GetResourceManager().GetObject("PolicyReached", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap printer {
+        get {
+            object obj = GetResourceManager().GetObject("printer", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PrintImage() {
+        object obj = GetResourceManager().GetObject("PrintImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap PrintSelectedImage() {
+        object obj = GetResourceManager().GetObject("PrintSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ReceiptIcon {
+        get {
+            object obj = GetResourceManager().GetObject("ReceiptIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap red() {
+        object obj = GetResourceManager().GetObject("red", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap refinery {
+        get {
+            object obj = GetResourceManager().GetObject("refinery", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap refresh {
+        get {
+            object obj = GetResourceManager().GetObject("refresh", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Refresh16x16PNG {
+        get {
+            object obj = GetResourceManager().GetObject("Refresh16x16PNG", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Refresh_Disabled16x16PNG {
+        get {
+            object obj = GetResourceManager().GetObject("Refresh_Disabled16x16PNG", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Refresh_Icon() {
+        object obj = GetResourceManager().GetObject("Refresh_Icon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Refresh_Icon_Hover() {
+        object obj = GetResourceManager().GetObject("Refresh_Icon_Hover", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap reload {
+        get {
+            object obj = GetResourceManager().GetObject("reload", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ReloadIcon {
+        get {
+            object obj = GetResourceManager().GetObject("ReloadIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap report {
+        get {
+            object obj = GetResourceManager().GetObject("report", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ReportIcon {
+        get {
+            object obj = GetResourceManager().GetObject("ReportIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ResetImage() {
+        object obj = GetResourceManager().GetObject("ResetImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ResizeIcon() {
+        object obj = GetResourceManager().GetObject("ResizeIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap restore {
+        get {
+            object obj = GetResourceManager().GetObject("restore", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ResumeImage() {
+        object obj = GetResourceManager().GetObject("ResumeImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap RowsImage() {
+        object obj = GetResourceManager().GetObject("RowsImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap RowsSelectedImage() {
+        object obj = GetResourceManager().GetObject("RowsSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap save {
+        get {
+            object obj = GetResourceManager().GetObject("save", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SaveIcon() {
+        object obj = GetResourceManager().GetObject("SaveIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SaveImage() {
+        object obj = GetResourceManager().GetObject("SaveImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Search() {
+        object obj = GetResourceManager().GetObject("Search", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap search {
+        get {
+            // A .resx cannot hold two keys that differ only in case, so this reads the entry of Search().
+            object obj = GetResourceManager().GetObject("Search", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap search2() {
+        object obj = GetResourceManager().GetObject("search2", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Search32 {
+        get {
+            object obj = GetResourceManager().GetObject("Search32", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SearchIcon() {
+        object obj = GetResourceManager().GetObject("SearchIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SearchImage() {
+        object obj = GetResourceManager().GetObject("SearchImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap searchTextBox {
+        get {
+            object obj = GetResourceManager().GetObject("searchTextBox", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SecondaryToolIcon {
+        get {
+            object obj = GetResourceManager().GetObject("SecondaryToolIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SendImage() {
+        object obj = GetResourceManager().GetObject("SendImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap settings_blue {
+        get {
+            object obj = GetResourceManager().GetObject("settings_blue", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SettingsImage() {
+        object obj = GetResourceManager().GetObject("SettingsImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SettingsSelectedImage() {
+        object obj = GetResourceManager().GetObject("SettingsSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Sil() {
+        object obj = GetResourceManager().GetObject("Sil", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Slideshow {
+        get {
+            object obj = GetResourceManager().GetObject("Slideshow", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap sorgula_24() {
+        object obj = GetResourceManager().GetObject("sorgula_24", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap sorgulan_226() {
+        object obj = GetResourceManager().GetObject("sorgulan_226", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap sorgulan_5528() {
+        object obj = GetResourceManager().GetObject("sorgulan_5528", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SortImage() {
+        object obj = GetResourceManager().GetObject("SortImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap SortSelectedImage() {
+        object obj = GetResourceManager().GetObject("SortSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ssgd() {
+        object obj = GetResourceManager().GetObject("ssgd", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ssgf() {
+        object obj = GetResourceManager().GetObject("ssgf", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ssgg() {
+        object obj = GetResourceManager().GetObject("ssgg", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ssgg__1_() {
+        object obj = GetResourceManager().GetObject("ssgg__1_", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ssgh() {
+        object obj = GetResourceManager().GetObject("ssgh", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ssgzz() {
+        object obj = GetResourceManager().GetObject("ssgzz", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap StatusIconOne() {
+        object obj = GetResourceManager().GetObject("StatusIconOne", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap StatusIconTwo() {
+        object obj = GetResourceManager().GetObject("StatusIconTwo", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Stop() {
+        object obj = GetResourceManager().GetObject("Stop", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap StopImage() {
+        object obj = GetResourceManager().GetObject("StopImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap task() {
+        object obj = GetResourceManager().GetObject("task", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap thunder() {
+        object obj = GetResourceManager().GetObject("thunder", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap tick {
+        get {
+            object obj = GetResourceManager().GetObject("tick", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap tik() {
+        object obj = GetResourceManager().GetObject("tik", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ToggleListHoverImage() {
+        object obj = GetResourceManager().GetObject("ToggleListHoverImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ToggleListImage() {
+        object obj = GetResourceManager().GetObject("ToggleListImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ToggleMainHoverImage() {
+        object obj = GetResourceManager().GetObject("ToggleMainHoverImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ToggleMainImage() {
+        object obj = GetResourceManager().GetObject("ToggleMainImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap Transfer1() {
+        object obj = GetResourceManager().GetObject("Transfer1", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap TransferIcon {
+        get {
+            object obj = GetResourceManager().GetObject("TransferIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap TypeIcon1() {
+        object obj = GetResourceManager().GetObject("TypeIcon1", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap TypeIcon2() {
+        object obj = GetResourceManager().GetObject("TypeIcon2", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap TypeIcon3() {
+        object obj = GetResourceManager().GetObject("TypeIcon3", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap TypeIcon4() {
+        object obj = GetResourceManager().GetObject("TypeIcon4", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap TypeIcon5() {
+        object obj = GetResourceManager().GetObject("TypeIcon5", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap UncheckedIcon() {
+        object obj = GetResourceManager().GetObject("UncheckedIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ValuesImage() {
+        object obj = GetResourceManager().GetObject("ValuesImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ValuesSelectedImage() {
+        object obj = GetResourceManager().GetObject("ValuesSelectedImage", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap wait_ribbon {
+        get {
+            object obj = GetResourceManager().GetObject("wait_ribbon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap WarningIcon {
+        get {
+            object obj = GetResourceManager().GetObject("WarningIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ws() {
+        object obj = GetResourceManager().GetObject("ws", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap wt() {
+        object obj = GetResourceManager().GetObject("wt", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap xc() {
+        object obj = GetResourceManager().GetObject("xc", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap xf() {
+        object obj = GetResourceManager().GetObject("xf", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap xlsx {
+        get {
+            object obj = GetResourceManager().GetObject("xlsx", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap xp_zoomh {
+        get {
+            object obj = GetResourceManager().GetObject("xp_zoomh", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap xw() {
+        object obj = GetResourceManager().GetObject("xw", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap xy() {
+        object obj = GetResourceManager().GetObject("xy", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yc() {
+        object obj = GetResourceManager().GetObject("yc", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap YedekEkle() {
+        object obj = GetResourceManager().GetObject("YedekEkle", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap YedekSil() {
+        object obj = GetResourceManager().GetObject("YedekSil", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yeni_sorgu_24() {
+        object obj = GetResourceManager().GetObject("yeni_sorgu_24", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yf() {
+        object obj = GetResourceManager().GetObject("yf", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yl() {
+        object obj = GetResourceManager().GetObject("yl", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yukARI() {
+        object obj = GetResourceManager().GetObject("yukARI", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yukari {
+        get {
+            // A .resx cannot hold two keys that differ only in case, so this reads the entry of yukARI().
+            object obj = GetResourceManager().GetObject("yukARI", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yv() {
+        object obj = GetResourceManager().GetObject("yv", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap yz() {
+        object obj = GetResourceManager().GetObject("yz", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zb() {
+        object obj = GetResourceManager().GetObject("zb", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zc() {
+        object obj = GetResourceManager().GetObject("zc", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap ze() {
+        object obj = GetResourceManager().GetObject("ze", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zg() {
+        object obj = GetResourceManager().GetObject("zg", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zn() {
+        object obj = GetResourceManager().GetObject("zn", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zo() {
+        object obj = GetResourceManager().GetObject("zo", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zoomIn() {
+        object obj = GetResourceManager().GetObject("zoomIn", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zoomOut() {
+        object obj = GetResourceManager().GetObject("zoomOut", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
+    /// <summary>
+    ///   Looks up a localized resource of type System.Drawing.Bitmap.
+    /// </summary>
+    internal static System.Drawing.Bitmap zy() {
+        object obj = GetResourceManager().GetObject("zy", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
 }

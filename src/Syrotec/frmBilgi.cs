@@ -8,7 +8,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Syrotec.App_Kodlari;
 using Syrotec.Controls;
-using Telerik.WinControls.EventArgs;
 using TransferLibrary.ServicePolice;
 using Telerik.WinControls.UI.Docking;
 using Point = System.Drawing.Point;
@@ -16,7 +15,6 @@ using Telerik.Pivot.Core;
 using Telerik.Pivot.Core.Aggregates;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Layouts;
-using Panel = Telerik.WinControls.UI.Panel;
 
 namespace Syrotec
 {

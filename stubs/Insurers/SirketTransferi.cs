@@ -2,9 +2,16 @@
 // connectors share. The screens set the portal login, the agency code, the date range, the program's
 // own login (perKullanici/perSifre/epPolice/PerID) and read the counters, log, dur and barDurum.
 // What a portal would return is read from files: the appSettings key "InsurerDataFolder" names a folder
-// with one subfolder per connector, named as the class (tAllianz, tDoga, ...). Format: each *.json file
-// holds a JSON array of policies in the program's policy type (TransferLibrary.ServicePolice.PoliceSurrogate,
-// Newtonsoft.Json). A file the user picks (Dosya / Klasor) is read instead of the folder.
+// with one subfolder per connector, named as the class (tAllianz, tDoga, ...). Format (Newtonsoft.Json):
+//   <connector>/*.json           JSON array of policies (TransferLibrary.ServicePolice.PoliceSurrogate)
+//   <connector>/hasar/*.json     JSON array of claims (HasarSurregate)
+//   <connector>/tahsilat/*.json  JSON array of collections (TahsilatHavuzuSurregate)
+//   <connector>/ekler/<PoliceNo>*.*  policy documents (PDF, ...) returned as PoliceEklerSurregate
+//   <connector>/kisi/<TC or tax no>.json  a JSON object with the connector's person fields (sAdi, adres, ...)
+//   <connector>/plaka/<plate>.json        JSON array of policies found for a plate
+// A file or folder the user picks (Dosya / Klasor / dosyaYolu ...) is read instead of the connector's folder.
+// Portal logins, cookies, captchas and e-mail requests are not available: those calls say so in log and
+// return false / nothing.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -12,6 +19,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
+using TBLibrary;
 using TransferLibrary.ServicePolice;
 
 namespace TransferLibrary
@@ -35,13 +43,18 @@ namespace TransferLibrary
         public bool isDisAcente;
         public bool isKosullu;
         public int Limit;
-        public int Fark;
+        public TimeSpan Fark;
         public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
 
         public string perKullanici;
         public string perSifre;
         public System.ServiceModel.EndpointAddress epPolice;
         public int PerID;
+
+        /// <summary>Portal session cookies the screens hand over and read back.</summary>
+        public List<CookieBilgisi> kukiler = new List<CookieBilgisi>();
+        /// <summary>Policy documents read by the last document call.</summary>
+        public List<PoliceEklerSurregate> ekler = new List<PoliceEklerSurregate>();
 
         /// <summary>The folder of this connector's portal answers.</summary>
         protected string VeriKlasoru()
@@ -51,41 +64,73 @@ namespace TransferLibrary
             return Path.Combine(root, GetType().Name);
         }
 
+        /// <summary>The first value that is set (non-empty text, a date other than default).</summary>
+        protected static string Ilk(params string[] degerler)
+        {
+            foreach (string d in degerler) if (!string.IsNullOrEmpty(d)) return d;
+            return "";
+        }
+
+        protected static object IlkTarih(params object[] degerler)
+        {
+            foreach (object d in degerler)
+            {
+                if (d is DateTime) { if ((DateTime)d != default(DateTime)) return d; }
+                else if (d is string) { if (!string.IsNullOrEmpty((string)d)) return d; }
+            }
+            return null;
+        }
+
+        /// <summary>The *.json files of the file/folder picked, or of the connector's (sub)folder.</summary>
+        private List<string> Dosyalar(string dosya, string altKlasor)
+        {
+            List<string> dosyalar = new List<string>();
+            if (!string.IsNullOrEmpty(dosya) && File.Exists(dosya)) dosyalar.Add(dosya);
+            else
+            {
+                string klasor = !string.IsNullOrEmpty(dosya) && Directory.Exists(dosya) ? dosya : VeriKlasoru();
+                if (!string.IsNullOrEmpty(altKlasor) && !(!string.IsNullOrEmpty(dosya) && Directory.Exists(dosya))) klasor = Path.Combine(klasor, altKlasor);
+                if (Directory.Exists(klasor)) dosyalar.AddRange(Directory.GetFiles(klasor, "*.json").OrderBy(q => q));
+            }
+            return dosyalar;
+        }
+
+        private List<T> Oku<T>(string dosya, string altKlasor)
+        {
+            List<T> sonuc = new List<T>();
+            List<string> dosyalar = Dosyalar(dosya, altKlasor);
+            log = SirketAdi + ": " + dosyalar.Count + " dosya okunuyor...";
+            barDurum.Durum++;
+            foreach (string f in dosyalar)
+                sonuc.AddRange(JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(f)) ?? new List<T>());
+            return sonuc;
+        }
+
         /// <summary>
         /// Reads the policies of the given file, or of every *.json file of the connector's folder, keeps those
-        /// issued in [baslangic, bitis] (dates as the screens give them: d/M/yyyy, or any parsable text; empty = no
-        /// bound) and of the agency code given (empty = all), and counts them into IsOkunan / IsTransfer.
+        /// issued in [baslangic, bitis] (DateTime, or text as the screens give it; null/empty = no bound) and of
+        /// the agency code given (empty = all). In the conditional mode (isKosullu) only the policies listed in
+        /// kontrol are kept; otherwise those already in kontrol (the pool) are counted into IsKayitli and left out.
         /// </summary>
-        protected List<PoliceSurrogate> PoliceleriOku(string dosya, string baslangic, string bitis, string acenteKodu)
+        protected List<PoliceSurrogate> PoliceleriOku(string dosya, object baslangic, object bitis, string acenteKodu)
         {
             List<PoliceSurrogate> sonuc = new List<PoliceSurrogate>();
             dur = false;
             try
             {
-                List<string> dosyalar = new List<string>();
-                if (!string.IsNullOrEmpty(dosya) && File.Exists(dosya)) dosyalar.Add(dosya);
-                else
-                {
-                    string klasor = !string.IsNullOrEmpty(dosya) && Directory.Exists(dosya) ? dosya : VeriKlasoru();
-                    if (Directory.Exists(klasor)) dosyalar.AddRange(Directory.GetFiles(klasor, "*.json").OrderBy(q => q));
-                }
-                log = SirketAdi + ": " + dosyalar.Count + " dosya okunuyor...";
-                barDurum.Durum++;
-
                 DateTime? bas = Tarih(baslangic), bit = Tarih(bitis);
-                foreach (string f in dosyalar)
+                foreach (PoliceSurrogate p in Oku<PoliceSurrogate>(dosya, null))
                 {
-                    List<PoliceSurrogate> okunan = JsonConvert.DeserializeObject<List<PoliceSurrogate>>(File.ReadAllText(f)) ?? new List<PoliceSurrogate>();
-                    foreach (PoliceSurrogate p in okunan)
-                    {
-                        if (bas.HasValue && p.TanzimTarihi.Date < bas.Value) continue;
-                        if (bit.HasValue && p.TanzimTarihi.Date > bit.Value) continue;
-                        if (!string.IsNullOrEmpty(acenteKodu) && !string.IsNullOrEmpty(p.AcenteNo) && p.AcenteNo.Trim() != acenteKodu.Trim()) continue;
-                        if (Limit > 0 && sonuc.Count >= Limit) break;
-                        sonuc.Add(p);
-                        IsOkunan++;
-                        barDurum.Durum++;
-                    }
+                    if (bas.HasValue && p.TanzimTarihi.Date < bas.Value) continue;
+                    if (bit.HasValue && p.TanzimTarihi.Date > bit.Value) continue;
+                    if (!string.IsNullOrEmpty(acenteKodu) && !string.IsNullOrEmpty(p.AcenteNo) && p.AcenteNo.Trim() != acenteKodu.Trim()) continue;
+                    IsOkunan++;
+                    barDurum.Durum++;
+                    bool listede = kontrol != null && kontrol.Any(k => k.PoliceNo == p.PoliceNo && k.ZeyilNo == p.ZeyilNo);
+                    if (isKosullu && !listede) continue;
+                    if (!isKosullu && listede) { IsKayitli++; continue; }
+                    if (Limit > 0 && sonuc.Count >= Limit) continue;
+                    sonuc.Add(p);
                 }
                 IsTransfer = sonuc.Count;
                 log = SirketAdi + ": " + sonuc.Count + " poliçe okundu.";
@@ -99,11 +144,221 @@ namespace TransferLibrary
             return sonuc;
         }
 
-        private static DateTime? Tarih(string s)
+        /// <summary>
+        /// The portal's current state of the given policies: each is replaced by the policy of the same number
+        /// and endorsement in the connector's files; those not found are kept as they are.
+        /// </summary>
+        protected List<PoliceSurrogate> Guncelle(List<PoliceSurrogate> policeler)
         {
+            List<PoliceSurrogate> sonuc = new List<PoliceSurrogate>();
+            if (policeler == null) return sonuc;
+            List<PoliceSurrogate> portal = new List<PoliceSurrogate>();
+            try { portal = Oku<PoliceSurrogate>(null, null); }
+            catch (Exception ex) { log = SirketAdi + ": " + ex.Message; }
+            foreach (PoliceSurrogate p in policeler)
+            {
+                PoliceSurrogate g = portal.FirstOrDefault(q => q.PoliceNo == p.PoliceNo && q.ZeyilNo == p.ZeyilNo);
+                sonuc.Add(g ?? p);
+            }
+            dur = true;
+            barDurum.Durum++;
+            return sonuc;
+        }
+
+        /// <summary>The policies of one file the portal would give (a JSON array of policies).</summary>
+        protected List<PoliceSurrogate> DosyadanOku(string dosya)
+        {
+            if (string.IsNullOrEmpty(dosya) || !(File.Exists(dosya) || Directory.Exists(dosya)))
+            {
+                Yok("Dosya okuma (" + dosya + ")");
+                return new List<PoliceSurrogate>();
+            }
+            return PoliceleriOku(dosya, null, null, "");
+        }
+
+        /// <summary>The policies of a text the portal sent (a JSON array of policies); other formats are not read.</summary>
+        protected List<PoliceSurrogate> MetindenOku(string metin)
+        {
+            try
+            {
+                List<PoliceSurrogate> sonuc = JsonConvert.DeserializeObject<List<PoliceSurrogate>>(metin) ?? new List<PoliceSurrogate>();
+                IsOkunan += sonuc.Count;
+                IsTransfer += sonuc.Count;
+                log = SirketAdi + ": " + sonuc.Count + " poliçe okundu.";
+                return sonuc;
+            }
+            catch (Exception)
+            {
+                Yok("Bu biçimdeki dosyayı okuma");
+                return new List<PoliceSurrogate>();
+            }
+        }
+
+        /// <summary>Claims of the picked file/folder or of the connector's "hasar" folder, by claim date.</summary>
+        protected List<HasarSurregate> HasarlariOku(string dosya, object baslangic, object bitis)
+        {
+            List<HasarSurregate> sonuc = new List<HasarSurregate>();
+            dur = false;
+            try
+            {
+                DateTime? bas = Tarih(baslangic), bit = Tarih(bitis);
+                foreach (HasarSurregate h in Oku<HasarSurregate>(dosya, "hasar"))
+                {
+                    DateTime t = Convert.ToDateTime((object)h.HasarTarihi ?? DateTime.MinValue);
+                    if (bas.HasValue && t.Date < bas.Value) continue;
+                    if (bit.HasValue && t.Date > bit.Value) continue;
+                    sonuc.Add(h);
+                    IsOkunan++;
+                }
+                IsTransfer = sonuc.Count;
+                log = SirketAdi + ": " + sonuc.Count + " hasar okundu.";
+            }
+            catch (Exception ex)
+            {
+                log = SirketAdi + ": " + ex.Message;
+            }
+            dur = true;
+            barDurum.Durum++;
+            return sonuc;
+        }
+
+        /// <summary>Collections of the picked file/folder or of the connector's "tahsilat" folder, by date.</summary>
+        protected List<TahsilatHavuzuSurregate> TahsilatlariOku(string dosya, object baslangic, object bitis)
+        {
+            List<TahsilatHavuzuSurregate> sonuc = new List<TahsilatHavuzuSurregate>();
+            dur = false;
+            try
+            {
+                DateTime? bas = Tarih(baslangic), bit = Tarih(bitis);
+                foreach (TahsilatHavuzuSurregate t in Oku<TahsilatHavuzuSurregate>(dosya, "tahsilat"))
+                {
+                    DateTime d = Convert.ToDateTime((object)t.IslemTarihi ?? DateTime.MinValue);
+                    if (bas.HasValue && d.Date < bas.Value) continue;
+                    if (bit.HasValue && d.Date > bit.Value) continue;
+                    sonuc.Add(t);
+                    IsOkunan++;
+                }
+                IsTransfer = sonuc.Count;
+                log = SirketAdi + ": " + sonuc.Count + " tahsilat okundu.";
+            }
+            catch (Exception ex)
+            {
+                log = SirketAdi + ": " + ex.Message;
+            }
+            dur = true;
+            barDurum.Durum++;
+            return sonuc;
+        }
+
+        /// <summary>
+        /// The documents of the given policies: files named &lt;PoliceNo&gt;*.* in the connector's "ekler" folder.
+        /// Fills ekler; true when at least one was found.
+        /// </summary>
+        protected bool EkleriOku(List<PoliceSurrogate> policeler)
+        {
+            ekler = new List<PoliceEklerSurregate>();
+            dur = false;
+            try
+            {
+                string klasor = Path.Combine(VeriKlasoru(), "ekler");
+                if (policeler != null && Directory.Exists(klasor))
+                    foreach (PoliceSurrogate p in policeler)
+                    {
+                        if (string.IsNullOrEmpty(p.PoliceNo)) continue;
+                        foreach (string f in Directory.GetFiles(klasor, p.PoliceNo + "*").OrderBy(q => q))
+                        {
+                            ekler.Add(new PoliceEklerSurregate
+                            {
+                                PoliceID = p.PolId,
+                                MusID = p.MusID,
+                                PoliceNo = p.PoliceNo,
+                                ZeyilNo = p.ZeyilNo,
+                                YenilemeNo = p.YenilemeNo,
+                                DosyaAdi = Path.GetFileNameWithoutExtension(f),
+                                DosyaUzanti = Path.GetExtension(f),
+                                Dosya = File.ReadAllBytes(f),
+                                Aciklama = Path.GetFileName(f)
+                            });
+                            barDurum.Durum++;
+                        }
+                    }
+                log = SirketAdi + ": " + ekler.Count + " doküman okundu.";
+            }
+            catch (Exception ex)
+            {
+                log = SirketAdi + ": " + ex.Message;
+            }
+            dur = true;
+            barDurum.Durum++;
+            return ekler.Count > 0;
+        }
+
+        /// <summary>
+        /// The person query of a portal: reads &lt;connector&gt;/kisi/&lt;no&gt;.json, a JSON object whose names are this
+        /// connector's public fields (sAdi, adres, IlKodu, ...), into this object. False when there is no such file.
+        /// </summary>
+        protected bool KisiOku(string no)
+        {
+            try
+            {
+                string f = Path.Combine(Path.Combine(VeriKlasoru(), "kisi"), (no ?? "").Trim() + ".json");
+                if (string.IsNullOrEmpty(no) || !File.Exists(f)) return Yok("Kimlik sorgusu (" + no + ")");
+                JsonConvert.PopulateObject(File.ReadAllText(f), this);
+                log = SirketAdi + ": kimlik bilgileri okundu.";
+                return true;
+            }
+            catch (Exception ex)
+            {
+                log = SirketAdi + ": " + ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>The policies a portal lists for a plate: &lt;connector&gt;/plaka/&lt;plate&gt;.json.</summary>
+        protected List<PoliceSurrogate> PlakaOku(string plaka)
+        {
+            try
+            {
+                string f = Path.Combine(Path.Combine(VeriKlasoru(), "plaka"), (plaka ?? "").Replace(" ", "").ToUpperInvariant() + ".json");
+                if (File.Exists(f))
+                {
+                    dur = true;
+                    return JsonConvert.DeserializeObject<List<PoliceSurrogate>>(File.ReadAllText(f)) ?? new List<PoliceSurrogate>();
+                }
+                Yok("Plaka sorgusu (" + plaka + ")");
+            }
+            catch (Exception ex)
+            {
+                log = SirketAdi + ": " + ex.Message;
+                dur = true;
+            }
+            return new List<PoliceSurrogate>();
+        }
+
+        /// <summary>A portal step that the stand-in can't do: says so in log, ends the run, returns false.</summary>
+        protected bool Yok(string islem)
+        {
+            log = (string.IsNullOrEmpty(SirketAdi) ? GetType().Name : SirketAdi) + ": " + islem + " yapılamıyor, sigorta şirketinin portalına bağlanılamıyor.";
+            dur = true;
+            barDurum.Durum++;
+            return false;
+        }
+
+        /// <summary>A portal login that the stand-in can't do: no session cookies.</summary>
+        protected List<CookieBilgisi> OturumYok(string islem)
+        {
+            Yok(islem);
+            return new List<CookieBilgisi>();
+        }
+
+        protected static DateTime? Tarih(object o)
+        {
+            if (o == null) return null;
+            if (o is DateTime) return ((DateTime)o) == default(DateTime) ? (DateTime?)null : ((DateTime)o).Date;
+            string s = o.ToString();
             if (string.IsNullOrWhiteSpace(s)) return null;
             DateTime d;
-            string[] bicimler = { "d/M/yyyy", "dd/MM/yyyy", "d.M.yyyy", "yyyy-MM-dd", "M/d/yyyy" };
+            string[] bicimler = { "d/M/yyyy", "dd/MM/yyyy", "d.M.yyyy", "dd.MM.yyyy", "yyyy-MM-dd", "M/d/yyyy", "yyyyMMdd", "ddMMyyyy" };
             if (DateTime.TryParseExact(s.Trim(), bicimler, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d.Date;
             if (DateTime.TryParse(s, out d)) return d.Date;
             return null;

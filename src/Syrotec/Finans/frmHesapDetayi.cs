@@ -16,7 +16,7 @@ namespace Syrotec.Finans
         private RoundRectShape roundRectShapeTitle;
         private RootRadElement object_89674f47_50f6_45ce_bb4f_1bca867cfc5a;
         private RadGroupBox gGenel;
-        private Themes.MaterialTheme materialTheme1;
+        private Telerik.WinControls.Themes.MaterialTheme materialTheme1;
         private RadButton btnKaydet;
         private RadButton btnVazgec;
         public RadButton btnYeni;

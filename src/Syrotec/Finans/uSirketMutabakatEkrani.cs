@@ -1205,7 +1205,7 @@ namespace Syrotec.Finans
             }
         }
 
-        private void CariClient_PoliceYakalaCompleted(object sender, PoliceYakalaCompletedEventArgs e)
+        private void CariClient_PoliceYakalaCompleted(object sender, TransferLibrary.ServicePolice.PoliceYakalaCompletedEventArgs e)
         {
             List<PoliceSurrogate> policeler = e.Result;
             radGridViewKontrol.MasterTemplate.BeginUpdate();

@@ -13,7 +13,6 @@ using Syrotec.DataCache;
 using Syrotec.Formlar;
 using Syrotec.Formlar.OtomasyonServisleri;
 using Syrotec.ServiceGorev;
-using Syrotec.ServicePolice;
 using Syrotec.ServiceSirket;
 using Syrotec.Tanimlar;
 using Equin.ApplicationFramework;

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static Syrotec.Classes.Fonksiyonlar;
-using static Syrotec.Common.Common;
 
 namespace Syrotec.Formlar
 {

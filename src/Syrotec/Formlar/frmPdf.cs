@@ -43,10 +43,10 @@ namespace Syrotec.Formlar
         private void sirketleriAl()
         {
             PoliceServiceClient HTFirmaAlClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-            HTFirmaAlClient.SirketBilgileriAlCompleted += new EventHandler<SirketBilgileriAlCompletedEventArgs>(HTFirmaAlClient_SirketBilgileriAlCompleted);
+            HTFirmaAlClient.SirketBilgileriAlCompleted += new EventHandler<TransferLibrary.ServicePolice.SirketBilgileriAlCompletedEventArgs>(HTFirmaAlClient_SirketBilgileriAlCompleted);
             HTFirmaAlClient.SirketBilgileriAlAsync(tanimlama.KisiselBilgiler.Kullanici,tanimlama.KisiselBilgiler.Sifre);
         }
-        void HTFirmaAlClient_SirketBilgileriAlCompleted(object sender, SirketBilgileriAlCompletedEventArgs e)
+        void HTFirmaAlClient_SirketBilgileriAlCompleted(object sender, TransferLibrary.ServicePolice.SirketBilgileriAlCompletedEventArgs e)
         {
             sigortaFirmalari = e.Result;
             drpSirket.DataSource = sigortaFirmalari;
@@ -558,12 +558,12 @@ namespace Syrotec.Formlar
             btnPdf.Invoke(new Action(() =>
             {
                 PoliceServiceClient policeClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-                policeClient.EklerEkleCompleted += new EventHandler<EklerEkleCompletedEventArgs>(EklerAlClient_EklerEkleCompleted);
+                policeClient.EklerEkleCompleted += new EventHandler<TransferLibrary.ServicePolice.EklerEkleCompletedEventArgs>(EklerAlClient_EklerEkleCompleted);
                 policeClient.EklerEkleAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, pdf);
                 radPdfGoruntuleme.LoadDocument(pdf.First().Aciklama);
             }));
         }
-        void EklerAlClient_EklerEkleCompleted(object sender, EklerEkleCompletedEventArgs e)
+        void EklerAlClient_EklerEkleCompleted(object sender, TransferLibrary.ServicePolice.EklerEkleCompletedEventArgs e)
         {
             btnPdf.Invoke(new Action(() =>
             {

@@ -981,7 +981,7 @@ namespace Syrotec.Hasar
             HTFirmaAlClient.SirketBilgileriAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
         }
 
-        private void HTFirmaAlClient_SirketBilgileriAlCompleted(object sender, SirketBilgileriAlCompletedEventArgs e)
+        private void HTFirmaAlClient_SirketBilgileriAlCompleted(object sender, TransferLibrary.ServicePolice.SirketBilgileriAlCompletedEventArgs e)
         {
             // The credential list is stored before any worker starts, because the workers read it
             // from their own threads.

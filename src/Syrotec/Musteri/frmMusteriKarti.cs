@@ -279,12 +279,12 @@ namespace Syrotec.Musteri
 
             var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
 
-            client.MusteriBilgisiAlCompleted += new EventHandler<MusteriBilgisiAlCompletedEventArgs>(MusteriClient_MusteriBilgisiAlCompleted);
+            client.MusteriBilgisiAlCompleted += new EventHandler<TransferLibrary.ServicePolice.MusteriBilgisiAlCompletedEventArgs>(MusteriClient_MusteriBilgisiAlCompleted);
 
             client.MusteriBilgisiAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, MusID);
         }
 
-        private void MusteriClient_MusteriBilgisiAlCompleted(object sender, MusteriBilgisiAlCompletedEventArgs e)
+        private void MusteriClient_MusteriBilgisiAlCompleted(object sender, TransferLibrary.ServicePolice.MusteriBilgisiAlCompletedEventArgs e)
         {
             try
             {
@@ -614,7 +614,7 @@ namespace Syrotec.Musteri
 
                 //müşteri bilgisi kaydedilir
                 var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-                client.musteriKaydetCompleted += new EventHandler<musteriKaydetCompletedEventArgs>(MusteriClient_musteriKaydetCompleted);
+                client.musteriKaydetCompleted += new EventHandler<TransferLibrary.ServicePolice.musteriKaydetCompletedEventArgs>(MusteriClient_musteriKaydetCompleted);
 
                 client.musteriKaydetAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri);
             }
@@ -623,7 +623,7 @@ namespace Syrotec.Musteri
 
         }
 
-        private void MusteriClient_musteriKaydetCompleted(object sender, musteriKaydetCompletedEventArgs e)
+        private void MusteriClient_musteriKaydetCompleted(object sender, TransferLibrary.ServicePolice.musteriKaydetCompletedEventArgs e)
         {
             try
             {
@@ -841,7 +841,7 @@ namespace Syrotec.Musteri
                 {
 
                     var client = new TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
-                    client.EklerTekEkleCompleted += new EventHandler<EklerTekEkleCompletedEventArgs>(EklerAlClient_EklerTekEkleCompleted);
+                    client.EklerTekEkleCompleted += new EventHandler<Syrotec.ServiceTeklif.EklerTekEkleCompletedEventArgs>(EklerAlClient_EklerTekEkleCompleted);
                     client.EklerTekEkleAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, eklenecekEk);
 
                 }
@@ -851,7 +851,7 @@ namespace Syrotec.Musteri
             catch { }
         }
 
-        private void EklerAlClient_EklerTekEkleCompleted(object sender, EklerTekEkleCompletedEventArgs e)
+        private void EklerAlClient_EklerTekEkleCompleted(object sender, Syrotec.ServiceTeklif.EklerTekEkleCompletedEventArgs e)
         {
             eklerAl();
         }
@@ -872,7 +872,7 @@ namespace Syrotec.Musteri
                 {
 
                     var client = new TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
-                    client.EklerSilCompleted += new EventHandler<EklerSilCompletedEventArgs>(EklerSilClient_EklerSilCompleted);
+                    client.EklerSilCompleted += new EventHandler<Syrotec.ServiceTeklif.EklerSilCompletedEventArgs>(EklerSilClient_EklerSilCompleted);
                     EklerSurregate item = (EklerSurregate)this.lstEkler.SelectedItem.DataBoundItem;
                     if (item != null)
                     {
@@ -885,7 +885,7 @@ namespace Syrotec.Musteri
         }
 
 
-        private void EklerSilClient_EklerSilCompleted(object sender, EklerSilCompletedEventArgs e)
+        private void EklerSilClient_EklerSilCompleted(object sender, Syrotec.ServiceTeklif.EklerSilCompletedEventArgs e)
         {
             eklerAl();
         }
@@ -951,7 +951,7 @@ namespace Syrotec.Musteri
             {
 
                 var client = new TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
-                client.EklerAlCompleted += new EventHandler<EklerAlCompletedEventArgs>(EklerAlClient_EklerAlCompleted);
+                client.EklerAlCompleted += new EventHandler<Syrotec.ServiceTeklif.EklerAlCompletedEventArgs>(EklerAlClient_EklerAlCompleted);
 
                 client.EklerAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, eklenecekEk.EkId);
 
@@ -961,7 +961,7 @@ namespace Syrotec.Musteri
             catch { }
         }
 
-        private void EklerAlClient_EklerAlCompleted(object sender, EklerAlCompletedEventArgs e)
+        private void EklerAlClient_EklerAlCompleted(object sender, Syrotec.ServiceTeklif.EklerAlCompletedEventArgs e)
         {
             try
             {
@@ -2169,13 +2169,13 @@ namespace Syrotec.Musteri
 
                 var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
 
-                client.KisiSilCompleted += new EventHandler<KisiSilCompletedEventArgs>(KisiClient_KisiSilCompleted);
+                client.KisiSilCompleted += new EventHandler<TransferLibrary.ServicePolice.KisiSilCompletedEventArgs>(KisiClient_KisiSilCompleted);
 
                 client.KisiSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, KisiID);
             }
         }
 
-        private void KisiClient_KisiSilCompleted(object sender, KisiSilCompletedEventArgs e)
+        private void KisiClient_KisiSilCompleted(object sender, TransferLibrary.ServicePolice.KisiSilCompletedEventArgs e)
         {
             bool sonuc = e.Result;
             if (sonuc && dgvKisiListesi.CurrentRow != null)
@@ -2202,13 +2202,13 @@ namespace Syrotec.Musteri
 
                 var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
 
-                client.GorusmeSilCompleted += new EventHandler<GorusmeSilCompletedEventArgs>(GorusmeClient_GorusmeSilCompleted);
+                client.GorusmeSilCompleted += new EventHandler<TransferLibrary.ServicePolice.GorusmeSilCompletedEventArgs>(GorusmeClient_GorusmeSilCompleted);
 
                 client.GorusmeSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, GorusmeID);
             }
         }
 
-        private void GorusmeClient_GorusmeSilCompleted(object sender, GorusmeSilCompletedEventArgs e)
+        private void GorusmeClient_GorusmeSilCompleted(object sender, TransferLibrary.ServicePolice.GorusmeSilCompletedEventArgs e)
         {
             bool sonuc = e.Result;
             if (sonuc && radGridViewIletisim.CurrentRow != null)

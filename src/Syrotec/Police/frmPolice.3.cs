@@ -1,4 +1,3 @@
-using Syrotec.Zeyil;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -22,7 +22,6 @@ using ExcelExport = Telerik.WinControls.Export.GridViewSpreadExport;
 using Telerik.WinControls.Data;
 using TransferLibrary;
 using Syrotec.Polices.Dogal;
-using static Syrotec.Acenteler;
 using System.Net.Http;
 using ProxyKit;
 using Telerik.WinControls.UI.Docking;

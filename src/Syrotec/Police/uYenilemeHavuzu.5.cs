@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using System.Collections.Generic;
 using Telerik.WinControls.Primitives;
 using Telerik.Reporting;
-using static Syrotec.Police.UzakErisim.uFenleria;
 using Syrotec.Police.Connection;
 using Newtonsoft.Json.Linq;
 using Syrotec.Police.Controls;

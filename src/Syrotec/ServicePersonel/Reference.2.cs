@@ -209,10 +209,10 @@ namespace Syrotec.ServicePersonel {
         }
     
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Syrotec.ServicePersonel.ArrayOfKeyValueOfintKeyValueOfintArrayOfKeyValueOfint1JEnvopt4b_Y3HZPKeyValueOfintKeyValueOfintArrayOfKeyValueOfint1JEnvopt4b_Y3HZP[] Result {
+        public Syrotec.ServicePersonel.PersonelSurragate Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((Syrotec.ServicePersonel.ArrayOfKeyValueOfintKeyValueOfintArrayOfKeyValueOfint1JEnvopt4b_Y3HZPKeyValueOfintKeyValueOfintArrayOfKeyValueOfint1JEnvopt4b_Y3HZP[])(this.results[0]));
+                return ((Syrotec.ServicePersonel.PersonelSurragate)(this.results[0]));
             }
         }
     }

@@ -1645,6 +1645,54 @@ namespace Syrotec.ServiceTeklif {
         
         System.Collections.Generic.List<TicketSurregate> EndTicketListesi(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITeklifService/CookieAl", ReplyAction="http://tempuri.org/ITeklifService/CookieAlResponse")]
+        CookiesSerregate CookieAl(string kullaniciAdi, string sifre, int SirketSifre);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITeklifService/CookieAl", ReplyAction="http://tempuri.org/ITeklifService/CookieAlResponse")]
+        System.IAsyncResult BeginCookieAl(string kullaniciAdi, string sifre, int SirketSifre, System.AsyncCallback callback, object asyncState);
+        
+        CookiesSerregate EndCookieAl(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITeklifService/CookieKaydet", ReplyAction="http://tempuri.org/ITeklifService/CookieKaydetResponse")]
+        bool CookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookie);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITeklifService/CookieKaydet", ReplyAction="http://tempuri.org/ITeklifService/CookieKaydetResponse")]
+        System.IAsyncResult BeginCookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookie, System.AsyncCallback callback, object asyncState);
+        
+        bool EndCookieKaydet(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITeklifService/CookieSil", ReplyAction="http://tempuri.org/ITeklifService/CookieSilResponse")]
+        bool CookieSil(string kullaniciAdi, string sifre, int SirketSifre, string SirketKodu);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITeklifService/CookieSil", ReplyAction="http://tempuri.org/ITeklifService/CookieSilResponse")]
+        System.IAsyncResult BeginCookieSil(string kullaniciAdi, string sifre, int SirketSifre, string SirketKodu, System.AsyncCallback callback, object asyncState);
+        
+        bool EndCookieSil(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITeklifService/CookieEkle", ReplyAction="http://tempuri.org/ITeklifService/CookieEkleResponse")]
+        bool CookieEkle(CookiesSerregate cookie);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITeklifService/CookieEkle", ReplyAction="http://tempuri.org/ITeklifService/CookieEkleResponse")]
+        System.IAsyncResult BeginCookieEkle(CookiesSerregate cookie, System.AsyncCallback callback, object asyncState);
+        
+        bool EndCookieEkle(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITeklifService/DisariSifreVer", ReplyAction="http://tempuri.org/ITeklifService/DisariSifreVerResponse")]
+        SirketlerSurragate DisariSifreVer(string kod, string DogrulamaKodu);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITeklifService/DisariSifreVer", ReplyAction="http://tempuri.org/ITeklifService/DisariSifreVerResponse")]
+        System.IAsyncResult BeginDisariSifreVer(string kod, string DogrulamaKodu, System.AsyncCallback callback, object asyncState);
+        
+        SirketlerSurragate EndDisariSifreVer(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITeklifService/SirketPersonelSil1", ReplyAction="http://tempuri.org/ITeklifService/SirketPersonelSil1Response")]
+        bool SirketPersonelSil1(string kullaniciAdi, string sifre, int SirketSifre);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITeklifService/SirketPersonelSil1", ReplyAction="http://tempuri.org/ITeklifService/SirketPersonelSil1Response")]
+        System.IAsyncResult BeginSirketPersonelSil1(string kullaniciAdi, string sifre, int SirketSifre, System.AsyncCallback callback, object asyncState);
+        
+        bool EndSirketPersonelSil1(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITeklifService/TicketSayisi", ReplyAction="http://tempuri.org/ITeklifService/TicketSayisiResponse")]
         int TicketSayisi(string kullaniciAdi, string sifre, int PerID);
         

@@ -630,6 +630,8 @@ namespace Syrotec.ServiceTeklif
             }
         }
 
+        public string P_Ek_No { get { return this.PEkNo; } set { this.PEkNo = value; } }
+
         [System.Runtime.Serialization.DataMemberAttribute(Name="P_Ek_No")]
         public string PEkNo
         {
@@ -935,6 +937,8 @@ namespace Syrotec.ServiceTeklif
                 }
             }
         }
+
+        public string Y_No { get { return this.YNo; } set { this.YNo = value; } }
 
         [System.Runtime.Serialization.DataMemberAttribute(Name="Y_No")]
         public string YNo

@@ -63,8 +63,18 @@ namespace Telerik.Reporting
         /// <summary>Raised after the item took the values of the current row; the sender is the processing item.</summary>
         public event EventHandler ItemDataBound;
 
-        internal void RaiseItemDataBinding(object processingItem) { ItemDataBinding?.Invoke(processingItem, EventArgs.Empty); }
-        internal void RaiseItemDataBound(object processingItem) { ItemDataBound?.Invoke(processingItem, EventArgs.Empty); }
+        // A failing handler leaves the item as it was, as the processing of one item does not stop the report.
+        internal void RaiseItemDataBinding(object processingItem)
+        {
+            try { ItemDataBinding?.Invoke(processingItem, EventArgs.Empty); }
+            catch (Exception) { }
+        }
+
+        internal void RaiseItemDataBound(object processingItem)
+        {
+            try { ItemDataBound?.Invoke(processingItem, EventArgs.Empty); }
+            catch (Exception) { }
+        }
 
         /// <summary>The report this item belongs to.</summary>
         public Report Report
@@ -435,7 +445,9 @@ namespace Telerik.Reporting
 
         public override Report GetReport()
         {
-            Type type = string.IsNullOrEmpty(TypeName) ? null : Type.GetType(TypeName, false);
+            Type type = null;
+            try { type = string.IsNullOrEmpty(TypeName) ? null : Type.GetType(TypeName, false); }
+            catch (Exception) { type = null; }
             if (type == null || !typeof(Report).IsAssignableFrom(type)) return null;
             return (Report)Activator.CreateInstance(type);
         }

@@ -525,7 +525,6 @@ namespace Telerik.Reporting.Processing
             if (name.Equals("PageCount", StringComparison.OrdinalIgnoreCase)) return 1m;
             if (Take("("))
             {
-                int argStart = pos;
                 List<string> args = SplitArguments();
                 return Call(name, args);
             }
@@ -536,7 +535,7 @@ namespace Telerik.Reporting.Processing
         {
             SkipSpaces();
             int start = pos;
-            while (pos < text.Length && (char.IsLetterOrDigit(text[pos]) || text[pos] == '_' || text[pos] == '.' && false)) pos++;
+            while (pos < text.Length && (char.IsLetterOrDigit(text[pos]) || text[pos] == '_')) pos++;
             if (pos == start) throw new FormatException();
             return text.Substring(start, pos - start);
         }
@@ -1144,9 +1143,6 @@ namespace Telerik.Reporting.Processing
         }
 
         private static string Num(double d) { return d.ToString("0.##", CultureInfo.InvariantCulture); }
-
-        /// <summary>Approximate Helvetica width of a text at the font size.</summary>
-        private static double TextWidth(string s) { return s.Length * FontSize * 0.5; }
 
         private static string Fit(string s, double width)
         {

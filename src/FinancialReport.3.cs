@@ -1,3 +1,0 @@
-public sealed partial class FinancialReport : Telerik.Reporting.Report
-{
-}

@@ -1,0 +1,40 @@
+// Written from its callers (Rapor/uRapor*.cs, Rapor/RaporOnizleme.cs): the tree holds neither this report
+// nor its layout, so it shows the rows it is given, one column per field, and no other content.
+using System.Collections.Generic;
+using Telerik.Reporting;
+using Telerik.Reporting.Drawing;
+using TransferLibrary.ServicePolice;
+
+namespace Syrotec.Rapor
+{
+    public class rIadeListesi : Telerik.Reporting.Report
+    {
+        public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
+        public TextBox lblTarih;
+        private DetailSection detay;
+
+        public rIadeListesi()
+        {
+            InitializeComponent();
+        }
+
+        public void IadeListesi()
+        {
+            detay.Items.Clear();
+            detay.Items.Add(RaporTablosu.Kur("tablo", police));
+        }
+
+        private void InitializeComponent()
+        {
+            ReportHeaderSection baslik = new ReportHeaderSection();
+            baslik.Name = "baslik";
+            lblTarih = RaporTablosu.Etiket("lblTarih", 0);
+            baslik.Items.Add(lblTarih);
+            detay = new DetailSection();
+            detay.Name = "detay";
+            this.Name = "rIadeListesi";
+            this.Items.Add(baslik);
+            this.Items.Add(detay);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Syrotec.Rapor
+{
+public sealed partial class rSirketMutabakatRaporu : Telerik.Reporting.Report
+{
+}
+}

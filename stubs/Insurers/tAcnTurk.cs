@@ -1,0 +1,34 @@
+// Stand-in for the TransferLibrary connector of this insurer (its portal can't be had): what the portal
+// would return is read from InsurerDataFolder/tAcnTurk (or the file/folder the user picked); portal logins,
+// captchas and e-mail requests report that they are not available (see SirketTransferi). Called members only.
+using System;
+using System.Collections.Generic;
+using TBLibrary;
+using TransferLibrary.ServicePolice;
+
+namespace TransferLibrary
+{
+    public class tAcnTurk : SirketTransferi
+    {
+        public string acentekodu;
+        public string dosyaYolu;
+        public int EkranSecimi;
+        public bool isFolder;
+        public string kullaniciAdi;
+        public string sifre;
+        public DateTime t1;
+        public DateTime t2;
+        public string WSKullanici;
+        public string WSSifre;
+
+        public List<PoliceSurrogate> transferAl()
+        {
+            return oku();
+        }
+
+        List<PoliceSurrogate> oku()
+        {
+            return PoliceleriOku(Ilk(dosyaYolu), t1, t2, Ilk(acentekodu));
+        }
+    }
+}

@@ -1,0 +1,47 @@
+// Stand-in for the TransferLibrary connector of this insurer (its portal can't be had): what the portal
+// would return is read from InsurerDataFolder/tBereket (or the file/folder the user picked); portal logins,
+// captchas and e-mail requests report that they are not available (see SirketTransferi). Called members only.
+using System;
+using System.Collections.Generic;
+using TBLibrary;
+using TransferLibrary.ServicePolice;
+
+namespace TransferLibrary
+{
+    public class tBereket : SirketTransferi
+    {
+        public string acenteNo;
+        public string authCode;
+        public string baslangicTarihi;
+        public string bitisTarihi;
+        public string Dosya;
+        public string Ip;
+        public string kullaniciAdi;
+        public string sifre;
+
+        public List<CookieBilgisi> girisKontrolEt()
+        {
+            return OturumYok("Portal girişi");
+        }
+
+        public List<PoliceSurrogate> transfer()
+        {
+            return oku();
+        }
+
+        public bool UIFrameSet()
+        {
+            return Yok("Portal oturumu");
+        }
+
+        public List<PoliceSurrogate> xmlOku(string dosya)
+        {
+            return DosyadanOku(dosya);
+        }
+
+        List<PoliceSurrogate> oku()
+        {
+            return PoliceleriOku(Ilk(Dosya), baslangicTarihi, bitisTarihi, Ilk(acenteNo));
+        }
+    }
+}

@@ -1,0 +1,43 @@
+// Stand-in for the TransferLibrary connector of this insurer (its portal can't be had): what the portal
+// would return is read from InsurerDataFolder/tEureko (or the file/folder the user picked); portal logins,
+// captchas and e-mail requests report that they are not available (see SirketTransferi). Called members only.
+using System;
+using System.Collections.Generic;
+using TBLibrary;
+using TransferLibrary.ServicePolice;
+
+namespace TransferLibrary
+{
+    public class tEureko : SirketTransferi
+    {
+        public string AcikAdres;
+        public string AdiUnvan;
+        public string AdSoyadUnvan;
+        public string Cinsiyet;
+        public string DogumTarihi;
+        public string Dosya;
+        public string IlceAdi;
+        public string IlceKodu;
+        public string IlKodu;
+        public string kullaniciAdi;
+        public string sifre;
+        public string SoyadiUnvan;
+        public string TcNo;
+        public bool TCNoMu;
+
+        public bool MusteriSorgu()
+        {
+            return KisiOku(TcNo);
+        }
+
+        public List<PoliceSurrogate> transferAl()
+        {
+            return oku();
+        }
+
+        List<PoliceSurrogate> oku()
+        {
+            return PoliceleriOku(Ilk(Dosya), null, null, "");
+        }
+    }
+}

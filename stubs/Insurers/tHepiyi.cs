@@ -1,0 +1,28 @@
+// Stand-in for the TransferLibrary connector of this insurer (its portal can't be had): what the portal
+// would return is read from InsurerDataFolder/tHepiyi (or the file/folder the user picked); portal logins,
+// captchas and e-mail requests report that they are not available (see SirketTransferi). Called members only.
+using System;
+using System.Collections.Generic;
+using TBLibrary;
+using TransferLibrary.ServicePolice;
+
+namespace TransferLibrary
+{
+    public class tHepiyi : SirketTransferi
+    {
+        public string acentekodu;
+        public string dosyaYolu;
+        public string kullaniciAdi;
+        public string sifre;
+
+        public List<PoliceSurrogate> TransferAl()
+        {
+            return oku();
+        }
+
+        List<PoliceSurrogate> oku()
+        {
+            return PoliceleriOku(Ilk(dosyaYolu), null, null, Ilk(acentekodu));
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the TransferLibrary connector of this insurer (its portal can't be had): what the portal
+// would return is read from InsurerDataFolder/tMagdeburger (or the file/folder the user picked); portal logins,
+// captchas and e-mail requests report that they are not available (see SirketTransferi). Called members only.
+using System;
+using System.Collections.Generic;
+using TBLibrary;
+using TransferLibrary.ServicePolice;
+
+namespace TransferLibrary
+{
+    public class tMagdeburger : SirketTransferi
+    {
+        public string acenKodu;
+        public string baslangicTarihi;
+        public string bitisTarihi;
+        public string Dosya;
+        public bool isWebServis;
+        public string kullaniciAdi;
+        public string sifre;
+        public string WSKullaniciAdi;
+        public string WSSifre;
+
+        public List<PoliceSurrogate> Transfer()
+        {
+            return oku();
+        }
+
+        List<PoliceSurrogate> oku()
+        {
+            return PoliceleriOku(Ilk(Dosya), baslangicTarihi, bitisTarihi, Ilk(acenKodu));
+        }
+    }
+}
