@@ -257,7 +257,7 @@ namespace Syrotec
             }
             if(varmi == false)
             {
-                frmArama frm = new frmArama();
+                Police.frmArama frm = new Police.frmArama();
                 // The search text is copied only when a new frmArama is created. An already open
                 // one keeps its own text.
                 frm.radTextBox1.Text = this.txtAra.Text;

@@ -57,18 +57,17 @@ namespace Syrotec.Server
             return Store.Get<AcenteSurregate>("acente").Where();
         }
 
-        /// <summary>The agencies the user is responsible for, and its own.</summary>
+        /// <summary>The restricted list: the user's own agency.</summary>
         public List<AcenteSurregate> AcenteListesiAlSinirli(string kullaniciAdi, string sifre, int PerID)
         {
             var user = Personel.First(p => p.PerID == PerID);
-            var sorumlu = Store.Get<PersonelSorumluAcenteSurregate>("personelSorumluAcente").Where(s => s.PerID == PerID).Select(s => s.AcenteID).ToList();
-            return Store.Get<AcenteSurregate>("acente").Where(a => sorumlu.Contains(a.AcenteID) || (user != null && a.AcenteID == user.AcenteID));
+            return Store.Get<AcenteSurregate>("acente").Where(a => user != null && a.AcenteID == user.AcenteID);
         }
 
-        /// <summary>Branches of a region; region 0 gives all.</summary>
+        /// <summary>The branches (the records carry no region to filter on).</summary>
         public List<SubeSurregate> SubeListesi(string kullaniciAdi, string sifre, int BolgeID)
         {
-            return Store.Get<SubeSurregate>("sube").Where(s => BolgeID == 0 || s.BolgeID == BolgeID);
+            return Store.Get<SubeSurregate>("sube").Where();
         }
 
         public List<AyarSurregate> AyarListesiGetir(string kullaniciAdi, string sifre)

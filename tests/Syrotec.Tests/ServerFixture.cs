@@ -33,7 +33,7 @@ namespace Syrotec.Tests
         public void Dispose()
         {
             foreach (var host in hosts)
-                host.Abort();
+                host.Close(TimeSpan.FromSeconds(5));
             try { Directory.Delete(DataFolder, true); } catch (IOException) { }
         }
     }

@@ -15,6 +15,8 @@ namespace Syrotec.Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
+                // as Application.Run does: service answers come back on this thread
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 try { action(); }
                 catch (Exception e) { error = e; }
             });

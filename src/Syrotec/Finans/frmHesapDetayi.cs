@@ -76,7 +76,7 @@ namespace Syrotec.Finans
             ((Control)txtAciklama).Text = "";
             ((Control)txtBelgeNo).Text = "";
             txtTutar.Value = 0;
-            ((ToggleButton)rdoBorc).IsChecked = true;
+            rdoBorc.IsChecked = true;
             ((Control)btnHesapSecim).Enabled = true;
             // Starting a new entry opens the account picker straight away, so an account is chosen
             // before the line is filled in.
@@ -746,7 +746,7 @@ namespace Syrotec.Finans
             this.rdoBorc.TabIndex = 459;
             this.rdoBorc.Text = "Borç";
             this.rdoBorc.ThemeName = "MedicalAppTheme";
-            ((Telerik.WinControls.UI.RadToggleButton)(this.rdoBorc)).ToggleState = Telerik.WinControls.Enumerations.ToggleState.On;
+            this.rdoBorc.ToggleState = Telerik.WinControls.Enumerations.ToggleState.On;
             // 
             // txtBelgeTarihi
             // 

@@ -268,10 +268,10 @@ namespace Syrotec.Finans
         policeFiltreSurregate.Vade1 = this.vade1.Value;
         policeFiltreSurregate.Vade2 = this.vade2.Value;
         policeFiltreSurregate.DovizTipi = this.drpDoviz.Text;
-        PoliceServiceClient policeServiceClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", this.tanimlama.epPolice);
+        PoliceServiceClient policeServiceClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
         policeServiceClient.KaynakTahsilatListesiCompleted += new EventHandler<KaynakTahsilatListesiCompletedEventArgs>(this.PoliceClient_KaynakTahsilatListesiCompleted);
         // The call is asynchronous; the loading overlay is hidden only in the completion handler.
-        policeServiceClient.KaynakTahsilatListesiAsync(this.tanimlama.KisiselBilgiler.Kullanici, this.tanimlama.KisiselBilgiler.Sifre, policeFiltreSurregate);
+        policeServiceClient.KaynakTahsilatListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, policeFiltreSurregate);
       }
       catch
       {

@@ -8,7 +8,7 @@ namespace Syrotec.Police
      /// <summary>
      /// Lists the customers matching Adi and Soyadi as soon as the form loads.
      /// </summary>
-     public class frmArama : RadForm
+     public partial class frmArama : RadForm
      {
           private RadGridView grdMusteriler;
           private RadWaitingBar wBekleme;

@@ -322,7 +322,7 @@ namespace Syrotec.Police
             {
                 // e.Result throws if the asynchronous call failed. The outer catch then leaves the
                 // type list as it was.
-                List<AracSurregate> aracTip = e.Result;
+                List<Syrotec.ServiceBB.AracSurregate> aracTip = e.Result;
                 drpTipi.DataSource = aracTip;
                 drpTipi.DisplayMember = "TipAdi";
                 drpTipi.ValueMember = "TipKodu";

@@ -8,6 +8,7 @@ using System.Drawing;
 using Syrotec.Common;
 using TransferLibrary.ServicePolice;
 using Telerik.WinControls.UI;
+using Telerik.WinControls;
 
 namespace Syrotec.Police{
     public partial class frmTaksit : Telerik.WinControls.UI.ShapedForm{

@@ -21,6 +21,7 @@ using Telerik.WinControls.Export;
 using ExcelExport = Telerik.WinControls.Export.GridViewSpreadExport;
 using Telerik.WinControls.Data;
 using TransferLibrary;
+using TransferLibrary.ServicePolice;
 using Syrotec.Polices.Dogal;
 using System.Net.Http;
 using ProxyKit;

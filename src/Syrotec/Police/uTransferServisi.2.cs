@@ -382,8 +382,8 @@ namespace Syrotec.Police
                     #region Connect Paylaşmalı Bilgileri Al
                     if (sirket.isShare)
                     {
-                        System.ServiceModel.EndpointAddress epTeklif = new System.ServiceModel.EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        TeklifServiceClient query = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
+                        System.ServiceModel.EndpointAddress epTeklif1 = new System.ServiceModel.EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
+                        TeklifServiceClient query = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif1);
                         SirketlerSurragate siri = query.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
                         if (siri != null)

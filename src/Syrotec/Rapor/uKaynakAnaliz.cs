@@ -55,7 +55,7 @@ public sealed partial class uKaynakAnaliz : UserControl
     private void FillBranslarDropDownList()
     {
         // This resets secim on the branches marked InMy before the list is bound.
-        foreach (var item in tanimlama.branslistesi.Where(x => x.InMy.Equals(true)).ToList())
+        foreach (var item in tanimlama.branslistesi.Where(x => x.secim.Equals(true)).ToList())
         {
             item.secim = false;
         }
@@ -113,11 +113,11 @@ public sealed partial class uKaynakAnaliz : UserControl
 
         // Only items whose InMy is true go into the filter lists. Checking a company or branch in
         // the drop-downs takes effect through that flag.
-        foreach (Syrotec.ServiceTeklif.SirketlerSurragate item in sirketListesi.Where(x => x.InMy.Equals(true)).Distinct().ToList())
+        foreach (Syrotec.ServiceTeklif.SirketlerSurragate item in sirketListesi.Where(x => x.secim.Equals(true)).Distinct().ToList())
         {
             p.Sirketler.Add(item.SirketKodu);
         }
-        foreach (var item in tanimlama.branslistesi.Where(x => x.InMy.Equals(true)))
+        foreach (var item in tanimlama.branslistesi.Where(x => x.secim.Equals(true)))
         {
             p.Branslar.Add(item.BransNo);
         }

@@ -1,7 +1,7 @@
 namespace Syrotec.ServiceBB {
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class BBServiceClient : System.ServiceModel.ClientBase<IBBService>, IBBService {
+    public class BBServiceClient : TransferLibrary.ServiceModel.UiClientBase<IBBService>, IBBService {
         
         private System.ServiceModel.ClientBase<IBBService>.BeginOperationDelegate onBeginBaglantiKontrolDelegate;
         

@@ -1,7 +1,7 @@
 namespace Syrotec.ServicePersonel {
     
     
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         
         private void OnLogEkleCompleted(object state) {
             // With no handler attached, the outcome and any error of the call are dropped.

@@ -2,7 +2,7 @@ namespace Syrotec.ServicePersonel {
     using System;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         public System.Collections.Generic.List<AcenteSurregate> AcenteListesiAlSinirli(string kullaniciAdi, string sifre, int PerID) {
             return base.Channel.AcenteListesiAlSinirli(kullaniciAdi, sifre, PerID);
         }

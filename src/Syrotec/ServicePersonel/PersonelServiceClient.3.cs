@@ -3,7 +3,7 @@
 namespace Syrotec.ServicePersonel {
     
     
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         
         private void OnyasaklamaSayfaSilCompleted(object state) {
             if ((this.yasaklamaSayfaSilCompleted != null)) {

@@ -2,7 +2,7 @@ namespace Syrotec.ServicePersonel {
     using System;
     
     
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         
         public void PaylasimAlAsync(string kod, string sonNokta, object userState) {
             // The three delegates are built on the first call and then kept on this client

@@ -6,7 +6,7 @@ using System.ServiceModel;
 
 namespace Syrotec.ServicePersonel
 {
-	public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService
+	public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService
 	{
 		/// <summary>
 		/// InvokeAsync posts this through the synchronization context captured when the call

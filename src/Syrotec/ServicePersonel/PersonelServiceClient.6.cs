@@ -1,5 +1,5 @@
 namespace Syrotec.ServicePersonel {
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
 
         public void AcenteKaydetAsync(string kullaniciAdi, string sifre, AcenteSurregate acente) {
             this.AcenteKaydetAsync(kullaniciAdi, sifre, acente, null);

@@ -7,7 +7,7 @@ namespace Syrotec.ServicePersonel {
     using System.Collections.Generic;
     
     
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         
         /// <summary>
         /// The order of this array must match the indexes that OnBeginpersonelTramer reads back, so

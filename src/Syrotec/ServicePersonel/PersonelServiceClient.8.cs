@@ -1,5 +1,5 @@
 namespace Syrotec.ServicePersonel {
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         
         /// <remarks/>
         public void yasaklamaSirketEkleAsync(string kullaniciAdi, string sifre, YasaklamaSirketSurregate yasaklama) {

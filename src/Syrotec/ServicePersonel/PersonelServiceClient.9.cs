@@ -1,6 +1,6 @@
 namespace Syrotec.ServicePersonel {
     /// <remarks/>
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         /// <remarks/>
         public void PersonelSorumluAcenteSilAsync(string kullaniciAdi, string sifre, int PersonelSorumluAcenteId, object userState) {
             if ((this.onBeginPersonelSorumluAcenteSilDelegate == null)) {

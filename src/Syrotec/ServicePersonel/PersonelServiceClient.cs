@@ -6,7 +6,7 @@ using System.ServiceModel;
 
 namespace Syrotec.ServicePersonel
 {
-    public partial class PersonelServiceClient : ClientBase<IPersonelService>, IPersonelService
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService
     {
 
         /// <summary>

@@ -486,7 +486,7 @@ namespace Syrotec.ServicePersonel {
     public interface IPersonelServiceChannel : Syrotec.ServicePersonel.IPersonelService, System.ServiceModel.IClientChannel {
     }
     
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         private void OnPersonelIDListesiAlCompleted(object state) {
             if ((this.PersonelIDListesiAlCompleted != null)) {
                 System.ServiceModel.ClientBase<IPersonelService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IPersonelService>.InvokeAsyncCompletedEventArgs)(state));

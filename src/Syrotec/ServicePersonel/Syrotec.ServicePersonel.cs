@@ -1,5 +1,5 @@
 namespace Syrotec.ServicePersonel {
-    public partial class PersonelServiceClient : System.ServiceModel.ClientBase<IPersonelService>, IPersonelService {
+    public partial class PersonelServiceClient : TransferLibrary.ServiceModel.UiClientBase<IPersonelService>, IPersonelService {
         
         private System.ServiceModel.ClientBase<IPersonelService>.BeginOperationDelegate onBeginLogListeleTumDelegate;
         

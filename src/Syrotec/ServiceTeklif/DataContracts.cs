@@ -2096,4 +2096,85 @@ namespace Syrotec.ServiceTeklif {
             }
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SirketApi", Namespace="http://schemas.datacontract.org/2004/07/crm2CSurrogateLibrary")]
+    public sealed class SirketApi : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientSecretField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientID {
+            get {
+                return this.ClientIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientIDField, value) != true)) {
+                    this.ClientIDField = value;
+                    this.RaisePropertyChanged("ClientID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientSecret {
+            get {
+                return this.ClientSecretField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientSecretField, value) != true)) {
+                    this.ClientSecretField = value;
+                    this.RaisePropertyChanged("ClientSecret");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    // The part of SirketlerSurragate (its generated file, SirketlerSurragate.cs) that its callers use
+    // and that file lacks.
+    public sealed partial class SirketlerSurragate {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SirketApi SirketApiField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SirketApi SirketApi {
+            get {
+                return this.SirketApiField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SirketApiField, value) != true)) {
+                    this.SirketApiField = value;
+                    this.RaisePropertyChanged("SirketApi");
+                }
+            }
+        }
+    }
 }

@@ -5,7 +5,7 @@ namespace Syrotec.ServiceTeklif {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="SirketlerSurragate", Namespace="http://schemas.datacontract.org/2004/07/crm2CSurrogateLibrary")]
-    public sealed class SirketlerSurragate : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public sealed partial class SirketlerSurragate : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;

@@ -1,6 +1,6 @@
 namespace Syrotec.ServiceTeklif
 {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService
     {
         
         public void EklerTekEkleAsync(string kullaniciAdi, string sifre, TransferLibrary.ServicePolice.EklerSurregate ek) {

@@ -1,7 +1,7 @@
 namespace Syrotec.ServiceTeklif {
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
         
         /// <summary>
         /// Runs through the SendOrPostCallback cached in SirketDagitilanAcenteKaydetAsync. It

@@ -1,5 +1,5 @@
 namespace Syrotec.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// Event-based async entry point for deleting captured policies. It returns at once, and

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 
 namespace Syrotec.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// Runs through the SendOrPostCallback that InvokeAsync captured, so it is posted to the

@@ -2,7 +2,7 @@ namespace Syrotec.ServiceTeklif {
     
     
     /// <remarks/>
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         /// <summary>
         /// Must be called once with the IAsyncResult from the matching Begin call; any fault from
         /// the service is thrown here.

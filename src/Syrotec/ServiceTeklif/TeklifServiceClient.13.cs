@@ -2,7 +2,7 @@ namespace Syrotec.ServiceTeklif {
     using System;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
         public void GorevDosyaIndirAsync(string kullaniciAdi, string sifre, string Ekler, object userState) {
             if ((this.onBeginGorevDosyaIndirDelegate == null)) {
                 this.onBeginGorevDosyaIndirDelegate = new BeginOperationDelegate(this.OnBeginGorevDosyaIndir);

@@ -1,7 +1,7 @@
 namespace Syrotec.ServiceTeklif {
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         private void OnAnaliz_TumTeklifler_AcenteCompleted(object state) {
             if ((this.Analiz_TumTeklifler_AcenteCompleted != null)) {
                 System.ServiceModel.ClientBase<ITeklifService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITeklifService>.InvokeAsyncCompletedEventArgs)(state));

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 namespace Syrotec.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         /// <summary>
         /// Must receive the IAsyncResult returned by the matching Begin call on this same client.
         /// It rethrows any fault raised during the call.

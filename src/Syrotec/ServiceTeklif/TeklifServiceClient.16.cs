@@ -1,6 +1,6 @@
 namespace Syrotec.ServiceTeklif {
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// The userState overload is the one the short overloads forward to with null. The same

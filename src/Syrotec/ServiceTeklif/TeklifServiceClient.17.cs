@@ -2,7 +2,7 @@ namespace Syrotec.ServiceTeklif {
     using System;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// Starts the call without blocking. The result arrives through the completed callback

@@ -6,7 +6,7 @@ namespace Syrotec.ServiceTeklif {
     using System.ServiceModel;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
         
         /// <summary>
         /// Runs through the SendOrPostCallback that InvokeAsync was given, so handlers are raised

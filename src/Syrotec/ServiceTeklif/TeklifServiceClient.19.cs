@@ -3,7 +3,7 @@ namespace Syrotec.ServiceTeklif {
     
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.Collections.Generic.List<SirketlerSurragate> EndTramer_SirketleriAl(System.IAsyncResult result) {

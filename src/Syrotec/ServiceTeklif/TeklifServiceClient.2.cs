@@ -2,7 +2,7 @@ namespace Syrotec.ServiceTeklif {
     using System;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
         /// <summary>
         /// The parameterless constructor reads the client endpoint for the ITeklifService contract
         /// from the application configuration file. ClientBase throws InvalidOperationException

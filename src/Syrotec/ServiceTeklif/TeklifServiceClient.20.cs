@@ -1,6 +1,6 @@
 namespace Syrotec.ServiceTeklif {
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
 
         /// <summary>
         /// Synchronous call. It blocks the calling thread until the service replies, and any fault

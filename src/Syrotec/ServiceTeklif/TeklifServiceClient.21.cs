@@ -1,6 +1,6 @@
 namespace Syrotec.ServiceTeklif {
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// Hidden from IntelliSense by EditorBrowsableState.Advanced. Every call here must be

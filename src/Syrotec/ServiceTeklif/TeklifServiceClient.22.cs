@@ -1,7 +1,7 @@
 namespace Syrotec.ServiceTeklif {
     using System;
 
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginTeklifPlakayaGoreAlKasko(string kullaniciAdi, string sifre, string plaka0, string plaka1, string plaka2, string tcNo, System.AsyncCallback callback, object asyncState) {

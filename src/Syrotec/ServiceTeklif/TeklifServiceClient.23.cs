@@ -3,7 +3,7 @@
 namespace Syrotec.ServiceTeklif {
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public SaglikSurregate EndSaglikBilgisiAl(System.IAsyncResult result) {
             return base.Channel.EndSaglikBilgisiAl(result);

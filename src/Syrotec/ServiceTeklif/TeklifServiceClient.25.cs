@@ -2,7 +2,7 @@ namespace Syrotec.ServiceTeklif {
     
 
     /// <remarks/>
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// This is hidden from IntelliSense as an advanced member. Each Begin call must be paired

@@ -1,6 +1,6 @@
 namespace Syrotec.ServiceTeklif
 {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService
     {
         /// <summary>
         /// Event-based form of MusteriBilgisiAl. It returns at once, and the result arrives through

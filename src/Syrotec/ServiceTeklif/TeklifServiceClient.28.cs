@@ -2,7 +2,7 @@ namespace Syrotec.ServiceTeklif {
     using System;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginTeklifIptalOlanAlAl(string kullaniciAdi, string sifre, System.DateTime basTar, System.DateTime bitTar, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTeklifIptalOlanAlAl(kullaniciAdi, sifre, basTar, bitTar, callback, asyncState);

@@ -1,5 +1,5 @@
 namespace Syrotec.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         /// <summary>
         /// Called by InvokeAsync with the array built in YeniTeklifDaskKaydetAsync. The indexes 0
         /// to 5 must match the order of that array exactly. A reordered array would fail the casts

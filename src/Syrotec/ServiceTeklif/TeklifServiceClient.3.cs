@@ -1,5 +1,5 @@
 namespace Syrotec.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// Each of these events fires only for calls started through the matching Async method on

@@ -1,7 +1,7 @@
 namespace Syrotec.ServiceTeklif {
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         public CookiesSerregate CookieAl(string kullaniciAdi, string sifre, int SirketSifre) {
             return base.Channel.CookieAl(kullaniciAdi, sifre, SirketSifre);

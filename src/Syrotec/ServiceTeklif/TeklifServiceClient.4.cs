@@ -1,7 +1,7 @@
 namespace Syrotec.ServiceTeklif {
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
 
         private void OnTicketListesiCompleted(object state) {
             // With no handler attached, the result is dropped here, and so is any error or

@@ -2,7 +2,7 @@ namespace Syrotec.ServiceTeklif {
     using System;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         /// <summary>
         /// Runs through the SendOrPostCallback that InvokeAsync posts to the caller's
         /// synchronization context, so a UI caller's handler runs on its own thread. With no

@@ -1,5 +1,5 @@
 namespace Syrotec.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
         
         /// <summary>
         /// Blocking call on the caller's thread. Communication and fault errors surface as

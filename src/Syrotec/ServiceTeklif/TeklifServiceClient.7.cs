@@ -6,7 +6,7 @@ namespace Syrotec.ServiceTeklif {
     using System.Collections.Generic;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
 
         private void OnTramerSilCompleted(object state) {
             if ((this.TramerSilCompleted != null)) {

@@ -1,5 +1,5 @@
 namespace Syrotec.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<ITeklifService>, ITeklifService {
         
         /// <summary>
         /// Runs when the background save finishes and packs its result for the completed event. The

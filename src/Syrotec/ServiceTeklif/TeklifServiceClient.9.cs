@@ -3,7 +3,7 @@ namespace Syrotec.ServiceTeklif {
     using TransferLibrary.ServicePolice;
     
     
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
+    public partial class TeklifServiceClient : TransferLibrary.ServiceModel.UiClientBase<Syrotec.ServiceTeklif.ITeklifService>, Syrotec.ServiceTeklif.ITeklifService {
         
         /// <summary>
         /// Same pattern as the other Async methods. The array order (user name, password, islem)

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using Telerik.WinControls;
 using TransferLibrary.ServicePolice;
 
 namespace Syrotec.Tanimlar

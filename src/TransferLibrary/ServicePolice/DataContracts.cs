@@ -56,43 +56,43 @@ namespace TransferLibrary.ServicePolice {
     public partial class AnalizPolice2 {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Agustos { get; set; }
+        public decimal Agustos { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Aralik { get; set; }
+        public decimal Aralik { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Brans { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Ekim { get; set; }
+        public decimal Ekim { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Eylul { get; set; }
+        public decimal Eylul { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Haziran { get; set; }
+        public decimal Haziran { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Kasim { get; set; }
+        public decimal Kasim { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Mart { get; set; }
+        public decimal Mart { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Mayis { get; set; }
+        public decimal Mayis { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Nisan { get; set; }
+        public decimal Nisan { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Ocak { get; set; }
+        public decimal Ocak { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Subat { get; set; }
+        public decimal Subat { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Temmuz { get; set; }
+        public decimal Temmuz { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Toplam { get; set; }
@@ -136,16 +136,16 @@ namespace TransferLibrary.ServicePolice {
         public int HavuzPoliceSayisiAy { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HedefDegisim { get; set; }
+        public decimal HedefDegisim { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HedefDegisimUretim { get; set; }
+        public decimal HedefDegisimUretim { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal HedefGerceklesme { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HedefYil { get; set; }
+        public System.Collections.Generic.List<HedefSurregate> HedefYil { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<PoliceKrediKartiSurregate> KKListesi { get; set; }
@@ -163,10 +163,10 @@ namespace TransferLibrary.ServicePolice {
         public int MusteriSayisi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PoliceAy { get; set; }
+        public System.Collections.Generic.List<PoliceBransDagilimi> PoliceAy { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PoliceAyEski { get; set; }
+        public System.Collections.Generic.List<PoliceBransDagilimi> PoliceAyEski { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<PoliceBransDagilimi> PoliceBrans { get; set; }
@@ -178,7 +178,7 @@ namespace TransferLibrary.ServicePolice {
         public System.Collections.Generic.List<PoliceSurrogate> PoliceListesi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PoliceSayisi { get; set; }
+        public int PoliceSayisi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal PrimUretimi { get; set; }
@@ -211,7 +211,7 @@ namespace TransferLibrary.ServicePolice {
         public System.Collections.Generic.List<PoliceSurrogate> YenilemeDurum { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string YenilemeListesi { get; set; }
+        public System.Collections.Generic.List<PoliceSurrogate> YenilemeListesi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int YenilenmeyenPoliceSayisi { get; set; }
@@ -307,19 +307,37 @@ namespace TransferLibrary.ServicePolice {
         public decimal GunToplam { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string TaksitHata { get; set; }
+        public bool TaksitHata { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal ToplamBakiye { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Yedek { get; set; }
+        public bool Yedek { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<CariHareketlerSurregate> cari { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<TaksitlerSurregate> taksit { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PoliceMusteriSurregate musteri { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime IslemTarihi { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Aciklama { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TutarYazisi { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nakit { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Banka { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Cek { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Senet { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Iskonto { get; set; }
         
     }
     
@@ -420,6 +438,26 @@ namespace TransferLibrary.ServicePolice {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Yil { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal AlacakTutari { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal BorcTutari { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HareketTip { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IlgisizFatura { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TaksitAy { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TaksitDevir { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Tip { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal BorcBakiye { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Tutar { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal alacak { get; set; }
         
     }
     
@@ -444,7 +482,7 @@ namespace TransferLibrary.ServicePolice {
         public string Aciklama { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Banka { get; set; }
+        public string Banka { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string BorcluAdi { get; set; }
@@ -518,6 +556,10 @@ namespace TransferLibrary.ServicePolice {
     
     [System.Runtime.Serialization.DataContractAttribute(Name="FinanRaporuSurregate", Namespace="http://schemas.datacontract.org/2004/07/crm2CSurrogateLibrary")]
     public partial class FinanRaporuSurregate {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<HesapPlaniSurregate> mevcutlar { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<HesapPlaniSurregate> finans { get; set; }
         
     }
     
@@ -644,7 +686,7 @@ namespace TransferLibrary.ServicePolice {
         public string PoliceNo { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int SigortaBedeli { get; set; }
+        public decimal SigortaBedeli { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SigortaliAdi { get; set; }
@@ -656,7 +698,7 @@ namespace TransferLibrary.ServicePolice {
         public int SirketID { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int SirketKodu { get; set; }
+        public string SirketKodu { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TamirhaneAdi { get; set; }
@@ -717,7 +759,7 @@ namespace TransferLibrary.ServicePolice {
         public string Brans { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string BransNo { get; set; }
+        public int BransNo { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int PerID { get; set; }
@@ -743,7 +785,7 @@ namespace TransferLibrary.ServicePolice {
     public partial class HesapKartiSurregate {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int BankaAdi { get; set; }
+        public string BankaAdi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Hatirlat { get; set; }
@@ -791,7 +833,7 @@ namespace TransferLibrary.ServicePolice {
         public int PerID { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Renk { get; set; }
+        public int Renk { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool SanalKart { get; set; }
@@ -829,7 +871,7 @@ namespace TransferLibrary.ServicePolice {
         public string HesapAdi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HesapIzni { get; set; }
+        public int HesapIzni { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string HesapKodu { get; set; }
@@ -860,6 +902,16 @@ namespace TransferLibrary.ServicePolice {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool isVadeTarihi { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Blge { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TLAlacak { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TLBorc { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ReddiyatFaturaTutari { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal PrimKomisyon8Pe { get; set; }
         
     }
     
@@ -873,7 +925,7 @@ namespace TransferLibrary.ServicePolice {
         public int KategoriID { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Renk { get; set; }
+        public int Renk { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool secim { get; set; }
@@ -905,7 +957,7 @@ namespace TransferLibrary.ServicePolice {
         public string Il { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int IlKodu { get; set; }
+        public string IlKodu { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Ilce { get; set; }
@@ -984,7 +1036,7 @@ namespace TransferLibrary.ServicePolice {
         public int BransNo { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal Komisyon { get; set; }
+        public int Komisyon { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Oran { get; set; }
@@ -993,7 +1045,7 @@ namespace TransferLibrary.ServicePolice {
         public int PaketID { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PaketTipi { get; set; }
+        public int PaketTipi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SirketKodu { get; set; }
@@ -1150,13 +1202,13 @@ namespace TransferLibrary.ServicePolice {
         public decimal Devir { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Mutabakat { get; set; }
+        public bool Mutabakat { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Tarih { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Yedek { get; set; }
+        public bool Yedek { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<CariHareketlerSurregate> cari { get; set; }
@@ -1187,7 +1239,7 @@ namespace TransferLibrary.ServicePolice {
         public string Baslik { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Dikey { get; set; }
+        public int Dikey { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int NotID { get; set; }
@@ -1205,7 +1257,7 @@ namespace TransferLibrary.ServicePolice {
         public bool Tamamlandi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Yatay { get; set; }
+        public int Yatay { get; set; }
         
     }
     
@@ -1244,6 +1296,12 @@ namespace TransferLibrary.ServicePolice {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ZeyilNo { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TUTAR { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NET_PRIM { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal KOMIS { get; set; }
         
     }
     
@@ -1557,7 +1615,7 @@ namespace TransferLibrary.ServicePolice {
         public string Medeni { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Meslegi { get; set; }
+        public string Meslegi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int MusID { get; set; }
@@ -1648,6 +1706,10 @@ namespace TransferLibrary.ServicePolice {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool secim { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AcenteAdi { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VergiDairesi { get; set; }
         
     }
     
@@ -1826,7 +1888,7 @@ namespace TransferLibrary.ServicePolice {
         public string IP { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal KomisyonDagilimi { get; set; }
+        public int KomisyonDagilimi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int KomisyonID { get; set; }
@@ -1835,7 +1897,7 @@ namespace TransferLibrary.ServicePolice {
         public string Kullanici { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PoliceMuhasebe { get; set; }
+        public bool PoliceMuhasebe { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool SanalPos { get; set; }
@@ -1930,19 +1992,19 @@ namespace TransferLibrary.ServicePolice {
         public string Ada { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AdiCommissionAmount { get; set; }
+        public decimal AdiCommissionAmount { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AdiCommissionSaledAmount { get; set; }
+        public decimal AdiCommissionSaledAmount { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AdiPremium { get; set; }
+        public decimal AdiPremium { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AracKodu { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int AracKullanimTarzi { get; set; }
+        public string AracKullanimTarzi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AracMarkaTipi { get; set; }
@@ -1972,7 +2034,7 @@ namespace TransferLibrary.ServicePolice {
         public int Ay { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AyKapali { get; set; }
+        public bool AyKapali { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime BaslangicTarihi { get; set; }
@@ -2035,7 +2097,7 @@ namespace TransferLibrary.ServicePolice {
         public string HataLog { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int KKullanimSekli { get; set; }
+        public string KKullanimSekli { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime KayitTarihi { get; set; }
@@ -2053,7 +2115,7 @@ namespace TransferLibrary.ServicePolice {
         public decimal KomisyonTL { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Kur { get; set; }
+        public float Kur { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Log { get; set; }
@@ -2125,13 +2187,13 @@ namespace TransferLibrary.ServicePolice {
         public string RizikoIl { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int RizikoIlKodu { get; set; }
+        public string RizikoIlKodu { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string RizikoIlce { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int RizikoIlceKodu { get; set; }
+        public string RizikoIlceKodu { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int SEKimlikTipi { get; set; }
@@ -2188,7 +2250,7 @@ namespace TransferLibrary.ServicePolice {
         public string SigortaliAdres { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime SigortaliDogumTarihi { get; set; }
+        public string SigortaliDogumTarihi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SigortaliEPosta { get; set; }
@@ -2263,7 +2325,7 @@ namespace TransferLibrary.ServicePolice {
         public string TipKodu { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ToplatKat { get; set; }
+        public string ToplatKat { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal TrafikGelistirmeFonu { get; set; }
@@ -2290,7 +2352,7 @@ namespace TransferLibrary.ServicePolice {
         public decimal YSVTL { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int YapiTarzi { get; set; }
+        public string YapiTarzi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string YenilemeAcente { get; set; }
@@ -2308,7 +2370,7 @@ namespace TransferLibrary.ServicePolice {
         public string YenilemePolice { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int YenilemeSirket { get; set; }
+        public string YenilemeSirket { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string YenilemeSonuc { get; set; }
@@ -2354,6 +2416,42 @@ namespace TransferLibrary.ServicePolice {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string tescilNo { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Acente { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal CokluKomisyon { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Hesap { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal KomisyonTutari { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal OdenecekPrim { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal OdenenPrim { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal PoliceHasilatKomisyon { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal PoliceToplamKomisyon { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal PoliceToplamPrim { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal PrimNet { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TeklifHasilatKomisyon { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TeklifToplamKomisyon { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TeklifToplamPrim { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal VekaletTutari { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal DigerTahakkukPure { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal DigerTahakkukKomisyonTutari { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal DigerTahakkukBSMVTutari { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal DigerTahakkukKomisyonKDV { get; set; }
         
     }
     
@@ -2477,6 +2575,14 @@ namespace TransferLibrary.ServicePolice {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool secim { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MakbuzNo { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TahsilatTip { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Tutar { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal TutarAcente { get; set; }
         
     }
     

@@ -531,10 +531,10 @@ namespace TransferLibrary.ServicePolice {
         System.Collections.Generic.List<TransferLibrary.ServicePolice.CariHareketlerSurregate> EndKaynakBorcAlacakListesi(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPoliceService/KaynakDashboard", ReplyAction="http://tempuri.org/IPoliceService/KaynakDashboardResponse")]
-        TransferLibrary.ServicePolice.AnalizSyrotec KaynakDashboard(string kullaniciAdi, string sifre, System.DateTime tarih, int AcenteID);
+        TransferLibrary.ServicePolice.AnalizSyrotec KaynakDashboard(string kullaniciAdi, string sifre, int yil, int AcenteID);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IPoliceService/KaynakDashboard", ReplyAction="http://tempuri.org/IPoliceService/KaynakDashboardResponse")]
-        System.IAsyncResult BeginKaynakDashboard(string kullaniciAdi, string sifre, System.DateTime tarih, int AcenteID, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginKaynakDashboard(string kullaniciAdi, string sifre, int yil, int AcenteID, System.AsyncCallback callback, object asyncState);
         
         TransferLibrary.ServicePolice.AnalizSyrotec EndKaynakDashboard(System.IAsyncResult result);
         

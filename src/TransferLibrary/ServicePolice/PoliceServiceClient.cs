@@ -8,7 +8,7 @@ namespace TransferLibrary.ServicePolice {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class PoliceServiceClient : System.ServiceModel.ClientBase<TransferLibrary.ServicePolice.IPoliceService>, TransferLibrary.ServicePolice.IPoliceService {
+    public partial class PoliceServiceClient : TransferLibrary.ServiceModel.UiClientBase<TransferLibrary.ServicePolice.IPoliceService>, TransferLibrary.ServicePolice.IPoliceService {
         
         private System.ServiceModel.ClientBase<TransferLibrary.ServicePolice.IPoliceService>.BeginOperationDelegate onBeginAcikOdemeListesiDelegate;
         
@@ -4781,13 +4781,13 @@ namespace TransferLibrary.ServicePolice {
             base.InvokeAsync(this.onBeginKaynakBorcAlacakListesiDelegate, new object[] {kullaniciAdi, sifre, filtre}, this.onEndKaynakBorcAlacakListesiDelegate, this.onKaynakBorcAlacakListesiCompletedDelegate, userState);
         }
         
-        public TransferLibrary.ServicePolice.AnalizSyrotec KaynakDashboard(string kullaniciAdi, string sifre, System.DateTime tarih, int AcenteID) {
-            return base.Channel.KaynakDashboard(kullaniciAdi, sifre, tarih, AcenteID);
+        public TransferLibrary.ServicePolice.AnalizSyrotec KaynakDashboard(string kullaniciAdi, string sifre, int yil, int AcenteID) {
+            return base.Channel.KaynakDashboard(kullaniciAdi, sifre, yil, AcenteID);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginKaynakDashboard(string kullaniciAdi, string sifre, System.DateTime tarih, int AcenteID, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginKaynakDashboard(kullaniciAdi, sifre, tarih, AcenteID, callback, asyncState);
+        public System.IAsyncResult BeginKaynakDashboard(string kullaniciAdi, string sifre, int yil, int AcenteID, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginKaynakDashboard(kullaniciAdi, sifre, yil, AcenteID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -4798,9 +4798,9 @@ namespace TransferLibrary.ServicePolice {
         private System.IAsyncResult OnBeginKaynakDashboard(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string kullaniciAdi = ((string)(inValues[0]));
             string sifre = ((string)(inValues[1]));
-            System.DateTime tarih = ((System.DateTime)(inValues[2]));
+            int yil = ((int)(inValues[2]));
             int AcenteID = ((int)(inValues[3]));
-            return this.BeginKaynakDashboard(kullaniciAdi, sifre, tarih, AcenteID, callback, asyncState);
+            return this.BeginKaynakDashboard(kullaniciAdi, sifre, yil, AcenteID, callback, asyncState);
         }
         
         private object[] OnEndKaynakDashboard(System.IAsyncResult result) {
@@ -4816,11 +4816,11 @@ namespace TransferLibrary.ServicePolice {
             }
         }
         
-        public void KaynakDashboardAsync(string kullaniciAdi, string sifre, System.DateTime tarih, int AcenteID) {
-            this.KaynakDashboardAsync(kullaniciAdi, sifre, tarih, AcenteID, null);
+        public void KaynakDashboardAsync(string kullaniciAdi, string sifre, int yil, int AcenteID) {
+            this.KaynakDashboardAsync(kullaniciAdi, sifre, yil, AcenteID, null);
         }
         
-        public void KaynakDashboardAsync(string kullaniciAdi, string sifre, System.DateTime tarih, int AcenteID, object userState) {
+        public void KaynakDashboardAsync(string kullaniciAdi, string sifre, int yil, int AcenteID, object userState) {
             if ((this.onBeginKaynakDashboardDelegate == null)) {
                 this.onBeginKaynakDashboardDelegate = new BeginOperationDelegate(this.OnBeginKaynakDashboard);
             }
@@ -4830,7 +4830,7 @@ namespace TransferLibrary.ServicePolice {
             if ((this.onKaynakDashboardCompletedDelegate == null)) {
                 this.onKaynakDashboardCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnKaynakDashboardCompleted);
             }
-            base.InvokeAsync(this.onBeginKaynakDashboardDelegate, new object[] {kullaniciAdi, sifre, tarih, AcenteID}, this.onEndKaynakDashboardDelegate, this.onKaynakDashboardCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginKaynakDashboardDelegate, new object[] {kullaniciAdi, sifre, yil, AcenteID}, this.onEndKaynakDashboardDelegate, this.onKaynakDashboardCompletedDelegate, userState);
         }
         
         public TransferLibrary.ServicePolice.MutabakatSurregate KaynakMutabakat(string kullaniciAdi, string sifre, System.DateTime dt1, System.DateTime dt2, int MusID, TransferLibrary.ServicePolice.PoliceFiltreSurregate filtre) {

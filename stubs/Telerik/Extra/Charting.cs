@@ -98,7 +98,6 @@ namespace Telerik.WinControls.UI
         public float BorderWidth { get; set; } = 1;
         public bool TextWrap { get; set; }
         public bool IsVisible { get; set; } = true;
-        public static explicit operator UIChartElement(RadElementSlot s) { return s.As<UIChartElement>(); }
     }
 
     public class RadChartElement : UIChartElement
@@ -112,12 +111,10 @@ namespace Telerik.WinControls.UI
         {
             get { return (ChartTitleElement)GetChildAt(0).GetChildAt(0); }
         }
-        public static explicit operator RadChartElement(RadElementSlot s) { return s.As<RadChartElement>(); }
     }
 
     public class ChartTitleElement : UIChartElement
     {
-        public static explicit operator ChartTitleElement(RadElementSlot s) { return s.As<ChartTitleElement>(); }
     }
 
     public class ChartLegendStackElement : UIChartElement
@@ -130,7 +127,6 @@ namespace Telerik.WinControls.UI
         private readonly ChartLegendStackElement stackElement = new ChartLegendStackElement();
         public ChartLegendStackElement StackElement { get { return stackElement; } }
         public ElementShape Shape { get; set; }
-        public static explicit operator ChartLegendElement(RadElementSlot s) { return s.As<ChartLegendElement>(); }
     }
 
     /// <summary>The element drawn for one point of a series.</summary>
@@ -534,12 +530,14 @@ namespace Telerik.WinControls.UI
             RadElement titleHolder = new UIChartElement();
             chartElement.Children.Add(titleHolder);
             titleHolder.Children.Add(new ChartTitleElement());
+            titleHolder.Children.Add(new RadElement());
+            titleHolder.Children.Add(chartElement.LegendElement);
             BackColor = Color.White;
         }
 
         public ChartSeriesCollection Series { get { return series; } }
         public ChartViewControllerCollection Controllers { get { return controllers; } }
-        public IList<Axis> Axes { get { return axes; } }
+        public List<Axis> Axes { get { return axes; } }
         public ChartView View { get { return view; } }
         public RadChartElement ChartElement { get { return RootElement.Children.Count > 0 && RootElement.Children[0] is RadChartElement ? (RadChartElement)RootElement.Children[0] : chartElement; } }
         public ChartAreaType AreaType { get; set; }

@@ -21,7 +21,7 @@ namespace Telerik.WinControls.UI.Export
     {
         None, Text, Standard, GeneralDate, LongDate, MediumDate, ShortDate, LongTime, MediumTime, ShortTime,
         Currency, Fixed, Percent, Scientific, TrueFalse, YesNo, OnOff, Custom, Generic, DateAndTime,
-        ShortDatePattern, DateLongPattern, DateTimeFormatString, GeneralNumber
+        ShortDatePattern, DateLongPattern, DateTimeFormatString, GeneralNumber, ShortDateTime
     }
 
     public class PdfExportSettings

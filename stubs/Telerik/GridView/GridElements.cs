@@ -203,15 +203,14 @@ namespace Telerik.WinControls.UI
     public delegate void ColumnChooserItemElementCreatingEventHandler(object sender, ColumnChooserItemElementCreatingEventArgs e);
     public delegate void ContextMenuOpeningEventHandler(object sender, ContextMenuOpeningEventArgs e);
 
-    public class CellFormattingEventArgs : EventArgs
+    public class CellFormattingEventArgs : GridViewCellEventArgsBase
     {
         public CellFormattingEventArgs(GridCellElement cellElement)
+            : base(cellElement == null ? null : cellElement.RowInfo, cellElement == null ? null : cellElement.ColumnInfo)
         {
             CellElement = cellElement;
         }
         public GridCellElement CellElement { get; private set; }
-        public GridViewRowInfo Row { get { return CellElement.RowInfo; } }
-        public GridViewColumn Column { get { return CellElement.ColumnInfo; } }
     }
 
     public class RowFormattingEventArgs : EventArgs

@@ -16,7 +16,7 @@ using Telerik.WinControls.UI.Export;
 
 namespace Telerik.WinControls.UI
 {
-    public enum GridViewAutoSizeColumnsMode { None, Fill }
+    public enum GridViewAutoSizeColumnsMode { None, Fill, FitToSize }
     public enum GridViewSelectionMode { FullRowSelect, CellSelect }
     public enum PinnedRowPosition { None, Top, Bottom }
     public enum PinnedColumnPosition { None, Left, Right }
@@ -31,8 +31,11 @@ namespace Telerik.WinControls.UI
         private string headerText = "";
         private int width = 100;
         private bool isVisible = true;
+        private string fieldName = "";
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed("FieldName"); } }
 
         public string Name { get { return name; } set { name = value ?? ""; Changed("Name"); } }
         public string HeaderText { get { return headerText; } set { headerText = value ?? ""; Changed("HeaderText"); } }
@@ -73,7 +76,6 @@ namespace Telerik.WinControls.UI
 
     public class GridViewDataColumn : GridViewColumn
     {
-        private string fieldName = "";
         public GridViewDataColumn() { }
         public GridViewDataColumn(string fieldName) : this(fieldName, fieldName) { }
         public GridViewDataColumn(string uniqueName, string fieldName)
@@ -82,7 +84,6 @@ namespace Telerik.WinControls.UI
             HeaderText = fieldName;
             FieldName = fieldName;
         }
-        public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed("FieldName"); } }
         public string FormatString { get; set; }
         public IFormatProvider FormatInfo { get; set; }
         public Type DataType { get; set; }
@@ -354,7 +355,7 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>Style values a caller sets on one cell (used by the search highlight).</summary>
-    public class GridViewCellStyle
+    public partial class GridViewCellStyle
     {
         public bool CustomizeFill { get; set; }
         public bool CustomizeBorder { get; set; }
@@ -757,6 +758,7 @@ namespace Telerik.WinControls.UI
 
     public class ViewDefinition { }
     public class TableViewDefinition : ViewDefinition { }
+    public class HtmlViewDefinition : ViewDefinition { }
 
     public class GridViewColumnGroupRow
     {

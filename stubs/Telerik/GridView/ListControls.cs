@@ -67,6 +67,7 @@ namespace Telerik.WinControls.UI
         public RadListControl()
         {
             items = new RadListControlItemCollection(this);
+            RootElement.Children.Add(listElement);
             Box.Dock = DockStyle.Fill;
             Box.BorderStyle = BorderStyle.None;
             Box.IntegralHeight = false;
@@ -392,17 +393,14 @@ namespace Telerik.WinControls.UI
     {
         public bool TextWrap { get; set; }
         public object ViewElement { get; internal set; }
-        public static explicit operator RadListViewElement(RadElementSlot s) { return s.As<RadListViewElement>(); }
     }
 
     public partial class SimpleListViewElement : LightVisualElement
     {
-        public static explicit operator SimpleListViewElement(RadElementSlot s) { return s.As<SimpleListViewElement>(); }
     }
 
     public partial class IconListViewElement : LightVisualElement
     {
-        public static explicit operator IconListViewElement(RadElementSlot s) { return s.As<IconListViewElement>(); }
     }
 
     public class ListViewItemEventArgs : EventArgs
@@ -468,6 +466,7 @@ namespace Telerik.WinControls.UI
             View.MouseUp += delegate(object s, MouseEventArgs e) { OnMouseUp(e); };
             View.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
             View.Resize += delegate { FitSingleColumn(); };
+            listViewElement.Owner = this;
             RootElement.Children.Add(listViewElement);
             Controls.Add(View);
             Size = new Size(120, 95);
@@ -890,7 +889,6 @@ namespace Telerik.WinControls.UI
         public bool AllowAlternatingRowColor { get; set; }
         public int ItemHeight { get; set; } = 20;
         public int NodeSpacing { get; set; }
-        public static explicit operator RadTreeViewElement(RadElementSlot s) { return s.As<RadTreeViewElement>(); }
     }
 
     /// <summary>A tree of nodes on a WinForms TreeView; nodes come from Nodes, NodesNeeded or the DataSource.</summary>
@@ -923,9 +921,11 @@ namespace Telerik.WinControls.UI
             tree.MouseDown += delegate(object s, MouseEventArgs e) { OnMouseDown(e); };
             tree.MouseUp += delegate(object s, MouseEventArgs e) { OnMouseUp(e); };
             tree.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
-            tree.DragEnter += delegate(object s, DragEventArgs e) { OnDragEnter(e); };
-            tree.DragDrop += delegate(object s, DragEventArgs e) { OnDragDrop(e); };
-            tree.DragOver += delegate(object s, DragEventArgs e) { OnDragOver(e); };
+            tree.DragEnter += delegate(object s, DragEventArgs e) { if (!NodeDragOver(e)) OnDragEnter(e); };
+            tree.DragDrop += delegate(object s, DragEventArgs e) { if (!NodeDrop(e)) OnDragDrop(e); };
+            tree.DragOver += delegate(object s, DragEventArgs e) { if (!NodeDragOver(e)) OnDragOver(e); };
+            treeViewElement.Owner = this;
+            tree.ItemDrag += Tree_ItemDrag;
             RootElement.Children.Add(treeViewElement);
             Controls.Add(tree);
             Size = new Size(150, 250);
@@ -937,7 +937,7 @@ namespace Telerik.WinControls.UI
         public event RadTreeViewEventHandler NodeCheckedChanged;
         public event NodesNeededEventHandler NodesNeeded;
         public event TreeNodeFormattingEventHandler NodeFormatting;
-        public event RadTreeViewDragEventHandler DragEnded;
+        public event DragEndedHandler DragEnded;
         public event RadTreeViewDragEventHandler DragEnding;
 
         public RadTreeNodeCollection Nodes { get { EnsureRootLoaded(); return nodes; } }
@@ -1050,6 +1050,7 @@ namespace Telerik.WinControls.UI
                 images.Images.Add(node.Image);
                 native.ImageIndex = native.SelectedImageIndex = images.Images.Count - 1;
             }
+            else if (node.ImageIndex >= 0) native.ImageIndex = native.SelectedImageIndex = node.ImageIndex;
             if (node.Font != null) native.NodeFont = node.Font;
             if (!node.ForeColor.IsEmpty) native.ForeColor = node.ForeColor;
             native.ToolTipText = node.ToolTipText;

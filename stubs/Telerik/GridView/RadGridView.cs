@@ -66,7 +66,10 @@ namespace Telerik.WinControls.UI
             view.CurrentCellDirtyStateChanged += delegate
             {
                 if (view.IsCurrentCellDirty && view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (view.IsCurrentCellDirty && view.CurrentCell is DataGridViewCheckBoxCell) OnEditorValueChanged();
             };
+            view.EditingControlShowing += View_EditingControlShowing;
+            view.CellPainting += View_CellPainting;
             view.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             view.Click += delegate(object s, EventArgs e) { OnClick(e); };
             view.DoubleClick += delegate(object s, EventArgs e) { OnDoubleClick(e); };
@@ -426,7 +429,7 @@ namespace Telerik.WinControls.UI
             shownColumns = cols;
             view.Columns.Clear();
             footer.Columns.Clear();
-            bool fill = masterTemplate.AutoSizeColumnsMode == GridViewAutoSizeColumnsMode.Fill;
+            bool fill = masterTemplate.AutoSizeColumnsMode != GridViewAutoSizeColumnsMode.None;
             foreach (GridViewDataColumn c in cols)
             {
                 DataGridViewColumn dc;
@@ -486,7 +489,7 @@ namespace Telerik.WinControls.UI
         private void View_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             if (e.Column.Index < footer.ColumnCount) footer.Columns[e.Column.Index].Width = e.Column.Width;
-            if (!syncing && e.Column.Tag is GridViewColumn && masterTemplate.AutoSizeColumnsMode != GridViewAutoSizeColumnsMode.Fill)
+            if (!syncing && e.Column.Tag is GridViewColumn && masterTemplate.AutoSizeColumnsMode == GridViewAutoSizeColumnsMode.None)
             {
                 syncing = true;
                 try
@@ -644,6 +647,7 @@ namespace Telerik.WinControls.UI
             if (info.HasStyle && !info.Style.ForeColor.IsEmpty) e.CellStyle.ForeColor = info.Style.ForeColor;
             if (info.HasStyle && info.Style.Font != null) e.CellStyle.Font = info.Style.Font;
 
+            RememberBorders(e.RowIndex, e.ColumnIndex, info, null);
             if (CellFormatting == null && ViewCellFormatting == null) return;
             GridCellElement cell;
             if (c is GridViewCommandColumn) cell = new GridCommandCellElement(row, c);
@@ -669,6 +673,7 @@ namespace Telerik.WinControls.UI
             }
             catch (Exception) { }
             ApplyStyle(cell, e.CellStyle, true);
+            RememberBorders(e.RowIndex, e.ColumnIndex, info, cell);
             if (ce != null && e.Value is string && ce.Text != text)
             {
                 e.Value = ce.Text;

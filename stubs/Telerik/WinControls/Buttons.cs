@@ -18,9 +18,9 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(buttonElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadButtonElement ButtonElement { get { return buttonElement; } }
 
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
@@ -63,9 +63,9 @@ namespace Telerik.WinControls.UI
     {
         private readonly RootRadElement rootElement = new RootRadElement();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public event StateChangedEventHandler ToggleStateChanged;
 
@@ -103,9 +103,9 @@ namespace Telerik.WinControls.UI
             Appearance = Appearance.Button;
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public event StateChangedEventHandler ToggleStateChanged;
 
@@ -132,9 +132,9 @@ namespace Telerik.WinControls.UI
     {
         private readonly RootRadElement rootElement = new RootRadElement();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public event StateChangedEventHandler ToggleStateChanged;
 

@@ -6,9 +6,8 @@
 //   controls derive from their WinForms counterparts (Button, Label, Panel). A control implements RadControl; the
 //   members Size/Text/TabIndex/TabStop/Padding come from Control. A control without a WinForms counterpart can derive
 //   from RadControlBase (a UserControl that implements RadControl).
-// - GetChildAt(i) returns a RadElementSlot: the i-th child of an element, made on first use with the type the caller
-//   casts it to. Every element class declares `public static explicit operator T(RadElementSlot s) { return s.As<T>(); }`
-//   (T : RadElement with a parameterless constructor) so that designer casts like ((BorderPrimitive)c.GetChildAt(0).GetChildAt(2)) work.
+// - GetChildAt(i) returns the i-th child element. The children have the types the program's code expects at their
+//   positions (Tree/ElementTree.cs lays them), so that designer casts like ((BorderPrimitive)c.GetChildAt(0).GetChildAt(2)) work.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -55,9 +54,10 @@ namespace Telerik.WinControls
         public bool ShouldPaint { get; set; } = true;
         public Padding BorderThickness { get; set; }
 
-        public RadElementSlot GetChildAt(int index)
+        public RadElement GetChildAt(int index)
         {
-            return new RadElementSlot(this, index);
+            ElementTree.EnsureBuilt(this);
+            return EnsureChild(index);
         }
 
         /// <summary>The child at <paramref name="index"/>, made (as a plain element) when it is not there yet.</summary>
@@ -69,31 +69,6 @@ namespace Telerik.WinControls
             }
             return children[index];
         }
-
-        /// <summary>Copies the values every element has, when a child is remade with a more specific type.</summary>
-        internal virtual void CopyCommonValues(RadElement from)
-        {
-            Visibility = from.Visibility;
-            Enabled = from.Enabled;
-            Padding = from.Padding;
-            Margin = from.Margin;
-            Alignment = from.Alignment;
-            ToolTipText = from.ToolTipText;
-            StretchVertically = from.StretchVertically;
-            StretchHorizontally = from.StretchHorizontally;
-            FitToSizeMode = from.FitToSizeMode;
-            AutoSize = from.AutoSize;
-            CanFocus = from.CanFocus;
-            ShouldPaint = from.ShouldPaint;
-            RightToLeft = from.RightToLeft;
-            AngleTransform = from.AngleTransform;
-            foreach (RadElement child in from.children.ToArray())
-            {
-                children.Add(child);
-            }
-        }
-
-        public static explicit operator RadElement(RadElementSlot s) { return s.As<RadElement>(); }
     }
 
     /// <summary>A property of the element model, named by the CLR property that holds its value.</summary>
@@ -156,58 +131,13 @@ namespace Telerik.WinControls
         }
     }
 
-    /// <summary>The i-th child of an element; becomes an element of the type the caller casts it to.</summary>
-    public partial class RadElementSlot
-    {
-        private readonly RadElement parent;
-        private readonly int index;
-
-        public RadElementSlot(RadElement parent, int index)
-        {
-            this.parent = parent;
-            this.index = index;
-        }
-
-        public RadElement Element { get { return parent.EnsureChild(index); } }
-
-        public T As<T>() where T : RadElement, new()
-        {
-            RadElement current = parent.EnsureChild(index);
-            T typed = current as T;
-            if (typed == null)
-            {
-                typed = new T();
-                typed.CopyCommonValues(current);
-                typed.Parent = parent;
-                parent.Children[index] = typed;
-            }
-            return typed;
-        }
-
-        public RadElementSlot GetChildAt(int childIndex) { return Element.GetChildAt(childIndex); }
-
-        public ElementVisibility Visibility { get { return Element.Visibility; } set { Element.Visibility = value; } }
-        public Padding Padding { get { return Element.Padding; } set { Element.Padding = value; } }
-        public Padding Margin { get { return Element.Margin; } set { Element.Margin = value; } }
-        public ContentAlignment Alignment { get { return Element.Alignment; } set { Element.Alignment = value; } }
-        public string ToolTipText { get { return Element.ToolTipText; } set { Element.ToolTipText = value; } }
-        public string Text { get { return Element.Text; } set { Element.Text = value; } }
-        public bool StretchVertically { get { return Element.StretchVertically; } set { Element.StretchVertically = value; } }
-        public bool StretchHorizontally { get { return Element.StretchHorizontally; } set { Element.StretchHorizontally = value; } }
-        public bool CanFocus { get { return Element.CanFocus; } set { Element.CanFocus = value; } }
-        public bool RightToLeft { get { return Element.RightToLeft; } set { Element.RightToLeft = value; } }
-        public bool ShouldPaint { get { return Element.ShouldPaint; } set { Element.ShouldPaint = value; } }
-        public bool AutoSize { get { return Element.AutoSize; } set { Element.AutoSize = value; } }
-        public RadFitToSizeMode FitToSizeMode { get { return Element.FitToSizeMode; } set { Element.FitToSizeMode = value; } }
-    }
-
     /// <summary>What the program's code reaches on any control of the suite.</summary>
     public partial interface RadControl
     {
         RootRadElement RootElement { get; }
         string ThemeName { get; set; }
         bool UseCompatibleTextRendering { get; set; }
-        RadElementSlot GetChildAt(int index);
+        RadElement GetChildAt(int index);
         Size Size { get; set; }
         string Text { get; set; }
         int TabIndex { get; set; }
@@ -219,15 +149,14 @@ namespace Telerik.WinControls
     public partial class RadControlBase : UserControl, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.OwnedRoot(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
     }
 
     public partial class RootRadElement : RadElement
     {
         public Rectangle ControlBounds { get; set; }
-        public static explicit operator RootRadElement(RadElementSlot s) { return s.As<RootRadElement>(); }
     }
 }

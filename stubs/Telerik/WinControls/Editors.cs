@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
 {
-    public partial class RadTextBox : TextBox, RadControl
+    public partial class RadTextBox : RadTextBoxBase, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
         private readonly RadTextBoxElement textBoxElement = new RadTextBoxElement();
@@ -22,13 +22,13 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(textBoxElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadTextBoxElement TextBoxElement { get { return textBoxElement; } }
 
-        public string NullText { get; set; }
+        public string NullText { get { return nullText; } set { nullText = value; CueBanner.Apply(this, value); } }
         public bool ShowClearButton { get; set; }
     }
 
@@ -36,12 +36,12 @@ namespace Telerik.WinControls.UI
     {
         private readonly RootRadElement rootElement = new RootRadElement();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
-        public string NullText { get; set; }
+        public string NullText { get { return nullText; } set { nullText = value; CueBanner.Apply(this, value); } }
     }
 
     /// <summary>A text box with an edit mask. Numeric masks ("n2", "c") format and read the number; the text is free.</summary>
@@ -56,10 +56,10 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(maskedEditBoxElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadMaskedEditBoxElement MaskedEditBoxElement { get { return maskedEditBoxElement; } }
 
         public MaskType MaskType { get; set; }
@@ -67,7 +67,7 @@ namespace Telerik.WinControls.UI
         public MaskFormat TextMaskFormat { get; set; }
         public char PromptChar { get; set; } = '_';
         public bool UseGenericBorderPaint { get; set; }
-        public string NullText { get; set; }
+        public string NullText { get { return nullText; } set { nullText = value; CueBanner.Apply(this, value); } }
 
         public event EventHandler ValueChanged;
 
@@ -116,10 +116,10 @@ namespace Telerik.WinControls.UI
     {
         private readonly RootRadElement rootElement = new RootRadElement();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
     }
 
     public partial class RadDateTimePicker : DateTimePicker, RadControl
@@ -132,10 +132,10 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(dateTimePickerElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadDateTimePickerElement DateTimePickerElement { get { return dateTimePickerElement; } }
 
         public string NullText { get; set; }
@@ -203,7 +203,21 @@ namespace Telerik.WinControls.UI
             Checked = isChecked;
         }
 
-        public bool Checked { get; set; }
+        private bool isChecked;
+
+        public bool Checked
+        {
+            get { return isChecked; }
+            set
+            {
+                if (isChecked == value)
+                {
+                    return;
+                }
+                isChecked = value;
+                OnCheckedChanged();
+            }
+        }
     }
 
     /// <summary>The items of a drop-down list; kept in step with the combo box it belongs to.</summary>
@@ -218,7 +232,7 @@ namespace Telerik.WinControls.UI
 
         public void Add(string text)
         {
-            Add(new RadListDataItem(text));
+            Add(owner is RadCheckedDropDownList ? new RadCheckedListDataItem(text) : new RadListDataItem(text));
         }
 
         public void AddRange(IEnumerable<RadListDataItem> items)
@@ -232,25 +246,27 @@ namespace Telerik.WinControls.UI
         protected override void InsertItem(int index, RadListDataItem item)
         {
             base.InsertItem(index, item);
-            owner.BaseItems.Insert(index, item);
+            item.Collection = this;
+            if (owner != null) owner.BaseItems.Insert(index, item);
         }
 
         protected override void SetItem(int index, RadListDataItem item)
         {
             base.SetItem(index, item);
-            owner.BaseItems[index] = item;
+            item.Collection = this;
+            if (owner != null) owner.BaseItems[index] = item;
         }
 
         protected override void RemoveItem(int index)
         {
             base.RemoveItem(index);
-            owner.BaseItems.RemoveAt(index);
+            if (owner != null) owner.BaseItems.RemoveAt(index);
         }
 
         protected override void ClearItems()
         {
             base.ClearItems();
-            owner.BaseItems.Clear();
+            if (owner != null) owner.BaseItems.Clear();
         }
     }
 
@@ -258,7 +274,7 @@ namespace Telerik.WinControls.UI
     public partial class RadDropDownList : ComboBox, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
-        private readonly RadDropDownListElement dropDownListElement = new RadDropDownListElement();
+        private readonly RadDropDownListElement dropDownListElement;
         private readonly RadListDataItemCollection items;
         private object dataSource;
         private string displayMember = "";
@@ -267,20 +283,23 @@ namespace Telerik.WinControls.UI
         public RadDropDownList()
         {
             items = new RadListDataItemCollection(this);
+            dropDownListElement = CreateDropDownListElement();
+            dropDownListElement.Owner = this;
             rootElement.Children.Add(dropDownListElement);
+            DrawMode = DrawMode.OwnerDrawFixed;
             base.DropDownStyle = ComboBoxStyle.DropDown;
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadDropDownListElement DropDownListElement { get { return dropDownListElement; } }
 
         internal ComboBox.ObjectCollection BaseItems { get { return base.Items; } }
 
         public new RadListDataItemCollection Items { get { return items; } }
-        public string NullText { get; set; }
+        public string NullText { get { return nullText; } set { nullText = value; CueBanner.Apply(this, value); } }
         public bool ReadOnly { get; set; }
         public bool DropDownAnimationEnabled { get; set; }
         public bool ShowImageInEditorArea { get; set; }
@@ -400,7 +419,7 @@ namespace Telerik.WinControls.UI
                 items.Clear();
                 foreach (object row in list)
                 {
-                    RadListDataItem item = new RadListDataItem();
+                    RadListDataItem item = CreateDataItem(row);
                     item.DataBoundItem = row;
                     object text = ReadMember(row, displayMember);
                     item.Text = text == null ? "" : Convert.ToString(text, CultureInfo.CurrentCulture);
@@ -413,9 +432,10 @@ namespace Telerik.WinControls.UI
                 EndUpdate();
             }
             SelectedIndex = items.Count > 0 ? 0 : -1;
+            OnItemsFilled();
         }
 
-        private static object ReadMember(object row, string member)
+        internal static object ReadMember(object row, string member)
         {
             if (row == null || string.IsNullOrEmpty(member))
             {

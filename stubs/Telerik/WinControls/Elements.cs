@@ -39,10 +39,14 @@ namespace Telerik.WinControls
         }
     }
 
-    public partial class VisualElement
+    public partial class RadElement
     {
         public SmoothingMode SmoothingMode { get; set; }
         public double Opacity { get; set; } = 1;
+        public bool ClipDrawing { get; set; }
+        public Telerik.WinControls.UI.HeaderAlignment HeaderAlignment { get; set; }
+        public int HeaderWidth { get; set; }
+        public int HeaderHeight { get; set; }
     }
 }
 
@@ -83,7 +87,6 @@ namespace Telerik.WinControls.Primitives
         public BorderDrawModes BorderDrawMode { get; set; }
         public BorderBoxStyle BoxStyle { get; set; }
         public GradientStyles GradientStyle { get; set; }
-        public bool ClipDrawing { get; set; }
     }
 
     public partial class TextPrimitive
@@ -209,7 +212,6 @@ namespace Telerik.WinControls.UI
     /// <summary>The part of a text box element that hosts the WinForms text box.</summary>
     public partial class RadTextBoxItem
     {
-        public Control HostedControl { get; internal set; }
         public event PropertyChangedEventHandler PropertyChanged;
     }
 

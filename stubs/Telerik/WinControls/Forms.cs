@@ -211,10 +211,10 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(formElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public RadFormElement FormElement { get { return formElement; } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public FormControlBehavior FormBehavior
         {
@@ -245,7 +245,7 @@ namespace Telerik.WinControls.UI
             FormBorderStyle = FormBorderStyle.None;
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public ElementShape Shape { get; set; }
         public Color BorderColor { get; set; } = Color.Gray;

@@ -9,7 +9,7 @@ using Telerik.WinControls.Enumerations;
 namespace Telerik.WinControls
 {
     /// <summary>The items of a menu, a drop-down button or a status strip.</summary>
-    public partial class RadItemOwnerCollection : Collection<RadItem>
+    public partial class RadItemOwnerCollection : System.Collections.CollectionBase, System.Collections.Generic.IList<RadItem>
     {
         public void AddRange(params RadItem[] items)
         {
@@ -113,6 +113,11 @@ namespace Telerik.WinControls.UI
                 {
                     continue;
                 }
+                if (item is RadMenuComboItem)
+                {
+                    target.Add(((RadMenuComboItem)item).CreateToolStripItem());
+                    continue;
+                }
                 if (item is RadMenuSeparatorItem)
                 {
                     target.Add(new ToolStripSeparator());
@@ -175,9 +180,9 @@ namespace Telerik.WinControls.UI
             return new RadDropDownButtonElement();
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadDropDownButtonElement DropDownButtonElement { get { return dropDownButtonElement; } }
 
         public RadItemOwnerCollection Items { get { return dropDownButtonElement.Items; } }
@@ -236,10 +241,10 @@ namespace Telerik.WinControls.UI
         private readonly RootRadElement rootElement = new RootRadElement();
         private readonly RadItemOwnerCollection items = new RadItemOwnerCollection();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public new RadItemOwnerCollection Items { get { return items; } }
 
         protected override void OnCreateControl()

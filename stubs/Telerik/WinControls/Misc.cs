@@ -76,10 +76,10 @@ namespace Telerik.WinControls.UI
     {
         private readonly RootRadElement rootElement = new RootRadElement();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public Color SeparatorColor { get; set; }
         public ContentAlignment TextAlignment { get; set; }
@@ -106,10 +106,10 @@ namespace Telerik.WinControls.UI
             timer.Tick += delegate { offset = (offset + 4) % Math.Max(1, Width + 40); Invalidate(); };
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadWaitingBarElement WaitingBarElement { get { return waitingBarElement; } }
 
         public RadElementCollection WaitingIndicators { get { return waitingBarElement.Children; } }
@@ -169,9 +169,9 @@ namespace Telerik.WinControls.UI
             base.Text = offText;
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public event EventHandler ValueChanged;
 
@@ -292,6 +292,7 @@ namespace Telerik.WinControls.UI
         public RadPopupEditor()
         {
             RootElement.Children.Add(popupEditorElement);
+            popupEditorElement.Owner = this;
             dropDownButton.Text = "\u25BE";
             dropDownButton.Dock = DockStyle.Fill;
             dropDownButton.Click += delegate { ShowPopup(); };
@@ -377,15 +378,15 @@ namespace Telerik.WinControls.UI
     {
         private readonly RootRadElement rootElement = new RootRadElement();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public event EventHandler SelectionChanged;
 
         public DateTime SelectedDate { get { return SelectionStart; } set { SetDate(value); } }
-        public DateTime[] SelectedDates { get { return new[] { SelectionStart }; } }
+        public DateTimeCollection SelectedDates { get { return selectedDates; } }
         public bool ShowRowHeaders { get; set; }
         public DayNameFormat DayNameFormat { get; set; }
         public int HeaderWidth { get; set; }
@@ -414,10 +415,10 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(dateTimePickerElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadDateTimePickerElement DateTimePickerElement { get { return dateTimePickerElement; } }
 
         public DateTime MinValue { get { return MinDate; } set { MinDate = value; } }
@@ -449,30 +450,37 @@ namespace Telerik.WinControls.UI
         public Image ContentImage { get; set; }
         public int AutoCloseDelay { get; set; } = 10;
         public string ThemeName { get; set; }
-        public Form Popup { get; private set; }
+
+        /// <summary>The alert window; made at once so that its element fonts can be set before Show.</summary>
+        public DesktopAlertPopup Popup
+        {
+            get
+            {
+                if (popup == null || popup.IsDisposed)
+                {
+                    popup = new DesktopAlertPopup(alertElement);
+                }
+                return popup;
+            }
+        }
+
+        private readonly RadDesktopAlertElement alertElement = new RadDesktopAlertElement();
+        private DesktopAlertPopup popup;
 
         public void Show()
         {
-            Form form = new Form();
-            form.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            form.ShowInTaskbar = false;
-            form.TopMost = true;
-            form.Text = CaptionText;
-            form.Size = new Size(320, 120);
-            form.StartPosition = FormStartPosition.Manual;
+            if (popup != null && popup.Visible)
+            {
+                popup = null;
+            }
+            DesktopAlertPopup form = Popup;
+            form.Fill(CaptionText, ContentText, ContentImage);
             Rectangle area = Screen.PrimaryScreen.WorkingArea;
             form.Location = new Point(area.Right - form.Width - 8, area.Bottom - form.Height - 8);
-            Label label = new Label();
-            label.Dock = DockStyle.Fill;
-            label.Text = ContentText;
-            label.Image = ContentImage;
-            label.ImageAlign = ContentAlignment.MiddleLeft;
-            form.Controls.Add(label);
             Timer timer = new Timer();
             timer.Interval = Math.Max(1, AutoCloseDelay) * 1000;
             timer.Tick += delegate { timer.Dispose(); form.Close(); };
             timer.Start();
-            Popup = form;
             form.Show();
         }
     }

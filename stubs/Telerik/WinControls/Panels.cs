@@ -20,9 +20,9 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(labelElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadLabelElement LabelElement { get { return labelElement; } }
 
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
@@ -58,10 +58,10 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(panelElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadPanelElement PanelElement { get { return panelElement; } }
 
         public ContentAlignment TextAlignment { get; set; } = ContentAlignment.MiddleLeft;
@@ -71,10 +71,10 @@ namespace Telerik.WinControls.UI
     {
         private readonly RootRadElement rootElement = new RootRadElement();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
 
         public string HeaderText { get { return Text; } set { Text = value; } }
         public HeaderAlignment HeaderAlignment { get; set; }
@@ -85,7 +85,7 @@ namespace Telerik.WinControls.UI
     /// <summary>How a split panel takes its share of the container.</summary>
     public partial class SplitPanelSizeInfo
     {
-        public float AutoSizeScale { get; set; }
+        public SizeF AutoSizeScale { get; set; }
         public Size SplitterCorrection { get; set; }
         public Size MinimumSize { get; set; }
         public Size MaximumSize { get; set; }
@@ -96,10 +96,10 @@ namespace Telerik.WinControls.UI
         private readonly RootRadElement rootElement = new RootRadElement();
         private readonly SplitPanelSizeInfo sizeInfo = new SplitPanelSizeInfo();
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public SplitPanelSizeInfo SizeInfo { get { return sizeInfo; } }
 
         public bool Collapsed
@@ -111,7 +111,7 @@ namespace Telerik.WinControls.UI
 
     /// <summary>Lays its SplitPanels side by side (or one above the other), each by its share
     /// (SizeInfo.AutoSizeScale; otherwise evenly), with a gap of SplitterWidth between them.</summary>
-    public partial class RadSplitContainer : RadControlBase
+    public partial class RadSplitContainer : SplitPanel
     {
         public Orientation Orientation { get; set; } = Orientation.Vertical;
         public int SplitterWidth { get; set; } = 4;
@@ -163,13 +163,13 @@ namespace Telerik.WinControls.UI
             float scaleSum = 0;
             foreach (SplitPanel panel in panels)
             {
-                scaleSum += 1 + panel.SizeInfo.AutoSizeScale;
+                scaleSum += 1 + (horizontalRow ? panel.SizeInfo.AutoSizeScale.Width : panel.SizeInfo.AutoSizeScale.Height);
             }
             int position = 0;
             for (int i = 0; i < panels.Count; i++)
             {
                 SplitPanel panel = panels[i];
-                int length = i == panels.Count - 1 ? total - position + SplitterWidth * i : (int)(total * (1 + panel.SizeInfo.AutoSizeScale) / scaleSum);
+                int length = i == panels.Count - 1 ? total - position + SplitterWidth * i : (int)(total * (1 + (horizontalRow ? panel.SizeInfo.AutoSizeScale.Width : panel.SizeInfo.AutoSizeScale.Height)) / scaleSum);
                 if (horizontalRow)
                 {
                     panel.SetBounds(position, 0, Math.Max(0, length), ClientSize.Height);
@@ -209,7 +209,7 @@ namespace Telerik.WinControls.UI
         public ContentAlignment ImageAlignment { get; set; }
         public ContentAlignment TextAlignment { get; set; }
         public TextImageRelation TextImageRelation { get; set; }
-        public Size ItemSize { get; set; }
+        public SizeF ItemSize { get; set; }
         public string Title { get; set; }
         public string Description { get; set; }
         public RadPageView Owner { get { return Parent as RadPageView; } }
@@ -266,10 +266,10 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(viewElement);
         }
 
-        public RootRadElement RootElement { get { return rootElement; } }
+        public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
-        public RadElementSlot GetChildAt(int index) { return rootElement.GetChildAt(index); }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadPageViewStripElement ViewElement { get { return viewElement; } }
         public RadPageViewPageCollection Pages { get { return pages; } }
         public PageViewMode ViewMode { get; set; }

@@ -1,0 +1,147 @@
+// Designer piece written for this class: the tree holds its code pieces but no designer. It creates the
+// controls the class declares and lays them out plainly: in declaration order in a scrolling flow, tab
+// pages in their page view, layout panels the code never touches created but left out. It wires the
+// handlers the class holds to the events their names give. Captions only where the name gives them.
+namespace Syrotec.Hasar
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.Linq;
+    using System.ServiceModel;
+    using System.Threading;
+    using System.Windows.Forms;
+    using System.Security.Cryptography;
+    using TransferLibrary;
+    using Syrotec.Hasar;
+    using TransferLibrary.ServicePolice;
+    using Telerik.WinControls;
+    using Telerik.WinControls.Data;
+    using Telerik.WinControls.UI;
+    using Telerik.WinControls.UI.Data;
+    using Telerik.WinControls.Primitives;
+    using Syrotec.Tanimlar;
+    using System.Security.Principal;
+    using System.Net.NetworkInformation;
+    using Telerik.WinControls.Enumerations;
+    using Syrotec.Properties;
+    using Newtonsoft.Json.Linq;
+    using Newtonsoft.Json;
+    using System.Security.AccessControl;
+    partial class uHasarTransferServisi
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.btnTransfer = new RadButton();
+            this.radGridViewHasar = new RadGridView();
+            this.radPanel1 = new Telerik.WinControls.UI.RadPanel();
+            this.radPanel2 = new Telerik.WinControls.UI.RadPanel();
+            this.drpSirket = new RadDropDownList();
+            this.radProgressBar1 = new Telerik.WinControls.UI.RadProgressBar();
+            this.lblBransYil = new Telerik.WinControls.UI.RadDropDownList();
+            this.radPanelTomorrowAppointments = new Telerik.WinControls.UI.RadPanel();
+            this.lblPoliceAdedi = new Telerik.WinControls.UI.RadLabel();
+            this.radLabel9 = new Telerik.WinControls.UI.RadLabel();
+            this.radPanel7 = new Telerik.WinControls.UI.RadPanel();
+            this.tarih2 = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.radPanel8 = new Telerik.WinControls.UI.RadPanel();
+            this.tarih1 = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.eDialog = new RadBrowseEditor();
+            this.pnlRapor = new Telerik.WinControls.UI.RadPanel();
+            this.btnSifre = new RadButton();
+            this.btnAyarlar = new RadButton();
+            this.rdoTransfer = new RadToggleSwitch();
+            this.radButton1 = new RadButton();
+            this.radPanel3 = new RadPanel();
+            this.radPanel9 = new RadPanel();
+            this.radButton2 = new RadButton();
+            this.radTextBox1 = new RadTextBox();
+            this.pictureBox1 = new PictureBox();
+            this.yukleniyor = new RadButton();
+            System.Windows.Forms.FlowLayoutPanel duzen = new System.Windows.Forms.FlowLayoutPanel();
+            this.SuspendLayout();
+            duzen.Dock = System.Windows.Forms.DockStyle.Fill;
+            duzen.AutoScroll = true;
+            this.btnTransfer.Name = "btnTransfer";
+            this.btnTransfer.Text = "Transfer";
+            this.btnTransfer.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.btnTransfer);
+            this.radGridViewHasar.Name = "radGridViewHasar";
+            this.radGridViewHasar.Size = new System.Drawing.Size(940, 320);
+            duzen.Controls.Add(this.radGridViewHasar);
+            duzen.SetFlowBreak(this.radGridViewHasar, true);
+            this.radPanel1.Name = "radPanel1";
+            this.radPanel2.Name = "radPanel2";
+            this.drpSirket.Name = "drpSirket";
+            this.drpSirket.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.drpSirket);
+            this.radProgressBar1.Name = "radProgressBar1";
+            this.radProgressBar1.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.radProgressBar1);
+            this.lblBransYil.Name = "lblBransYil";
+            this.lblBransYil.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.lblBransYil);
+            this.radPanelTomorrowAppointments.Name = "radPanelTomorrowAppointments";
+            this.lblPoliceAdedi.Name = "lblPoliceAdedi";
+            this.lblPoliceAdedi.AutoSize = true;
+            duzen.Controls.Add(this.lblPoliceAdedi);
+            this.radLabel9.Name = "radLabel9";
+            this.radLabel9.AutoSize = true;
+            duzen.Controls.Add(this.radLabel9);
+            this.radPanel7.Name = "radPanel7";
+            this.tarih2.Name = "tarih2";
+            this.tarih2.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.tarih2);
+            this.radPanel8.Name = "radPanel8";
+            this.tarih1.Name = "tarih1";
+            this.tarih1.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.tarih1);
+            this.eDialog.Name = "eDialog";
+            this.eDialog.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.eDialog);
+            this.pnlRapor.Name = "pnlRapor";
+            this.btnSifre.Name = "btnSifre";
+            this.btnSifre.Text = "Sifre";
+            this.btnSifre.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.btnSifre);
+            this.btnAyarlar.Name = "btnAyarlar";
+            this.btnAyarlar.Text = "Ayarlar";
+            this.btnAyarlar.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.btnAyarlar);
+            this.rdoTransfer.Name = "rdoTransfer";
+            this.rdoTransfer.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.rdoTransfer);
+            this.radButton1.Name = "radButton1";
+            this.radButton1.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.radButton1);
+            this.radPanel3.Name = "radPanel3";
+            this.radPanel9.Name = "radPanel9";
+            this.radPanel9.Size = new System.Drawing.Size(200, 60);
+            duzen.Controls.Add(this.radPanel9);
+            this.radButton2.Name = "radButton2";
+            this.radButton2.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.radButton2);
+            this.radTextBox1.Name = "radTextBox1";
+            this.radTextBox1.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.radTextBox1);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.pictureBox1);
+            this.yukleniyor.Name = "yukleniyor";
+            this.yukleniyor.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.yukleniyor);
+            this.Load += this.uTransferServisi_Load;
+            this.btnTransfer.Click += this.btnTransfer_Click;
+            this.drpSirket.SelectedIndexChanged += this.drpSirket_SelectedIndexChanged;
+            this.btnSifre.Click += this.btnSifre_Click;
+            this.btnAyarlar.Click += this.btnAyarlar_Click;
+            this.rdoTransfer.ValueChanged += this.rdoTransfer_ValueChanged;
+            this.radButton2.Click += this.radButton2_Click;
+            this.Size = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(duzen);
+            this.Name = "uHasarTransferServisi";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,143 @@
+// Designer piece written for this class: the tree holds its code pieces but no designer. It creates the
+// controls the class declares and lays them out plainly: in declaration order in a scrolling flow, tab
+// pages in their page view, layout panels the code never touches created but left out. It wires the
+// handlers the class holds to the events their names give. Captions only where the name gives them.
+namespace Syrotec.Police
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Microsoft.Office.Interop.Excel;
+    using TransferLibrary;
+    using Telerik.WinControls.UI;
+    using Syrotec.ServiceTeklif;
+    using System.Data;
+    using TransferLibrary.ServicePolice;
+    using System.Threading;
+    using System.Data.SqlClient;
+    using Telerik.WinControls.UI.Localization;
+    using System.Net.Mail;
+    using Syrotec.Properties;
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.IO;
+    using System.Globalization;
+    using System.Reflection;
+    partial class uExcelVeriTransferServisi
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.btnTransfer = new RadButton();
+            this.radGridViewHavuz = new RadGridView();
+            this.radPanel1 = new RadPanel();
+            this.radPanel2 = new RadPanel();
+            this.radProgressBar1 = new RadProgressBar();
+            this.lblBransYil = new RadDropDownList();
+            this.radPanel4 = new RadPanel();
+            this.lblHavuzAdedi = new RadLabel();
+            this.radLabel2 = new RadLabel();
+            this.radPanelTomorrowAppointments = new RadPanel();
+            this.lblPoliceAdedi = new RadLabel();
+            this.radLabel9 = new RadLabel();
+            this.radPanel7 = new RadPanel();
+            this.tarih2 = new RadDateTimePicker();
+            this.radPanel8 = new RadPanel();
+            this.tarih1 = new RadDateTimePicker();
+            this.eDialog = new RadBrowseEditor();
+            this.pnlRapor = new RadPanel();
+            this.btnPolice = new RadButton();
+            this.cTarih = new RadCheckBox();
+            this.drpBrans = new RadDropDownList();
+            this.radPanel6 = new RadPanel();
+            this.drpSirket = new RadDropDownList();
+            this.radPanel3 = new RadPanel();
+            this.cPolice = new RadCheckBox();
+            this.ellipseShape1 = new Telerik.WinControls.EllipseShape();
+            this.yukleniyor = new RadButton();
+            System.Windows.Forms.FlowLayoutPanel duzen = new System.Windows.Forms.FlowLayoutPanel();
+            this.SuspendLayout();
+            duzen.Dock = System.Windows.Forms.DockStyle.Fill;
+            duzen.AutoScroll = true;
+            this.btnTransfer.Name = "btnTransfer";
+            this.btnTransfer.Text = "Transfer";
+            this.btnTransfer.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.btnTransfer);
+            this.radGridViewHavuz.Name = "radGridViewHavuz";
+            this.radGridViewHavuz.Size = new System.Drawing.Size(940, 320);
+            duzen.Controls.Add(this.radGridViewHavuz);
+            duzen.SetFlowBreak(this.radGridViewHavuz, true);
+            this.radPanel1.Name = "radPanel1";
+            this.radPanel2.Name = "radPanel2";
+            this.radProgressBar1.Name = "radProgressBar1";
+            this.radProgressBar1.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.radProgressBar1);
+            this.lblBransYil.Name = "lblBransYil";
+            this.lblBransYil.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.lblBransYil);
+            this.radPanel4.Name = "radPanel4";
+            this.lblHavuzAdedi.Name = "lblHavuzAdedi";
+            this.lblHavuzAdedi.AutoSize = true;
+            duzen.Controls.Add(this.lblHavuzAdedi);
+            this.radLabel2.Name = "radLabel2";
+            this.radLabel2.AutoSize = true;
+            duzen.Controls.Add(this.radLabel2);
+            this.radPanelTomorrowAppointments.Name = "radPanelTomorrowAppointments";
+            this.lblPoliceAdedi.Name = "lblPoliceAdedi";
+            this.lblPoliceAdedi.AutoSize = true;
+            duzen.Controls.Add(this.lblPoliceAdedi);
+            this.radLabel9.Name = "radLabel9";
+            this.radLabel9.AutoSize = true;
+            duzen.Controls.Add(this.radLabel9);
+            this.radPanel7.Name = "radPanel7";
+            this.tarih2.Name = "tarih2";
+            this.tarih2.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.tarih2);
+            this.radPanel8.Name = "radPanel8";
+            this.tarih1.Name = "tarih1";
+            this.tarih1.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.tarih1);
+            this.eDialog.Name = "eDialog";
+            this.eDialog.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.eDialog);
+            this.pnlRapor.Name = "pnlRapor";
+            this.btnPolice.Name = "btnPolice";
+            this.btnPolice.Text = "Police";
+            this.btnPolice.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.btnPolice);
+            this.cTarih.Name = "cTarih";
+            this.cTarih.Text = "Tarih";
+            this.cTarih.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.cTarih);
+            this.drpBrans.Name = "drpBrans";
+            this.drpBrans.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.drpBrans);
+            this.radPanel6.Name = "radPanel6";
+            this.drpSirket.Name = "drpSirket";
+            this.drpSirket.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.drpSirket);
+            this.radPanel3.Name = "radPanel3";
+            this.cPolice.Name = "cPolice";
+            this.cPolice.Text = "Police";
+            this.cPolice.Size = new System.Drawing.Size(160, 24);
+            duzen.Controls.Add(this.cPolice);
+            this.yukleniyor.Name = "yukleniyor";
+            this.yukleniyor.Size = new System.Drawing.Size(110, 24);
+            duzen.Controls.Add(this.yukleniyor);
+            this.Load += this.uTransferServisi_Load;
+            this.btnTransfer.Click += this.btnTransfer_Click;
+            this.radGridViewHavuz.RowFormatting += this.radGridViewHavuz_RowFormatting;
+            this.radGridViewHavuz.ViewRowFormatting += this.radGridViewHavuz_ViewRowFormatting;
+            this.radGridViewHavuz.CellFormatting += this.radGridViewHavuz_CellFormatting;
+            this.drpSirket.SelectedIndexChanged += this.drpSirket_SelectedIndexChanged;
+            this.btnPolice.Click += this.btnPolice_Click;
+            this.cPolice.Click += this.cPolice_Click;
+            this.cPolice.ToggleStateChanged += this.cPolice_ToggleStateChanged;
+            this.Size = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(duzen);
+            this.Name = "uExcelVeriTransferServisi";
+            this.ResumeLayout(false);
+        }
+    }
+}
