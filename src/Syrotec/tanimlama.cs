@@ -656,7 +656,7 @@ public static class tanimlama
         if (dovizkurlari.Exists(q => q.Tarih == tarih && q.DovizTipi == DovizTipi)) return;
         try
         {
-            string adres = System.Configuration.ConfigurationManager.AppSettings["DovizKurAdresi"] ?? "https://www.tcmb.gov.tr/kurlar/";
+            string adres = System.Configuration.ConfigurationManager.AppSettings["DovizKurAdresi"];
             adres += tarih == DateTime.Today ? "today.xml" : tarih.ToString("yyyyMM", CultureInfo.InvariantCulture) + "/" + tarih.ToString("ddMMyyyy", CultureInfo.InvariantCulture) + ".xml";
             XmlDocument xml = new XmlDocument();
             using (WebClient wc = new WebClient())

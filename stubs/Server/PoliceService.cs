@@ -57,5 +57,23 @@ namespace Syrotec.Server
         {
             return Store.Get<NotSurregate>("not").Remove(n => n.NotID == NotID) > 0;
         }
+
+        /// <summary>The insurer definitions, each with its stored transfer settings (one per service slot).</summary>
+        public List<PoliceSirketlerSurragate> TransferSirketBilgileriAl(string kullaniciAdi, string sifre)
+        {
+            var ayarlar = Store.Get<TransferAyarSurregate>("transferAyar").Where();
+            // copies, so the settings joined here never end up in the stored company records
+            var sirketler = Newtonsoft.Json.JsonConvert.DeserializeObject<List<PoliceSirketlerSurragate>>(Newtonsoft.Json.JsonConvert.SerializeObject(Store.Get<PoliceSirketlerSurragate>("sirket").Where()));
+            foreach (var sirket in sirketler)
+                sirket.TransferAyar = ayarlar.Where(a => a.SirketSifre == sirket.SirketSifre).ToList();
+            return sirketler;
+        }
+
+        /// <summary>Saves an insurer's transfer setting; a company and service slot hold one setting.</summary>
+        public bool TransferAyarKaydet(string kullaniciAdi, string sifre, TransferAyarSurregate kayit)
+        {
+            Store.Get<TransferAyarSurregate>("transferAyar").Put(kayit, a => a.SirketSifre == kayit.SirketSifre && a.ServisTanimi == kayit.ServisTanimi);
+            return true;
+        }
     }
 }

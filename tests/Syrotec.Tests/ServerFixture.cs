@@ -4,6 +4,8 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Configuration;
+using System.Text.RegularExpressions;
 using Syrotec.Server;
 
 namespace Syrotec.Tests
@@ -28,6 +30,20 @@ namespace Syrotec.Tests
             DataFolder = Path.Combine(Path.GetTempPath(), "syrotec-test-" + Guid.NewGuid().ToString("N"));
             Address = "127.0.0.1:" + port;
             hosts = ServerHost.Start(DataFolder, new Uri("http://" + Address + "/"));
+            PointSettingsAt(Address);
+        }
+
+        /// <summary>
+        /// The settings that point the program's fixed outside hosts at this machine name the default
+        /// address of the stand-in; the tests' copy of the configuration names this fixture's address.
+        /// </summary>
+        private static void PointSettingsAt(string address)
+        {
+            var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            foreach (KeyValueConfigurationElement setting in config.AppSettings.Settings)
+                setting.Value = Regex.Replace(setting.Value, @"127\.0\.0\.1:\d+", address);
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
         }
 
         public void Dispose()

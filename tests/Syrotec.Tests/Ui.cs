@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
@@ -10,19 +11,49 @@ namespace Syrotec.Tests
     /// <summary>Runs a piece of UI on its own STA thread and reads the program's private controls.</summary>
     internal static class Ui
     {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        /// <summary>
+        /// The one UI thread of the test run, as the program has one: the synchronization context
+        /// that brings service answers back is bound to the thread that first made it.
+        /// </summary>
+        private static readonly Thread uiThread = StartUiThread();
+
+        private static Thread StartUiThread()
+        {
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                // a message loop: runs the tests' actions and, between them, whatever the screens posted
+                while (!work.IsCompleted)
+                {
+                    Action action;
+                    if (work.TryTake(out action, 20))
+                        action();
+                    else
+                        Application.DoEvents();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            // the runner unloads the tests' domain at the end; the UI thread ends first
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { work.CompleteAdding(); thread.Join(TimeSpan.FromSeconds(10)); };
+            return thread;
+        }
+
+        /// <summary>Runs a piece of UI on the UI thread and waits for it.</summary>
         public static void Run(Action action)
         {
             Exception error = null;
-            var thread = new Thread(() =>
+            var done = new ManualResetEventSlim();
+            work.Add(() =>
             {
-                // as Application.Run does: service answers come back on this thread
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 try { action(); }
                 catch (Exception e) { error = e; }
+                finally { done.Set(); }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(2)))
+            if (!done.Wait(TimeSpan.FromMinutes(2)))
                 throw new TimeoutException("the UI thread did not finish");
             if (error != null)
                 throw new Exception("UI thread failed", error);

@@ -424,8 +424,6 @@ namespace Syrotec.Finans
             this.yukleniyor.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.yukleniyor);
             this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.contextMenuStrip1.Size = new System.Drawing.Size(160, 24);
-            duzen.Controls.Add(this.contextMenuStrip1);
             this.radButton1.Name = "radButton1";
             this.radButton1.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.radButton1);

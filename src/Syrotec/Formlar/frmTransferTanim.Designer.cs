@@ -71,6 +71,9 @@ namespace Syrotec.Formlar
             this.drpZA.Name = "drpZA";
             this.drpZA.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpZA);
+            // Interval codes as the transfer service's timers read them (0..7); position 8 runs at the set time.
+            foreach (string aralik in new[] { "15 Dakika", "30 Dakika", "1 Saat", "2 Saat", "3 Saat", "4 Saat", "5 Saat", "6 Saat", "Çalışma Zamanı" })
+                this.drpZA.Items.Add(new Telerik.WinControls.UI.RadListDataItem(aralik));
             this.Pazar.Name = "Pazar";
             this.Pazar.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.Pazar);
@@ -183,6 +186,10 @@ namespace Syrotec.Formlar
             this.drpServisTanimi.Name = "drpServisTanimi";
             this.drpServisTanimi.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpServisTanimi);
+            // The transfer service keeps four slots per insurer: slot 0 starts the policy worker, slot 2 the claims worker;
+            // the code names no work for slots 1 and 3, so they are shown by number.
+            foreach (string servis in new[] { "Poliçe", "Servis 1", "Hasar", "Servis 3" })
+                this.drpServisTanimi.Items.Add(new Telerik.WinControls.UI.RadListDataItem(servis));
             this.label1.Name = "label1";
             this.label1.AutoSize = true;
             duzen.Controls.Add(this.label1);

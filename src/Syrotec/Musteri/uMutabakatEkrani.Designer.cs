@@ -457,8 +457,6 @@ namespace Syrotec.Musteri
             this.btnYakalamaExcel.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.btnYakalamaExcel);
             this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.contextMenuStrip1.Size = new System.Drawing.Size(160, 24);
-            duzen.Controls.Add(this.contextMenuStrip1);
             this.btnSifre.Name = "btnSifre";
             this.btnSifre.Text = "Sifre";
             this.btnSifre.Size = new System.Drawing.Size(110, 24);

@@ -81,6 +81,7 @@ namespace Syrotec.Tanimlar
             this.chcMerkezSubeMi = new Telerik.WinControls.UI.RadCheckBox();
             this.pnlAcenteAlt = new Telerik.WinControls.UI.RadPanel();
             this.btnFendeto = new Telerik.WinControls.UI.RadButton();
+            this.btnSigortam2c = new Telerik.WinControls.UI.RadButton();
             this.btnYazdir = new Telerik.WinControls.UI.RadButton();
             this.btnASil = new Telerik.WinControls.UI.RadButton();
             this.btnAVazgec = new Telerik.WinControls.UI.RadButton();

@@ -57,7 +57,7 @@ namespace Telerik.ReportViewer.WinForms
         public string ZoomToolTip { get; set; }
     }
 
-    public class ReportViewer : UserControl
+    public partial class ReportViewer : UserControl
     {
         private readonly ReportViewerResources resources = new ReportViewerResources();
         private readonly ToolStrip toolStrip = new ToolStrip();

@@ -818,7 +818,7 @@ namespace Telerik.WinControls.UI
         protected override void OnBackColorChanged(EventArgs e)
         {
             base.OnBackColorChanged(e);
-            view.BackgroundColor = BackColor;
+            view.BackgroundColor = TransparentBackColor.IsTransparent(BackColor) ? TransparentBackColor.ParentColor(this) : BackColor;
         }
 
         #endregion

@@ -142,7 +142,7 @@ namespace Telerik.WinControls.UI
         public bool ReadOnly { get { return !Enabled; } set { Enabled = !value; } }
         public Size CalendarSize { get; set; }
 
-        /// <summary>Clears the date: the picker shows its minimum date unchecked.</summary>
+        /// <summary>Clears the date: the picker shows no date (unchecked when it has a check box).</summary>
         public void SetToNullValue()
         {
             if (ShowCheckBox)
@@ -151,7 +151,7 @@ namespace Telerik.WinControls.UI
             }
             else
             {
-                Value = MinDate;
+                Value = DateTime.MinValue;
             }
         }
     }

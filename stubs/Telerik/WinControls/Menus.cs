@@ -20,6 +20,7 @@ namespace Telerik.WinControls
         }
     }
 
+    /// <summary>The collection every item owner holds (designers cast Items to it).</summary>
     public partial class RadItemCollection : RadItemOwnerCollection
     {
     }
@@ -29,7 +30,7 @@ namespace Telerik.WinControls.UI
 {
     public partial class RadMenuItemBase : RadButtonItem
     {
-        private readonly RadItemOwnerCollection items = new RadItemOwnerCollection();
+        private readonly RadItemOwnerCollection items = new RadItemCollection();
 
         public RadItemOwnerCollection Items { get { return items; } }
         public string HintText { get; set; }
@@ -154,7 +155,7 @@ namespace Telerik.WinControls.UI
 
     public partial class RadDropDownButtonElement
     {
-        private readonly RadItemOwnerCollection items = new RadItemOwnerCollection();
+        private readonly RadItemOwnerCollection items = new RadItemCollection();
 
         public RadItemOwnerCollection Items { get { return items; } }
         public virtual Image Image { get; set; }
@@ -239,7 +240,7 @@ namespace Telerik.WinControls.UI
     public partial class RadMenu : MenuStrip, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
-        private readonly RadItemOwnerCollection items = new RadItemOwnerCollection();
+        private readonly RadItemOwnerCollection items = new RadItemCollection();
 
         public RootRadElement RootElement { get { return ElementTree.Root(this, rootElement); } }
         public string ThemeName { get; set; }
@@ -257,7 +258,7 @@ namespace Telerik.WinControls.UI
     /// <summary>A context menu whose Items are the suite's menu items.</summary>
     public partial class RadContextMenu : System.ComponentModel.Component
     {
-        private readonly RadItemOwnerCollection items = new RadItemOwnerCollection();
+        private readonly RadItemOwnerCollection items = new RadItemCollection();
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
 
         public RadContextMenu()

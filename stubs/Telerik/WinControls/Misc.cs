@@ -385,7 +385,7 @@ namespace Telerik.WinControls.UI
 
         public event EventHandler SelectionChanged;
 
-        public DateTime SelectedDate { get { return SelectionStart; } set { SetDate(value); } }
+        public DateTime SelectedDate { get { return SelectionStart; } set { SetDate(DatePickerRange.Clamp(value, MinDate, MaxDate)); } }
         public DateTimeCollection SelectedDates { get { return selectedDates; } }
         public bool ShowRowHeaders { get; set; }
         public DayNameFormat DayNameFormat { get; set; }
@@ -427,7 +427,7 @@ namespace Telerik.WinControls.UI
 
     public partial class RadRating : RadControlBase
     {
-        private readonly RadItemOwnerCollection items = new RadItemOwnerCollection();
+        private readonly RadItemOwnerCollection items = new RadItemCollection();
 
         public RadItemOwnerCollection Items { get { return items; } }
         public bool ReadOnly { get; set; }
@@ -488,7 +488,7 @@ namespace Telerik.WinControls.UI
     /// <summary>A status bar whose Items are the suite's items; shows their texts side by side.</summary>
     public partial class RadStatusStrip : RadControlBase
     {
-        private readonly RadItemOwnerCollection items = new RadItemOwnerCollection();
+        private readonly RadItemOwnerCollection items = new RadItemCollection();
 
         public RadStatusStrip()
         {

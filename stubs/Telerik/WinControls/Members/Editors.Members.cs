@@ -220,7 +220,7 @@ namespace Telerik.WinControls.UI
             {
                 if (value.HasValue)
                 {
-                    base.Value = value.Value;
+                    base.Value = DatePickerRange.ForTime(value.Value, base.Value, MinDate, MaxDate);
                 }
             }
         }
