@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
@@ -11,35 +10,36 @@ namespace Syrotec.Tests
     /// <summary>Runs a piece of UI on its own STA thread and reads the program's private controls.</summary>
     internal static class Ui
     {
-        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-
         /// <summary>
         /// The one UI thread of the test run, as the program has one: the synchronization context
-        /// that brings service answers back is bound to the thread that first made it.
+        /// that brings service answers back is bound to the thread that first made it. Work is posted
+        /// to it as messages, so it also runs while a modal window's loop is running.
         /// </summary>
-        private static readonly Thread uiThread = StartUiThread();
+        private static readonly Control marshal = StartUiThread();
 
-        private static Thread StartUiThread()
+        private static Control StartUiThread()
         {
+            Control control = null;
+            var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                // a message loop: runs the tests' actions and, between them, whatever the screens posted
-                while (!work.IsCompleted)
-                {
-                    Action action;
-                    if (work.TryTake(out action, 20))
-                        action();
-                    else
-                        Application.DoEvents();
-                }
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            // the runner unloads the tests' domain at the end; the UI thread ends first
-            AppDomain.CurrentDomain.DomainUnload += (s, e) => { work.CompleteAdding(); thread.Join(TimeSpan.FromSeconds(10)); };
-            return thread;
+            ready.Wait();
+            return control;
+        }
+
+        /// <summary>Queues a piece of UI without waiting for it (e.g. a click that opens a modal window).</summary>
+        public static void Post(Action action)
+        {
+            marshal.BeginInvoke(action);
         }
 
         /// <summary>Runs a piece of UI on the UI thread and waits for it.</summary>
@@ -47,7 +47,7 @@ namespace Syrotec.Tests
         {
             Exception error = null;
             var done = new ManualResetEventSlim();
-            work.Add(() =>
+            Post(() =>
             {
                 try { action(); }
                 catch (Exception e) { error = e; }
@@ -57,6 +57,23 @@ namespace Syrotec.Tests
                 throw new TimeoutException("the UI thread did not finish");
             if (error != null)
                 throw new Exception("UI thread failed", error);
+        }
+
+        /// <summary>Calls a private method of the program, e.g. a handler with (sender, EventArgs.Empty).</summary>
+        public static object Call(object owner, string method, params object[] args)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var m = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly);
+                if (m != null)
+                {
+                    if (args.Length == 0 && m.GetParameters().Length == 2)
+                        args = new object[] { owner, EventArgs.Empty };
+                    try { return m.Invoke(owner, args); }
+                    catch (TargetInvocationException e) { throw e.InnerException; }
+                }
+            }
+            throw new MissingMethodException(owner.GetType().Name, method);
         }
 
         /// <summary>

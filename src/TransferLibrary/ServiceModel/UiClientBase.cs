@@ -2,7 +2,8 @@
 // Under the .NET Framework, ClientBase<T>.InvokeAsync raises each XxxCompleted event on the
 // synchronization context of the XxxAsync call (the UI thread of the screen that made it). Mono's
 // ClientBase raises it on a pool thread, where the screens' handlers cannot touch their controls.
-// The clients derive from this class, which hands the completion back to the caller's context.
+// The clients derive from this class, which hands the completion back to the caller's context
+// (and makes one client's calls one after the other, see InvokeAsync).
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -18,13 +19,55 @@ namespace TransferLibrary.ServiceModel
         public UiClientBase(string endpointConfigurationName, EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
         public UiClientBase(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
 
+        private readonly System.Collections.Generic.Queue<Action> waiting = new System.Collections.Generic.Queue<Action>();
+        private bool busy;
+
         protected new void InvokeAsync(BeginOperationDelegate beginOperationDelegate, object[] inValues, EndOperationDelegate endOperationDelegate, SendOrPostCallback operationCompletedCallback, object userState)
         {
             SynchronizationContext caller = SynchronizationContext.Current;
-            SendOrPostCallback completed = operationCompletedCallback;
-            if (caller != null && completed != null)
-                completed = state => caller.Post(operationCompletedCallback, state);
-            base.InvokeAsync(beginOperationDelegate, inValues, endOperationDelegate, completed, userState);
+            SendOrPostCallback completed = state =>
+            {
+                if (operationCompletedCallback != null)
+                {
+                    if (caller != null)
+                        caller.Post(operationCompletedCallback, state);
+                    else
+                        operationCompletedCallback(state);
+                }
+                Next();
+            };
+            // Mono: when two calls of one client are under way at once, the End of one of them never
+            // returns; a client's calls are therefore made one after the other, in the order asked
+            Action start = () =>
+            {
+                try { base.InvokeAsync(beginOperationDelegate, inValues, endOperationDelegate, completed, userState); }
+                catch { Next(); throw; }
+            };
+            lock (waiting)
+            {
+                if (busy)
+                {
+                    waiting.Enqueue(start);
+                    return;
+                }
+                busy = true;
+            }
+            start();
+        }
+
+        private void Next()
+        {
+            Action next;
+            lock (waiting)
+            {
+                if (waiting.Count == 0)
+                {
+                    busy = false;
+                    return;
+                }
+                next = waiting.Dequeue();
+            }
+            next();
         }
     }
 }
