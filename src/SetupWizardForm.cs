@@ -65,9 +65,9 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
     {
         // Each call gets its own client, and the completed handler is attached before the async
         // call so the result is not missed.
-        TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient(StringResolver.Resolve(-1422770469), AppData.PoliceEndpoint);
+        TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient(StringResolver.Resolve(-1422770469), Syrotec.tanimlama.epPolice);
         client.PoliceSirketListesi2Completed += new System.EventHandler<TransferLibrary.ServicePolice.PoliceSirketListesi2CompletedEventArgs>(this.OnCompaniesLoaded);
-        client.PoliceSirketListesi2Async(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
+        client.PoliceSirketListesi2Async(Syrotec.tanimlama.KisiselBilgiler.Kullanici, Syrotec.tanimlama.KisiselBilgiler.Sifre);
     }
 
     private void OnCompaniesLoaded(object h, TransferLibrary.ServicePolice.PoliceSirketListesi2CompletedEventArgs p)
@@ -79,11 +79,11 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
 
     private void LoadAccountPlan()
     {
-        TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient(StringResolver.Resolve(-1422770469), AppData.PoliceEndpoint);
+        TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient(StringResolver.Resolve(-1422770469), Syrotec.tanimlama.epPolice);
         client.HesapPlaniCompleted += new System.EventHandler<TransferLibrary.ServicePolice.HesapPlaniCompletedEventArgs>(this.OnAccountPlanLoaded);
         // Asks for the account plan with level 3 and an empty filter, using the logged-in user's
         // credentials.
-        client.HesapPlaniAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 3, string.Empty);
+        client.HesapPlaniAsync(Syrotec.tanimlama.KisiselBilgiler.Kullanici, Syrotec.tanimlama.KisiselBilgiler.Sifre, 3, string.Empty);
     }
 
     private void OnAccountPlanLoaded(object h, TransferLibrary.ServicePolice.HesapPlaniCompletedEventArgs p)
@@ -97,7 +97,7 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
         {
             // Only the first settings entry whose type matches is used; if none matches, selection
             // and accountPrefix keep their defaults.
-            Syrotec.ServicePersonel.AyarSurregate ayarSurregate = System.Linq.Enumerable.FirstOrDefault<Syrotec.ServicePersonel.AyarSurregate>(System.Linq.Enumerable.Where<Syrotec.ServicePersonel.AyarSurregate>(AppData.AppSettings, (Syrotec.ServicePersonel.AyarSurregate item) => item.AyarTipi == StringResolver.Resolve(-1422770477)));
+            Syrotec.ServicePersonel.AyarSurregate ayarSurregate = System.Linq.Enumerable.FirstOrDefault<Syrotec.ServicePersonel.AyarSurregate>(System.Linq.Enumerable.Where<Syrotec.ServicePersonel.AyarSurregate>(Syrotec.tanimlama.ayarListesi, (Syrotec.ServicePersonel.AyarSurregate item) => item.AyarTipi == StringResolver.Resolve(-1422770477)));
             if (ayarSurregate != null)
             {
                 this.selection = ayarSurregate.Secim;
