@@ -49,9 +49,9 @@ public sealed class AccountLedgerReport : Telerik.Reporting.Report
     public void BindData()
     {
         ledgerDataSource.DataSource = Ledger.cari;
-        // Needs AppData.CurrentPersonel to be set; the footer greeting stays empty until this
+        // Needs Syrotec.tanimlama.KisiselBilgiler to be set; the footer greeting stays empty until this
         // runs.
-        greetingTextBox.Value = "Sayın " + AppData.CurrentPersonel.PerAdi;
+        greetingTextBox.Value = "Sayın " + Syrotec.tanimlama.KisiselBilgiler.PerAdi;
     }
 
     private void InitializeComponent()

@@ -89,9 +89,9 @@ public sealed partial class PoliceRecordsForm : ShapedForm
         // The form stays disabled until the popup's FormClosed fires. ShowDialog blocks here until
         // then.
         base.Enabled = false;
-        TimedPopupForm pn = new TimedPopupForm();
+        Syrotec.frmMessageBox pn = new Syrotec.frmMessageBox();
         pn.FormClosed += new FormClosedEventHandler(this.Popup_FormClosed);
-        pn.ApplyStatus(sender, e);
+        pn.mesajDetay(sender, e);
         // Only the horizontal position is set. The popup is centred across this form's width.
         pn.Left = this.Left + ((this.Width - pn.Width) / 2);
         pn.ShowDialog();
@@ -182,9 +182,9 @@ public sealed partial class PoliceRecordsForm : ShapedForm
         this.searchThread++;
         try
         {
-            PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPolice", AppData.PoliceEndpoint);
+            PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPolice", Syrotec.tanimlama.epPolice);
             client.MusteriListesiCompleted += new EventHandler<MusteriListesiCompletedEventArgs>(this.Client_MusteriListesiCompleted);
-            client.MusteriListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, this.searchBox.Text);
+            client.MusteriListesiAsync(Syrotec.tanimlama.KisiselBilgiler.Kullanici, Syrotec.tanimlama.KisiselBilgiler.Sifre, this.searchBox.Text);
         }
         catch
         { }
@@ -214,9 +214,9 @@ public sealed partial class PoliceRecordsForm : ShapedForm
         {
             PoliceFiltreSurregate police = new PoliceFiltreSurregate();
             police.Arama = this.searchBox.Text;
-            PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPolice", AppData.PoliceEndpoint);
+            PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPolice", Syrotec.tanimlama.epPolice);
             client.PoliceListesiCompleted += new EventHandler<PoliceListesiCompletedEventArgs>(this.Client_PoliceListesiCompleted);
-            client.PoliceListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, police);
+            client.PoliceListesiAsync(Syrotec.tanimlama.KisiselBilgiler.Kullanici, Syrotec.tanimlama.KisiselBilgiler.Sifre, police);
         }
         catch
         { }
@@ -238,9 +238,9 @@ public sealed partial class PoliceRecordsForm : ShapedForm
         this.searchThread++;
         PoliceFiltreSurregate police = new PoliceFiltreSurregate();
         police.Arama = this.searchBox.Text;
-        PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPolice", AppData.PoliceEndpoint);
+        PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPolice", Syrotec.tanimlama.epPolice);
         client.TahsilatListesi2Completed += new EventHandler<TahsilatListesi2CompletedEventArgs>(this.Client_TahsilatListesi2Completed);
-        client.TahsilatListesi2Async(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, police);
+        client.TahsilatListesi2Async(Syrotec.tanimlama.KisiselBilgiler.Kullanici, Syrotec.tanimlama.KisiselBilgiler.Sifre, police);
     }
 
     void Client_TahsilatListesi2Completed(object sender, TahsilatListesi2CompletedEventArgs e)
@@ -369,9 +369,9 @@ public sealed partial class PoliceRecordsForm : ShapedForm
             // The id comes from the "No" cell of the current policy row. With no current row, or a
             // value that is not an int, the exception is swallowed and nothing opens.
             int PolId = int.Parse(this.policeGrid.CurrentRow.Cells["No"].Value.ToString());
-            PolicyForm nn = new PolicyForm();
-            nn.Policy = new PoliceSurrogate();
-            nn.Policy.PolId = PolId;
+            Syrotec.Police.frmPolice nn = new Syrotec.Police.frmPolice();
+            nn.police = new PoliceSurrogate();
+            nn.police.PolId = PolId;
             nn.ShowDialog(this);
         }
         catch
@@ -382,29 +382,29 @@ public sealed partial class PoliceRecordsForm : ShapedForm
     {
         try
         {
-            PoliceLedgerPanel restructureUserControl;
-            // Only one ledger panel named "TekilPolice" is kept in AppData.OpenScreens. Later
+            Syrotec.Musteri.uCariDefter restructureUserControl;
+            // Only one ledger panel named "TekilPolice" is kept in Syrotec.tanimlama.aktifFormlar. Later
             // calls reuse it and only change which customer it loads.
-            if (AppData.OpenScreens.Exists(m => m.Name == "TekilPolice") == false)
+            if (Syrotec.tanimlama.aktifFormlar.Exists(m => m.Name == "TekilPolice") == false)
             {
-                restructureUserControl = new PoliceLedgerPanel();
+                restructureUserControl = new Syrotec.Musteri.uCariDefter();
                 restructureUserControl.Dock = DockStyle.Fill;
                 restructureUserControl.Name = "TekilPolice";
-                AppData.OpenScreens.Add(restructureUserControl);
+                Syrotec.tanimlama.aktifFormlar.Add(restructureUserControl);
             }
             else
             {
-                restructureUserControl = (PoliceLedgerPanel)AppData.OpenScreens.Find(m => m.Name == "TekilPolice");
+                restructureUserControl = (Syrotec.Musteri.uCariDefter)Syrotec.tanimlama.aktifFormlar.Find(m => m.Name == "TekilPolice");
             }
             restructureUserControl.Tag = "UrunRevizyon";
             // The id must be set before LoadCustomers, which is called next.
-            restructureUserControl.presetCustomerId = int.Parse(this.policeGrid.CurrentRow.Cells["No"].Value.ToString());
-            restructureUserControl.LoadCustomers();
+            restructureUserControl.polMusID = int.Parse(this.policeGrid.CurrentRow.Cells["No"].Value.ToString());
+            restructureUserControl.MusteriListesi();
             // The main form is looked up by the name "UrunRevizyon". If that form is not open, the
             // lookup gives null, and the resulting exception is swallowed after the panel has
             // already been added to OpenScreens.
-            MainForm revizyon = (MainForm)Application.OpenForms["UrunRevizyon"];
-            revizyon.AddPageTab("TekilPolice", restructureUserControl, revizyon.DropDownPrint);
+            Syrotec.AnaMenu revizyon = (Syrotec.AnaMenu)Application.OpenForms["UrunRevizyon"];
+            revizyon.SayfaKontrol("TekilPolice", restructureUserControl, revizyon.mMusteri);
         }
         catch
         { }
@@ -414,10 +414,10 @@ public sealed partial class PoliceRecordsForm : ShapedForm
     {
         try
         {
-            PoliceCustomerForm refresh = new PoliceCustomerForm();
+            Syrotec.Musteri.frmMusteriKarti refresh = new Syrotec.Musteri.frmMusteriKarti();
             // Reads the "No" cell of the policy grid. The customer grid handler below uses the
             // cell of the same name in customerGrid.
-            refresh.customerId = int.Parse(this.policeGrid.CurrentRow.Cells["No"].Value.ToString());
+            refresh.MusID = int.Parse(this.policeGrid.CurrentRow.Cells["No"].Value.ToString());
             refresh.Show(this);
         }
         catch
@@ -428,8 +428,8 @@ public sealed partial class PoliceRecordsForm : ShapedForm
     {
         try
         {
-            PoliceCustomerForm refresh = new PoliceCustomerForm();
-            refresh.customerId = int.Parse(this.customerGrid.CurrentRow.Cells["No"].Value.ToString());
+            Syrotec.Musteri.frmMusteriKarti refresh = new Syrotec.Musteri.frmMusteriKarti();
+            refresh.MusID = int.Parse(this.customerGrid.CurrentRow.Cells["No"].Value.ToString());
             refresh.Show(this);
         }
         catch
