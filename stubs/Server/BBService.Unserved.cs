@@ -39,7 +39,6 @@ namespace Syrotec.Server
         System.Collections.Generic.List<KSSurregate> Syrotec.ServiceBB.IBBService.EndKullanimSekliTumAl(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         System.IAsyncResult Syrotec.ServiceBB.IBBService.BeginSigortaSirketleriAl(System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         System.Collections.Generic.List<SirketSurregate> Syrotec.ServiceBB.IBBService.EndSigortaSirketleriAl(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
-        bool Syrotec.ServiceBB.IBBService.UrunEkle(UrunSurregate urun) { throw Unserved("UrunEkle"); }
         System.IAsyncResult Syrotec.ServiceBB.IBBService.BeginUrunEkle(UrunSurregate urun, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         bool Syrotec.ServiceBB.IBBService.EndUrunEkle(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         System.IAsyncResult Syrotec.ServiceBB.IBBService.BeginUrunListele(System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
