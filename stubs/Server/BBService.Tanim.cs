@@ -16,6 +16,7 @@ namespace Syrotec.Server
             if (urun == null || string.IsNullOrEmpty(urun.UrunKodu) || string.IsNullOrEmpty(urun.SirketKodu)
                 || urunler.First(u => u.SirketKodu == urun.SirketKodu && u.UrunKodu == urun.UrunKodu && u.UrunID != urun.UrunID) != null)
                 return false;
+            urun.ExtensionData = null;
             if (urun.UrunID > 0 && urunler.First(u => u.UrunID == urun.UrunID) != null)
                 urunler.Put(urun, u => u.UrunID == urun.UrunID);
             else

@@ -1,0 +1,462 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Syrotec.ServicePersonel;
+using Telerik.WinControls.UI;
+using TransferLibrary.ServicePolice;
+using Xunit;
+
+namespace Syrotec.Tests
+{
+    /// <summary>The Tanımlar menu (insurers, users, groups, categories, departments, rights, chart of accounts,
+    /// commissions, products, settings) and the password screens of the login, against the server stand-in.</summary>
+    public class DefinitionsTests
+    {
+        private static string Unique(string prefix)
+        {
+            return prefix + DateTime.Now.Ticks % 100000000;
+        }
+
+        /// <summary>Presses a main-window entry that opens a window (Show) and gives the window.</summary>
+        private static T Open<T>(string handler) where T : Form
+        {
+            var main = Session.Main;
+            T form = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(main, handler);
+                form = Application.OpenForms.OfType<T>().FirstOrDefault();
+            });
+            Assert.NotNull(form);
+            return form;
+        }
+
+        /// <summary>Presses a main-window entry that opens a modal dialog, and gives the dialog once it is up.</summary>
+        private static T OpenModal<T>(string handler) where T : Form
+        {
+            var main = Session.Main;
+            Ui.Post(() => Ui.Call(main, handler));
+            return Find<T>();
+        }
+
+        private static T Find<T>() where T : Form
+        {
+            T form = null;
+            var clock = Stopwatch.StartNew();
+            while (form == null && clock.Elapsed.TotalSeconds < 20)
+            {
+                Thread.Sleep(100);
+                Ui.Run(() => form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
+            }
+            Assert.NotNull(form);
+            return form;
+        }
+
+        /// <summary>
+        /// Runs the action while closing the program's message windows (its own frmMessageBox and the
+        /// system message box), and gives their texts.
+        /// </summary>
+        private static List<string> Messages(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.OfType<frmMessageBox>().ToList())
+                {
+                    texts.Add(Ui.Field<RadLabel>(box, "lblMesaj").Text);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { texts.AddRange(Ui.MessageBoxes(action)); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        private static void Click(Form form, string button)
+        {
+            Ui.Field<RadButton>(form, button).PerformClick();
+        }
+
+        private static PoliceServiceClient Police()
+        {
+            return new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+        }
+
+        private static PersonelServiceClient Personel()
+        {
+            return new PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
+        }
+
+        private static string Hash(string password)
+        {
+            using (var md5 = MD5.Create())
+                return Convert.ToBase64String(md5.ComputeHash(Encoding.UTF8.GetBytes(password)));
+        }
+
+        [Fact]
+        public void InsurerCodeWithItsPasswordIsAddedUnderTheAgency()
+        {
+            var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
+            string code = Unique("A");
+            Ui.Run(() =>
+            {
+                var firms = Ui.Field<RadListControl>(form, "listDisAcente");
+                Assert.True(Ui.WaitUntil(() => firms.Items.Count > 0 && Ui.Field<List<ServiceTeklif.SirketlerSurragate>>(form, "sirketler").Count > 0));
+                Click(form, "btnYeni");
+                Ui.Field<RadListControl>(form, "listsirket").SelectedIndex = 1;
+                Ui.Field<RadTextBox>(form, "txtacentekodu").Text = code;
+                Ui.Field<RadTextBox>(form, "txtkullanici").Text = "portal-user";
+                Ui.Field<RadTextBox>(form, "txtsifre").Text = "Portal.Pass1";
+                Ui.Field<RadTextBox>(form, "txtip").Text = "10.1.2.3";
+                Click(form, "btnKaydet");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<ServiceTeklif.SirketlerSurragate>>(form, "sirket").Any(s => s.AcenteKodu == code)));
+                form.Close();
+            });
+            var stored = Police().PoliceSirketListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre).Single(s => s.AcenteKodu == code);
+            Assert.Equal("Portal.Pass1", stored.Sifre);
+            Assert.Equal("10.1.2.3:", stored.IP);
+        }
+
+        [Fact]
+        public void InsurerCodeLeftEmptyGivesTheCodesMessage()
+        {
+            var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadListControl>(form, "listDisAcente").Items.Count > 0));
+                Click(form, "btnYeni");
+                shown = Messages(() => Click(form, "btnKaydet"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "Acente Kodu boş bırakılamaz." }, shown);
+        }
+
+        [Fact]
+        public void NewUserIsAddedWithinTheLicensedUserCount()
+        {
+            var form = Open<Tanimlar.frmAcentePersonelIslemleri>("btnKullanicilar_Click");
+            string user = Unique("k");
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0
+                    && Ui.Field<Tanimlar.frmAcentePersonelIslemleri.ProgramSinirlari>(form, "sinirlar").KullaniciSayisi > 0
+                    && Ui.Field<RadDropDownList>(form, "drpYetki").Items.Count > 0));
+                Click(form, "btnYeniGirisP");
+                Ui.Field<RadTextBox>(form, "txtAdi").Text = "Deneme Kullanıcı";
+                Ui.Field<RadTextBox>(form, "txtKullaniciAdi").Text = user;
+                Ui.Field<RadTextBox>(form, "txtEmail").Text = user + "@agency.example";
+                Click(form, "btnKaydetP");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Any(p => p.Kullanici == user)));
+                form.Close();
+            });
+            var client = Personel();
+            var stored = client.PersonelListesiAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre).Single(p => p.Kullanici == user);
+            Assert.Equal(Hash("syrotec"), stored.Sifre);
+            Assert.True(client.PersonelSil(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PerID, false));
+        }
+
+        [Fact]
+        public void NoNewUserOnceTheLicensedUserCountIsReached()
+        {
+            var client = Personel();
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            var added = new List<int>();
+            // the account fills up to its licence (the licence refuses the next one)
+            for (int id; (id = client.PersonelEkle(k, s, new PersonelSurragate { Kullanici = Unique("dolu") + added.Count, PerAdi = "Dolu", AcenteID = 1, isSyrotec = true, Sifre = Hash("syrotec") }, new List<PersonelGorevSurregate>())) > 0;)
+                added.Add(id);
+            try
+            {
+                var form = Open<Tanimlar.frmAcentePersonelIslemleri>("btnKullanicilar_Click");
+                List<string> shown = null;
+                Ui.Run(() =>
+                {
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0
+                        && Ui.Field<Tanimlar.frmAcentePersonelIslemleri.ProgramSinirlari>(form, "sinirlar").KullaniciSayisi > 0));
+                    shown = Messages(() => Click(form, "btnYeniGirisP"));
+                    form.Close();
+                });
+                Assert.Equal(new[] { "Kullanici Kapasitesi Dolu!" }, shown);
+            }
+            finally
+            {
+                foreach (int id in added)
+                    client.PersonelSil(k, s, id, false);
+            }
+        }
+
+        [Fact]
+        public void CustomerGroupIsAddedAndListed()
+        {
+            var form = OpenModal<Tanimlar.frmGrup>("btnGruplar_Click");
+            string name = Unique("Grup ");
+            Ui.Run(() =>
+            {
+                var list = Ui.Field<RadListControl>(form, "lstGrup");
+                Click(form, "btnYeni");
+                Ui.Field<RadTextBox>(form, "txtGrupAdi").Text = name;
+                Click(form, "btnKaydet");
+                Assert.True(Ui.WaitUntil(() => list.Items.Any(i => i.Text == name)));
+                form.Close();
+            });
+            Assert.Contains(tanimlama.gruplar, g => g.GrupAdi == name);
+        }
+
+        [Fact]
+        public void CategoryIsAddedAndListed()
+        {
+            var form = Open<Tanimlar.frmKategori>("btnKategoriler_Click");
+            string name = Unique("Kategori ");
+            Ui.Run(() =>
+            {
+                var list = Ui.Field<RadListControl>(form, "lstKategori");
+                Click(form, "btnYeni");
+                Ui.Field<RadTextBox>(form, "txtKategoriAdi").Text = name;
+                Click(form, "btnKaydet");
+                Assert.True(Ui.WaitUntil(() => list.Items.Any(i => i.Text == name)));
+                form.Close();
+            });
+            Assert.Contains(Police().KategoriListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre), c => c.KategoriAdi == name);
+        }
+
+        [Fact]
+        public void DepartmentIsAddedAndAnEmptyNameGivesTheCodesMessage()
+        {
+            var form = Open<Tanimlar.frmDepartman>("btnDepartman_Click");
+            string name = Unique("Departman ");
+            List<string> empty = null, saved = null;
+            Ui.Run(() =>
+            {
+                Click(form, "btnYeni");
+                empty = Messages(() => Click(form, "btnKaydet"));
+                Click(form, "btnYeni");
+                Ui.Field<RadTextBox>(form, "txtDepartmanAdi").Text = name;
+                saved = Messages(() =>
+                {
+                    Click(form, "btnKaydet");
+                    Ui.WaitUntil(() => Ui.Field<RadTreeView>(form, "treeDepartman").Nodes.Any(n => n.Text == name));
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Ekleme yapmak için \n departman adını yazınız" }, empty);
+            Assert.Equal(new[] { "Departman kaydedildi." }, saved);
+            Assert.Contains(Personel().DepartmanListesiAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre), d => d.DepartmanAdi == name);
+        }
+
+        [Fact]
+        public void RightsGroupIsSavedUnderItsNameAndAnEmptyNameGivesTheCodesMessage()
+        {
+            var form = Open<Tanimlar.frmYetkiler>("btnYetkiler_Click");
+            string name = Unique("Yetki ");
+            List<string> empty = null, saved = null;
+            var rights = tanimlama.yetkiler.Select(y => new { y.YetkiGrubu, y.YetkiGrubuID }).ToList();
+            Ui.Run(() =>
+            {
+                var list = Ui.Field<RadListControl>(form, "lstYetkiGrubu");
+                Assert.True(Ui.WaitUntil(() => list.Items.Count > 0));
+                Click(form, "btnYeni");
+                empty = Messages(() => Click(form, "btnKaydet"));
+                Ui.Field<RadTextBox>(form, "txtYetkiGrubu").Text = name;
+                saved = Messages(() =>
+                {
+                    Click(form, "btnKaydet");
+                    Ui.WaitUntil(() => list.Items.Any(i => i.Text == name));
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Yetki Grubu boş olamaz!" }, empty);
+            Assert.Equal(new[] { "Kayıt Başarılı" }, saved);
+            int group = Personel().YetkiGrubuListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre).Single(g => g.YetkiGrubu == name).YetkiGrubuID;
+            Assert.NotEmpty(Personel().YetkiListesiAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, group));
+        }
+
+        [Fact]
+        public void UpdateNotesShowTheNewestEntry()
+        {
+            string file = System.IO.Path.Combine(Application.StartupPath, "guncelleme.json");
+            System.IO.File.WriteAllText(file, "[{\"Versiyon\":\"2.1\",\"GuncellemeZamani\":\"01.11.2026\",\"Details\":[]},"
+                + "{\"Versiyon\":\"2.2\",\"GuncellemeZamani\":\"01.12.2026\",\"Details\":[]}]");
+            try
+            {
+                var form = OpenModal<Guncelleme>("btnGuncelleme_Click");
+                Ui.Run(() => form.Close());
+                Assert.Equal("2.2", tanimlama.guncelleme.Versiyon);
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void AccountIsAddedUnderItsMainAccountAndAnEmptyCodeGivesTheCodesMessage()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            string main = Unique("7");
+            var form = Open<Tanimlar.frmHesapPlani>("btnHesapKarti_Click");
+            List<string> empty = null;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadGroupBox>(form, "accountGroupBox").Enabled));
+                Click(form, "newButton");
+                empty = Messages(() => Click(form, "saveButton"));
+                // a main account (no main account above it), then an account under it
+                Click(form, "newButton");
+                Ui.Field<RadDropDownList>(form, "parentAccountList").SelectedIndex = -1;
+                Ui.Field<RadTextBoxControl>(form, "accountCodeBox").Text = main;
+                Ui.Field<RadTextBox>(form, "accountNameBox").Text = "Genel Giderler";
+                Messages(() => { Click(form, "saveButton"); Ui.WaitUntil(() => form.Accounts.Any(a => a.HesapKodu == main)); });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Hesap Kodu Boş Bırakılamaz..!" }, empty);
+            tanimlama.hesapplani = tanimlama.HesapPlaniAl();
+            form = Open<Tanimlar.frmHesapPlani>("btnHesapKarti_Click");
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadGroupBox>(form, "accountGroupBox").Enabled));
+                Click(form, "newButton");
+                Ui.Field<RadDropDownList>(form, "parentAccountList").Text = main;
+                Ui.Field<RadTextBoxControl>(form, "accountCodeBox").Text = "01";
+                Ui.Field<RadTextBox>(form, "accountNameBox").Text = "Kira";
+                Ui.Field<RadCheckBox>(form, "paymentCheckBox").Checked = true;
+                Messages(() => { Click(form, "saveButton"); Ui.WaitUntil(() => form.Accounts.Any(a => a.Hesap == main + ".01")); });
+                form.Close();
+            });
+            var stored = Police().HesapPlani(k, s, 0, "").Single(a => a.Hesap == main + ".01");
+            Assert.Equal("Kira", stored.HesapAdi);
+            Assert.True(stored.isOdeme);
+            Assert.Equal(stored.HesapPlaniID, Police().HesapPlaniGetir(k, s, stored.HesapPlaniID).HesapPlaniID);
+        }
+
+        [Fact]
+        public void CommissionPackageIsSavedWithItsRateAndAnEmptyNameGivesTheCodesMessage()
+        {
+            var form = Open<Tanimlar.frmKomisyonEkrani>("btnKomisyonTanimi_Click");
+            string name = Unique("Paket ");
+            List<string> empty = null, saved = null;
+            Ui.Run(() =>
+            {
+                Click(form, "yeniPaketRadButton");
+                empty = Messages(() => Click(form, "paketDuzenlemeyiKaydetRadButton"));
+                Click(form, "yeniPaketRadButton");
+                Ui.Field<RadTextBox>(form, "paketAdiRadTextBox").Text = name;
+                Ui.Field<RadMaskedEditBox>(form, "komisyonYuzdesiMaskedEditBox").Text = "12";
+                saved = Messages(() =>
+                {
+                    Click(form, "paketDuzenlemeyiKaydetRadButton");
+                    Ui.WaitUntil(() => Application.OpenForms.OfType<frmMessageBox>().Any());
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Paket Adı Boş Bırakılamaz !" }, empty);
+            Assert.Equal(new[] { "Kayıt Başarılı" }, saved);
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            int paket = Police().KomisyonPaketAl(k, s).Single(p => p.PaketAdi == name).PaketID;
+            Assert.Equal(12m, Police().KomisyonAl(k, s).Single(c => c.PaketID == paket).Oran);
+        }
+
+        [Fact]
+        public void ProductsScreenOpensOnlyFromItsAddresses()
+        {
+            var main = Session.Main;
+            bool opened = true;
+            Ui.Run(() =>
+            {
+                Ui.Call(main, "btnUrunler_Click");
+                opened = Application.OpenForms.OfType<Tanimlar.frmUrunler>().Any();
+            });
+            Assert.Equal("127.0.0.1", tanimlama.benimIP);
+            Assert.False(opened);
+        }
+
+        [Fact]
+        public void ShortcutSavedInTheSettingsOpensItsScreenFromTheMainWindow()
+        {
+            var form = OpenModal<Tanimlar.frmAyarlar>("btnAyarlar_Click");
+            RadMenuItem item = null;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadDropDownList>(form, "drpKisayol").Items.Count > 1));
+                Ui.Field<RadPageView>(form, "radPageView1").SelectedPage = Ui.Field<RadPageViewPage>(form, "pKisayollar");
+                var menus = Ui.Field<RadDropDownList>(form, "drpMenuler");
+                menus.SelectedValue = "btnKategoriler";
+                Ui.Field<RadDropDownList>(form, "drpControl").SelectedIndex = 0;
+                var keys = Ui.Field<RadDropDownList>(form, "drpKisayol");
+                keys.SelectedIndex = keys.Items.IndexOf(keys.Items.First(i => i.Text == "Ctrl+F9"));
+                item = Ui.Field<RadMenuItem>(Session.Main, "btnKategoriler");
+                Click(form, "btnEkle");
+                Assert.True(Ui.WaitUntil(() => item.Shortcuts.Count > 0));
+                form.Close();
+            });
+            Assert.Contains(Personel().AyarListesiGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre),
+                a => a.Aciklama == "Kısayol" && a.Ayar == "btnKategoriler" && a.Aciklama2 == "Ctrl+F9" && a.Secim == tanimlama.KisiselBilgiler.PerID);
+            Assert.Equal("Ctrl+F9", item.HintText);
+            Ui.Run(() =>
+            {
+                Session.Main.Activate();
+                SendKeys.SendWait("^{F9}");
+                Assert.True(Ui.WaitUntil(() => Application.OpenForms.OfType<Tanimlar.frmKategori>().Any(), 5));
+                Application.OpenForms.OfType<Tanimlar.frmKategori>().First().Close();
+            });
+        }
+
+        [Fact]
+        public void DefaultPasswordLoginForcesAPasswordChange()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            string user = Unique("yeni");
+            int perId = Personel().PersonelEkle(k, s, new PersonelSurragate { Kullanici = user, PerAdi = "Yeni", AcenteID = 1, isSyrotec = true, email = user + "@agency.example", Sifre = Hash("syrotec") }, new List<PersonelGorevSurregate>());
+            Assert.True(perId > 0);
+            var session = tanimlama.KisiselBilgiler;
+            var programId = tanimlama.ProgramID;
+            List<string> asked = new List<string>(), changed = null;
+            try
+            {
+                frmGiris giris = null;
+                Ui.Post(() =>
+                {
+                    giris = Session.OpenLogin(Session.Server.Address, user, "syrotec");
+                    Click(giris, "btnGonder");
+                });
+                var clock = Stopwatch.StartNew();
+                frmSifreDegistirme change = null;
+                while (change == null && clock.Elapsed.TotalSeconds < 30)
+                {
+                    Thread.Sleep(100);
+                    Ui.Run(() =>
+                    {
+                        asked.AddRange(Ui.MessageBoxes(() => Ui.WaitUntil(() => false, 1)));
+                        change = Application.OpenForms.OfType<frmSifreDegistirme>().FirstOrDefault();
+                    });
+                }
+                Assert.NotNull(change);
+                Ui.Run(() =>
+                {
+                    Ui.Field<RadTextBox>(change, "txtmail").Text = user + "@agency.example";
+                    Ui.Field<RadTextBox>(change, "txtMevcut").Text = "syrotec";
+                    Ui.Field<RadTextBox>(change, "txtYeniSifre").Text = "Kz7Pw9r";
+                    Ui.Field<RadTextBox>(change, "txtYeniSifreTekrari").Text = "Kz7Pw9r";
+                    changed = Ui.MessageBoxes(() => Click(change, "btnTamam"));
+                });
+                Ui.Run(() => Ui.WaitUntil(() => giris != null && !Application.OpenForms.OfType<frmSifreDegistirme>().Any()));
+                Ui.Run(() => giris.Dispose());
+            }
+            finally
+            {
+                tanimlama.KisiselBilgiler = session;
+                tanimlama.ProgramID = programId;
+            }
+            Assert.Equal(new[] { "Yeni şifre belirleyiniz." }, asked);
+            Assert.Equal(new[] { "Mevcut şifreniz değiştirildi." }, changed);
+            Assert.Equal(Hash("Kz7Pw9r"), Personel().PersonelIDListesiAl(k, s, perId).Sifre);
+            Personel().PersonelSil(k, s, perId, false);
+        }
+    }
+}
