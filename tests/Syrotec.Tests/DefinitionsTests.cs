@@ -299,7 +299,7 @@ namespace Syrotec.Tests
         [Fact]
         public void AccountIsAddedUnderItsMainAccountAndAnEmptyCodeGivesTheCodesMessage()
         {
-            var main = Session.Main;
+            Assert.NotNull(Session.Main);
             string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
             string main = Unique("7");
             var form = Open<Tanimlar.frmHesapPlani>("btnHesapKarti_Click");
