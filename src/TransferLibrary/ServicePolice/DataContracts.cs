@@ -574,12 +574,6 @@ namespace TransferLibrary.ServicePolice {
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int GrupID { get; set; }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int MusID { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MusteriAdi { get; set; }
-        
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="GrupSurregate", Namespace="http://schemas.datacontract.org/2004/07/crm2CSurrogateLibrary")]

@@ -1,0 +1,14 @@
+// Stand-in: members of the PoliceService.svc data classes that the definition screens read and that the
+// classes written from other callers lacked; written from those callers.
+namespace TransferLibrary.ServicePolice
+{
+    /// <summary>A group member, as the group screen lists it (ValueMember "MusID", DisplayMember "MusteriAdi").</summary>
+    public partial class GrupDetaySurregate
+    {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int MusID { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MusteriAdi { get; set; }
+    }
+}
