@@ -337,7 +337,7 @@ namespace Syrotec.Tests
             Assert.Equal(stored.HesapPlaniID, Police().HesapPlaniGetir(k, s, stored.HesapPlaniID).HesapPlaniID);
         }
 
-        [Fact(Skip = "diag")]
+        [Fact]
         public void CommissionPackageIsSavedWithItsRateAndAnEmptyNameGivesTheCodesMessage()
         {
             var form = Open<Tanimlar.frmKomisyonEkrani>("btnKomisyonTanimi_Click");
