@@ -724,7 +724,7 @@ namespace Syrotec
             {
                 ac = new uDisaridanMusteriTransferServisi();
                 ac.Dock             = DockStyle.Fill;
-                ac.Name             = "Musteri.uExcelMusteriTransferServisi";
+                ac.Name             = "Musteri.uDisaridanMusteriTransferServisi";
                 tanimlama.aktifFormlar.Add(ac);
             }
             else
