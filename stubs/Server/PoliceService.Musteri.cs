@@ -202,5 +202,50 @@ namespace Syrotec.Server
         {
             return GorusmeTablosu.Remove(g => g.GorusmeID == GorusmeID) > 0;
         }
+        /// <summary>A group named in an imported row gives the customer that group (customer groups only).</summary>
+        private void GrupBul(PoliceMusteriSurregate m)
+        {
+            if (m.GrupID > 0 || string.IsNullOrWhiteSpace(m.GrupAdi))
+                return;
+            var grup = Store.Get<GrupSurregate>("grup").First(g => g.GrupTipi == 1 && string.Equals(g.GrupAdi, m.GrupAdi.Trim(), StringComparison.CurrentCultureIgnoreCase));
+            if (grup != null) m.GrupID = grup.GrupID;
+        }
+
+        /// <summary>The Excel import: stores every row (a row with a known id number updates that customer) and answers with what was stored.</summary>
+        public List<PoliceMusteriSurregate> musteriListesiKaydet(string kullaniciAdi, string sifre, List<PoliceMusteriSurregate> musteri)
+        {
+            var kayitli = new List<PoliceMusteriSurregate>();
+            foreach (var m in musteri ?? new List<PoliceMusteriSurregate>())
+            {
+                if (m == null || string.IsNullOrWhiteSpace(m.Adi) && string.IsNullOrWhiteSpace(m.MusteriAdi))
+                    continue;
+                m.MusID = 0;
+                GrupBul(m);
+                kayitli.Add(MusteriYaz(m));
+            }
+            return kayitli;
+        }
+
+        /// <summary>
+        /// The outside-file import, in batches: new customers are added; a customer whose id number is already
+        /// stored is updated from the file when durum is set, and left as it is otherwise.
+        /// </summary>
+        public bool musteriListesiKaydet2(string kullaniciAdi, string sifre, List<PoliceMusteriSurregate> policeMusteriListesi, bool durum)
+        {
+            if (policeMusteriListesi == null)
+                return false;
+            foreach (var m in policeMusteriListesi)
+            {
+                if (m == null || string.IsNullOrWhiteSpace(m.Adi) && string.IsNullOrWhiteSpace(m.MusteriAdi))
+                    continue;
+                m.MusID = 0;
+                if (!durum && !string.IsNullOrEmpty(m.TC) && MusteriTablosu.First(q => q.TC == m.TC) != null)
+                    continue;
+                if (m.AcenteID == 0) m.AcenteID = 1;
+                GrupBul(m);
+                MusteriYaz(m);
+            }
+            return true;
+        }
     }
 }

@@ -65,6 +65,7 @@ namespace Syrotec.Musteri
             else
             {
                 disVeri = new DisVeriXml();
+                musteri = DisVeriXml.Oku<PoliceMusteriSurregate>(eDialog.Value);
                 havuzDoldur();
             }
 

@@ -1,5 +1,5 @@
-// Members of the customer data classes that the program's callers read (grid cells "KisiID" and "GorusmeID",
-// the meeting grid of the customer card) and that the class definitions written from the other callers lacked.
+// Members of the data classes that the program's callers read (grid cells "KisiID", "GorusmeID", the ledger grid's
+// "IslemTipiAdi" and "BA", the customer card's meeting grid) and that the classes written from other callers lacked.
 namespace TransferLibrary.ServicePolice
 {
     public partial class KisilerSurregate
@@ -39,5 +39,15 @@ namespace TransferLibrary.ServicePolice
         public string Aciklama { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool isHatirta { get; set; }
+    }
+
+    public partial class CariHareketlerSurregate
+    {
+        /// <summary>The name of the entry's kind (IslemTipi), as the ledgers show it ("Poliçe", "Tahsilat", ...).</summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IslemTipiAdi { get; set; }
+        /// <summary>"B" when the running balance is a debt, "A" when a credit.</summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BA { get; set; }
     }
 }
