@@ -278,6 +278,8 @@ namespace Syrotec.Musteri
             this.lblBabaAdi.AutoSize = true;
             duzen.Controls.Add(this.lblBabaAdi);
             this.txtCinsiyet.Name = "txtCinsiyet";
+            // the lists the code reads by index and text, as the person form (frmKisi) holds them
+            foreach (string s in new[] { "ERKEK", "KADIN" }) this.txtCinsiyet.Items.Add(new RadListDataItem(s));
             this.txtCinsiyet.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.txtCinsiyet);
             this.lblCinsiyet.Name = "lblCinsiyet";
@@ -432,12 +434,14 @@ namespace Syrotec.Musteri
             this.txtPostaKodu.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.txtPostaKodu);
             this.txtMedeniHali.Name = "txtMedeniHali";
+            foreach (string s in new[] { "Bilinmiyor", "Evli", "Bekar", "Dul" }) this.txtMedeniHali.Items.Add(new RadListDataItem(s));
             this.txtMedeniHali.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.txtMedeniHali);
             this.lblMusID.Name = "lblMusID";
             this.lblMusID.AutoSize = true;
             duzen.Controls.Add(this.lblMusID);
             this.drpKimlikTipi.Name = "drpKimlikTipi";
+            foreach (string s in new[] { "TC Kimlik No", "Vergi No", "Yabancı Kimlik No", "Pasaport No" }) this.drpKimlikTipi.Items.Add(new RadListDataItem(s));
             this.drpKimlikTipi.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpKimlikTipi);
             this.txtReferans.Name = "txtReferans";
