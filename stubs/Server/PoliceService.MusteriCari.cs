@@ -279,5 +279,75 @@ namespace Syrotec.Server
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<List<T>>(Newtonsoft.Json.JsonConvert.SerializeObject(kayitlar));
         }
+        /// <summary>
+        /// A source agency's month for reconciliation: its policies written in the month (companies and branches as
+        /// ticked), the open installments of its policies, its account entries of the month, the balance carried over
+        /// (entries before the month less the commission of earlier policies), whether the month is closed (its
+        /// commission was posted, kind 5) and whether a backup exists.
+        /// </summary>
+        public MutabakatSurregate KaynakMutabakat(string kullaniciAdi, string sifre, DateTime dt1, DateTime dt2, int MusID, PoliceFiltreSurregate filtre)
+        {
+            filtre = filtre ?? new PoliceFiltreSurregate();
+            int acenteId = filtre.AcenteID;
+            Func<PoliceSurrogate, bool> secili = p =>
+                (filtre.Sirketler2 == null || filtre.Sirketler2.Count == 0 || filtre.Sirketler2.Any(s => s.SirketKodu == p.SirketKodu && (string.IsNullOrEmpty(s.AcenteKodu) || s.AcenteKodu == p.AcenteNo)))
+                && (filtre.Branslar == null || filtre.Branslar.Count == 0 || filtre.Branslar.Contains(p.BransNo));
+            var policeler = Store.Get<PoliceSurrogate>("PoliceSurrogate").Where(p => p.AcenteID == acenteId);
+            var donem = policeler.Where(p => p.TanzimTarihi.Date >= dt1.Date && p.TanzimTarihi.Date <= dt2.Date && secili(p))
+                .OrderBy(p => p.TanzimTarihi).ToList();
+            var hesap = MusID > 0 ? CariTablosu.Where(c => c.MusID == MusID) : new List<CariHareketlerSurregate>();
+            var polIdler = policeler.ToDictionary(p => p.PolId);
+            var taksitler = Store.Get<TaksitlerSurregate>("TaksitlerSurregate")
+                .Where(t => !t.isSirket && polIdler.ContainsKey(t.PolID) && t.Tutar - t.AlinanTutar != 0)
+                .OrderBy(t => t.Tarih)
+                .Select(t =>
+                {
+                    var p = polIdler[t.PolID];
+                    decimal bakiye = t.Tutar - t.AlinanTutar;
+                    return new TahsilatSurregate
+                    {
+                        TaksitID = t.TaksitID, PolID = t.PolID, MusID = p.MusID, PoliceNo = p.PoliceNo, ZeyilNo = p.ZeyilNo, Plaka = p.Plaka,
+                        SirketAdi = p.SirketAdi, SirketKodu = p.SirketKodu, UrunKodu = p.UrunKodu, AcenteNo = p.AcenteNo,
+                        SigortaliUnvan = p.SigortaliUnvan ?? p.SigortaEttirenAdi, Tarih = t.Tarih, Tutar = t.Tutar, AlinanTutar = t.AlinanTutar,
+                        Bakiye = bakiye, BakiyeTL = bakiye, Gun = (int)(DateTime.Today - t.Tarih.Date).TotalDays,
+                    };
+                }).ToList();
+            var acente = Store.Get<Syrotec.ServicePersonel.AcenteSurregate>("acente").First(a => a.AcenteID == acenteId);
+            var cari = Kopyalar(hesap.Where(c => c.IslemTarihi.Date >= dt1.Date && c.IslemTarihi.Date <= dt2.Date).OrderBy(c => c.IslemTarihi).ToList());
+            foreach (var c in cari)
+            {
+                string ad;
+                c.IslemTipiAdi = IslemTipleri.TryGetValue(c.IslemTipi, out ad) ? ad : "";
+            }
+            return new MutabakatSurregate
+            {
+                AcenteAdi = acente != null ? acente.AcenteAdi : "",
+                Tarih = dt1.ToString("MM.yyyy"),
+                police = donem,
+                uretim = donem,
+                taksit = taksitler,
+                cari = cari,
+                Devir = hesap.Where(c => c.IslemTarihi.Date < dt1.Date && c.IslemTipi != 5).Sum(c => c.BorcTL - c.AlacakTL)
+                      - policeler.Where(p => p.TanzimTarihi.Date < dt1.Date).Sum(p => p.DKomisyonTL),
+                Mutabakat = cari.Any(c => c.IslemTipi == 5),
+                Yedek = MusID > 0 && YedekTablosu.First(y => y.Id == MusID) != null,
+            };
+        }
+
+        /// <summary>A source agency's production of a year by branch (net premium), for the reconciliation chart.</summary>
+        public AnalizSyrotec KaynakDashboard(string kullaniciAdi, string sifre, int yil, int AcenteID)
+        {
+            var policeler = Store.Get<PoliceSurrogate>("PoliceSurrogate").Where(p => p.AcenteID == AcenteID && p.TanzimTarihi.Year == yil);
+            return new AnalizSyrotec
+            {
+                PoliceSayisi = policeler.Count,
+                PrimUretimi = policeler.Sum(p => p.NetPrimTL),
+                PoliceBransYil = yil,
+                PoliceBrans = policeler.GroupBy(p => p.Brans ?? "").Select(g => new PoliceBransDagilimi { Brans = g.Key, ToplamNetPrim = g.Sum(p => p.NetPrimTL) })
+                    .OrderByDescending(b => b.ToplamNetPrim).ToList(),
+                PoliceAy = policeler.GroupBy(p => p.TanzimTarihi.Month).OrderBy(g => g.Key)
+                    .Select(g => new PoliceBransDagilimi { Ay = g.Key, AyAdi = Tr.DateTimeFormat.GetMonthName(g.Key), ToplamNetPrim = g.Sum(p => p.NetPrimTL) }).ToList(),
+            };
+        }
     }
 }

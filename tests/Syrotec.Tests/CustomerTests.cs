@@ -21,12 +21,14 @@ namespace Syrotec.Tests
         {
             // the session logs in from the test thread, before any UI work is queued
             Assert.NotNull(Session.Main);
-            // the customer card needs the cities and districts the main window loads at start-up; in the test
-            // session the start-up loaders can stop before them (a loader ahead of them fails), so they are
-            // asked for once more through the main window's own loaders
+            // the customer card needs the cities and districts the main window loads at start-up from the address
+            // service; in the test session that address can still name the default port instead of this run's
+            // server, so it is pointed at the stand-in (as the session does for the login) and the main window's
+            // own loaders ask again
             Ui.Run(() =>
             {
                 if (tanimlama.iller.Count > 1 && tanimlama.ilceler.Count > 0) return;
+                tanimlama.epBBankasi = new System.ServiceModel.EndpointAddress("http://" + Session.Server.Address + "/BBService.svc");
                 if (tanimlama.iller.Count == 0) Ui.Call(Session.Main, "ilIlceAl");
                 if (tanimlama.ilceler.Count == 0) Ui.Call(Session.Main, "ilceAl");
                 Ui.WaitUntil(() => tanimlama.iller.Count > 1 && tanimlama.ilceler.Count > 0, 30);
