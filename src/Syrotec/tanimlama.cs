@@ -602,20 +602,20 @@ public static class tanimlama
 
     /// <summary>
     /// Professions for the customer card (DisplayMember Adi, ValueMember kodu). The tree holds
-    /// no profession table, so only the prompt item is given.
+    /// no profession table, so only the prompt item is given, with code 0 (the card stores the code as a number).
     /// </summary>
     public static List<MeslekBilgi> mesleklerAl()
     {
-        return new List<MeslekBilgi> { new MeslekBilgi { Adi = "Seçiniz", kodu = "" } };
+        return new List<MeslekBilgi> { new MeslekBilgi { Adi = "Seçiniz", kodu = "0" } };
     }
 
     /// <summary>
     /// Sectors for the customer card (DisplayMember sektorAdi, ValueMember sektorId). The tree
-    /// holds no sector table, so only the prompt item is given.
+    /// holds no sector table, so only the prompt item is given, with id 0 (read as a number like a profession code).
     /// </summary>
     public static List<Sektor> sektorAl()
     {
-        return new List<Sektor> { new Sektor { sektorAdi = "Seçiniz", sektorId = "" } };
+        return new List<Sektor> { new Sektor { sektorAdi = "Seçiniz", sektorId = "0" } };
     }
 
     /// <summary>
