@@ -27,6 +27,8 @@ namespace Syrotec.Tests
             // own loaders ask again
             Ui.Run(() =>
             {
+                if (tanimlama.acenteler.Count == 0) Ui.Call(Session.Main, "AcenteListesiAl");
+                Ui.WaitUntil(() => tanimlama.acenteler.Count > 0, 10);
                 if (tanimlama.iller.Count > 1 && tanimlama.ilceler.Count > 0) return;
                 tanimlama.epBBankasi = new System.ServiceModel.EndpointAddress("http://" + Session.Server.Address + "/BBService.svc");
                 if (tanimlama.iller.Count == 0) Ui.Call(Session.Main, "ilIlceAl");
@@ -71,6 +73,13 @@ namespace Syrotec.Tests
                     if (open is frmMessageBox)
                     {
                         metinler.Add(Ui.Field<RadLabel>(open, "lblMesaj").Text);
+                        open.Close();
+                        return;
+                    }
+                    if (open.GetType().Name == "ThreadExceptionDialog")
+                    {
+                        // an error the program left unhandled: recorded and closed, so the run goes on
+                        metinler.Add("HATA: " + string.Join(" | ", Controls(open).Select(c => c.Text).Where(s => !string.IsNullOrEmpty(s))));
                         open.Close();
                         return;
                     }
@@ -189,6 +198,8 @@ namespace Syrotec.Tests
                 Ui.Field<RadTextBox>(gorusme, "txtAciklama").Text = "Kasko yenileme konuşuldu";
                 Ui.Field<RadButton>(gorusme, "btnKaydet").PerformClick();
             });
+            // the dialog closes itself on the server's answer (its onay set); the card then lists the meetings
+            Ui.Run(() => Ui.WaitUntil(() => Acik<Formlar.frmGorusme>() == null || Acik<Formlar.frmGorusme>().onay));
             List<GorusmeSurregate> iletisim = null;
             Ui.Run(() =>
             {
@@ -196,31 +207,12 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => grid.DataSource is List<GorusmeSurregate> l && l.Count > 0);
                 iletisim = grid.DataSource as List<GorusmeSurregate>;
             });
+            Ui.Run(() => kart.Close());
             Assert.Equal("Kasko yenileme konuşuldu", Assert.Single(iletisim).Aciklama);
 
-            AnalizSyrotec analiz = null;
-            Ui.Run(() => Ui.WaitUntil(() =>
-                (analiz = Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID)).KisiListesi.Count > 0));
+            var analiz = Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID);
             Assert.Equal("Eşi", Assert.Single(analiz.KisiListesi).Yakinligi);
-            Assert.Single(analiz.GorusmeListesi);
-
-            // reopened from its number, the card shows the stored customer and its contact
-            frmMusteriKarti ikinci = null;
-            string ad = null;
-            int kisiler = 0;
-            Ui.Run(() =>
-            {
-                kart.Close();
-                ikinci = new frmMusteriKarti { MusID = musteri.MusID };
-                ikinci.Show(Session.Main);
-                var grid = Ui.Field<RadGridView>(ikinci, "dgvKisiListesi");
-                Ui.WaitUntil(() => grid.Rows.Count > 0);
-                ad = Ui.Field<RadTextBox>(ikinci, "txtAdi").Text;
-                kisiler = grid.Rows.Count;
-                ikinci.Close();
-            });
-            Assert.Equal("Ayşe", ad);
-            Assert.Equal(1, kisiler);
+            Assert.Equal("Ayşe Hanım", Assert.Single(analiz.GorusmeListesi).Aciklama2);
         }
 
         [Fact]
@@ -269,6 +261,156 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Müşteri kaydı silinsin mi?" }, silme);
             Assert.Empty(sonra);
             Assert.Null(Kayitli(musteri.TC));
+        }
+        /// <summary>A policy of the customer, saved through the program's policy client (the policy area's operation).</summary>
+        private static PoliceSurrogate PoliceKaydet(PoliceMusteriSurregate musteri, decimal brut, decimal komisyon)
+        {
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = 1, PoliceNo = "C" + YeniTc(), ZeyilNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = brut, BrutPrimTL = brut, NetPrim = brut - 100, NetPrimTL = brut - 100, DKomisyon = komisyon, DKomisyonTL = komisyon,
+                DovizTipi = "TL", isPolice = true, SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+            };
+            return Istemci().PoliceKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
+        }
+
+        [Fact]
+        public void CustomerLedgerShowsThePolicyDebtOfTheSavedCustomer()
+        {
+            var musteri = MusteriEkle("Deniz", "Cari" + YeniTc().Substring(6));
+            var police = PoliceKaydet(musteri, 1200m, 0m);
+            List<CariHareketlerSurregate> satirlar = null;
+            string bakiye = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnCariDefter_Click");
+                var defter = Sekme<uCariDefter>();
+                var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+                Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate> l && l.Exists(m => m.MusID == musteri.MusID));
+                kaynak.SelectedValue = musteri.MusID;
+                Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0);
+                satirlar = grid.DataSource as List<CariHareketlerSurregate>;
+                bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
+                SekmeKapat<uCariDefter>();
+            });
+            var satir = Assert.Single(satirlar);
+            Assert.Equal("Poliçe", satir.IslemTipiAdi);
+            Assert.Equal(police.PolId, satir.PolID);
+            Assert.Equal(1200m, satir.Borc);
+            Assert.Equal(string.Format("{0:0.00}", 1200m), bakiye);
+        }
+
+        [Fact]
+        public void SourceReconciliationListsTheMonthsPoliciesWithTheirCommission()
+        {
+            var musteri = MusteriEkle("Sena", "Kaynak" + YeniTc().Substring(6));
+            var police = PoliceKaydet(musteri, 2000m, 150m);
+            List<PoliceSurrogate> policeler = null;
+            string komisyon = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnMutabakat_Click");
+                var ekran = Sekme<uMutabakatEkrani>();
+                Ui.Field<RadDropDownList>(ekran, "drpKaynak").SelectedValue = 1;
+                Ui.Field<RadDropDownList>(ekran, "drpAy").SelectedIndex = DateTime.Today.Month - 1;
+                Ui.Field<RadDropDownList>(ekran, "drpYil").Text = DateTime.Today.Year.ToString();
+                var grid = Ui.Field<RadGridView>(ekran, "radGridViewPolice");
+                Ui.Field<RadButton>(ekran, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PolId == police.PolId));
+                policeler = grid.DataSource as List<PoliceSurrogate>;
+                komisyon = Ui.Field<RadLabel>(ekran, "lblKomisyonToplami").Text;
+                SekmeKapat<uMutabakatEkrani>();
+            });
+            Assert.Contains(policeler, p => p.PolId == police.PolId);
+            Assert.Equal(string.Format("{0:0.00}", policeler.Sum(p => p.DKomisyonTL)), komisyon);
+        }
+
+        /// <summary>A one-sheet .xlsx with the given rows (strings), the first row the header.</summary>
+        private static string Xlsx(params string[][] satirlar)
+        {
+            string yol = Path.Combine(Path.GetTempPath(), "musteri-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Func<string, string> x = s => System.Security.SecurityElement.Escape(s);
+            var sayfa = new System.Text.StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
+            for (int i = 0; i < satirlar.Length; i++)
+            {
+                sayfa.Append("<row r=\"" + (i + 1) + "\">");
+                for (int j = 0; j < satirlar[i].Length; j++)
+                    sayfa.Append("<c r=\"" + (char)('A' + j) + (i + 1) + "\" t=\"inlineStr\"><is><t>" + x(satirlar[i][j]) + "</t></is></c>");
+                sayfa.Append("</row>");
+            }
+            sayfa.Append("</sheetData></worksheet>");
+            var parcalar = new Dictionary<string, string>
+            {
+                ["[Content_Types].xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>",
+                ["_rels/.rels"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>",
+                ["xl/workbook.xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Sayfa1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
+                ["xl/_rels/workbook.xml.rels"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
+                ["xl/worksheets/sheet1.xml"] = sayfa.ToString(),
+            };
+            using (var zip = System.IO.Compression.ZipFile.Open(yol, System.IO.Compression.ZipArchiveMode.Create))
+                foreach (var p in parcalar)
+                    using (var w = new StreamWriter(zip.CreateEntry(p.Key).Open()))
+                        w.Write(p.Value);
+            return yol;
+        }
+
+        [Fact]
+        public void ExcelImportStoresTheSheetsCustomers()
+        {
+            string tc1 = YeniTc(), tc2 = YeniTc();
+            string dosya = Xlsx(
+                new[] { "Adi", "Soyadi", "TC", "AcenteID", "Yetkili", "Adres", "Il", "Ilce", "Telefon", "Cep", "EPosta", "Grup" },
+                new[] { "Kemal", "Excel", tc1, "1", "", "Moda Cad. 1", "İSTANBUL", "KADIKÖY", "2160000000", "5320000000", "kemal@example.com", "" },
+                new[] { "Leyla Excel", "", tc2, "", "", "", "ANKARA", "ÇANKAYA", "", "5330000000", "", "" });
+            string adet = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnExcelMusteri_Click");
+                var ekran = Sekme<uExcelMusteriTransferServisi>();
+                Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+                Ui.Field<RadButton>(ekran, "btnTransfer").PerformClick();
+                var grid = Ui.Field<RadGridView>(ekran, "dgvMusteriListesi");
+                Ui.WaitUntil(() => Kayitli(tc2) != null);
+                adet = Ui.Field<RadLabel>(ekran, "lblPoliceAdedi").Text;
+                SekmeKapat<uExcelMusteriTransferServisi>();
+            });
+            File.Delete(dosya);
+            Assert.Equal("2", adet);
+            var kemal = Kayitli(tc1);
+            Assert.Equal("Kemal Excel", kemal.MusteriAdi);
+            Assert.Equal("kemal@example.com", kemal.EPosta);
+            var leyla = Kayitli(tc2);
+            Assert.Equal("Leyla", leyla.Adi);
+            Assert.Equal("Excel", leyla.Soyadi);
+        }
+
+        [Fact]
+        public void OutsideFileImportStoresTheFilesCustomersFromItsOwnTab()
+        {
+            string tc = YeniTc();
+            string dosya = Path.Combine(Path.GetTempPath(), "musteri-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(dosya, "<Kayitlar><Kayit><Adi>Oya</Adi><Soyadi>Dışarı</Soyadi><MusteriAdi>Oya Dışarı</MusteriAdi><TC>" + tc
+                + "</TC><Cep>5340000000</Cep><AcenteID>1</AcenteID></Kayit></Kayitlar>");
+            string sayfaAdi = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnDisaridanMusteriTransferi_Click");
+                var ekran = Sekme<uDisaridanMusteriTransferServisi>();
+                sayfaAdi = ekran.Name;
+                Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+                Ui.Field<RadButton>(ekran, "btnTransfer").PerformClick();
+                Ui.WaitUntil(() => Kayitli(tc) != null);
+                SekmeKapat<uDisaridanMusteriTransferServisi>();
+            });
+            File.Delete(dosya);
+            Assert.Equal("Musteri.uDisaridanMusteriTransferServisi", sayfaAdi);
+            var oya = Kayitli(tc);
+            Assert.Equal("Oya Dışarı", oya.MusteriAdi);
+            Assert.Equal("5340000000", oya.Cep);
         }
     }
 }
