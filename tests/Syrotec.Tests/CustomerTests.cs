@@ -53,6 +53,16 @@ namespace Syrotec.Tests
             return Istemci().MusteriListesiTek(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, tc);
         }
 
+        /// <summary>Asks again (from the test thread) until the answer is there, up to 20 seconds.</summary>
+        private static T Bekle<T>(Func<T> sor, Func<T, bool> tamam) where T : class
+        {
+            var saat = System.Diagnostics.Stopwatch.StartNew();
+            T cevap;
+            while (!tamam(cevap = sor()) && saat.Elapsed.TotalSeconds < 20)
+                Thread.Sleep(200);
+            return cevap;
+        }
+
         private static T Acik<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
@@ -210,7 +220,8 @@ namespace Syrotec.Tests
             Ui.Run(() => kart.Close());
             Assert.Equal("Kasko yenileme konuşuldu", Assert.Single(iletisim).Aciklama);
 
-            var analiz = Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID);
+            var analiz = Bekle(() => Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID),
+                a => a.KisiListesi.Count > 0);
             Assert.Equal("Eşi", Assert.Single(analiz.KisiListesi).Yakinligi);
             Assert.Equal("Ayşe Hanım", Assert.Single(analiz.GorusmeListesi).Aciklama2);
         }
@@ -373,9 +384,14 @@ namespace Syrotec.Tests
                 var ekran = Sekme<uExcelMusteriTransferServisi>();
                 Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
                 Ui.Field<RadButton>(ekran, "btnTransfer").PerformClick();
-                var grid = Ui.Field<RadGridView>(ekran, "dgvMusteriListesi");
-                Ui.WaitUntil(() => Kayitli(tc2) != null);
-                adet = Ui.Field<RadLabel>(ekran, "lblPoliceAdedi").Text;
+            });
+            // the screen shows the number of customers the server stored
+            Ui.Run(() =>
+            {
+                var ekran = Sekme<uExcelMusteriTransferServisi>();
+                var etiket = Ui.Field<RadLabel>(ekran, "lblPoliceAdedi");
+                Ui.WaitUntil(() => etiket.Text == "2");
+                adet = etiket.Text;
                 SekmeKapat<uExcelMusteriTransferServisi>();
             });
             File.Delete(dosya);
@@ -403,12 +419,11 @@ namespace Syrotec.Tests
                 sayfaAdi = ekran.Name;
                 Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
                 Ui.Field<RadButton>(ekran, "btnTransfer").PerformClick();
-                Ui.WaitUntil(() => Kayitli(tc) != null);
-                SekmeKapat<uDisaridanMusteriTransferServisi>();
             });
+            var oya = Bekle(() => Kayitli(tc), m => m != null);
+            Ui.Run(() => SekmeKapat<uDisaridanMusteriTransferServisi>());
             File.Delete(dosya);
             Assert.Equal("Musteri.uDisaridanMusteriTransferServisi", sayfaAdi);
-            var oya = Kayitli(tc);
             Assert.Equal("Oya Dışarı", oya.MusteriAdi);
             Assert.Equal("5340000000", oya.Cep);
         }
