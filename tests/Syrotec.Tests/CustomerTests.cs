@@ -97,8 +97,7 @@ namespace Syrotec.Tests
                         continue;
                     var text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     metinler.Add(text != null ? (string)text.GetValue(open) : open.Text);
-                    var ok = Controls(open).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK);
-                    if (evet && ok != null) ok.PerformClick(); else open.Close();
+                    if (evet) open.DialogResult = DialogResult.OK; else open.Close();
                     return;
                 }
             };
@@ -175,6 +174,7 @@ namespace Syrotec.Tests
         {
             string tc = YeniTc();
             List<string> kayit = null;
+            string ad = null;
             frmMusteriKarti kart = null;
             Ui.Run(() =>
             {
@@ -186,6 +186,18 @@ namespace Syrotec.Tests
             Assert.NotNull(musteri);
             Assert.Equal("Ayşe Kartlı", musteri.MusteriAdi);
             Assert.Equal("İSTANBUL", musteri.Il);
+
+            // the stored customer's card, opened by its number as the pool and the ledger open it
+            Ui.Run(() =>
+            {
+                kart.Close();
+                kart = new frmMusteriKarti { MusID = musteri.MusID };
+                kart.Show(Session.Main);
+                var kisiler = Ui.Field<RadGridView>(kart, "dgvKisiListesi");
+                Ui.WaitUntil(() => kisiler.DataSource != null);
+                ad = Ui.Field<RadTextBox>(kart, "txtAdi").Text;
+            });
+            Assert.Equal("Ayşe", ad);
 
             // a contact person: the card opens frmKisi modally, the user fills it and saves
             Ui.Post(() => Ui.Call(kart, "btnKisiEkle_Click"));
@@ -321,9 +333,14 @@ namespace Syrotec.Tests
             var musteri = MusteriEkle("Sena", "Kaynak" + YeniTc().Substring(6));
             var police = PoliceKaydet(musteri, 2000m, 150m);
             List<PoliceSurrogate> policeler = null;
-            string komisyon = null;
+            string komisyon = null, beklenen = null;
             Ui.Run(() =>
             {
+                // the screen builds its month from "dd.MM.yyyy" text, as read on the Turkish systems it is made for
+                var kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                try
+                {
                 Ui.Call(Session.Main, "btnMutabakat_Click");
                 var ekran = Sekme<uMutabakatEkrani>();
                 Ui.Field<RadDropDownList>(ekran, "drpKaynak").SelectedValue = 1;
@@ -334,10 +351,13 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PolId == police.PolId));
                 policeler = grid.DataSource as List<PoliceSurrogate>;
                 komisyon = Ui.Field<RadLabel>(ekran, "lblKomisyonToplami").Text;
+                beklenen = string.Format("{0:0.00}", policeler.Sum(p => p.DKomisyonTL));
                 SekmeKapat<uMutabakatEkrani>();
+                }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
             });
             Assert.Contains(policeler, p => p.PolId == police.PolId);
-            Assert.Equal(string.Format("{0:0.00}", policeler.Sum(p => p.DKomisyonTL)), komisyon);
+            Assert.Equal(beklenen, komisyon);
         }
 
         /// <summary>A one-sheet .xlsx with the given rows (strings), the first row the header.</summary>

@@ -246,6 +246,8 @@ namespace Syrotec.Musteri
             this.lblToplamUretimHedefi1.AutoSize = true;
             duzen.Controls.Add(this.lblToplamUretimHedefi1);
             this.drpAy.Name = "drpAy";
+            // the code reads the month as the item's index + 1: the twelve months in order
+            for (int ay = 1; ay <= 12; ay++) this.drpAy.Items.Add(new RadListDataItem(tanimlama.AyAdi(ay)));
             this.drpAy.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpAy);
             this.radPanel12.Name = "radPanel12";
