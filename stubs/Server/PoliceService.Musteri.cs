@@ -16,7 +16,7 @@ namespace Syrotec.Server
 {
     public partial class PoliceService
     {
-        private static readonly CultureInfo Tr = new CultureInfo("tr-TR");
+        private static readonly CultureInfo MusteriKultur = new CultureInfo("tr-TR");
 
         internal Table<PoliceMusteriSurregate> MusteriTablosu { get { return Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate"); } }
         private Table<KisilerSurregate> KisiTablosu { get { return Store.Get<KisilerSurregate>("KisilerSurregate"); } }
@@ -74,7 +74,7 @@ namespace Syrotec.Server
         public List<PoliceMusteriSurregate> MusteriListesiFiltreli(string kullaniciAdi, string sifre, string deger, PoliceFiltreSurregate filtre)
         {
             deger = (deger ?? "").Trim();
-            Func<string, string> buyuk = s => (s ?? "").ToUpper(Tr);
+            Func<string, string> buyuk = s => (s ?? "").ToUpper(MusteriKultur);
             string aranan = buyuk(deger);
             Func<PoliceMusteriSurregate, bool> metin;
             if (deger == "")
@@ -94,7 +94,7 @@ namespace Syrotec.Server
                     && (filtre.Kategoriler == null || filtre.Kategoriler.Count == 0 || filtre.Kategoriler.Contains(m.KategoriID))
                     && (filtre.GrupID == 0 || m.GrupID == filtre.GrupID)
                     && (filtre.MusID == 0 || m.MusID == filtre.MusID))
-                .OrderBy(m => m.MusteriAdi, StringComparer.Create(Tr, true)).ToList();
+                .OrderBy(m => m.MusteriAdi, StringComparer.Create(MusteriKultur, true)).ToList();
         }
 
         /// <summary>Customer counts: all, those with a policy, head office (agency 1) and the other agencies.</summary>

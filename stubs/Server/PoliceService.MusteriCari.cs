@@ -131,7 +131,7 @@ namespace Syrotec.Server
             var hareketli = new HashSet<int>(CariTablosu.Where().Select(c => c.MusID)
                 .Concat(Store.Get<PoliceSurrogate>("PoliceSurrogate").Where().Select(p => p.MusID)));
             var musteriler = MusteriTablosu.Where(m => hareketli.Contains(m.MusID) && (yetki || m.AcenteID == AcenteID));
-            var liste = musteriler.OrderBy(m => m.MusteriAdi, StringComparer.Create(Tr, true))
+            var liste = musteriler.OrderBy(m => m.MusteriAdi, StringComparer.Create(MusteriKultur, true))
                 .Select(m => new CariMusteriSurregate { MusID = m.MusID, AcenteID = m.AcenteID, MusteriAdi = m.MusteriAdi }).ToList();
             var gruplar = Store.Get<GrupSurregate>("grup").Where();
             foreach (var g in musteriler.Where(m => m.GrupID > 0).Select(m => m.GrupID).Distinct())
@@ -346,7 +346,7 @@ namespace Syrotec.Server
                 PoliceBrans = policeler.GroupBy(p => p.Brans ?? "").Select(g => new PoliceBransDagilimi { Brans = g.Key, ToplamNetPrim = g.Sum(p => p.NetPrimTL) })
                     .OrderByDescending(b => b.ToplamNetPrim).ToList(),
                 PoliceAy = policeler.GroupBy(p => p.TanzimTarihi.Month).OrderBy(g => g.Key)
-                    .Select(g => new PoliceBransDagilimi { Ay = g.Key, AyAdi = Tr.DateTimeFormat.GetMonthName(g.Key), ToplamNetPrim = g.Sum(p => p.NetPrimTL) }).ToList(),
+                    .Select(g => new PoliceBransDagilimi { Ay = g.Key, AyAdi = MusteriKultur.DateTimeFormat.GetMonthName(g.Key), ToplamNetPrim = g.Sum(p => p.NetPrimTL) }).ToList(),
             };
         }
     }
