@@ -12,6 +12,8 @@
 // A file or folder the user picks (Dosya / Klasor / dosyaYolu ...) is read instead of the connector's folder.
 // Portal logins, cookies, captchas and e-mail requests are not available: those calls say so in log and
 // return false / nothing.
+// Where a screen hands over the program's login, what was read is saved through the program's own service
+// (transfer pool, claims, collection pool); a portal download with the insurer's password empty stops with a message.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -115,6 +117,7 @@ namespace TransferLibrary
         protected List<PoliceSurrogate> PoliceleriOku(string dosya, object baslangic, object bitis, string acenteKodu)
         {
             List<PoliceSurrogate> sonuc = new List<PoliceSurrogate>();
+            if (string.IsNullOrEmpty(dosya) && SifreYok()) return sonuc;
             dur = false;
             try
             {
@@ -134,6 +137,11 @@ namespace TransferLibrary
                 }
                 IsTransfer = sonuc.Count;
                 log = SirketAdi + ": " + sonuc.Count + " poliçe okundu.";
+                if (Sunucu() != null && sonuc.Count > 0)
+                {
+                    IsKaydedilen = Sunucu().HavuzEkleSP(perKullanici, perSifre, sonuc).Count;
+                    log += " " + IsKaydedilen + " poliçe transfer havuzuna kaydedildi.";
+                }
             }
             catch (Exception ex)
             {
@@ -198,6 +206,7 @@ namespace TransferLibrary
         protected List<HasarSurregate> HasarlariOku(string dosya, object baslangic, object bitis)
         {
             List<HasarSurregate> sonuc = new List<HasarSurregate>();
+            if (string.IsNullOrEmpty(dosya) && SifreYok()) return sonuc;
             dur = false;
             try
             {
@@ -212,6 +221,12 @@ namespace TransferLibrary
                 }
                 IsTransfer = sonuc.Count;
                 log = SirketAdi + ": " + sonuc.Count + " hasar okundu.";
+                if (Sunucu() != null && sonuc.Count > 0)
+                {
+                    foreach (HasarSurregate h in sonuc) if (h.SirketID == 0) h.SirketID = SirketSifre;
+                    if (Sunucu().HasarEkle(perKullanici, perSifre, sonuc)) IsKaydedilen = sonuc.Count;
+                    log += " " + IsKaydedilen + " hasar kaydedildi.";
+                }
             }
             catch (Exception ex)
             {
@@ -226,6 +241,7 @@ namespace TransferLibrary
         protected List<TahsilatHavuzuSurregate> TahsilatlariOku(string dosya, object baslangic, object bitis)
         {
             List<TahsilatHavuzuSurregate> sonuc = new List<TahsilatHavuzuSurregate>();
+            if (string.IsNullOrEmpty(dosya) && SifreYok()) return sonuc;
             dur = false;
             try
             {
@@ -240,6 +256,11 @@ namespace TransferLibrary
                 }
                 IsTransfer = sonuc.Count;
                 log = SirketAdi + ": " + sonuc.Count + " tahsilat okundu.";
+                if (Sunucu() != null && sonuc.Count > 0 && Sunucu().TahsilatHavuzuGuncelle(perKullanici, perSifre, sonuc))
+                {
+                    IsKaydedilen = sonuc.Count;
+                    log += " " + IsKaydedilen + " tahsilat transfer havuzuna kaydedildi.";
+                }
             }
             catch (Exception ex)
             {
@@ -333,6 +354,42 @@ namespace TransferLibrary
                 dur = true;
             }
             return new List<PoliceSurrogate>();
+        }
+
+        /// <summary>
+        /// The program's own service, where the connector saves what it read (the transfer pool, the claims,
+        /// the collection pool), when the screen handed over the program's login (perKullanici, epPolice).
+        /// </summary>
+        private PoliceServiceClient Sunucu()
+        {
+            if (epPolice == null || string.IsNullOrEmpty(perKullanici)) return null;
+            return new PoliceServiceClient("BasicHttpBinding_IPoliceService", epPolice);
+        }
+
+        /// <summary>
+        /// A portal download needs the insurer's portal password: a connector given a portal user name
+        /// (kullanici, kullaniciAdi, ...) with its password field (sifre, Sifre) left empty stops with a
+        /// message, as a portal login without it would.
+        /// </summary>
+        private bool SifreYok()
+        {
+            string kullanici = null, sifre = null;
+            bool sifreAlani = false;
+            foreach (var f in GetType().GetFields())
+            {
+                if (f.FieldType != typeof(string)) continue;
+                string ad = f.Name.ToLowerInvariant();
+                if (ad == "kullanici" || ad == "kullaniciadi") kullanici = Ilk(kullanici, (string)f.GetValue(this));
+                if (ad == "sifre") { sifreAlani = true; sifre = Ilk(sifre, (string)f.GetValue(this)); }
+            }
+            if (sifreAlani && !string.IsNullOrEmpty(kullanici) && string.IsNullOrEmpty(sifre))
+                {
+                    log = (string.IsNullOrEmpty(SirketAdi) ? GetType().Name : SirketAdi) + ": şirket şifresi tanımlı değil, portala giriş yapılamadı.";
+                    dur = true;
+                    barDurum.Durum++;
+                    return true;
+                }
+            return false;
         }
 
         /// <summary>A portal step that the stand-in can't do: says so in log, ends the run, returns false.</summary>

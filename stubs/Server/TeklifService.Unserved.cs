@@ -622,13 +622,10 @@ namespace Syrotec.Server
         System.Collections.Generic.List<TicketSurregate> Syrotec.ServiceTeklif.ITeklifService.TicketListesi(string kullaniciAdi, string sifre, DestekFiltreSurregate filtre) { throw Unserved("TicketListesi"); }
         System.IAsyncResult Syrotec.ServiceTeklif.ITeklifService.BeginTicketListesi(string kullaniciAdi, string sifre, DestekFiltreSurregate filtre, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         System.Collections.Generic.List<TicketSurregate> Syrotec.ServiceTeklif.ITeklifService.EndTicketListesi(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
-        CookiesSerregate Syrotec.ServiceTeklif.ITeklifService.CookieAl(string kullaniciAdi, string sifre, int SirketSifre) { throw Unserved("CookieAl"); }
         System.IAsyncResult Syrotec.ServiceTeklif.ITeklifService.BeginCookieAl(string kullaniciAdi, string sifre, int SirketSifre, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         CookiesSerregate Syrotec.ServiceTeklif.ITeklifService.EndCookieAl(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
-        bool Syrotec.ServiceTeklif.ITeklifService.CookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookie) { throw Unserved("CookieKaydet"); }
         System.IAsyncResult Syrotec.ServiceTeklif.ITeklifService.BeginCookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookie, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         bool Syrotec.ServiceTeklif.ITeklifService.EndCookieKaydet(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
-        bool Syrotec.ServiceTeklif.ITeklifService.CookieSil(string kullaniciAdi, string sifre, int SirketSifre, string SirketKodu) { throw Unserved("CookieSil"); }
         System.IAsyncResult Syrotec.ServiceTeklif.ITeklifService.BeginCookieSil(string kullaniciAdi, string sifre, int SirketSifre, string SirketKodu, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         bool Syrotec.ServiceTeklif.ITeklifService.EndCookieSil(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         bool Syrotec.ServiceTeklif.ITeklifService.CookieEkle(CookiesSerregate cookie) { throw Unserved("CookieEkle"); }
