@@ -60,16 +60,18 @@ namespace Syrotec.Server
             return Hasarlar.First(h => h.HasarID == HasarID);
         }
 
-        /// <summary>Saves a claim file: a new one (number 0) is added, a stored one replaced. Answers its number.</summary>
+        /// <summary>
+        /// Saves a claim file: a stored one (its number) is replaced, a new one added. Answers 0 when saved, as
+        /// the claim file reads it ("Kayıt Başarılı"), 1 when there was nothing to save.
+        /// </summary>
         public int HasarKaydet(string kullaniciAdi, string sifre, HasarSurregate hasar)
         {
-            hasar.MuallakGuncelleme = DateTime.Now;
+            if (hasar == null) return 1;
             if (hasar.HasarID > 0 && Hasarlar.First(h => h.HasarID == hasar.HasarID) != null)
-            {
                 Hasarlar.Put(hasar, h => h.HasarID == hasar.HasarID);
-                return hasar.HasarID;
-            }
-            return Hasarlar.Add(hasar, h => h.HasarID, (h, id) => h.HasarID = id);
+            else
+                Hasarlar.Add(hasar, h => h.HasarID, (h, id) => h.HasarID = id);
+            return 0;
         }
     }
 }

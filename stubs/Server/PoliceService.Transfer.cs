@@ -1,5 +1,5 @@
 // Stand-in for the maker's web services: PoliceService.svc, what the insurer transfers fill: the transfer
-// pool (table "PoliceSurrogateHavuz": downloaded policies waiting to be checked and saved as policies), the
+// pool (table "PoliceHavuzSurrogate": downloaded policies waiting to be checked and saved as policies), the
 // collection-transfer pool (table "TahsilatHavuzuSurregate") and the transfer log (table "PoliceLogSurregate").
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace Syrotec.Server
         /// <summary>The log kind the transfer service's log window reads.</summary>
         private const int TransferLogu = 5;
 
-        private Table<PoliceSurrogate> TransferHavuzu => Store.Get<PoliceSurrogate>("PoliceSurrogateHavuz");
+        private Table<PoliceSurrogate> TransferHavuzu => Store.Get<PoliceSurrogate>("PoliceHavuzSurrogate");
         private Table<TahsilatHavuzuSurregate> TahsilatHavuzu => Store.Get<TahsilatHavuzuSurregate>("TahsilatHavuzuSurregate");
         private Table<PoliceLogSurregate> Loglar => Store.Get<PoliceLogSurregate>("PoliceLogSurregate");
 

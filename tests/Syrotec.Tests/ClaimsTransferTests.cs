@@ -1,0 +1,350 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Syrotec.Finans;
+using Syrotec.Formlar;
+using Syrotec.Hasar;
+using Syrotec.Police;
+using Telerik.WinControls.UI;
+using TransferLibrary.ServicePolice;
+using Xunit;
+
+namespace Syrotec.Tests
+{
+    /// <summary>
+    /// Claims and transfers (jobs 19, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
+    /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
+    /// (104) for claims and collections, Allianz and Eureko (002, seeded) for policies.
+    /// </summary>
+    public class ClaimsTransferTests
+    {
+        private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 2;
+        private static readonly DateTime Mart = new DateTime(2025, 3, 1), MartSonu = new DateTime(2025, 3, 31), NisanSonu = new DateTime(2025, 4, 30);
+        private static bool hazir, hasarlarIndi;
+
+        private static string Veri(params string[] yol)
+        {
+            string bin = Path.GetDirectoryName(typeof(ClaimsTransferTests).Assembly.Location);
+            return Path.GetFullPath(Path.Combine(new[] { bin, "..", "..", "..", "data" }.Concat(yol).ToArray()));
+        }
+
+        private static PoliceServiceClient Servis()
+        {
+            return new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+        }
+
+        private static string K => tanimlama.KisiselBilgiler.Kullanici;
+        private static string S => tanimlama.KisiselBilgiler.Sifre;
+
+        /// <summary>
+        /// Points InsurerDataFolder at the test data and defines the insurers with their portal logins (the
+        /// definitions screen's records; one Allianz login has no password), then reloads the program's list.
+        /// </summary>
+        private static void Hazirla()
+        {
+            if (hazir) return;
+            var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("InsurerDataFolder");
+            config.AppSettings.Settings.Add("InsurerDataFolder", Veri("insurers"));
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+
+            var hosts = (List<ServiceHost>)typeof(ServerFixture).GetField("hosts", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Session.Server);
+            var police = hosts.Select(h => h.SingletonInstance).OfType<Syrotec.Server.PoliceService>().First();
+            var store = (Syrotec.Server.Store)typeof(Syrotec.Server.ServiceBase).GetField("Store", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(police);
+            var sirketler = store.Get<PoliceSirketlerSurragate>("sirket");
+            foreach (var s in new[]
+            {
+                new PoliceSirketlerSurragate { SirketSifre = Allianz, SirketKodu = "045", SirketAdi = "Allianz Sigorta", AcenteKodu = "45045", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente45", Sifre = "portal45", WebServiceKullaniciAdi = "ws45", WebServiceSifre = "wsportal45" },
+                new PoliceSirketlerSurragate { SirketSifre = AllianzSifresiz, SirketKodu = "045", SirketAdi = "Allianz Sigorta (2)", AcenteKodu = "45046", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente46", Sifre = "" },
+                new PoliceSirketlerSurragate { SirketSifre = Doga, SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteKodu = "10410", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente104", Sifre = "portal104" },
+            })
+                sirketler.Put(s, q => q.SirketSifre == s.SirketSifre);
+            Ui.Run(() =>
+            {
+                Session.Main.SirketListesi();
+                Ui.WaitUntil(() => tanimlama.sirketler.Any(s => s.SirketKodu == "104"));
+            });
+            hazir = true;
+        }
+
+        private static T Ac<T>(string handler) where T : UserControl
+        {
+            Ui.Call(Session.Main, handler);
+            return (T)tanimlama.aktifFormlar.Find(p => p is T);
+        }
+
+        private static void Kapat(UserControl ekran)
+        {
+            var sayfalar = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            foreach (var sayfa in sayfalar.Cast<RadPageViewPage>().Where(p => p.Controls.Contains(ekran)).ToList())
+                sayfalar.Remove(sayfa);
+        }
+
+        /// <summary>Runs one insurer's download on a transfer screen and answers the screen's progress text.</summary>
+        private static string Indir(UserControl ekran, int sirketSifre, DateTime bas, DateTime bit, string dosya = null)
+        {
+            var sirketler = Ui.Field<List<PoliceSirketlerSurragate>>(ekran, "sigortaFirmalari");
+            Ui.WaitUntil(() => sirketler.Any(s => s.SirketSifre == sirketSifre) || (sirketler = Ui.Field<List<PoliceSirketlerSurragate>>(ekran, "sigortaFirmalari")).Any(s => s.SirketSifre == sirketSifre));
+            Ui.Field<RadDateTimePicker>(ekran, "tarih1").Value = bas;
+            Ui.Field<RadDateTimePicker>(ekran, "tarih2").Value = bit;
+            Ui.Field<RadDropDownList>(ekran, "drpSirket").SelectedIndex = sirketler.FindIndex(s => s.SirketSifre == sirketSifre);
+            Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+            var dugme = Ui.Field<RadButton>(ekran, "btnTransfer");
+            Ui.Call(ekran, "btnTransfer_Click");
+            Assert.True(Ui.WaitUntil(() => (string)dugme.Tag == "Transfer"));
+            return Ui.Field<RadProgressBar>(ekran, "radProgressBar1").Text;
+        }
+
+        /// <summary>The claims of Allianz and Doğa, downloaded through the claims transfer screen once a run.</summary>
+        private static List<string> HasarlariIndir()
+        {
+            var loglar = new List<string>();
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uHasarTransferServisi>("btnHasarTransferi_Click");
+                loglar.Add(Indir(ekran, Allianz, Mart, NisanSonu));
+                loglar.Add(Indir(ekran, Doga, Mart, NisanSonu));
+                Kapat(ekran);
+            });
+            hasarlarIndi = true;
+            return loglar;
+        }
+
+        private static List<HasarSurregate> Hasarlar()
+        {
+            return Servis().HasarListesi(K, S, new HasarFiltreSurregate { AcenteID = 0, Tarih1 = Mart, Tarih2 = NisanSonu });
+        }
+
+        /// <summary>
+        /// Runs an action while closing the program's message windows (MessageBox and frmMessageBox) as they
+        /// show, until <paramref name="bitti"/> holds for the texts read; answers the texts.
+        /// </summary>
+        private static List<string> Mesajlar(Action eylem, Func<List<string>, bool> bitti)
+        {
+            var metinler = new List<string>();
+            var saat = new Timer { Interval = 50 };
+            saat.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is frmMessageBox)
+                        metinler.Add(Ui.Field<RadLabel>(f, "lblMesaj").Text);
+                    else if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        var alan = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        metinler.Add(alan != null ? (string)alan.GetValue(f) : f.Text);
+                    }
+                    else continue;
+                    f.Close();
+                    return;
+                }
+            };
+            saat.Start();
+            try
+            {
+                eylem();
+                Ui.WaitUntil(() => bitti(metinler));
+            }
+            finally { saat.Stop(); saat.Dispose(); }
+            return metinler;
+        }
+
+        [Fact]
+        public void ClaimsDownloadedFromTwoInsurersLandInTheClaimsPool()
+        {
+            Hazirla();
+            var loglar = HasarlariIndir();
+            var hasarlar = Hasarlar();
+            Assert.Contains("2 hasar kaydedildi", loglar[0]);
+            Assert.Contains("1 hasar kaydedildi", loglar[1]);
+            Assert.Equal(Allianz, hasarlar.Single(h => h.DosyaNo == "AZH-5502").SirketID);
+            Assert.Equal(17250m, hasarlar.Single(h => h.DosyaNo == "DG-9001").MuallakTutar);
+        }
+
+        [Fact]
+        public void MissingInsurerPasswordStopsTheDownloadWithItsMessage()
+        {
+            Hazirla();
+            string log = null, adet = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uHasarTransferServisi>("btnHasarTransferi_Click");
+                log = Indir(ekran, AllianzSifresiz, Mart, NisanSonu);
+                adet = Ui.Field<RadLabel>(ekran, "lblPoliceAdedi").Text;
+                Kapat(ekran);
+            });
+            Assert.Equal("tAllianz: şirket şifresi tanımlı değil, portala giriş yapılamadı.", log);
+            Assert.Equal("0", adet);
+        }
+
+        [Fact]
+        public void ClaimsPoolListsOpensSavesAndDeletesClaims()
+        {
+            Hazirla();
+            if (!hasarlarIndi) HasarlariIndir();
+            uHasarHavuzu havuz = null;
+            string adet = null, toplam = null;
+            int id = Hasarlar().Single(h => h.DosyaNo == "AZH-5501").HasarID;
+            Ui.Run(() =>
+            {
+                havuz = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = Mart;
+                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = NisanSonu;
+                Ui.Call(havuz, "btnListele_Click");
+                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.HasarID == id)));
+                adet = Ui.Field<RadLabel>(havuz, "lblHasarAdedi").Text;
+                toplam = Ui.Field<RadLabel>(havuz, "lblHasarToplami").Text;
+                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
+                grid.CurrentRow = grid.Rows.First(r => (int)r.Cells["HasarID"].Value == id);
+                Ui.Post(() => Ui.Call(havuz, "radGridViewHasar_DoubleClick"));
+            });
+            List<string> mesaj = null;
+            Ui.Run(() =>
+            {
+                frmHasar dosya = null;
+                Assert.True(Ui.WaitUntil(() => (dosya = Application.OpenForms.OfType<frmHasar>().FirstOrDefault()) != null));
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadTextBox>(dosya, "txtDosyaNo").Text == "AZH-5501"));
+                Ui.Call(dosya, "btnDuzenle_Click");
+                Ui.Field<RadMaskedEditBox>(dosya, "txtMuallakTutar").Value = 9100m;
+                mesaj = Mesajlar(() => Ui.Call(dosya, "btnKaydet_Click"), m => m.Count > 0);
+                dosya.Close();
+            });
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
+                grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == "DG-9001").Cells["secim"].Value = true;
+                Ui.Call(havuz, "btnSil_Click");
+                Assert.True(Ui.WaitUntil(() => !havuz.hasar.Any(h => h.DosyaNo == "DG-9001")));
+                Kapat(havuz);
+            });
+            var kayitli = Hasarlar();
+            Assert.Equal(new[] { "Kayıt Başarılı" }, mesaj);
+            Assert.Equal(9100m, Servis().HasarGetir(K, S, id).MuallakTutar);
+            Assert.DoesNotContain(kayitli, h => h.DosyaNo == "DG-9001");
+            Assert.True(int.Parse(adet) >= 3);
+            Assert.Equal(8500m + 17250m, decimal.Parse(toplam));
+        }
+
+        [Fact]
+        public void PoliciesDownloadedFromTwoInsurersLandInTheTransferPool()
+        {
+            Hazirla();
+            string allianz = null, eureko = null, kaydedilen = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uTransferServisi>("btnTransfer_Click");
+                Ui.Field<RadCheckBox>(ekran, "cKontrol").Checked = true;
+                allianz = Indir(ekran, Allianz, Mart, MartSonu);
+                kaydedilen = Ui.Field<RadLabel>(ekran, "lblKaydedilenAdedi").Text;
+                eureko = Indir(ekran, Eureko, Mart, MartSonu, Veri("files", "eureko-portal-mart.json"));
+                Kapat(ekran);
+            });
+            var az = Servis().HavuzKontrol(K, S, Mart, MartSonu, "045", "45045");
+            var eu = Servis().HavuzKontrol(K, S, Mart, MartSonu, "002", "20002");
+            Assert.Equal("2", kaydedilen);
+            Assert.Contains("2 poliçe transfer havuzuna kaydedildi", allianz);
+            Assert.Contains("1 poliçe transfer havuzuna kaydedildi", eureko);
+            Assert.Equal(new[] { "AZ-8800101/0", "AZ-8800102/1" }, az.Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
+            Assert.Contains(eu, p => p.PoliceNo == "EU-800301");
+        }
+
+        [Fact]
+        public void CollectionsDownloadedFromInsurersAreConfirmedClosedAndDeletedInTheirPool()
+        {
+            Hazirla();
+            var loglar = new List<string>();
+            uTahsilatTransferHavuzu havuz = null;
+            List<TahsilatHavuzuSurregate> liste = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
+                loglar.Add(Indir(ekran, Allianz, Mart, MartSonu));
+                loglar.Add(Indir(ekran, Doga, Mart, MartSonu));
+                Kapat(ekran);
+
+                havuz = Ac<uTahsilatTransferHavuzu>("btnTahsilatTransferHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = Mart;
+                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = MartSonu;
+                Ui.Call(havuz, "btnListele_Click");
+                Assert.True(Ui.WaitUntil(() => (liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "DG-1200450")));
+                Assert.Equal("3", Ui.Field<RadLabel>(havuz, "lblPoliceAdedi").Text);
+
+                // confirm a collection whose policy is not saved: it stays open with the reason
+                var grid = Ui.Field<RadGridView>(havuz, "radGridViewTahsilat");
+                Func<string, GridViewRowInfo> satir = no => grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
+                satir("AZ-8800777").Cells["secim"].Value = true;
+                Ui.Call(havuz, "btnOnayla_Click");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadButton>(havuz, "yukleniyor").Visible == false));
+                satir("AZ-8800777").Cells["secim"].Value = false;
+
+                satir("DG-1200450").Cells["secim"].Value = true;
+                Ui.Call(havuz, "btnSil_Click");
+                Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "DG-1200450")));
+
+                satir("AZ-8800101").Cells["secim"].Value = true;
+                Ui.Call(havuz, "btnIslemiKapat_Click");
+                Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "AZ-8800101")));
+                Kapat(havuz);
+            });
+            var kapali = Servis().TahsilatHavuzuListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate { Durum = 1 });
+            Assert.Contains("2 tahsilat transfer havuzuna kaydedildi", loglar[0]);
+            Assert.Contains("1 tahsilat transfer havuzuna kaydedildi", loglar[1]);
+            Assert.Equal("Poliçe bulunamadı.", liste.Single(t => t.PoliceNo == "AZ-8800777").HataLog);
+            Assert.Contains(kapali, t => t.PoliceNo == "AZ-8800101" && t.Tutar == 1250m);
+        }
+
+        [Fact]
+        public void AutomaticTransferServiceDefinedAndRunWritesItsLog()
+        {
+            Hazirla();
+            List<string> mesaj = null;
+            Ui.Run(() => Ui.Post(() => Ui.Call(Session.Main, "btnServisTanimi_Click")));
+            Ui.Run(() =>
+            {
+                frmTransferTanim tanim = null;
+                Assert.True(Ui.WaitUntil(() => (tanim = Application.OpenForms.OfType<frmTransferTanim>().FirstOrDefault()) != null));
+                var sirketler = Ui.Field<List<PoliceSirketlerSurragate>>(tanim, "sigortaFirmalari");
+                Assert.True(Ui.WaitUntil(() => (sirketler = Ui.Field<List<PoliceSirketlerSurragate>>(tanim, "sigortaFirmalari")).Count > 0));
+                Ui.Field<RadListControl>(tanim, "listsirket").SelectedIndex = sirketler.FindIndex(s => s.SirketSifre == Eureko);
+                Ui.Field<RadToggleSwitch>(tanim, "rdoAktif").Value = true;
+                foreach (var gun in new[] { "Pazartesi", "Sali", "Carsamba", "Persembe", "Cuma", "Cumartesi", "Pazar" })
+                    Ui.Field<RadCheckBox>(tanim, gun).Checked = true;
+                Ui.Field<RadSpinEditor>(tanim, "c1").Value = 0;
+                Ui.Field<RadSpinEditor>(tanim, "c2").Value = 23;
+                Ui.Field<RadDropDownList>(tanim, "drpZA").SelectedIndex = 0;
+                mesaj = Mesajlar(() => Ui.Call(tanim, "btnKaydet_Click"), m => m.Count > 0);
+                tanim.Close();
+            });
+            var ayar = Servis().TransferSirketBilgileriAl(K, S).Single(s => s.SirketSifre == Eureko).TransferAyar.Single(a => a.ServisTanimi == 0);
+
+            List<PoliceLogSurregate> satirlar = null;
+            Ui.Run(() =>
+            {
+                var calistir = Ui.Field<RadMenuItem>(Session.Main, "btnServisiCalistir");
+                calistir.IsChecked = true;
+                Ui.Call(Session.Main, "btnServisiCalistir_Click");
+                Assert.True(Ui.WaitUntil(() => Servis().PoliceLogListesi(K, S, 5, DateTime.Today, DateTime.Today).Any(l => l.FormAdi == "Eureko Sigorta" && l.LogAciklama.StartsWith("2 poliçe alındı")), 30));
+                calistir.IsChecked = false;
+                Ui.Call(Session.Main, "btnServisiCalistir_Click");
+
+                Ui.Call(Session.Main, "btnLogKayitlari_Click");
+                frmLog log = Application.OpenForms.OfType<frmLog>().First();
+                Assert.True(Ui.WaitUntil(() => (satirlar = Ui.Field<List<PoliceLogSurregate>>(log, "loglar")) != null && satirlar.Count > 0));
+                log.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı." }, mesaj);
+            Assert.True(ayar.Aktif && ayar.Pazar && ayar.BitisSaati == 23);
+            Assert.Contains(satirlar, l => l.FormAdi == "Eureko Sigorta" && l.LogAciklama.StartsWith("2 poliçe alındı"));
+            Assert.Contains(Servis().HavuzKontrolListesi(K, S, Mart, MartSonu), p => p.PoliceNo == "EU-700101");
+        }
+    }
+}
