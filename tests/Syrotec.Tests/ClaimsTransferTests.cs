@@ -68,12 +68,14 @@ namespace Syrotec.Tests
                                                Kullanici = "acente104", Sifre = "portal104" },
             })
                 sirketler.Put(s, q => q.SirketSifre == s.SirketSifre);
+            var main = Session.Main;
             Ui.Run(() =>
             {
-                Session.Main.SirketListesi();
+                main.SirketListesi();
                 Ui.WaitUntil(() => tanimlama.sirketler.Any(s => s.SirketKodu == "104"));
             });
             hazir = true;
+            Console.WriteLine("DBG ready");
         }
 
         private static T Ac<T>(string handler) where T : UserControl
@@ -85,8 +87,10 @@ namespace Syrotec.Tests
         private static void Kapat(UserControl ekran)
         {
             var sayfalar = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            Console.WriteLine("DBG kapat");
             foreach (var sayfa in sayfalar.Cast<RadPageViewPage>().Where(p => p.Controls.Contains(ekran)).ToList())
                 sayfalar.Remove(sayfa);
+            Console.WriteLine("DBG kapandi");
         }
 
         /// <summary>Runs one insurer's download on a transfer screen and answers the screen's progress text.</summary>
@@ -99,8 +103,11 @@ namespace Syrotec.Tests
             Ui.Field<RadDropDownList>(ekran, "drpSirket").SelectedIndex = sirketler.FindIndex(s => s.SirketSifre == sirketSifre);
             Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
             var dugme = Ui.Field<RadButton>(ekran, "btnTransfer");
+            Console.WriteLine("DBG start " + sirketSifre + " idx " + Ui.Field<RadDropDownList>(ekran, "drpSirket").SelectedIndex + " n " + sirketler.Count);
             Ui.Call(ekran, "btnTransfer_Click");
+            Console.WriteLine("DBG clicked " + dugme.Tag);
             Assert.True(Ui.WaitUntil(() => (string)dugme.Tag == "Transfer"));
+            Console.WriteLine("DBG done " + Ui.Field<RadProgressBar>(ekran, "radProgressBar1").Text);
             return Ui.Field<RadProgressBar>(ekran, "radProgressBar1").Text;
         }
 
@@ -180,7 +187,7 @@ namespace Syrotec.Tests
                 var ekran = Ac<uHasarTransferServisi>("btnHasarTransferi_Click");
                 log = Indir(ekran, AllianzSifresiz, Mart, NisanSonu);
                 adet = Ui.Field<RadLabel>(ekran, "lblPoliceAdedi").Text;
-                Kapat(ekran);
+                if (Environment.GetEnvironmentVariable("P8KAPAT") == "1") Kapat(ekran);
             });
             Assert.Equal("tAllianz: şirket şifresi tanımlı değil, portala giriş yapılamadı.", log);
             Assert.Equal("0", adet);

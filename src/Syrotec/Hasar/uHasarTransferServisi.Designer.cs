@@ -65,6 +65,7 @@ namespace Syrotec.Hasar
             duzen.AutoScroll = true;
             this.btnTransfer.Name = "btnTransfer";
             this.btnTransfer.Text = "Transfer";
+            this.btnTransfer.Tag = "Transfer";
             this.btnTransfer.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.btnTransfer);
             this.radGridViewHasar.Name = "radGridViewHasar";

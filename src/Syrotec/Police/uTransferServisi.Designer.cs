@@ -149,6 +149,7 @@ namespace Syrotec.Police
             duzen.AutoScroll = true;
             this.btnTransfer.Name = "btnTransfer";
             this.btnTransfer.Text = "Transfer";
+            this.btnTransfer.Tag = "Transfer";
             this.btnTransfer.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.btnTransfer);
             this.radGridViewHavuz.Name = "radGridViewHavuz";
