@@ -65,6 +65,8 @@ namespace Syrotec.Tests
         {
             Ui.Field<RadTextBox>(form, "txtPoliceNo").Text = policeNo;
             Ui.Field<RadDropDownList>(form, "drpSirket").SelectedIndex = 0;
+            Ui.Field<RadDropDownList>(form, "drpDoviz").SelectedIndex = 0;
+            Ui.Field<RadDropDownList>(form, "drpKimlikTipi1").SelectedIndex = 0;
             Ui.Field<RadDropDownList>(form, "drpBrans").SelectedIndex = 2;
             Ui.Field<RadTextBox>(form, "txtSigortaliAdi").Text = "Ayşe";
             Ui.Field<RadTextBox>(form, "txtSigortaliSoyadi").Text = "Yılmaz";

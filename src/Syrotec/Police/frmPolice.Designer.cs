@@ -1,4 +1,4 @@
-// Designer piece written for this class: the tree holds its code pieces but no designer. It creates the
+﻿// Designer piece written for this class: the tree holds its code pieces but no designer. It creates the
 // controls the class declares and lays them out plainly: in declaration order in a scrolling flow, tab
 // pages in their page view, layout panels the code never touches created but left out. It wires the
 // handlers the class holds to the events their names give. Captions only where the name gives them.
@@ -158,19 +158,27 @@ namespace Syrotec.Police
             this.pOdemePlani = new RadPageViewPage();
             this.label13 = new System.Windows.Forms.Label();
             this.txtBrutPrim = new RadMaskedEditBox();
+            this.txtBrutPrim.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label12 = new System.Windows.Forms.Label();
             this.txtThg = new RadMaskedEditBox();
+            this.txtThg.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label11 = new System.Windows.Forms.Label();
             this.txtGf = new RadMaskedEditBox();
+            this.txtGf.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label10 = new System.Windows.Forms.Label();
             this.txtYsv = new RadMaskedEditBox();
+            this.txtYsv.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label9 = new System.Windows.Forms.Label();
             this.txtBsv = new RadMaskedEditBox();
+            this.txtBsv.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label4 = new System.Windows.Forms.Label();
             this.txtNetPrim = new RadMaskedEditBox();
+            this.txtNetPrim.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label14 = new System.Windows.Forms.Label();
             this.txtKomisyon = new RadMaskedEditBox();
+            this.txtKomisyon.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.txtKur = new RadMaskedEditBox();
+            this.txtKur.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label17 = new System.Windows.Forms.Label();
             this.pDokuman = new RadPageViewPage();
             this.txtTipKodu = new RadTextBox();
@@ -199,6 +207,7 @@ namespace Syrotec.Police
             this.btnGuncelle = new RadButton();
             this.label36 = new System.Windows.Forms.Label();
             this.txtDKomisyon = new RadMaskedEditBox();
+            this.txtDKomisyon.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label30 = new System.Windows.Forms.Label();
             this.drpKaynak = new RadDropDownList();
             this.btnPdf = new RadButton();
@@ -226,20 +235,28 @@ namespace Syrotec.Police
             this.btnMernis1 = new RadButton();
             this.label21 = new System.Windows.Forms.Label();
             this.txtDKomisyonTL = new RadMaskedEditBox();
+            this.txtDKomisyonTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label23 = new System.Windows.Forms.Label();
             this.txtKomisyonTL = new RadMaskedEditBox();
+            this.txtKomisyonTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label24 = new System.Windows.Forms.Label();
             this.txtBrutPrimTL = new RadMaskedEditBox();
+            this.txtBrutPrimTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label25 = new System.Windows.Forms.Label();
             this.txtThgTL = new RadMaskedEditBox();
+            this.txtThgTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label26 = new System.Windows.Forms.Label();
             this.txtGfTL = new RadMaskedEditBox();
+            this.txtGfTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label27 = new System.Windows.Forms.Label();
             this.txtYsvTL = new RadMaskedEditBox();
+            this.txtYsvTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label28 = new System.Windows.Forms.Label();
             this.txtBsvTL = new RadMaskedEditBox();
+            this.txtBsvTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.label29 = new System.Windows.Forms.Label();
             this.txtNetPrimTL = new RadMaskedEditBox();
+            this.txtNetPrimTL.MaskType = MaskType.Numeric; // the code reads its Value as a number
             this.pnlOdeme = new RadPanel();
             this.drpKimlikTipi1 = new RadDropDownList();
             this.txtDKomOran = new RadLabel();
@@ -442,6 +459,8 @@ namespace Syrotec.Police
             this.radLabel4.AutoSize = true;
             duzen.Controls.Add(this.radLabel4);
             this.drpKimlikTipi.Name = "drpKimlikTipi";
+            // the identity types of the program's frmSigortali (index 0 TC, 1 tax, 3 passport, as the checks read them)
+            foreach (string tip in new[] { "TC Kimlik No", "Vergi No", "Yabancı Kimlik No", "Pasaport No" }) this.drpKimlikTipi.Items.Add(new RadListDataItem(tip));
             this.drpKimlikTipi.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpKimlikTipi);
             this.txtSigortaliIlce.Name = "txtSigortaliIlce";
@@ -781,6 +800,8 @@ namespace Syrotec.Police
             this.pnlOdeme.Size = new System.Drawing.Size(200, 60);
             duzen.Controls.Add(this.pnlOdeme);
             this.drpKimlikTipi1.Name = "drpKimlikTipi1";
+            // the identity types of the program's frmSigortali (index 0 TC, 1 tax, 3 passport, as the checks read them)
+            foreach (string tip in new[] { "TC Kimlik No", "Vergi No", "Yabancı Kimlik No", "Pasaport No" }) this.drpKimlikTipi1.Items.Add(new RadListDataItem(tip));
             this.drpKimlikTipi1.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpKimlikTipi1);
             this.txtDKomOran.Name = "txtDKomOran";
@@ -867,6 +888,8 @@ namespace Syrotec.Police
             this.btnAktar1.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.btnAktar1);
             this.drpDoviz.Name = "drpDoviz";
+            // the currencies the code maps to indexes 0-3 (frmPolice.3.cs)
+            foreach (string doviz in new[] { "TL", "USD", "EUR", "GBP" }) this.drpDoviz.Items.Add(new RadListDataItem(doviz));
             this.drpDoviz.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpDoviz);
             this.pNot.Name = "pNot";
