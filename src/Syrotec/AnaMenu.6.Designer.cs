@@ -90,6 +90,7 @@ namespace Syrotec
             this.btnButceEkraniUfak.Text = " Bütçe Ekranı";
             this.btnButceEkraniUfak.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnButceEkraniUfak.TextOrientation = System.Windows.Forms.Orientation.Horizontal;
+            this.btnButceEkraniUfak.Click += new System.EventHandler(this.btnButceEkrani_Click);
             // 
             // radMenuSeparatorItem18
             // 

@@ -630,6 +630,11 @@ namespace Syrotec
             SekmeAc<Finans.uIadeHavuzu>("İade Havuzu", mFinans);
         }
 
+        private void btnOdemeHavuzu_Click(object sender, EventArgs e)
+        {
+            SekmeAc<Finans.uOdemeHavuzu>("Ödeme Havuzu", mFinans);
+        }
+
         private void BtnMailOrder_Click(object sender, EventArgs e)
         {
             SekmeAc<Finans.uMailOrder>("Mail Order", mFinans);

@@ -240,8 +240,7 @@ namespace Syrotec
 
         private void btnButceEkrani_Click(object sender, EventArgs e)
         {
-            
-
+            SekmeAc<Finans.uButce>("Bütçe Tablosu", mFinans);
         }
 
         private void btnButceGirisi_Click(object sender, EventArgs e)

@@ -117,6 +117,7 @@ namespace Syrotec
             ((Telerik.WinControls.RadItem)(this.btnOdemeHavuzu)).Text = " Ödeme Havuzu";
             ((Telerik.WinControls.UI.RadButtonItem)(this.btnOdemeHavuzu)).TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             ((Telerik.WinControls.RadItem)(this.btnOdemeHavuzu)).TextOrientation = System.Windows.Forms.Orientation.Horizontal;
+            ((Telerik.WinControls.RadElement)(this.btnOdemeHavuzu)).Click += new System.EventHandler(this.btnOdemeHavuzu_Click);
             // 
             // btnHesapIslemi
             // 
