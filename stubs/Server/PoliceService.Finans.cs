@@ -9,7 +9,7 @@
 //   "TaksitKapamaSurregate"    installments closed without money (TaksitleriKapat), one record a closing
 //   "ButceSurregate"           budget lines
 //   "HesapKartiSurregate"      the agency's bank accounts and credit cards, HesapID
-// Read from other areas: "HesapPlaniSurregate" (chart of accounts, HesapPlaniID), "PoliceSurrogate" (policies),
+// Read from other areas: "HesapPlaniSurregate" (chart of accounts, HesapPlaniID; balances added by HesapPlani2), "PoliceSurrogate" (policies),
 // "TaksitlerSurregate" (installments; isSirket false: owed by the customer, true: owed to the insurer; a payment
 // adds its share to AlinanTutar or OdenenTutar and sets Bakiye), "PoliceMusteriSurregate" (customers),
 // "PoliceKrediKartiSurregate" (customers' cards), "sirket" (insurers).
@@ -23,7 +23,7 @@ namespace Syrotec.Server
     public partial class PoliceService
     {
         private Table<CariHareketlerSurregate> Cari { get { return Store.Get<CariHareketlerSurregate>("CariHareketlerSurregate"); } }
-        private Table<HesapPlaniSurregate> Hesaplar { get { return Store.Get<HesapPlaniSurregate>("HesapPlaniSurregate"); } }
+        private Table<HesapPlaniSurregate> HesapTablosu { get { return Store.Get<HesapPlaniSurregate>("HesapPlaniSurregate"); } }
         private Table<TaksitlerSurregate> PlanTaksitleri { get { return Store.Get<TaksitlerSurregate>("TaksitlerSurregate"); } }
         private Table<CekSurregate> Cekler { get { return Store.Get<CekSurregate>("CekSurregate"); } }
         private Table<MailOrderSurregate> MailOrderlar { get { return Store.Get<MailOrderSurregate>("MailOrderSurregate"); } }
@@ -60,7 +60,7 @@ namespace Syrotec.Server
                 if (c.Yil == 0) { c.Yil = c.IslemTarihi.Year; c.Ay = c.IslemTarihi.Month; }
                 if (c.HesapID > 0 && string.IsNullOrEmpty(c.HesapKodu))
                 {
-                    var h = Hesaplar.First(x => x.HesapPlaniID == c.HesapID);
+                    var h = HesapTablosu.First(x => x.HesapPlaniID == c.HesapID);
                     if (h != null) c.HesapKodu = h.Hesap;
                 }
                 if (c.BorcTL == 0 && c.Borc != 0 && (c.Doviz ?? "TL") == "TL") c.BorcTL = c.Borc;
@@ -118,10 +118,18 @@ namespace Syrotec.Server
             return p == null ? "" : !string.IsNullOrEmpty(p.SigortaliUnvan) ? p.SigortaliUnvan : ((p.SigortaliAdi ?? "") + " " + (p.SigortaliSoyadi ?? "")).Trim();
         }
 
+        private static readonly System.Globalization.CultureInfo Tr = new System.Globalization.CultureInfo("tr-TR");
+
+        /// <summary>Search text and names compared in capitals, whether the caller capitalised them with the Turkish dotted İ or not.</summary>
+        private static string Buyuk(string s)
+        {
+            return (s ?? "").ToUpper(Tr).Replace('İ', 'I');
+        }
+
         /// <summary>Customers with open installments, one row a customer and currency, the open rows under it.</summary>
         private List<MusteriTahsilatSurregate> AcikListe(PoliceFiltreSurregate filtre, bool iade)
         {
-            string ara = (filtre == null ? "" : filtre.Arama ?? "").ToUpperInvariant();
+            string ara = Buyuk(filtre == null ? "" : filtre.Arama);
             var satirlar = PlanSatirlari(false, null)
                 .Where(x => iade ? x.Item1.Tutar < 0 : x.Item1.Tutar > 0)
                 .Select(x => new { s = TahsilatSatiri(x.Item1, x.Item2, iade), p = x.Item2 })
@@ -131,7 +139,7 @@ namespace Syrotec.Server
             foreach (var g in satirlar.GroupBy(x => new { x.s.MusID, Doviz = x.p.DovizTipi ?? "TL" }))
             {
                 string adi = MusteriAdi(g.Key.MusID, g.First().p);
-                if (ara != "" && !adi.ToUpperInvariant().Contains(ara) && !g.Any(x => (x.s.PoliceNo ?? "").ToUpperInvariant().Contains(ara) || (x.s.Plaka ?? "").ToUpperInvariant().Contains(ara)))
+                if (ara != "" && !Buyuk(adi).Contains(ara) && !g.Any(x => Buyuk(x.s.PoliceNo).Contains(ara) || Buyuk(x.s.Plaka).Contains(ara)))
                     continue;
                 var rows = g.Select(x => x.s).OrderBy(x => x.Tarih).ToList();
                 sonuc.Add(new MusteriTahsilatSurregate { MusID = g.Key.MusID, Doviz = g.Key.Doviz, MusteriAdi = adi, Tutar = rows.Sum(x => x.Bakiye), tahsilat = rows });
@@ -369,14 +377,14 @@ namespace Syrotec.Server
             return new CariDefterSurregate { cari = liste, Bakiye = liste.Sum(c => c.BorcTL - c.AlacakTL), ToplamBakiye = liste.Sum(c => c.BorcTL - c.AlacakTL), taksit = new List<TaksitlerSurregate>() };
         }
 
-        // ---- chart of accounts (read side; the chart itself is kept by the definitions area) ----
+        // ---- account balances (the chart itself, HesapPlani/HesapPlaniGetir, is served by the definitions area) ----
 
         /// <summary>The chart's accounts with their debit, credit and balance from the stored entries.</summary>
         private List<HesapPlaniSurregate> Bakiyeli(Func<HesapPlaniSurregate, bool> filtre)
         {
             var toplam = Cari.Where(c => c.HesapID > 0 && c.MusID == 0).GroupBy(c => c.HesapID)
                 .ToDictionary(g => g.Key, g => new { b = g.Sum(c => c.BorcTL), a = g.Sum(c => c.AlacakTL) });
-            var liste = Hesaplar.Where(filtre).Select(FKopya).ToList();
+            var liste = HesapTablosu.Where(filtre).Select(FKopya).ToList();
             foreach (var h in liste)
             {
                 if (!toplam.ContainsKey(h.HesapPlaniID)) continue;
@@ -390,29 +398,10 @@ namespace Syrotec.Server
             return liste.OrderBy(h => h.Hesap).ToList();
         }
 
-        /// <summary>id 0: the whole chart; 1: budget accounts; 2: profit-and-loss accounts; 4: reconciliation accounts; others: accounts that take entries.</summary>
-        public List<HesapPlaniSurregate> HesapPlani(string kullaniciAdi, string sifre, int id, string Empty)
-        {
-            switch (id)
-            {
-                case 0: return Bakiyeli(h => true);
-                case 1: return Bakiyeli(h => h.isButce || h.isAnaHesap);
-                case 2: return Bakiyeli(h => h.isKarZarar || h.isAnaHesap);
-                case 4: return Bakiyeli(h => h.isMutabakat || h.isAnaHesap);
-                default: return Bakiyeli(h => !h.isAnaHesap);
-            }
-        }
-
         /// <summary>The accounts that take entries (no parent rows), with their balances.</summary>
         public List<HesapPlaniSurregate> HesapPlani2(string kullaniciAdi, string sifre, int id)
         {
             return Bakiyeli(h => !h.isAnaHesap && (id == 0 || h.HesapPlaniID == id));
-        }
-
-        /// <summary>One account; an empty one (HesapPlaniID 0) when there is none.</summary>
-        public HesapPlaniSurregate HesapPlaniGetir(string kullaniciAdi, string sifre, int HesapID)
-        {
-            return Bakiyeli(h => h.HesapPlaniID == HesapID).FirstOrDefault() ?? new HesapPlaniSurregate();
         }
 
         // ---- cheques, mail orders ----
@@ -472,7 +461,7 @@ namespace Syrotec.Server
                 if (b.Yil == 0) { b.Yil = b.VadeTarihi.Year; b.Ay = b.VadeTarihi.Month; }
                 if (string.IsNullOrEmpty(b.HesapAdi) && b.HesapID > 0)
                 {
-                    var h = Hesaplar.First(x => x.HesapPlaniID == b.HesapID);
+                    var h = HesapTablosu.First(x => x.HesapPlaniID == b.HesapID);
                     if (h != null) { b.HesapAdi = h.HesapAdi; b.HesapKodu = h.Hesap; }
                 }
                 tablo.Append(b);

@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using TransferLibrary.ServicePolice;
+using Xunit;
+
+namespace Syrotec.Tests
+{
+    /// <summary>The finance jobs (Finans menu) against the server stand-in.</summary>
+    public class FinanceTests
+    {
+        private static PoliceServiceClient Client()
+        {
+            return new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+        }
+
+        private static string U { get { return tanimlama.KisiselBilgiler.Kullanici; } }
+        private static string P { get { return tanimlama.KisiselBilgiler.Sifre; } }
+
+        /// <summary>A cash account (100.01 under 100) and a bank account (102.01 under 102), saved as the chart screen saves them.</summary>
+        private static readonly Lazy<Dictionary<string, int>> accounts = new Lazy<Dictionary<string, int>>(() =>
+        {
+            var menu = Session.Main;
+            var c = Client();
+            foreach (var h in new[] { new HesapPlaniSurregate { HesapKodu = "100", HesapAdi = "Kasa" }, new HesapPlaniSurregate { HesapKodu = "102", HesapAdi = "Bankalar" },
+                     new HesapPlaniSurregate { AnaHesap = "100", HesapKodu = "01", HesapAdi = "Merkez Kasa", isTahsilat = true, isOdeme = true, isButce = true },
+                     new HesapPlaniSurregate { AnaHesap = "102", HesapKodu = "01", HesapAdi = "Vadesiz Hesap", isTahsilat = true, isOdeme = true } })
+                Assert.True(c.HesapPlaniKaydet(U, P, h));
+            return c.HesapPlani(U, P, 0, "").ToDictionary(h => h.Hesap, h => h.HesapPlaniID);
+        });
+
+        private static int Account(string code) { return accounts.Value[code]; }
+
+        /// <summary>Saves a policy with its customer installment plan through the program's own client.</summary>
+        private static PoliceSurrogate Policy(string no, string customer, params Tuple<DateTime, decimal>[] plan)
+        {
+            var p = new PoliceSurrogate
+            {
+                SirketKodu = "001", SirketAdi = "Anadolu Sigorta", AcenteNo = "10001", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = plan.Sum(t => t.Item2), NetPrim = plan.Sum(t => t.Item2), DovizTipi = "TL", AcenteID = 1, SigortaliUnvan = customer,
+                Musteri = new PoliceMusteriSurregate { MusteriAdi = customer, TC = "2" + no.PadLeft(10, '0').Substring(0, 10) },
+                Taksit = plan.Select((t, i) => new TaksitlerSurregate { TaksitNo = i + 1, Tarih = t.Item1, Tutar = t.Item2 }).ToList(),
+                Odeme = new List<TaksitlerSurregate>(),
+            };
+            var saved = Client().PoliceKaydet(U, P, p);
+            Assert.True(saved.PolId > 0, saved.HataLog);
+            return saved;
+        }
+
+        private static List<TahsilatSurregate> Installments(PoliceSurrogate p)
+        {
+            return Client().TahsilatListesi(U, P, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1), new PoliceFiltreSurregate()).Where(t => t.PolID == p.PolId).OrderBy(t => t.Tarih).ToList();
+        }
+
+        /// <summary>Runs an action and closes every box it shows (the program's frmMessageBox and MessageBox), returning their texts.</summary>
+        private static List<string> Boxes(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (!open.GetType().Name.Contains("MessageBox")) continue;
+                    var label = open.GetType().GetField("lblMesaj", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    texts.Add(label != null ? ((Control)label.GetValue(open)).Text : text != null ? (string)text.GetValue(open) : open.Text);
+                    open.Close();
+                    return;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        private static T OpenWindow<T>(string handler) where T : Form
+        {
+            Ui.Call(Session.Main, handler);
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        private static T OpenTab<T>(string handler) where T : UserControl
+        {
+            Ui.Call(Session.Main, handler);
+            return (T)tanimlama.aktifFormlar.Last(f => f is T);
+        }
+
+        private static void CloseTab(UserControl screen)
+        {
+            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
+            if (page != null) pages.Remove(page);
+        }
+
+        private static void Select(object owner, string gridName, string handler, Func<GridViewRowInfo, bool> which)
+        {
+            var grid = Ui.Field<RadGridView>(owner, gridName);
+            var row = grid.Rows.FirstOrDefault(which);
+            if (row == null) throw new InvalidOperationException(gridName + ": no such row among " + string.Join("; ", grid.Rows.Select(r => string.Join(",", r.Cells.Select(c => c.ColumnInfo.Name + "=" + c.Value)))));
+            grid.CurrentRow = row;
+            if (handler != null) Ui.Call(owner, handler, grid, EventArgs.Empty);
+        }
+
+        /// <summary>Job 26 with 34 and 36: a customer pays the first installment in cash; the pool shows it closed and the cash ledger sums it.</summary>
+        [Fact]
+        public void CollectingAnInstallmentClosesItInThePoolAndPostsTheCashLedger()
+        {
+            int kasa = Account("100.01");
+            var p = Policy("7100001", "Tahsil Deneme", Tuple.Create(DateTime.Today, 600m), Tuple.Create(DateTime.Today.AddMonths(1), 600m));
+            List<string> shown = null;
+            decimal poolBalance = -1, poolTaken = -1, ledgerDebit = 0, ledgerBalance = 0;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpTahsilat");
+                Ui.WaitUntil(() => drp.Items.Count > 1);
+                form.radTextBox1.Text = "Tahsil Deneme";
+                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var musteriler = Ui.Field<RadGridView>(form, "radGridViewTahsilat");
+                Ui.WaitUntil(() => musteriler.Rows.Count > 0);
+                Select(form, "radGridViewTahsilat", "radGridViewTahsilat_SelectionChanged", r => (int)r.Cells["MusID"].Value == p.MusID);
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 2);
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 600m;
+                Ui.Call(form, "btnDagit_Click");
+                drp.SelectedValue = kasa;
+                shown = Boxes(() =>
+                {
+                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+
+                var pool = OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
+                Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
+                var first = pool.tahsilat.First(t => t.PolID == p.PolId && t.Tarih == DateTime.Today);
+                poolBalance = first.Bakiye;
+                poolTaken = first.AlinanTutar;
+                CloseTab(pool);
+
+                var ledger = OpenTab<Finans.uHesapDefteri>("btnHesapDefteri_Click");
+                var hesaplar = Ui.Field<RadGridView>(ledger, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
+                Select(ledger, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
+                var cari = Ui.Field<RadGridView>(ledger, "radGridViewCari");
+                Ui.Field<RadButton>(ledger, "btnListele").PerformClick();
+                Ui.WaitUntil(() => cari.Rows.Count > 0);
+                foreach (var r in cari.Rows) if (r.Cells["Aciklama"].Value.ToString().Contains("7100001")) ledgerDebit += (decimal)r.Cells["BorcTL"].Value;
+                ledgerBalance = (decimal)cari.Rows.Last().Cells["Bakiye"].Value;
+                CloseTab(ledger);
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Assert.Equal(0m, poolBalance);
+            Assert.Equal(600m, poolTaken);
+            Assert.Equal(600m, ledgerDebit);
+            Assert.True(ledgerBalance >= 600m);
+            var plan = Installments(p);
+            Assert.Equal(new[] { 0m, 600m }, plan.Select(t => t.Bakiye));
+        }
+
+        /// <summary>Job 26: saving a collection with no amount gives the code's own message and stores nothing.</summary>
+        [Fact]
+        public void CollectionWithoutAnAmountIsRefused()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                shown = Boxes(() => Ui.Call(form, "btnKaydet_Click"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "Tahsilat Tutarı boş olamaz." }, shown);
+        }
+    }
+}
