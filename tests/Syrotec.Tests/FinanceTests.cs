@@ -32,6 +32,7 @@ namespace Syrotec.Tests
             return c.HesapPlani(U, P, 0, "").ToDictionary(h => h.Hesap, h => h.HesapPlaniID);
         });
 
+
         private static int Account(string code) { return accounts.Value[code]; }
 
         /// <summary>Saves a policy with its customer installment plan through the program's own client.</summary>
@@ -115,49 +116,64 @@ namespace Syrotec.Tests
             var p = Policy("7100001", "Tahsil Deneme", Tuple.Create(DateTime.Today, 600m), Tuple.Create(DateTime.Today.AddMonths(1), 600m));
             List<string> shown = null;
             decimal poolBalance = -1, poolTaken = -1, ledgerDebit = 0, ledgerBalance = 0;
+            Finans.frmTahsilat form = null;
+            int customers = 0, rows = 0;
             Ui.Run(() =>
             {
-                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
                 var drp = Ui.Field<RadDropDownList>(form, "drpTahsilat");
-                Ui.WaitUntil(() => drp.Items.Count > 1);
+                Assert.True(Ui.WaitUntil(() => drp.Items.Count > 1), "accounts");
                 form.radTextBox1.Text = "Tahsil Deneme";
                 Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
                 var musteriler = Ui.Field<RadGridView>(form, "radGridViewTahsilat");
                 Ui.WaitUntil(() => musteriler.Rows.Count > 0);
+                customers = musteriler.Rows.Count;
+            });
+            Assert.Equal(1, customers);
+            Ui.Run(() =>
+            {
                 Select(form, "radGridViewTahsilat", "radGridViewTahsilat_SelectionChanged", r => (int)r.Cells["MusID"].Value == p.MusID);
                 var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
                 Ui.WaitUntil(() => taksitler.Rows.Count == 2);
+                rows = taksitler.Rows.Count;
+            });
+            Assert.Equal(2, rows);
+            Ui.Run(() =>
+            {
                 Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 600m;
                 Ui.Call(form, "btnDagit_Click");
-                drp.SelectedValue = kasa;
+                Ui.Field<RadDropDownList>(form, "drpTahsilat").SelectedValue = kasa;
                 shown = Boxes(() =>
                 {
                     Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
                     Ui.WaitUntil(() => form.onay);
                 });
                 form.Close();
-
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Ui.Run(() =>
+            {
                 var pool = OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
                 Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
                 var first = pool.tahsilat.First(t => t.PolID == p.PolId && t.Tarih == DateTime.Today);
                 poolBalance = first.Bakiye;
                 poolTaken = first.AlinanTutar;
                 CloseTab(pool);
-
+            });
+            Assert.Equal(0m, poolBalance);
+            Assert.Equal(600m, poolTaken);
+            Ui.Run(() =>
+            {
                 var ledger = OpenTab<Finans.uHesapDefteri>("btnHesapDefteri_Click");
                 var hesaplar = Ui.Field<RadGridView>(ledger, "radGridViewHesap");
                 Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
                 Select(ledger, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
                 var cari = Ui.Field<RadGridView>(ledger, "radGridViewCari");
-                Ui.Field<RadButton>(ledger, "btnListele").PerformClick();
                 Ui.WaitUntil(() => cari.Rows.Count > 0);
                 foreach (var r in cari.Rows) if (r.Cells["Aciklama"].Value.ToString().Contains("7100001")) ledgerDebit += (decimal)r.Cells["BorcTL"].Value;
                 ledgerBalance = (decimal)cari.Rows.Last().Cells["Bakiye"].Value;
                 CloseTab(ledger);
             });
-            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
-            Assert.Equal(0m, poolBalance);
-            Assert.Equal(600m, poolTaken);
             Assert.Equal(600m, ledgerDebit);
             Assert.True(ledgerBalance >= 600m);
             var plan = Installments(p);
