@@ -244,6 +244,11 @@ namespace Telerik.WinControls.UI
 
         public new bool Remove(RadPageViewPage page)
         {
+            // Mono's TabControl keeps the index of a removed selected last tab and then paints a tab it no
+            // longer has: the selection moves to a neighbour (or to none) first.
+            int i = owner.TabPages.IndexOf(page);
+            if (i >= 0 && owner.SelectedIndex == i)
+                owner.SelectedIndex = owner.TabPages.Count > 1 ? (i > 0 ? i - 1 : 1) : -1;
             owner.Controls.Remove(page);
             return base.Remove(page);
         }
