@@ -194,5 +194,103 @@ namespace Syrotec.Tests
             });
             Assert.Equal(new[] { "Tahsilat Tutarı boş olamaz." }, shown);
         }
+
+        /// <summary>Job 36a: a credit card defined on the Kredi Kartları window is stored and listed.</summary>
+        [Fact]
+        public void CreditCardDefinitionIsSavedAndListed()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            bool listed = false;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmKrediKarti>("btnKrediKarti_Click");
+                Ui.Call(form, "btnYeni_Click");
+                Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = "Şirket Kartı 7";
+                Ui.Field<RadMaskedEditBox>(form, "kart1").Text = "4543";
+                Ui.Field<RadMaskedEditBox>(form, "kart2").Text = "1111";
+                Ui.Field<RadMaskedEditBox>(form, "kart3").Text = "2222";
+                Ui.Field<RadMaskedEditBox>(form, "kart4").Text = "3333";
+                Ui.Field<RadTextBox>(form, "txtKartIsim").Text = "MERKEZ ACENTE";
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.kartlar.Exists(k => k.HesapAdi == "Şirket Kartı 7"));
+                });
+                listed = form.kartlar.Exists(k => k.HesapAdi == "Şirket Kartı 7" && k.KartNo == "4543111122223333");
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Assert.True(listed);
+        }
+
+        /// <summary>Job 36a: a card with no name is refused with the code's own message.</summary>
+        [Fact]
+        public void CreditCardWithoutANameIsRefused()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmKrediKarti>("btnKrediKarti_Click");
+                Ui.Call(form, "btnYeni_Click");
+                shown = Boxes(() => Ui.Call(form, "btnKaydet_Click"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kart Tanımı yapılmamıştır!" }, shown);
+        }
+
+        /// <summary>Job 29: the refund pool lists a policy's refund installment as still to pay.</summary>
+        [Fact]
+        public void RefundPoolListsTheOpenRefundInstallment()
+        {
+            var menu = Session.Main;
+            var p = Policy("7100002", "Iade Deneme", Tuple.Create(DateTime.Today, -300m));
+            decimal balance = -1;
+            Ui.Run(() =>
+            {
+                var pool = OpenTab<Finans.uIadeHavuzu>("btnIadeHavuzu_Click");
+                var iade = typeof(Finans.uIadeHavuzu).GetField("iade", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                Ui.WaitUntil(() => ((List<TahsilatSurregate>)iade.GetValue(pool)).Exists(t => t.PolID == p.PolId));
+                var row = ((List<TahsilatSurregate>)iade.GetValue(pool)).FirstOrDefault(t => t.PolID == p.PolId);
+                balance = row == null ? -1 : row.Bakiye;
+                CloseTab(pool);
+            });
+            Assert.Equal(300m, balance);
+        }
+
+        /// <summary>Job 30: a two-line account entry (cash debit, bank credit) is saved and each ledger sums its side.</summary>
+        [Fact]
+        public void AccountEntryPostsBothAccounts()
+        {
+            int kasa = Account("100.01"), banka = Account("102.01");
+            decimal kasaBefore = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, kasa, false).Bakiye;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmHesapIslem>("btnHesapIslemi_Click");
+                var hesaplar = Ui.Field<RadGridView>(form, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == banka));
+                foreach (var line in new[] { Tuple.Create(kasa, "rdoBorc"), Tuple.Create(banka, "rdoAlacak") })
+                {
+                    Select(form, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == line.Item1);
+                    Ui.Field<RadRadioButton>(form, line.Item2).IsChecked = true;
+                    Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 250m;
+                    Ui.Field<RadTextBox>(form, "txtAciklama").Text = "Bankadan kasaya 7";
+                    Ui.Call(form, "btnEkle_Click");
+                }
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            var kasaDefteri = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, kasa, false);
+            var bankaDefteri = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, banka, false);
+            Assert.Equal(kasaBefore + 250m, kasaDefteri.Bakiye);
+            Assert.Contains(bankaDefteri.cari, c => c.Aciklama == "Bankadan kasaya 7" && c.AlacakTL == 250m);
+        }
     }
 }
