@@ -292,5 +292,67 @@ namespace Syrotec.Tests
             Assert.Equal(kasaBefore + 250m, kasaDefteri.Bakiye);
             Assert.Contains(bankaDefteri.cari, c => c.Aciklama == "Bankadan kasaya 7" && c.AlacakTL == 250m);
         }
+
+        /// <summary>Job 36: the cash book shows the day's entries of the cash account and its balance as the ledger computes it.</summary>
+        [Fact]
+        public void CashBookShowsTheCashAccountsBalance()
+        {
+            var menu = Session.Main;
+            int kasa = Account("100.01");
+            Assert.True(Client().HesapIslemKaydet(U, P, new List<CariHareketlerSurregate> {
+                new CariHareketlerSurregate { HesapID = kasa, Borc = 40m, BorcTL = 40m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Kasa defteri 7", HesapReferans = "kasa-7" },
+                new CariHareketlerSurregate { HesapID = Account("102.01"), Alacak = 40m, AlacakTL = 40m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Kasa defteri 7", HesapReferans = "kasa-7" } }, null) > 0);
+            decimal expected = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, kasa, false).Bakiye;
+            string shownBalance = null;
+            bool rowShown = false;
+            Ui.Run(() =>
+            {
+                var book = OpenTab<Finans.uKasaDefteri>("btnKasaDefteri_Click");
+                var grid = Ui.Field<RadGridView>(book, "radGridViewKasa");
+                Ui.WaitUntil(() => grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Kasa defteri 7"));
+                rowShown = grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Kasa defteri 7");
+                shownBalance = Ui.Field<RadLabel>(book, "lblKasaMevcudu").Text;
+                CloseTab(book);
+            });
+            Assert.True(rowShown);
+            Assert.Equal(string.Format("{0:0.00}", expected), shownBalance);
+        }
+
+        /// <summary>Job 31: a budget split into monthly lines is saved and the budget table shows its lines.</summary>
+        [Fact]
+        public void BudgetEntryIsSplitSavedAndShownInTheBudgetTable()
+        {
+            var menu = Session.Main;
+            int kasa = Account("100.01");
+            List<string> shown = null;
+            int lines = 0;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmButce>("btnButceGirisi_Click");
+                var hesaplar = Ui.Field<RadGridView>(form, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
+                Ui.Call(form, "btnYeni_Click");
+                Ui.Field<RadTextBox>(form, "txtButceAdi").Text = "Kira 7";
+                Select(form, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 900m;
+                Ui.Field<RadSpinEditor>(form, "txtButceVadesi").Value = 3;
+                Ui.Call(form, "btnDagit_Click");
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => Client().ButceListesi(U, P, 0, 2017).Any(b => b.ButceAdi == "Kira 7"));
+                    Ui.WaitUntil(() => false, 1);
+                });
+                form.Close();
+                var table = OpenTab<Finans.uButce>("btnButceEkrani_Click");
+                var pivot = Ui.Field<RadPivotGrid>(table, "radPivotGrid1");
+                Ui.WaitUntil(() => pivot.PivotGridElement.DataSource != null);
+                lines = ((IEnumerable<ButceSurregate>)pivot.PivotGridElement.DataSource).Count(b => b.ButceAdi == "Kira 7");
+                CloseTab(table);
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Assert.Equal(3, lines);
+            Assert.Equal(900m, Client().ButceListesi(U, P, kasa, 2017).Where(b => b.ButceAdi == "Kira 7").Sum(b => b.ButceTutar));
+        }
     }
 }
