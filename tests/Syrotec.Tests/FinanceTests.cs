@@ -354,5 +354,48 @@ namespace Syrotec.Tests
             Assert.Equal(3, lines);
             Assert.Equal(900m, Client().ButceListesi(U, P, kasa, 2017).Where(b => b.ButceAdi == "Kira 7").Sum(b => b.ButceTutar));
         }
+
+        /// <summary>Job 32: the finance overview lists the day's entries of the chart's accounts.</summary>
+        [Fact]
+        public void FinanceOverviewListsTheDaysEntries()
+        {
+            var menu = Session.Main;
+            Assert.True(Client().HesapIslemKaydet(U, P, new List<CariHareketlerSurregate> {
+                new CariHareketlerSurregate { HesapID = Account("102.01"), Borc = 75m, BorcTL = 75m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Finans ekranı 7", HesapReferans = "finans-7" },
+                new CariHareketlerSurregate { HesapID = Account("100.01"), Alacak = 75m, AlacakTL = 75m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Finans ekranı 7", HesapReferans = "finans-7" } }, null) > 0);
+            int rows = 0;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Finans.uFinansEkrani>("btnFinansEkrani_Click");
+                var grid = Ui.Field<RadGridView>(screen, "gridGrid1");
+                Ui.WaitUntil(() => grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Finans ekranı 7"));
+                rows = grid.Rows.Count(r => (string)r.Cells["Aciklama"].Value == "Finans ekranı 7");
+                CloseTab(screen);
+            });
+            Assert.Equal(2, rows);
+        }
+
+        /// <summary>Job 34: installments ticked in the collection pool and closed there show no balance after the reload.</summary>
+        [Fact]
+        public void ClosingAnInstallmentInTheCollectionPoolLeavesNoBalance()
+        {
+            var menu = Session.Main;
+            var p = Policy("7100003", "Havuz Deneme", Tuple.Create(DateTime.Today, 450m));
+            decimal before = -1, after = -1;
+            Ui.Run(() =>
+            {
+                var pool = OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
+                Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
+                var row = pool.tahsilat.First(t => t.PolID == p.PolId);
+                before = row.Bakiye;
+                row.secim = true;
+                Ui.Call(pool, "btnTaksitKapat_Click");
+                Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId && t.Bakiye == 0));
+                after = pool.tahsilat.First(t => t.PolID == p.PolId).Bakiye;
+                CloseTab(pool);
+            });
+            Assert.Equal(450m, before);
+            Assert.Equal(0m, after);
+        }
     }
 }
