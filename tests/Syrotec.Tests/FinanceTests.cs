@@ -397,5 +397,64 @@ namespace Syrotec.Tests
             Assert.Equal(450m, before);
             Assert.Equal(0m, after);
         }
+
+        /// <summary>Job 27: refunding a policy's refund installment to the customer from the cash account closes it.</summary>
+        [Fact]
+        public void RefundPaysTheRefundInstallmentFromTheCashAccount()
+        {
+            int kasa = Account("100.01");
+            var p = Policy("7100004", "Geri Odeme Deneme", Tuple.Create(DateTime.Today, -200m));
+            Finans.frmIade form = null;
+            int rows = 0;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                form = OpenWindow<Finans.frmIade>("btnIadeIslemi_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpTahsilat");
+                Ui.WaitUntil(() => drp.Items.Count > 1);
+                form.radTextBox1.Text = "Geri Odeme Deneme";
+                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var musteriler = Ui.Field<RadGridView>(form, "radGridViewOdeme");
+                Ui.WaitUntil(() => musteriler.Rows.Count > 0);
+                Select(form, "radGridViewOdeme", "radGridViewTahsilat_SelectionChanged", r => (int)r.Cells["MusID"].Value == p.MusID);
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 1);
+                rows = taksitler.Rows.Count;
+            });
+            Assert.Equal(1, rows);
+            Ui.Run(() =>
+            {
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 200m;
+                Ui.Call(form, "btnDagit_Click");
+                Ui.Field<RadDropDownList>(form, "drpTahsilat").SelectedValue = kasa;
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            var refund = Client().IadeListesi(U, P, DateTime.Today, DateTime.Today, new PoliceFiltreSurregate()).Single(t => t.PolID == p.PolId);
+            Assert.Equal(0m, refund.Bakiye);
+            Assert.Contains(Client().HesapDetayi(U, P, Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, kasa, false).cari.Last(c => c.PolID == p.PolId).HesapReferans), c => c.MusID == p.MusID && c.BorcTL == 200m);
+        }
+
+        /// <summary>Job 28: an insurer with no account in the chart cannot be paid: the code's own message.</summary>
+        [Fact]
+        public void InsurerWithoutAnAccountCannotBePaid()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmSirketOdeme>("btnSirketOdemeIslemi_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpSirket");
+                Ui.WaitUntil(() => drp.Items.Count > 0);
+                shown = Boxes(() => Ui.Call(form, "btnKaydet_Click"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "Şirket hesabı tanımlanmamıştır" }, shown);
+        }
     }
 }
