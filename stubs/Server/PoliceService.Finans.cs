@@ -279,6 +279,29 @@ namespace Syrotec.Server
                 }).ToList();
         }
 
+        /// <summary>
+        /// Reconciliation with one insurer (filter SirketKodu and AcenteNo) for tarih..tarih2: its policies issued in the
+        /// range, the installments still owed to it that fall due in the range, the entries of its chart account
+        /// (HesapID) in the range and what that account carried over from before.
+        /// </summary>
+        public MutabakatSurregate SirketMutabakat(string kullaniciAdi, string sifre, DateTime tarih, DateTime tarih2, int HesapID, PoliceFiltreSurregate filtre)
+        {
+            Func<PoliceSurrogate, bool> sirketin = p => filtre == null || ((string.IsNullOrEmpty(filtre.SirketKodu) || p.SirketKodu == filtre.SirketKodu)
+                && (string.IsNullOrEmpty(filtre.AcenteNo) || p.AcenteNo == filtre.AcenteNo));
+            var policeler = Store.Get<PoliceSurrogate>("PoliceSurrogate").Where(p => sirketin(p) && p.TanzimTarihi.Date >= tarih.Date && p.TanzimTarihi.Date <= tarih2.Date)
+                .OrderBy(p => p.TanzimTarihi).ToList();
+            var taksit = PlanSatirlari(true, null).Where(x => sirketin(x.Item2) && x.Item1.Tarih.Date >= tarih.Date && x.Item1.Tarih.Date <= tarih2.Date && x.Item1.Tutar != x.Item1.OdenenTutar)
+                .Select(x => TahsilatSatiri(x.Item1, x.Item2, false)).OrderBy(x => x.Tarih).ToList();
+            var hesap = HesapID > 0 ? Cari.Where(c => c.HesapID == HesapID && c.MusID == 0) : new List<CariHareketlerSurregate>();
+            return new MutabakatSurregate
+            {
+                AcenteAdi = filtre == null ? "" : filtre.AcenteNo, Tarih = tarih.ToShortDateString() + " - " + tarih2.ToShortDateString(),
+                police = policeler, uretim = policeler, taksit = taksit,
+                cari = hesap.Where(c => c.IslemTarihi.Date >= tarih.Date && c.IslemTarihi.Date <= tarih2.Date).OrderBy(c => c.IslemTarihi).ThenBy(c => c.CariID).ToList(),
+                Devir = hesap.Where(c => c.IslemTarihi.Date < tarih.Date).Sum(c => c.BorcTL - c.AlacakTL),
+            };
+        }
+
         /// <summary>The insurers, each with the chart account it is paid through.</summary>
         public List<PoliceSirketlerSurragate> PoliceSirketListesi2(string kullaniciAdi, string sifre)
         {
