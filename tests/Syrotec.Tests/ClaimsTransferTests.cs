@@ -54,21 +54,17 @@ namespace Syrotec.Tests
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
 
-            var hosts = (List<ServiceHost>)typeof(ServerFixture).GetField("hosts", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Session.Server);
-            var police = hosts.Select(h => h.SingletonInstance).OfType<Syrotec.Server.PoliceService>().First();
-            var store = (Syrotec.Server.Store)typeof(Syrotec.Server.ServiceBase).GetField("Store", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(police);
-            var sirketler = store.Get<PoliceSirketlerSurragate>("sirket");
-            foreach (var s in new[]
-            {
-                new PoliceSirketlerSurragate { SirketSifre = Allianz, SirketKodu = "045", SirketAdi = "Allianz Sigorta", AcenteKodu = "45045", isAktif = true, IP = "127.0.0.1:8080",
-                                               Kullanici = "acente45", Sifre = "portal45", WebServiceKullaniciAdi = "ws45", WebServiceSifre = "wsportal45" },
-                new PoliceSirketlerSurragate { SirketSifre = AllianzSifresiz, SirketKodu = "045", SirketAdi = "Allianz Sigorta (2)", AcenteKodu = "45046", isAktif = true, IP = "127.0.0.1:8080",
-                                               Kullanici = "acente46", Sifre = "" },
-                new PoliceSirketlerSurragate { SirketSifre = Doga, SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteKodu = "10410", isAktif = true, IP = "127.0.0.1:8080",
-                                               Kullanici = "acente104", Sifre = "portal104" },
-            })
-                sirketler.Put(s, q => q.SirketSifre == s.SirketSifre);
             var main = Session.Main;
+            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            teklif.SirketSifreKaydet(K, S, new List<Syrotec.ServiceTeklif.SirketlerSurragate>
+            {
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = Allianz, SirketKodu = "045", SirketAdi = "Allianz Sigorta", AcenteKodu = "45045", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente45", Sifre = "portal45", WebServiceKullaniciAdi = "ws45", WebServiceSifre = "wsportal45" },
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = AllianzSifresiz, SirketKodu = "045", SirketAdi = "Allianz Sigorta (2)", AcenteKodu = "45046", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente46", Sifre = "" },
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = Doga, SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteKodu = "10410", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente104", Sifre = "portal104" },
+            });
             Ui.Run(() =>
             {
                 main.SirketListesi();
