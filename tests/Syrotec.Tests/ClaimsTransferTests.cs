@@ -25,7 +25,10 @@ namespace Syrotec.Tests
     {
         private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 2;
         private static readonly DateTime Mart = new DateTime(2025, 3, 1), MartSonu = new DateTime(2025, 3, 31), NisanSonu = new DateTime(2025, 4, 30);
-        private static bool hazir, hasarlarIndi;
+        private static bool hazir;
+        private static List<string> hasarLoglari, tahsilatLoglari;
+        private static List<HasarSurregate> indirilenHasarlar;
+        private static List<TahsilatHavuzuSurregate> indirilenTahsilatlar;
 
         private static string Veri(params string[] yol)
         {
@@ -104,9 +107,13 @@ namespace Syrotec.Tests
             return Ui.Field<RadProgressBar>(ekran, "radProgressBar1").Text;
         }
 
-        /// <summary>The claims of Allianz and Doğa, downloaded through the claims transfer screen once a run.</summary>
+        /// <summary>
+        /// The claims of Allianz and Doğa, downloaded through the claims transfer screen once a run; answers the
+        /// screen's texts (the stored claims as they were then are kept in indirilenHasarlar).
+        /// </summary>
         private static List<string> HasarlariIndir()
         {
+            if (hasarLoglari != null) return hasarLoglari;
             var loglar = new List<string>();
             Ui.Run(() =>
             {
@@ -115,8 +122,8 @@ namespace Syrotec.Tests
                 loglar.Add(Indir(ekran, Doga, Mart, NisanSonu));
                 Kapat(ekran);
             });
-            hasarlarIndi = true;
-            return loglar;
+            indirilenHasarlar = Hasarlar();
+            return hasarLoglari = loglar;
         }
 
         private static List<HasarSurregate> Hasarlar()
@@ -163,7 +170,7 @@ namespace Syrotec.Tests
         {
             Hazirla();
             var loglar = HasarlariIndir();
-            var hasarlar = Hasarlar();
+            var hasarlar = indirilenHasarlar;
             Assert.Contains("2 hasar kaydedildi", loglar[0]);
             Assert.Contains("1 hasar kaydedildi", loglar[1]);
             Assert.Equal(Allianz, hasarlar.Single(h => h.DosyaNo == "AZH-5502").SirketID);
@@ -186,11 +193,11 @@ namespace Syrotec.Tests
             Assert.Equal("0", adet);
         }
 
-        [Fact(Skip = "not passing yet: opening the claims pool tab blocks the test's UI thread (an error in one of its load handlers, to look into)")]
+        [Fact]
         public void ClaimsPoolListsOpensSavesAndDeletesClaims()
         {
             Hazirla();
-            if (!hasarlarIndi) HasarlariIndir();
+            HasarlariIndir();
             uHasarHavuzu havuz = null;
             string adet = null, toplam = null;
             int id = Hasarlar().Single(h => h.DosyaNo == "AZH-5501").HasarID;
@@ -257,13 +264,14 @@ namespace Syrotec.Tests
             Assert.Contains(eu, p => p.PoliceNo == "EU-800301");
         }
 
-        [Fact]
-        public void CollectionsDownloadedFromTwoInsurersLandInTheCollectionTransferPool()
+        /// <summary>
+        /// The collections of Allianz and Doğa, downloaded through the collection transfer screen once a run;
+        /// answers the screen's texts (the open pool entries as they were then are kept in indirilenTahsilatlar).
+        /// </summary>
+        private static List<string> TahsilatlariIndir()
         {
-            Hazirla();
+            if (tahsilatLoglari != null) return tahsilatLoglari;
             var loglar = new List<string>();
-            uTahsilatTransferHavuzu havuz = null;
-            List<TahsilatHavuzuSurregate> liste = null;
             Ui.Run(() =>
             {
                 var ekran = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
@@ -271,17 +279,27 @@ namespace Syrotec.Tests
                 loglar.Add(Indir(ekran, Doga, Mart, MartSonu));
                 Kapat(ekran);
             });
-            var acik = Servis().TahsilatHavuzuListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate { Durum = 0 });
+            indirilenTahsilatlar = Servis().TahsilatHavuzuListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate { Durum = 0 });
+            return tahsilatLoglari = loglar;
+        }
+
+        [Fact]
+        public void CollectionsDownloadedFromTwoInsurersLandInTheCollectionTransferPool()
+        {
+            Hazirla();
+            var loglar = TahsilatlariIndir();
+            var acik = indirilenTahsilatlar;
             Assert.Contains("2 tahsilat transfer havuzuna kaydedildi", loglar[0]);
             Assert.Contains("1 tahsilat transfer havuzuna kaydedildi", loglar[1]);
             Assert.Equal(new[] { "AZ-8800101", "AZ-8800777", "DG-1200450" }, acik.Select(t => t.PoliceNo).OrderBy(t => t));
             Assert.Equal(7430m, acik.Sum(t => t.Tutar));
         }
 
-        [Fact(Skip = "not passing yet on this branch: the pool's list button gets a server fault from the synchronous HesapKartiListesi (finance helper's operation); to run after the merge")]
+        [Fact]
         public void CollectionTransferPoolConfirmsClosesAndDeletes()
         {
             Hazirla();
+            TahsilatlariIndir();
             uTahsilatTransferHavuzu havuz = null;
             List<TahsilatHavuzuSurregate> liste = null;
             Ui.Run(() =>
@@ -290,22 +308,24 @@ namespace Syrotec.Tests
                 Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = Mart;
                 Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = MartSonu;
                 Ui.Call(havuz, "btnListele_Click");
-                Assert.True(Ui.WaitUntil(() => (liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "DG-1200450")));
+                Assert.True(Ui.WaitUntil(() => (liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")) != null && liste.Any(t => t.PoliceNo == "DG-1200450")));
                 Assert.Equal("3", Ui.Field<RadLabel>(havuz, "lblPoliceAdedi").Text);
 
                 // confirm a collection whose policy is not saved: it stays open with the reason
                 var grid = Ui.Field<RadGridView>(havuz, "radGridViewTahsilat");
-                Func<string, GridViewRowInfo> satir = no => grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
-                satir("AZ-8800777").Cells["secim"].Value = true;
+                // the check box column is named column3 in the designer: found by its field
+                string secim = grid.Columns.First(c => c.FieldName == "secim").Name;
+                Func<string, GridViewCellInfo> satir = no => grid.Rows.First(r => ((TahsilatHavuzuSurregate)r.DataBoundItem).PoliceNo == no).Cells[secim];
+                satir("AZ-8800777").Value = true;
                 Ui.Call(havuz, "btnOnayla_Click");
                 Assert.True(Ui.WaitUntil(() => Ui.Field<RadButton>(havuz, "yukleniyor").Visible == false));
-                satir("AZ-8800777").Cells["secim"].Value = false;
+                satir("AZ-8800777").Value = false;
 
-                satir("DG-1200450").Cells["secim"].Value = true;
+                satir("DG-1200450").Value = true;
                 Ui.Call(havuz, "btnSil_Click");
                 Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "DG-1200450")));
 
-                satir("AZ-8800101").Cells["secim"].Value = true;
+                satir("AZ-8800101").Value = true;
                 Ui.Call(havuz, "btnIslemiKapat_Click");
                 Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "AZ-8800101")));
                 Kapat(havuz);

@@ -536,7 +536,11 @@ namespace Telerik.WinControls.UI
                     return;
                 }
                 ownDisplayMember = value ?? "";
-                FillOwnItems();
+                if (ownDataSource != null)
+                {
+                    // a member named with no data source leaves the items added by hand
+                    FillOwnItems();
+                }
             }
         }
 
@@ -551,7 +555,11 @@ namespace Telerik.WinControls.UI
                     return;
                 }
                 ownValueMember = value ?? "";
-                FillOwnItems();
+                if (ownDataSource != null)
+                {
+                    // a member named with no data source leaves the items added by hand
+                    FillOwnItems();
+                }
             }
         }
 
