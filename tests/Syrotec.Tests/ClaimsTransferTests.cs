@@ -241,7 +241,7 @@ namespace Syrotec.Tests
             Assert.Equal(8500m + 17250m, decimal.Parse(toplam));
         }
 
-        [Fact(Skip = "not passing yet: the policy transfer screen's Allianz run never reports back under Mono here (its worker sets the progress bar from its own thread), to look into")]
+        [Fact]
         public void PoliciesDownloadedFromTwoInsurersLandInTheTransferPool()
         {
             Hazirla();

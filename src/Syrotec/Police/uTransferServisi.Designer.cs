@@ -292,6 +292,8 @@ namespace Syrotec.Police
             this.btnKontrol.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.btnKontrol);
             this.drpA.Name = "drpA";
+            // the Excel columns the policy and endorsement numbers are read from (item index + 1 = column)
+            for (char sutun = 'A'; sutun <= 'Z'; sutun++) { this.drpA.Items.Add(new RadListDataItem(sutun.ToString())); this.drpB.Items.Add(new RadListDataItem(sutun.ToString())); }
             this.drpA.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpA);
             this.label6.Name = "label6";
@@ -341,6 +343,7 @@ namespace Syrotec.Police
             duzen.Controls.Add(this.label1);
             this.radPanel5.Name = "radPanel5";
             this.drpDoviz.Name = "drpDoviz";
+            foreach (string doviz in new[] { "TL", "USD", "EUR", "GBR" }) this.drpDoviz.Items.Add(new RadListDataItem(doviz));
             this.drpDoviz.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.drpDoviz);
             this.eDialog.Name = "eDialog";
