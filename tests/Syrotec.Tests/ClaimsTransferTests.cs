@@ -85,11 +85,9 @@ namespace Syrotec.Tests
         private static void Kapat(UserControl ekran)
         {
             var sayfalar = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
-            // closing the tab through the program's PageRemoved handler hangs under Mono once a transfer worker
-            // thread has written to the screen's controls (see the report); the tabs stay open for now
-            if (ekran is uHasarTransferServisi || ekran is uTahsilatTransferServisi || ekran is uTransferServisi) return;
             foreach (var sayfa in sayfalar.Cast<RadPageViewPage>().Where(p => p.Controls.Contains(ekran)).ToList())
                 sayfalar.Remove(sayfa);
+            Assert.True(ekran.IsDisposed && !tanimlama.aktifFormlar.Contains(ekran));
         }
 
         /// <summary>Runs one insurer's download on a transfer screen and answers the screen's progress text.</summary>
