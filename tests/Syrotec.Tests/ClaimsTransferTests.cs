@@ -333,7 +333,7 @@ namespace Syrotec.Tests
             Assert.Contains(kapali, t => t.PoliceNo == "AZ-8800101" && t.Tutar == 1250m);
         }
 
-        [Fact(Skip = "not passing yet: the modal service definition window's run blocks the test's UI thread here, to look into")]
+        [Fact]
         public void AutomaticTransferServiceDefinedAndRunWritesItsLog()
         {
             Hazirla();
