@@ -282,6 +282,27 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void ExportedPoolFileIsReadIntoTheTransferPool()
+        {
+            Hazirla();
+            string okunan = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uDisVeriTransferServisi>("btnDisVeriTransferi_Click");
+                Assert.Equal("Havuz", Ui.Field<RadDropDownList>(ekran, "txt_sirketSecim").Text);
+                Ui.Field<RadBrowseEditor>(ekran, "btn_dosya").Value = Veri("files", "dis-veri-havuz.csv");
+                var kaydet = Ui.Field<RadButton>(ekran, "btn_Kaydet");
+                Assert.True(Ui.WaitUntil(() => kaydet.Enabled && !Ui.Field<RadProgressBar>(ekran, "prb_Status").Visible));
+                okunan = Ui.Field<RadLabel>(ekran, "lbl_Okunan").Text;
+                Assert.Equal(2, Ui.Field<RadGridView>(ekran, "rg_Listing").Rows.Count);
+                Kapat(ekran);
+            });
+            var havuz = Servis().HavuzKontrol(K, S, Mart, MartSonu, "104", "10410");
+            Assert.Equal("2", okunan);
+            Assert.Equal(new[] { "DV-300501/0", "DV-300502/1" }, havuz.Where(p => p.PoliceNo.StartsWith("DV-")).Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
+        }
+
+        [Fact]
         public void CollectionsDownloadedFromTwoInsurersLandInTheCollectionTransferPool()
         {
             Hazirla();

@@ -127,8 +127,20 @@ namespace Telerik.WinControls.UI
         public SortDescriptorCollection SortDescriptors { get { return masterTemplate.SortDescriptors; } }
         public GroupDescriptorCollection GroupDescriptors { get { return masterTemplate.GroupDescriptors; } }
 
+        /// <summary>
+        /// The bound source. The program binds from its worker threads with cross-thread checks off; the
+        /// WinForms grid this is built on is rebuilt here on its own thread, not while it paints.
+        /// </summary>
         [DefaultValue(null)]
-        public object DataSource { get { return masterTemplate.DataSource; } set { masterTemplate.DataSource = value; } }
+        public object DataSource
+        {
+            get { return masterTemplate.DataSource; }
+            set
+            {
+                if (IsHandleCreated && InvokeRequired) Invoke((MethodInvoker)(() => masterTemplate.DataSource = value));
+                else masterTemplate.DataSource = value;
+            }
+        }
         public string DataMember { get { return masterTemplate.DataMember; } set { masterTemplate.DataMember = value; } }
 
         public bool EnableFiltering { get { return masterTemplate.EnableFiltering; } set { masterTemplate.EnableFiltering = value; } }
