@@ -292,9 +292,9 @@ namespace Syrotec.Tests
                 Assert.Equal("Havuz", Ui.Field<RadDropDownList>(ekran, "txt_sirketSecim").Text);
                 Ui.Field<RadBrowseEditor>(ekran, "btn_dosya").Value = Veri("files", "dis-veri-havuz.csv");
                 var kaydet = Ui.Field<RadButton>(ekran, "btn_Kaydet");
-                Assert.True(Ui.WaitUntil(() => kaydet.Enabled && !Ui.Field<RadProgressBar>(ekran, "prb_Status").Visible));
+                var liste = Ui.Field<RadGridView>(ekran, "rg_Listing");
+                Assert.True(Ui.WaitUntil(() => kaydet.Enabled && !Ui.Field<RadProgressBar>(ekran, "prb_Status").Visible && liste.Rows.Count == 2));
                 okunan = Ui.Field<RadLabel>(ekran, "lbl_Okunan").Text;
-                Assert.Equal(2, Ui.Field<RadGridView>(ekran, "rg_Listing").Rows.Count);
                 Kapat(ekran);
             });
             var havuz = Servis().HavuzKontrol(K, S, Mart, MartSonu, "104", "10410");

@@ -137,7 +137,7 @@ namespace Telerik.WinControls.UI
             get { return masterTemplate.DataSource; }
             set
             {
-                if (IsHandleCreated && InvokeRequired) Invoke((MethodInvoker)(() => masterTemplate.DataSource = value));
+                if (IsHandleCreated && InvokeRequired) BeginInvoke((MethodInvoker)(() => masterTemplate.DataSource = value));
                 else masterTemplate.DataSource = value;
             }
         }
