@@ -101,5 +101,58 @@ namespace Syrotec.Tests
             Assert.Contains("Kayıt Başarılı", shown);
             Assert.NotNull(stored);
         }
+    
+
+        /// <summary>Saves a policy through the form (cancelling the pool prompt) and closes the form.</summary>
+        private static void SavePolicy(string no, string tc)
+        {
+            var form = OpenPolicyForm();
+            Ui.Run(() =>
+            {
+                FillPolicy(form, no, tc);
+                Boxes(() =>
+                {
+                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => Ui.Field<PoliceSurrogate>(form, "police").PolId > 0);
+                    Ui.WaitUntil(() => false, 1);
+                });
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void PolicyNumberLeftEmptyGivesTheFormsOwnMessage()
+        {
+            var form = OpenPolicyForm();
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                FillPolicy(form, "", "12345678901");
+                shown = Boxes(() => { Ui.Field<RadButton>(form, "btnKaydet").PerformClick(); Ui.WaitUntil(() => false, 1); });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
+        }
+
+        [Fact(Skip = "the pool's grid keeps the UI thread busy in the grid stand-in's cell formatting (GridViewDataColumn.FormatValue from View_CellValueNeeded) once rows are bound; the list answer itself is checked in NewPolicyIsSavedWithItsInstallmentAndCustomer")]
+        public void PolicyPoolFindsASavedPolicyByItsNumber()
+        {
+            string no = "P15-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "23456789012");
+            SavePolicy(no + "X", "23456789013");
+            var menu = Session.Main;
+            List<PoliceSurrogate> rows = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(menu, "btnPoliceHavuzu_Click");
+                var pool = tanimlama.aktifFormlar.OfType<Police.uPoliceServisi>().First();
+                pool.radTextBox1.Text = no + "X";
+                pool.havuzDoldur();
+                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(pool, "police"); return rows != null && rows.Count > 0; });
+            });
+            Assert.Single(rows);
+            Assert.Equal(no + "X", rows[0].PoliceNo);
+            Assert.Equal(1200m, rows[0].Taksit.Sum(t => t.Tutar));
+        }
     }
 }
