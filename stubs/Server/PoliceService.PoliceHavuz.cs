@@ -1,0 +1,204 @@
+// Stand-in for the maker's web services: PoliceService.svc, the staging (transfer) pool, renewals,
+// prospects, sales targets and attachments, on the tables of PoliceService.Police.cs plus
+// "PotansiyelSurrogate" (prospects, class PoliceSurrogate) and "HedefSurregate" (sales targets).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using TransferLibrary.ServicePolice;
+
+namespace Syrotec.Server
+{
+    public partial class PoliceService
+    {
+        internal Table<PoliceSurrogate> Potansiyeller { get { return Store.Get<PoliceSurrogate>("PotansiyelSurrogate"); } }
+        internal Table<HedefSurregate> Hedefler { get { return Store.Get<HedefSurregate>("HedefSurregate"); } }
+
+        private bool KayitliMi(PoliceSurrogate h)
+        {
+            return Policeler.First(q => q.SirketKodu == h.SirketKodu && q.PoliceNo == h.PoliceNo
+                && (q.YenilemeNo ?? "") == (h.YenilemeNo ?? "") && (q.ZeyilNo ?? "") == (h.ZeyilNo ?? "")) != null;
+        }
+
+        /// <summary>The staged records matching the filter.</summary>
+        public List<PoliceSurrogate> PoliceHavuzListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
+        {
+            return Havuz.Where(p => Filtre(p, filtre)).OrderByDescending(p => p.TanzimTarihi).ToList();
+        }
+
+        public bool HavuzSil(string kullaniciAdi, string sifre, List<PoliceSurrogate> policeListesi)
+        {
+            var ids = (policeListesi ?? new List<PoliceSurrogate>()).Select(p => p.PolId).ToList();
+            return Havuz.Remove(p => ids.Contains(p.PolId)) > 0;
+        }
+
+        public bool HavuzPoliceGuncelle(string kullaniciAdi, string sifre, List<PoliceSurrogate> policeListesi)
+        {
+            foreach (var p in policeListesi ?? new List<PoliceSurrogate>())
+                if (Havuz.First(q => q.PolId == p.PolId) != null) Havuz.Put(p, q => q.PolId == p.PolId);
+            return true;
+        }
+
+        /// <summary>Stages imported records (Excel import); each comes back with its pool number, or HataLog when already a policy.</summary>
+        public List<PoliceSurrogate> HavuzEkleSP(string kullaniciAdi, string sifre, List<PoliceSurrogate> havuz)
+        {
+            foreach (var h in havuz ?? new List<PoliceSurrogate>())
+            {
+                Tamamla(h);
+                if (KayitliMi(h)) { h.HataLog = "Bu poliçe daha önce kaydedilmiştir!"; continue; }
+                h.PolId = 0; h.isPolice = false; h.HataLog = "";
+                Havuz.Add(h, q => q.PolId, (q, id) => q.PolId = id);
+            }
+            return havuz;
+        }
+
+        /// <summary>Commits staged records as policies (with their plans); a committed record leaves the pool. Each comes back with HataLog set when refused.</summary>
+        public List<PoliceSurrogate> PoliceEkleSP(string kullaniciAdi, string sifre, List<PoliceSurrogate> police, bool durum)
+        {
+            var sonuc = new List<PoliceSurrogate>();
+            foreach (var h in police ?? new List<PoliceSurrogate>())
+            {
+                int havuzId = h.PolId;
+                var p = Kopya(h);
+                p.PolId = 0;
+                var kayit = PoliceYaz(p);
+                if (string.IsNullOrEmpty(kayit.HataLog) && havuzId > 0) Havuz.Remove(q => q.PolId == havuzId);
+                sonuc.Add(kayit);
+            }
+            return sonuc;
+        }
+
+        /// <summary>The policy check: the given records that are not stored as policies.</summary>
+        public List<PoliceSurrogate> HavuzPoliceKontrol(string kullaniciAdi, string sifre, List<PoliceSurrogate> havuz)
+        {
+            return (havuz ?? new List<PoliceSurrogate>()).Where(h => !KayitliMi(h)).ToList();
+        }
+
+        /// <summary>Renewals: stored policies ending in the filter's range (Tarih1-Tarih2 on the end date), by the other filters.</summary>
+        public List<PoliceSurrogate> YenilemeListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
+        {
+            var f = Kopya(filtre ?? new PoliceFiltreSurregate());
+            DateTime t1 = f.Tarih1, t2 = f.Tarih2;
+            f.Tarih1 = DateTime.MinValue; f.Tarih2 = DateTime.MinValue; f.PoliceTipi = -1;
+            return Policeler.Where(p => Filtre(p, f) && p.BrutPrim >= 0
+                    && (t2 < t1 || t2 == DateTime.MinValue || (p.BitisTarihi.Date >= t1.Date && p.BitisTarihi.Date <= t2.Date)))
+                .OrderBy(p => p.BitisTarihi).ToList();
+        }
+
+        /// <summary>Sets the renewal status of the given policies.</summary>
+        public bool YenilemePoliceGuncelle(string kullaniciAdi, string sifre, List<int> polIDs, int id)
+        {
+            foreach (int polId in polIDs ?? new List<int>())
+            {
+                var p = Policeler.First(q => q.PolId == polId);
+                if (p == null) continue;
+                p = Kopya(p); p.Durum = id;
+                Policeler.Put(p, q => q.PolId == polId);
+            }
+            return true;
+        }
+
+        /// <summary>Closes a renewal: the policy gets the status "Yenilendi" (2) when durum is set, else "Yenilenmedi" (3).</summary>
+        public bool YenilemeKapama(string kullaniciAdi, string sifre, PoliceSurrogate police, bool durum)
+        {
+            return YenilemePoliceGuncelle(kullaniciAdi, sifre, new List<int> { police.PolId }, durum ? 2 : 3);
+        }
+
+        public List<PoliceSurrogate> PotansiyelListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
+        {
+            return Potansiyeller.Where(p => Filtre(p, filtre)).OrderByDescending(p => p.TanzimTarihi).ToList();
+        }
+
+        public bool PotansiyelPoliceKaydet(string kullaniciAdi, string sifre, PoliceSurrogate police)
+        {
+            Tamamla(police);
+            if (police.PolId > 0 && Potansiyeller.First(q => q.PolId == police.PolId) != null)
+                Potansiyeller.Put(police, q => q.PolId == police.PolId);
+            else
+                Potansiyeller.Add(police, q => q.PolId, (q, id) => q.PolId = id);
+            return true;
+        }
+
+        public List<HedefSurregate> HedefListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
+        {
+            return Hedefler.Where(h => filtre == null || filtre.Yil == 0 || h.Yil == filtre.Yil).OrderBy(h => h.Yil).ThenBy(h => h.Ay).ToList();
+        }
+
+        /// <summary>Adds a target, or replaces the one for the same representative, period, insurer and branch.</summary>
+        public bool HedefEkle(string kullaniciAdi, string sifre, HedefSurregate hedef)
+        {
+            Hedefler.Put(hedef, h => h.TemsilciID == hedef.TemsilciID && h.Yil == hedef.Yil && h.Ay == hedef.Ay && h.SirketKodu == hedef.SirketKodu && h.BransNo == hedef.BransNo);
+            return true;
+        }
+
+        public bool HedefSil(string kullaniciAdi, string sifre, List<HedefSurregate> hedefListesi)
+        {
+            int n = 0;
+            foreach (var x in hedefListesi ?? new List<HedefSurregate>())
+                n += Hedefler.Remove(h => h.TemsilciID == x.TemsilciID && h.Yil == x.Yil && h.Ay == x.Ay && h.SirketKodu == x.SirketKodu && h.BransNo == x.BransNo);
+            return n > 0;
+        }
+
+        /// <summary>The file of an attachment.</summary>
+        public byte[] EklerAl(string kullaniciAdi, string sifre, int EkId)
+        {
+            var e = Ekler.First(x => x.EkId == EkId);
+            return e == null ? null : e.Dosya;
+        }
+
+        /// <summary>The policy's document: the file of its first attachment.</summary>
+        public byte[] PoliceEkAl(string kullaniciAdi, string sifre, int PoliceID)
+        {
+            var e = Ekler.Where(x => x.PoliceID == PoliceID && x.Dosya != null).OrderBy(x => x.EkId).FirstOrDefault();
+            return e == null ? null : e.Dosya;
+        }
+
+        private List<PoliceEklerSurregate> EkListesi(int polId)
+        {
+            return Ekler.Where(e => e.PoliceID == polId).Select(e => { var k = Kopya(e); k.Dosya = null; return k; }).ToList();
+        }
+
+        /// <summary>Attaches one file; returns the policy's attachments.</summary>
+        public List<PoliceEklerSurregate> EklerTekEkle(string kullaniciAdi, string sifre, PoliceEklerSurregate eska)
+        {
+            Ekler.Add(eska, x => x.EkId, (x, id) => x.EkId = id);
+            return EkListesi(eska.PoliceID);
+        }
+
+        /// <summary>Deletes an attachment; returns the remaining attachments of its policy.</summary>
+        public List<PoliceEklerSurregate> EklerSil(string kullaniciAdi, string sifre, int EkId)
+        {
+            var e = Ekler.First(x => x.EkId == EkId);
+            if (e == null) return new List<PoliceEklerSurregate>();
+            Ekler.Remove(x => x.EkId == EkId);
+            return EkListesi(e.PoliceID);
+        }
+
+        /// <summary>Attaches files (PDF screen); a file with no policy number is matched by policy number and insurer.</summary>
+        public bool EklerEkle(string kullaniciAdi, string sifre, List<PoliceEklerSurregate> pdf)
+        {
+            foreach (var e in pdf ?? new List<PoliceEklerSurregate>())
+            {
+                if (e.PoliceID == 0)
+                {
+                    var p = Policeler.First(q => q.PoliceNo == e.PoliceNo && (string.IsNullOrEmpty(e.SirketKodu) || q.SirketKodu == e.SirketKodu));
+                    if (p != null) { e.PoliceID = p.PolId; e.MusID = p.MusID; }
+                }
+                Ekler.Add(e, x => x.EkId, (x, id) => x.EkId = id);
+            }
+            return true;
+        }
+
+        /// <summary>A policy by number (deger) and insurer code (deger2).</summary>
+        public PoliceSurrogate PoliceBul(string kullaniciAdi, string sifre, string deger, string deger2)
+        {
+            var p = Policeler.Where(q => q.PoliceNo == deger && (string.IsNullOrEmpty(deger2) || q.SirketKodu == deger2)).OrderByDescending(q => q.PolId).FirstOrDefault();
+            return p == null ? new PoliceSurrogate() : PoliceOku(p.PolId);
+        }
+
+        public PoliceSurrogate PoliceBul2(string kullaniciAdi, string sifre, string PoliceNo, string ZeyilNo, string SirketKodu)
+        {
+            var p = Policeler.First(q => q.PoliceNo == PoliceNo && (q.ZeyilNo ?? "0") == (string.IsNullOrEmpty(ZeyilNo) ? "0" : ZeyilNo) && q.SirketKodu == SirketKodu);
+            return p == null ? new PoliceSurrogate() : PoliceOku(p.PolId);
+        }
+    }
+}
