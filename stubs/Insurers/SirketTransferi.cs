@@ -139,7 +139,7 @@ namespace TransferLibrary
                 log = SirketAdi + ": " + sonuc.Count + " poliçe okundu.";
                 if (Sunucu() != null && sonuc.Count > 0)
                 {
-                    IsKaydedilen = Sunucu().HavuzEkleSP(perKullanici, perSifre, sonuc).Count;
+                    IsKaydedilen = Sunucu().HavuzEkleSP(perKullanici, perSifre, sonuc).Count(p => p.PolId > 0 && string.IsNullOrEmpty(p.HataLog));
                     log += " " + IsKaydedilen + " poliçe transfer havuzuna kaydedildi.";
                 }
             }

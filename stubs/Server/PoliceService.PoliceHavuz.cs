@@ -38,16 +38,29 @@ namespace Syrotec.Server
             return true;
         }
 
-        /// <summary>Stages imported records (Excel import); each comes back with its pool number, or HataLog when already a policy.</summary>
+        /// <summary>
+        /// Stages imported or downloaded records; each comes back with its pool number, or HataLog when
+        /// already a policy. A record already in the pool is left out. Writes one transfer-log line per insurer.
+        /// </summary>
         public List<PoliceSurrogate> HavuzEkleSP(string kullaniciAdi, string sifre, List<PoliceSurrogate> havuz)
         {
+            var personel = Kullanici(kullaniciAdi);
+            var eklenen = new List<PoliceSurrogate>();
             foreach (var h in havuz ?? new List<PoliceSurrogate>())
             {
                 Tamamla(h);
                 if (KayitliMi(h)) { h.HataLog = "Bu poliçe daha önce kaydedilmiştir!"; continue; }
-                h.PolId = 0; h.isPolice = false; h.HataLog = "";
+                h.HataLog = "";
+                if (string.IsNullOrEmpty(h.PoliceNo) || Havuz.First(k => AyniPolice(k, h)) != null) continue;
+                if (h.KayitTarihi == default(DateTime)) h.KayitTarihi = DateTime.Now;
+                if (h.PerID == 0 && personel != null) h.PerID = personel.PerID;
+                if (h.AcenteID == 0 && personel != null) h.AcenteID = personel.AcenteID;
+                h.PolId = 0; h.isPolice = false;
                 Havuz.Add(h, q => q.PolId, (q, id) => q.PolId = id);
+                eklenen.Add(h);
             }
+            foreach (var sirket in (havuz ?? new List<PoliceSurrogate>()).GroupBy(p => p.SirketAdi ?? p.SirketKodu))
+                LogYaz(personel?.PerID ?? 0, sirket.Key, sirket.Count() + " poliçe alındı, " + sirket.Count(eklenen.Contains) + " poliçe transfer havuzuna eklendi.", "Bilgi");
             return havuz;
         }
 

@@ -75,12 +75,6 @@ namespace Syrotec.Server
             return n;
         }
 
-        /// <summary>The commission packages defined per insurer and branch.</summary>
-        public List<KomisyonSurregate> KomisyonAl(string kullaniciAdi, string sifre)
-        {
-            return Store.Get<KomisyonSurregate>("KomisyonSurregate").Where();
-        }
-
         /// <summary>The insurer definitions (without their transfer settings).</summary>
         public List<PoliceSirketlerSurragate> SirketBilgileriAl(string kullaniciAdi, string sifre)
         {

@@ -24,34 +24,6 @@ namespace Syrotec.Server
         }
 
         /// <summary>
-        /// Puts downloaded policies into the transfer pool. A policy already in the pool or already saved as a
-        /// policy (same insurer, number, endorsement and renewal) is left out. Answers the policies added, and
-        /// writes one transfer-log line per insurer.
-        /// </summary>
-        public List<PoliceSurrogate> HavuzEkleSP(string kullaniciAdi, string sifre, List<PoliceSurrogate> havuz)
-        {
-            var eklenen = new List<PoliceSurrogate>();
-            var policeler = Store.Get<PoliceSurrogate>("PoliceSurrogate");
-            var personel = Kullanici(kullaniciAdi);
-            foreach (var p in havuz ?? new List<PoliceSurrogate>())
-            {
-                if (string.IsNullOrEmpty(p.PoliceNo)) continue;
-                if (TransferHavuzu.First(k => AyniPolice(k, p)) != null || policeler.First(k => AyniPolice(k, p)) != null) continue;
-                if (p.KayitTarihi == default(DateTime)) p.KayitTarihi = DateTime.Now;
-                if (p.PerID == 0 && personel != null) p.PerID = personel.PerID;
-                if (p.AcenteID == 0 && personel != null) p.AcenteID = personel.AcenteID;
-                p.PolId = TransferHavuzu.Add(p, k => k.PolId, (k, id) => k.PolId = id);
-                eklenen.Add(p);
-            }
-            foreach (var sirket in (havuz ?? new List<PoliceSurrogate>()).GroupBy(p => p.SirketAdi ?? p.SirketKodu))
-            {
-                int n = eklenen.Count(p => (p.SirketAdi ?? p.SirketKodu) == sirket.Key);
-                LogYaz(personel?.PerID ?? 0, sirket.Key, sirket.Count() + " poliçe alındı, " + n + " poliçe transfer havuzuna eklendi.", "Bilgi");
-            }
-            return eklenen;
-        }
-
-        /// <summary>
         /// The policies of an insurer and agency code already in the pool or saved as policies, issued in the
         /// given days: a transfer leaves them out.
         /// </summary>

@@ -19,11 +19,6 @@ namespace Syrotec.Server
             return list;
         }
 
-        public List<SirketlerSurragate> SirketListesiAl(string kullaniciAdi, string sifre)
-        {
-            return Sirketler();
-        }
-
         /// <summary>The insurers that answer Tramer/identity queries: the active ones.</summary>
         public List<SirketlerSurragate> Tramer_SirketleriAl(string kullaniciAdi, string sifre)
         {
