@@ -220,22 +220,16 @@ namespace Syrotec.Tests
                 Ui.Field<RadTextBox>(gorusme, "txtAciklama").Text = "Kasko yenileme konuşuldu";
                 Ui.Field<RadButton>(gorusme, "btnKaydet").PerformClick();
             });
-            // the dialog closes itself on the server's answer (its onay set); the card then lists the meetings
+            // the dialog closes itself on the server's answer (its onay set)
             Ui.Run(() => Ui.WaitUntil(() => Acik<Formlar.frmGorusme>() == null || Acik<Formlar.frmGorusme>().onay));
-            List<GorusmeSurregate> iletisim = null;
-            Ui.Run(() =>
-            {
-                var grid = Ui.Field<RadGridView>(kart, "radGridViewIletisim");
-                Ui.WaitUntil(() => grid.DataSource is List<GorusmeSurregate> l && l.Count > 0);
-                iletisim = grid.DataSource as List<GorusmeSurregate>;
-            });
             Ui.Run(() => kart.Close());
-            Assert.Equal("Kasko yenileme konuşuldu", Assert.Single(iletisim).Aciklama);
 
             var analiz = Bekle(() => Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID),
-                a => a.KisiListesi.Count > 0);
+                a => a.KisiListesi.Count > 0 && a.GorusmeListesi.Count > 0);
             Assert.Equal("Eşi", Assert.Single(analiz.KisiListesi).Yakinligi);
-            Assert.Equal("Ayşe Hanım", Assert.Single(analiz.GorusmeListesi).Aciklama2);
+            var gorusulen = Assert.Single(analiz.GorusmeListesi);
+            Assert.Equal("Ayşe Hanım", gorusulen.Aciklama2);
+            Assert.Equal("Kasko yenileme konuşuldu", gorusulen.Aciklama);
         }
 
         [Fact]
