@@ -900,7 +900,7 @@ public sealed class rKaynakPoliceListesi : Telerik.Reporting.Report
         //
         // rKaynakPoliceListesi
         //
-        this.Culture = new System.Globalization.CultureInfo(StringResolver.jur(-1422750546));
+        this.Culture = System.Globalization.CultureInfo.CurrentCulture; // the culture the hidden string -1422750546 names is not decoded: the current one, as the main version uses
         // Resources stored under this key are applied to the report itself after the culture is
         // set. Any stored page or size values then override those set in code before this line,
         // but not the PageSettings assignments that follow.

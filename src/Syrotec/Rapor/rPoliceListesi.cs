@@ -1381,7 +1381,7 @@ public sealed class rPoliceListesi : Telerik.Reporting.Report
         // 
         // rPoliceListesi
         // 
-        this.Culture = new System.Globalization.CultureInfo(StringResolver.jur(-1422750546));
+        this.Culture = System.Globalization.CultureInfo.CurrentCulture; // the culture the hidden string -1422750546 names is not decoded: the current one, as the main version uses
         resources.ApplyResources(this, StringResolver.jur(-1422686197));
         this.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
             this.detail,

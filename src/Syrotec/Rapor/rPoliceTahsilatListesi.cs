@@ -1258,7 +1258,7 @@ namespace Syrotec.Rapor
             // 
             // rPoliceTahsilatListesi
             // 
-            this.Culture = new System.Globalization.CultureInfo(StringResolver.jur(-1422750546));
+            this.Culture = System.Globalization.CultureInfo.CurrentCulture; // the culture the hidden string -1422750546 names is not decoded: the current one, as the main version uses
             resources.ApplyResources(this, StringResolver.jur(-1422686197));
             this.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
             this.detailSection,

@@ -569,7 +569,7 @@ public sealed class rSubePoliceListesi : Telerik.Reporting.Report
         resources.ApplyResources(this.totalTextBox11, this.totalTextBox11.Name);
 
         // rSubePoliceListesi
-        this.Culture = new System.Globalization.CultureInfo(StringResolver.PrintProcess(-1422750546));
+        this.Culture = System.Globalization.CultureInfo.CurrentCulture; // the culture the hidden string -1422750546 names is not decoded: the current one, as the main version uses
         resources.ApplyResources(this, StringResolver.PrintProcess(-1422686197));
         this.Items.AddRange(new ReportItemBase[] { this.detailSection, this.pageFooterSection, this.reportHeaderSection });
         this.Name = StringResolver.PrintProcess(-1422686185);

@@ -452,7 +452,7 @@ public sealed class rYenilemeListesi : Telerik.Reporting.Report
         valueTextBox6.TextWrap = false;
         resources.ApplyResources(valueTextBox6, valueTextBox6.Name);
 
-        Culture = new System.Globalization.CultureInfo(StringResolver.jur(-1422750546));
+        Culture = System.Globalization.CultureInfo.CurrentCulture; // the culture the hidden string -1422750546 names is not decoded: the current one, as the main version uses
         resources.ApplyResources(this, StringResolver.jur(-1422686197));
         Items.AddRange(new ReportItemBase[] { detailSection, pageFooterSection, reportHeaderSection });
         Name = StringResolver.jur(-1422657368);

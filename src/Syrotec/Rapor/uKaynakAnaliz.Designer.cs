@@ -351,7 +351,7 @@ partial class uKaynakAnaliz
         gridViewDecimalColumn5.Name = "Prim_Paylasimli";
         gridViewDecimalColumn5.Width = 80;
         gridViewDecimalColumn6.FieldName = "Prim_ResmiKanal";
-        gridViewDecimalColumn6.FormatInfo = new System.Globalization.CultureInfo(StringResolver.jur(-1422750546));
+        gridViewDecimalColumn6.FormatInfo = System.Globalization.CultureInfo.CurrentCulture; // the culture the hidden string -1422750546 names is not decoded: the current one, as the main version uses
         gridViewDecimalColumn6.FormatString = "%{0:n2}";
         gridViewDecimalColumn6.HeaderText = StringResolver.jur(-1422656489);
         gridViewDecimalColumn6.MaxWidth = 80;

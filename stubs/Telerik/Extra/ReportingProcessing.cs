@@ -688,7 +688,7 @@ namespace Telerik.Reporting.Processing
 
     // ------------------------------------------------------------------ evaluation of the layout
 
-    internal sealed class Evaluator
+    internal sealed partial class Evaluator
     {
         private readonly Report report;
         private readonly ReportContent content;
@@ -901,6 +901,7 @@ namespace Telerik.Reporting.Processing
             List<object> rows = table.DataSource != null ? Fields.Rows(table.DataSource) : (outerScope ?? new List<object>()).ToList();
             rows = Filter(rows, table.Filters);
             rows = Sort(rows, table.Sortings);
+            if (table.DataSource != null && !HasCellValues(table)) { FieldsBlock(rows); return; }
 
             ReportBlock block = new ReportBlock();
             int columns = table.Body.Columns.Count;

@@ -494,7 +494,7 @@ namespace Telerik.WinControls.UI
         public GridViewCellInfoCollection Cells { get { return cells; } }
         public object DataBoundItem { get; internal set; }
         public object Tag { get; set; }
-        public int Height { get { return height; } set { height = value; InvalidateRow(); } }
+        public int Height { get { return height; } set { if (height == value) return; height = value; InvalidateRow(); } }
         public int MinHeight { get; set; }
         public int MaxHeight { get; set; }
         public bool AllowResize { get; set; } = true;
