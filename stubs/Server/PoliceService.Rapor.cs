@@ -160,7 +160,7 @@ namespace Syrotec.Server
                 && Secili(f.Temsilciler, p.TemsilciID) && (f.MusID <= 0 || p.MusID == f.MusID)).ToList();
         }
 
-        /// <summary>Fills the report amounts of a policy from its plans: payable premium, collected, commission, account.</summary>
+        /// <summary>Fills the report amounts of a policy from its plans: payable premium, collected, commission, collection account.</summary>
         private PoliceSurrogate RaporSatiri(PoliceSurrogate p, bool tl)
         {
             var plan = Store.Get<TaksitlerSurregate>("TaksitlerSurregate").Where(t => t.PolID == p.PolId && !t.isSirket);
@@ -168,7 +168,9 @@ namespace Syrotec.Server
             p.OdenecekPrim = p.BrutPrim * kur;
             p.OdenenPrim = plan.Sum(t => t.AlinanTutar) * kur;
             p.KomisyonTutari = (p.KomisyonTL != 0 && kur != 1m ? p.KomisyonTL : p.Komisyon * kur);
-            p.Hesap = p.SirketAdi;
+            // the account the policy is collected to (chart of accounts, "HesapPlaniSurregate"); none: one group
+            var hesap = p.TahsilatHesapID > 0 ? Store.Get<HesapPlaniSurregate>("HesapPlaniSurregate").First(h => h.HesapPlaniID == p.TahsilatHesapID) : null;
+            p.Hesap = hesap == null ? "" : hesap.HesapAdi;
             p.Acente = AcenteAdi(p);
             return p;
         }

@@ -244,8 +244,11 @@ namespace Telerik.WinControls.UI
 
         public new bool Remove(RadPageViewPage page)
         {
-            owner.Controls.Remove(page);
-            return base.Remove(page);
+            // the view's ControlRemoved comes back here: the page leaves the list first, so the
+            // control is removed once (a second removal repaints the tabs half-updated under Mono)
+            if (!base.Remove(page)) return false;
+            if (owner.Controls.Contains(page)) owner.Controls.Remove(page);
+            return true;
         }
     }
 

@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using TransferLibrary.ServicePolice;
+using Xunit;
+
+namespace Syrotec.Tests
+{
+    /// <summary>Reports and analyses (jobs 39-41) on two policies of two insurers saved through the program's client.</summary>
+    public class ReportTests
+    {
+        /// <summary>A year no other test writes policies in, so the reports hold only these two.</summary>
+        private const int Year = 2012;
+
+        private static readonly Lazy<bool> seeded = new Lazy<bool>(() =>
+        {
+            var main = Session.Main;
+            var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            Save(client, "001", "Anadolu Sigorta", "R-9001", new DateTime(Year, 3, 10), 1000m, 150m, 400m);
+            Save(client, "002", "Allianz Sigorta", "R-9002", new DateTime(Year, 5, 20), 2500m, 300m, 0m, true);
+            return true;
+        });
+
+        private static void Save(PoliceServiceClient client, string sirketKodu, string sirketAdi, string no, DateTime tanzim, decimal prim, decimal komisyon, decimal alinan, bool yenileme = false)
+        {
+            var p = new PoliceSurrogate
+            {
+                SirketKodu = sirketKodu, SirketAdi = sirketAdi, PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1),
+                BrutPrim = prim, NetPrim = prim * 0.9m, Komisyon = komisyon, DovizTipi = "TL", AcenteID = 1, TemsilciID = 1, YenilemeMi = yenileme,
+                SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = no, SigortaEttirenTCVergi = "1000000" + no.Substring(2),
+                Taksit = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = tanzim, Tutar = prim, AlinanTutar = alinan } },
+                Odeme = new List<TaksitlerSurregate>(),
+            };
+            var saved = client.PoliceKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, p);
+            Assert.True(saved.PolId > 0, saved.HataLog);
+        }
+
+        private static T OpenTab<T>(string handler) where T : UserControl
+        {
+            Ui.Call(Session.Main, handler);
+            return (T)tanimlama.aktifFormlar.Last(f => f is T);
+        }
+
+        private static void CloseTab(UserControl screen)
+        {
+            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
+            if (page != null) pages.Remove(page);
+        }
+
+        [Fact]
+        public void PolicyAnalysisByInsurerShowsEachInsurersYearTotal()
+        {
+            Assert.True(seeded.Value);
+            var rows = new List<string>();
+            string count = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Syrotec.Rapor.uPoliceAnaliz2>("btnPoliceAnalizi_Click");
+                screen.drpYil.Text = Year.ToString();
+                Ui.Field<RadDropDownList>(screen, "drpSablon").SelectedIndex = 0;
+                var grid = Ui.Field<RadGridView>(screen, "radGridViewPolice");
+                Ui.Field<RadButton>(screen, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.Rows.Count > 0);
+                foreach (var r in grid.Rows)
+                    rows.Add(r.Cells["SirketAdi"].Value + "=" + Convert.ToDecimal(r.Cells["Toplam"].Value).ToString("0.##") + "/" + Convert.ToDecimal(r.Cells["Mart"].Value).ToString("0.##"));
+                count = Ui.Field<RadLabel>(screen, "lblPoliceAdedi").Text;
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Allianz Sigorta=2500/0", "Anadolu Sigorta=1000/1000" }, rows);
+            Assert.Equal("2", count);
+        }
+
+        [Fact]
+        public void SourceAnalysisGivesTheBranchRowAndTheGrandTotalOfTheYear()
+        {
+            Assert.True(seeded.Value);
+            string total = null, ratio = null;
+            int rows = 0;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
+                Ui.Field<RadDropDownList>(screen, "txYil").Text = Year.ToString();
+                Ui.Field<RadDropDownList>(screen, "rdlAy").SelectedIndex = 0;
+                var label = Ui.Field<RadLabel>(screen, "lblPrimtoplam");
+                Ui.Field<RadButton>(screen, "btnYenile").PerformClick();
+                Ui.WaitUntil(() => label.Text == 3500m.ToString("n2"));
+                total = label.Text;
+                ratio = Ui.Field<RadLabel>(screen, "lblAdet").Text;
+                rows = Ui.Field<RadGridView>(screen, "rgvAnaliz").Rows.Count;
+                CloseTab(screen);
+            });
+            Assert.Equal(3500m.ToString("n2"), total);
+            Assert.Contains(string.Format("%{0:n2}", 0.4m), ratio);
+            Assert.Equal(2, rows);
+        }
+
+        /// <summary>Runs the policy list report of uRapor over a date range and returns what its preview shows.</summary>
+        private static Telerik.Reporting.Processing.ReportContent PolicyListReport(DateTime from, DateTime to, out List<string> messages, out string[] totals)
+        {
+            string[] sums = null;
+            Telerik.Reporting.Processing.ReportContent content = null;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var tree = Ui.Field<RadTreeView>(screen, "radTreeView1");
+                var node = tree.Nodes.SelectMany(n => n.Nodes).First(n => n.Text == "Poliçe Listesi");
+                tree.SelectedNode = node;
+                Ui.Field<RadDateTimePicker>(screen, "Tarih1").Value = from;
+                Ui.Field<RadDateTimePicker>(screen, "Tarih2").Value = to;
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(screen, "reportViewer1");
+                shown = Ui.MessageBoxes(() =>
+                {
+                    Ui.Field<RadButton>(screen, "btnListele").PerformClick();
+                    Ui.WaitUntil(() => viewer.Content != null);
+                });
+                content = viewer.Content;
+                var report = viewer.ReportSource.GetReport();
+                sums = new[] { "istoplamlist1", "istoplamlist2", "istoplamlist3" }.Select(n => Ui.Field<Telerik.Reporting.TextBox>(report, n).Value).ToArray();
+                CloseTab(screen);
+            });
+            messages = shown;
+            totals = sums;
+            return content;
+        }
+
+        [Fact]
+        public void PolicyListReportPreviewShowsBothPoliciesAndTheirTotals()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            string[] totals;
+            var content = PolicyListReport(new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, out totals);
+            Assert.Empty(messages);
+            var table = content.Blocks.First(b => b.IsTable && b.Rows.Count > 0);
+            Assert.Equal(2, table.Rows.Count);
+            Assert.Contains(table.Rows, r => r.Contains("R-9001"));
+            Assert.Contains(table.Rows, r => r.Contains("R-9002"));
+            // payable premium, collected and commission of the two, as the report totals them
+            Assert.Equal(new[] { 3500m, 400m, 450m }, totals.Select(decimal.Parse).ToArray());
+        }
+
+        [Fact]
+        public void PolicyListReportOfARangeWithNoPoliciesIsEmpty()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            string[] totals;
+            var content = PolicyListReport(new DateTime(1990, 1, 1), new DateTime(1990, 12, 31), out messages, out totals);
+            Assert.Empty(messages);
+            Assert.NotNull(content);
+            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Length > 0)));
+        }
+    }
+}
