@@ -244,13 +244,16 @@ namespace Telerik.WinControls.UI
 
         public new bool Remove(RadPageViewPage page)
         {
+            // the view's ControlRemoved comes back here: the page leaves the list first, so the
+            // control is removed once (a second removal repaints the tabs half-updated under Mono)
+            if (!base.Remove(page)) return false;
             // Mono's TabControl keeps the index of a removed selected last tab and then paints a tab it no
             // longer has: the selection moves to a neighbour (or to none) first.
             int i = owner.TabPages.IndexOf(page);
             if (i >= 0 && owner.SelectedIndex == i)
                 owner.SelectedIndex = owner.TabPages.Count > 1 ? (i > 0 ? i - 1 : 1) : -1;
-            owner.Controls.Remove(page);
-            return base.Remove(page);
+            if (owner.Controls.Contains(page)) owner.Controls.Remove(page);
+            return true;
         }
     }
 
