@@ -90,7 +90,9 @@ namespace Syrotec.Tests
                     if (!open.GetType().Name.Contains("MessageBox"))
                         continue;
                     var text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    texts.Add(text != null ? (string)text.GetValue(open) : open.Text);
+                    // Mono's message box keeps its text in a field; the program's frmMessageBox in its label
+                    var label = open.GetType().GetField("lblMesaj", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                    texts.Add(text != null ? (string)text.GetValue(open) : label != null ? ((Control)label.GetValue(open)).Text : open.Text);
                     open.Close();
                     return;
                 }
