@@ -22,7 +22,7 @@ namespace Syrotec.Server
 
         /// <summary>
         /// The licence kept in the store ("Lisans"). A demo account that has none yet is given
-        /// the demo licence, 3 program users and 1 reconciliation user, written to the store once.
+        /// the demo licence, 3 program users and no reconciliation user, written to the store once.
         /// </summary>
         private Lisans LisansAl()
         {
@@ -30,7 +30,7 @@ namespace Syrotec.Server
             var l = tablo.First(q => true);
             if (l == null)
             {
-                l = new Lisans { KullaniciSayisi = 3, MKullaniciSayisi = 1 };
+                l = new Lisans { KullaniciSayisi = 3, MKullaniciSayisi = 0 };
                 tablo.Append(l);
             }
             return l;

@@ -131,7 +131,7 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                Assert.True(Ui.WaitUntil(() => Ui.Field<RadListControl>(form, "listDisAcente").Items.Count > 0));
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadListControl>(form, "listDisAcente").Items.Count > 0 && Ui.Field<List<ServiceTeklif.SirketlerSurragate>>(form, "sirketler").Count > 0));
                 Click(form, "btnYeni");
                 shown = Messages(() => Click(form, "btnKaydet"));
                 form.Close();
@@ -146,9 +146,9 @@ namespace Syrotec.Tests
             string user = Unique("k");
             Ui.Run(() =>
             {
-                Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0
-                    && Ui.Field<Tanimlar.frmAcentePersonelIslemleri.ProgramSinirlari>(form, "sinirlar").KullaniciSayisi > 0
-                    && Ui.Field<RadDropDownList>(form, "drpYetki").Items.Count > 0));
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0), "users");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<Tanimlar.frmAcentePersonelIslemleri.ProgramSinirlari>(form, "sinirlar").KullaniciSayisi > 0), "licence");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadDropDownList>(form, "drpYetki").Items.Count > 0), "rights");
                 Click(form, "btnYeniGirisP");
                 Ui.Field<RadTextBox>(form, "txtAdi").Text = "Deneme Kullanıcı";
                 Ui.Field<RadTextBox>(form, "txtKullaniciAdi").Text = user;
@@ -179,8 +179,8 @@ namespace Syrotec.Tests
                 List<string> shown = null;
                 Ui.Run(() =>
                 {
-                    Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0
-                        && Ui.Field<Tanimlar.frmAcentePersonelIslemleri.ProgramSinirlari>(form, "sinirlar").KullaniciSayisi > 0));
+                        Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0), "users");
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<Tanimlar.frmAcentePersonelIslemleri.ProgramSinirlari>(form, "sinirlar").KullaniciSayisi > 0), "licence");
                     shown = Messages(() => Click(form, "btnYeniGirisP"));
                     form.Close();
                 });
@@ -385,7 +385,7 @@ namespace Syrotec.Tests
             RadMenuItem item = null;
             Ui.Run(() =>
             {
-                Assert.True(Ui.WaitUntil(() => Ui.Field<RadDropDownList>(form, "drpKisayol").Items.Count > 1));
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadDropDownList>(form, "drpKisayol").Items.Count > 1), "keys");
                 Ui.Field<RadPageView>(form, "radPageView1").SelectedPage = Ui.Field<RadPageViewPage>(form, "pKisayollar");
                 var menus = Ui.Field<RadDropDownList>(form, "drpMenuler");
                 menus.SelectedValue = "btnKategoriler";
@@ -394,7 +394,7 @@ namespace Syrotec.Tests
                 keys.SelectedIndex = keys.Items.IndexOf(keys.Items.First(i => i.Text == "Ctrl+F9"));
                 item = Ui.Field<RadMenuItem>(Session.Main, "btnKategoriler");
                 Click(form, "btnEkle");
-                Assert.True(Ui.WaitUntil(() => item.Shortcuts.Count > 0));
+                Assert.True(Ui.WaitUntil(() => item.Shortcuts.Count > 0), "shortcut " + menus.SelectedValue + " " + keys.Text);
                 form.Close();
             });
             Assert.Contains(Personel().AyarListesiGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre),
@@ -432,11 +432,17 @@ namespace Syrotec.Tests
                 frmSifreDegistirme change = null;
                 while (change == null && clock.Elapsed.TotalSeconds < 30)
                 {
-                    Thread.Sleep(100);
+                    Thread.Sleep(200);
+                    // the login's answer runs in the UI thread's own loop; its message box is closed here, without pumping
                     Ui.Run(() =>
                     {
-                        asked.AddRange(Ui.MessageBoxes(() => Ui.WaitUntil(() => false, 1)));
-                        change = Application.OpenForms.OfType<frmSifreDegistirme>().FirstOrDefault();
+                        foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                        {
+                            var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                            asked.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                            box.Close();
+                        }
+                        change = Application.OpenForms.OfType<frmSifreDegistirme>().FirstOrDefault(f => f.Visible);
                     });
                 }
                 Assert.NotNull(change);
@@ -448,7 +454,13 @@ namespace Syrotec.Tests
                     Ui.Field<RadTextBox>(change, "txtYeniSifreTekrari").Text = "Kz7Pw9r";
                     changed = Ui.MessageBoxes(() => Click(change, "btnTamam"));
                 });
-                Ui.Run(() => Ui.WaitUntil(() => giris != null && !Application.OpenForms.OfType<frmSifreDegistirme>().Any()));
+                clock.Restart();
+                bool closed = false;
+                while (!closed && clock.Elapsed.TotalSeconds < 20)
+                {
+                    Thread.Sleep(200);
+                    Ui.Run(() => closed = !Application.OpenForms.OfType<frmSifreDegistirme>().Any());
+                }
                 Ui.Run(() => giris.Dispose());
             }
             finally
