@@ -1,0 +1,451 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Syrotec.Musteri;
+using Telerik.WinControls.UI;
+using TransferLibrary.ServicePolice;
+using Xunit;
+
+namespace Syrotec.Tests
+{
+    /// <summary>The customer screens (Müşteri menu): card, pool, reconciliation, ledger and imports.</summary>
+    public class CustomerTests
+    {
+        private static int sayac;
+
+        public CustomerTests()
+        {
+            // the session logs in from the test thread, before any UI work is queued
+            Assert.NotNull(Session.Main);
+            // the customer card needs the cities and districts the main window loads at start-up from the address
+            // service; in the test session that address can still name the default port instead of this run's
+            // server, so it is pointed at the stand-in (as the session does for the login) and the main window's
+            // own loaders ask again
+            Ui.Run(() =>
+            {
+                if (tanimlama.acenteler.Count == 0) Ui.Call(Session.Main, "AcenteListesiAl");
+                Ui.WaitUntil(() => tanimlama.acenteler.Count > 0, 10);
+                if (tanimlama.iller.Count > 1 && tanimlama.ilceler.Count > 0) return;
+                tanimlama.epBBankasi = new System.ServiceModel.EndpointAddress("http://" + Session.Server.Address + "/BBService.svc");
+                if (tanimlama.iller.Count == 0) Ui.Call(Session.Main, "ilIlceAl");
+                if (tanimlama.ilceler.Count == 0) Ui.Call(Session.Main, "ilceAl");
+                Ui.WaitUntil(() => tanimlama.iller.Count > 1 && tanimlama.ilceler.Count > 0, 30);
+            });
+        }
+
+        /// <summary>A new 11-digit identity number for this run.</summary>
+        private static string YeniTc()
+        {
+            return "7" + (DateTime.Now.Ticks / 10 % 1000000000).ToString("D9") + (Interlocked.Increment(ref sayac) % 10);
+        }
+
+        private static PoliceServiceClient Istemci()
+        {
+            return new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+        }
+
+        private static PoliceMusteriSurregate Kayitli(string tc)
+        {
+            return Istemci().MusteriListesiTek(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, tc);
+        }
+
+        /// <summary>Asks again (from the test thread) until the answer is there, up to 20 seconds.</summary>
+        private static T Bekle<T>(Func<T> sor, Func<T, bool> tamam) where T : class
+        {
+            var saat = System.Diagnostics.Stopwatch.StartNew();
+            T cevap;
+            while (!tamam(cevap = sor()) && saat.Elapsed.TotalSeconds < 20)
+                Thread.Sleep(200);
+            return cevap;
+        }
+
+        private static T Acik<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>
+        /// Runs an action while answering every message the program shows: the program's own message window
+        /// (its text) and message boxes (their text; a question is answered with OK when <paramref name="evet"/>).
+        /// </summary>
+        private static List<string> Mesajlar(Action action, bool evet = false)
+        {
+            var metinler = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is frmMessageBox)
+                    {
+                        metinler.Add(Ui.Field<RadLabel>(open, "lblMesaj").Text);
+                        open.Close();
+                        return;
+                    }
+                    if (open.GetType().Name == "ThreadExceptionDialog")
+                    {
+                        // an error the program left unhandled: recorded and closed, so the run goes on
+                        metinler.Add("HATA: " + string.Join(" | ", Controls(open).Select(c => c.Text).Where(s => !string.IsNullOrEmpty(s))));
+                        open.Close();
+                        return;
+                    }
+                    if (!open.GetType().Name.Contains("MessageBox"))
+                        continue;
+                    var text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    metinler.Add(text != null ? (string)text.GetValue(open) : open.Text);
+                    if (evet) open.DialogResult = DialogResult.OK; else open.Close();
+                    return;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return metinler;
+        }
+
+        private static IEnumerable<Control> Controls(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (var x in Controls(child)) yield return x;
+            }
+        }
+
+        /// <summary>The screen of a main-window tab.</summary>
+        private static T Sekme<T>() where T : Control
+        {
+            var sayfalar = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            return sayfalar.SelectMany(p => p.Controls.OfType<T>()).FirstOrDefault();
+        }
+
+        private static void SekmeKapat<T>() where T : Control
+        {
+            var pv = Ui.Field<RadPageView>(Session.Main, "radPageView1");
+            var sayfa = pv.Pages.FirstOrDefault(p => p.Controls.OfType<T>().Any());
+            if (sayfa != null) pv.Pages.Remove(sayfa);
+        }
+
+        /// <summary>Opens the customer card from the menu (Müşteri Ekle), inside Ui.Run.</summary>
+        private static frmMusteriKarti KartAc()
+        {
+            Ui.Call(Session.Main, "btnMusteriEkle_Click");
+            var kart = Acik<frmMusteriKarti>();
+            Assert.NotNull(kart);
+            return kart;
+        }
+
+        /// <summary>Types a person's card (identity number, names, city and district) and saves it; inside Ui.Run.</summary>
+        private static List<string> KartKaydet(frmMusteriKarti kart, string tc, string adi, string soyadi)
+        {
+            Ui.Field<RadDropDownList>(kart, "drpKimlikTipi").SelectedIndex = 0;
+            Ui.Field<RadTextBox>(kart, "txtTcno").Text = tc;
+            Ui.Field<RadTextBox>(kart, "txtAdi").Text = adi;
+            Ui.Field<RadTextBox>(kart, "txtSoyadi").Text = soyadi;
+            Ui.Field<RadDropDownList>(kart, "drpIl").SelectedValue = "34";
+            Ui.Field<RadDropDownList>(kart, "drpIlce").SelectedValue = "1";
+            var musId = Ui.Field<RadLabel>(kart, "lblMusID");
+            return Mesajlar(() =>
+            {
+                Ui.Field<RadButton>(kart, "btnKaydet").PerformClick();
+                Ui.WaitUntil(() => musId.Text != "");
+            });
+        }
+
+        /// <summary>Saves a customer through the card opened from the menu and closes it; returns the stored record.</summary>
+        private static PoliceMusteriSurregate MusteriEkle(string adi, string soyadi)
+        {
+            string tc = YeniTc();
+            Ui.Run(() =>
+            {
+                var kart = KartAc();
+                KartKaydet(kart, tc, adi, soyadi);
+                kart.Close();
+            });
+            return Kayitli(tc);
+        }
+
+        [Fact]
+        public void CustomerCardSavesTheCustomerWithContactsMeetingsAndCards()
+        {
+            string tc = YeniTc();
+            List<string> kayit = null;
+            string ad = null;
+            frmMusteriKarti kart = null;
+            Ui.Run(() =>
+            {
+                kart = KartAc();
+                kayit = KartKaydet(kart, tc, "Ayşe", "Kartlı");
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            var musteri = Kayitli(tc);
+            Assert.NotNull(musteri);
+            Assert.Equal("Ayşe Kartlı", musteri.MusteriAdi);
+            Assert.Equal("İSTANBUL", musteri.Il);
+
+            // the stored customer's card, opened by its number as the pool and the ledger open it
+            Ui.Run(() =>
+            {
+                kart.Close();
+                kart = new frmMusteriKarti { MusID = musteri.MusID };
+                kart.Show(Session.Main);
+                var kisiler = Ui.Field<RadGridView>(kart, "dgvKisiListesi");
+                Ui.WaitUntil(() => kisiler.DataSource != null);
+                ad = Ui.Field<RadTextBox>(kart, "txtAdi").Text;
+            });
+            Assert.Equal("Ayşe", ad);
+
+            // a contact person: the card opens frmKisi modally, the user fills it and saves
+            Ui.Post(() => Ui.Call(kart, "btnKisiEkle_Click"));
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => Acik<Formlar.frmKisi>() != null);
+                var kisi = Acik<Formlar.frmKisi>();
+                Ui.Field<Control>(kisi, "txtKisiAdi").Text = "Mehmet Kartlı";
+                Ui.Field<Control>(kisi, "txtTCVergiNo").Text = YeniTc();
+                Ui.Field<RadTextBox>(kisi, "txtYakinlik").Text = "Eşi";
+                Ui.Field<RadButton>(kisi, "btnKaydet").PerformClick();
+            });
+            // a meeting: frmGorusme saves it itself and closes
+            Ui.Post(() => Ui.Call(kart, "btnIletisimEkle_Click"));
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => Acik<Formlar.frmGorusme>() != null);
+                var gorusme = Acik<Formlar.frmGorusme>();
+                Ui.Field<RadTextBox>(gorusme, "txtGorusulen").Text = "Ayşe Hanım";
+                Ui.Field<RadTextBox>(gorusme, "txtAciklama").Text = "Kasko yenileme konuşuldu";
+                Ui.Field<RadButton>(gorusme, "btnKaydet").PerformClick();
+            });
+            // the dialog closes itself on the server's answer (its onay set); the card then lists the meetings
+            Ui.Run(() => Ui.WaitUntil(() => Acik<Formlar.frmGorusme>() == null || Acik<Formlar.frmGorusme>().onay));
+            List<GorusmeSurregate> iletisim = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(kart, "radGridViewIletisim");
+                Ui.WaitUntil(() => grid.DataSource is List<GorusmeSurregate> l && l.Count > 0);
+                iletisim = grid.DataSource as List<GorusmeSurregate>;
+            });
+            Ui.Run(() => kart.Close());
+            Assert.Equal("Kasko yenileme konuşuldu", Assert.Single(iletisim).Aciklama);
+
+            var analiz = Bekle(() => Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID),
+                a => a.KisiListesi.Count > 0);
+            Assert.Equal("Eşi", Assert.Single(analiz.KisiListesi).Yakinligi);
+            Assert.Equal("Ayşe Hanım", Assert.Single(analiz.GorusmeListesi).Aciklama2);
+        }
+
+        [Fact]
+        public void CustomerCardRefusesAWrongIdentityNumber()
+        {
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                var kart = KartAc();
+                kayit = KartKaydet(kart, "123", "Eksik", "Numara");
+                kart.Close();
+            });
+            Assert.Equal(new[] { "TC Kimlik No hatalıdır!" }, kayit);
+        }
+
+        [Fact]
+        public void CustomerPoolFindsTheSavedCustomerAndDeletesIt()
+        {
+            string soyadi = "Havuz" + YeniTc().Substring(5);
+            var musteri = MusteriEkle("Cemil", soyadi);
+            Assert.NotNull(musteri);
+            List<PoliceMusteriSurregate> bulunan = null;
+            List<string> silme = null;
+            List<PoliceMusteriSurregate> sonra = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnMusteriHavuzu_Click", Ui.Field<RadMenuItem>(Session.Main, "btnMusteriHavuzu"), EventArgs.Empty);
+                var havuz = Sekme<uMusteriler>();
+                Assert.NotNull(havuz);
+                var grid = Ui.Field<RadGridView>(havuz, "dgvMusteriListesi");
+                var ara = Ui.Field<Control>(havuz, "filterTextBox");
+                ara.Text = soyadi;
+                Ui.Call(havuz, "filterTextBox_KeyPress", ara, new KeyPressEventArgs('\r'));
+                Ui.WaitUntil(() => grid.DataSource is List<PoliceMusteriSurregate> l && l.Count > 0);
+                bulunan = (List<PoliceMusteriSurregate>)grid.DataSource;
+                grid.CurrentRow = grid.Rows[0];
+                silme = Mesajlar(() =>
+                {
+                    Ui.Call(havuz, "silToolStripMenuItem_Click");
+                    Ui.WaitUntil(() => grid.DataSource is List<PoliceMusteriSurregate> l && l.Count == 0);
+                }, evet: true);
+                sonra = (List<PoliceMusteriSurregate>)grid.DataSource;
+                SekmeKapat<uMusteriler>();
+            });
+            Assert.Equal(musteri.MusID, Assert.Single(bulunan).MusID);
+            Assert.Equal(new[] { "Müşteri kaydı silinsin mi?" }, silme);
+            Assert.Empty(sonra);
+            Assert.Null(Kayitli(musteri.TC));
+        }
+        /// <summary>A policy of the customer, saved through the program's policy client (the policy area's operation).</summary>
+        private static PoliceSurrogate PoliceKaydet(PoliceMusteriSurregate musteri, decimal brut, decimal komisyon)
+        {
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = 1, PoliceNo = "C" + YeniTc(), ZeyilNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = brut, BrutPrimTL = brut, NetPrim = brut - 100, NetPrimTL = brut - 100, DKomisyon = komisyon, DKomisyonTL = komisyon,
+                DovizTipi = "TL", isPolice = true, SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+            };
+            return Istemci().PoliceKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
+        }
+
+        [Fact]
+        public void CustomerLedgerShowsThePolicyDebtOfTheSavedCustomer()
+        {
+            var musteri = MusteriEkle("Deniz", "Cari" + YeniTc().Substring(6));
+            var police = PoliceKaydet(musteri, 1200m, 0m);
+            List<CariHareketlerSurregate> satirlar = null;
+            string bakiye = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnCariDefter_Click");
+                var defter = Sekme<uCariDefter>();
+                var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+                Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate> l && l.Exists(m => m.MusID == musteri.MusID));
+                kaynak.SelectedValue = musteri.MusID;
+                Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0);
+                satirlar = grid.DataSource as List<CariHareketlerSurregate>;
+                bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
+                SekmeKapat<uCariDefter>();
+            });
+            var satir = Assert.Single(satirlar);
+            Assert.Equal("Poliçe", satir.IslemTipiAdi);
+            Assert.Equal(police.PolId, satir.PolID);
+            Assert.Equal(1200m, satir.Borc);
+            Assert.Equal(string.Format("{0:0.00}", 1200m), bakiye);
+        }
+
+        [Fact]
+        public void SourceReconciliationListsTheMonthsPoliciesWithTheirCommission()
+        {
+            var musteri = MusteriEkle("Sena", "Kaynak" + YeniTc().Substring(6));
+            var police = PoliceKaydet(musteri, 2000m, 150m);
+            List<PoliceSurrogate> policeler = null;
+            string komisyon = null, beklenen = null;
+            Ui.Run(() =>
+            {
+                // the screen builds its month from "dd.MM.yyyy" text, as read on the Turkish systems it is made for
+                var kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                try
+                {
+                Ui.Call(Session.Main, "btnMutabakat_Click");
+                var ekran = Sekme<uMutabakatEkrani>();
+                Ui.Field<RadDropDownList>(ekran, "drpKaynak").SelectedValue = 1;
+                Ui.Field<RadDropDownList>(ekran, "drpAy").SelectedIndex = DateTime.Today.Month - 1;
+                Ui.Field<RadDropDownList>(ekran, "drpYil").Text = DateTime.Today.Year.ToString();
+                var grid = Ui.Field<RadGridView>(ekran, "radGridViewPolice");
+                Ui.Field<RadButton>(ekran, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PolId == police.PolId));
+                policeler = grid.DataSource as List<PoliceSurrogate>;
+                komisyon = Ui.Field<RadLabel>(ekran, "lblKomisyonToplami").Text;
+                beklenen = string.Format("{0:0.00}", policeler.Sum(p => p.DKomisyonTL));
+                SekmeKapat<uMutabakatEkrani>();
+                }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
+            });
+            Assert.Contains(policeler, p => p.PolId == police.PolId);
+            Assert.Equal(beklenen, komisyon);
+        }
+
+        /// <summary>A one-sheet .xlsx with the given rows (strings), the first row the header.</summary>
+        private static string Xlsx(params string[][] satirlar)
+        {
+            string yol = Path.Combine(Path.GetTempPath(), "musteri-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Func<string, string> x = s => System.Security.SecurityElement.Escape(s);
+            var sayfa = new System.Text.StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
+            for (int i = 0; i < satirlar.Length; i++)
+            {
+                sayfa.Append("<row r=\"" + (i + 1) + "\">");
+                for (int j = 0; j < satirlar[i].Length; j++)
+                    sayfa.Append("<c r=\"" + (char)('A' + j) + (i + 1) + "\" t=\"inlineStr\"><is><t>" + x(satirlar[i][j]) + "</t></is></c>");
+                sayfa.Append("</row>");
+            }
+            sayfa.Append("</sheetData></worksheet>");
+            var parcalar = new Dictionary<string, string>
+            {
+                ["[Content_Types].xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>",
+                ["_rels/.rels"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>",
+                ["xl/workbook.xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Sayfa1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
+                ["xl/_rels/workbook.xml.rels"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
+                ["xl/worksheets/sheet1.xml"] = sayfa.ToString(),
+            };
+            using (var zip = System.IO.Compression.ZipFile.Open(yol, System.IO.Compression.ZipArchiveMode.Create))
+                foreach (var p in parcalar)
+                    using (var w = new StreamWriter(zip.CreateEntry(p.Key).Open()))
+                        w.Write(p.Value);
+            return yol;
+        }
+
+        [Fact]
+        public void ExcelImportStoresTheSheetsCustomers()
+        {
+            string tc1 = YeniTc(), tc2 = YeniTc();
+            string dosya = Xlsx(
+                new[] { "Adi", "Soyadi", "TC", "AcenteID", "Yetkili", "Adres", "Il", "Ilce", "Telefon", "Cep", "EPosta", "Grup" },
+                new[] { "Kemal", "Excel", tc1, "1", "", "Moda Cad. 1", "İSTANBUL", "KADIKÖY", "2160000000", "5320000000", "kemal@example.com", "" },
+                new[] { "Leyla Excel", "", tc2, "", "", "", "ANKARA", "ÇANKAYA", "", "5330000000", "", "" });
+            string adet = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnExcelMusteri_Click");
+                var ekran = Sekme<uExcelMusteriTransferServisi>();
+                Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+                Ui.Field<RadButton>(ekran, "btnTransfer").PerformClick();
+            });
+            // the screen shows the number of customers the server stored
+            Ui.Run(() =>
+            {
+                var ekran = Sekme<uExcelMusteriTransferServisi>();
+                var etiket = Ui.Field<RadLabel>(ekran, "lblPoliceAdedi");
+                Ui.WaitUntil(() => etiket.Text == "2");
+                adet = etiket.Text;
+                SekmeKapat<uExcelMusteriTransferServisi>();
+            });
+            File.Delete(dosya);
+            Assert.Equal("2", adet);
+            var kemal = Kayitli(tc1);
+            Assert.Equal("Kemal Excel", kemal.MusteriAdi);
+            Assert.Equal("kemal@example.com", kemal.EPosta);
+            var leyla = Kayitli(tc2);
+            Assert.Equal("Leyla", leyla.Adi);
+            Assert.Equal("Excel", leyla.Soyadi);
+        }
+
+        [Fact]
+        public void OutsideFileImportStoresTheFilesCustomersFromItsOwnTab()
+        {
+            string tc = YeniTc();
+            string dosya = Path.Combine(Path.GetTempPath(), "musteri-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(dosya, "<Kayitlar><Kayit><Adi>Oya</Adi><Soyadi>Dışarı</Soyadi><MusteriAdi>Oya Dışarı</MusteriAdi><TC>" + tc
+                + "</TC><Cep>5340000000</Cep><AcenteID>1</AcenteID></Kayit></Kayitlar>");
+            string sayfaAdi = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnDisaridanMusteriTransferi_Click");
+                var ekran = Sekme<uDisaridanMusteriTransferServisi>();
+                sayfaAdi = ekran.Name;
+                Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+                Ui.Field<RadButton>(ekran, "btnTransfer").PerformClick();
+            });
+            var oya = Bekle(() => Kayitli(tc), m => m != null);
+            Ui.Run(() => SekmeKapat<uDisaridanMusteriTransferServisi>());
+            File.Delete(dosya);
+            Assert.Equal("Musteri.uDisaridanMusteriTransferServisi", sayfaAdi);
+            Assert.Equal("Oya Dışarı", oya.MusteriAdi);
+            Assert.Equal("5340000000", oya.Cep);
+        }
+    }
+}
