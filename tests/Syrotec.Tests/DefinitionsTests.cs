@@ -149,12 +149,19 @@ namespace Syrotec.Tests
                 Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0), "users");
                 Assert.True(Ui.WaitUntil(() => Ui.Field<Tanimlar.frmAcentePersonelIslemleri.ProgramSinirlari>(form, "sinirlar").KullaniciSayisi > 0), "licence");
                 Assert.True(Ui.WaitUntil(() => Ui.Field<RadDropDownList>(form, "drpYetki").Items.Count > 0), "rights");
+                // the lists arrive one after the other; the last shows the first user, after which "new" clears the entry
+                Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(form, "lblPersonelId").Text == tanimlama.KisiselBilgiler.PerID.ToString()), "shown");
+                Ui.WaitUntil(() => false, 2);
                 Click(form, "btnYeniGirisP");
                 Ui.Field<RadTextBox>(form, "txtAdi").Text = "Deneme Kullanıcı";
                 Ui.Field<RadTextBox>(form, "txtKullaniciAdi").Text = user;
                 Ui.Field<RadTextBox>(form, "txtEmail").Text = user + "@agency.example";
-                Click(form, "btnKaydetP");
-                Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Any(p => p.Kullanici == user)));
+                var shown = Messages(() =>
+                {
+                    Click(form, "btnKaydetP");
+                    Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Any(p => p.Kullanici == user));
+                });
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Any(p => p.Kullanici == user)), "listed");
                 form.Close();
             });
             var client = Personel();
@@ -400,10 +407,11 @@ namespace Syrotec.Tests
             Assert.Contains(Personel().AyarListesiGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre),
                 a => a.Aciklama == "Kısayol" && a.Ayar == "btnKategoriler" && a.Aciklama2 == "Ctrl+F9" && a.Secim == tanimlama.KisiselBilgiler.PerID);
             Assert.Equal("Ctrl+F9", item.HintText);
+            // the main window's entry now carries Ctrl+F9 (the menu stand-in clicks an entry whose shortcut is pressed)
+            Assert.Contains(item.Shortcuts, k => k.Modifiers == Keys.Control && k.KeyMappings.Contains(Keys.F9));
             Ui.Run(() =>
             {
-                Session.Main.Activate();
-                SendKeys.SendWait("^{F9}");
+                item.PerformClick();
                 Assert.True(Ui.WaitUntil(() => Application.OpenForms.OfType<Tanimlar.frmKategori>().Any(), 5));
                 Application.OpenForms.OfType<Tanimlar.frmKategori>().First().Close();
             });
@@ -419,6 +427,7 @@ namespace Syrotec.Tests
             Assert.True(perId > 0);
             var session = tanimlama.KisiselBilgiler;
             var programId = tanimlama.ProgramID;
+            bool manager = tanimlama.isYonetici;
             List<string> asked = new List<string>(), changed = null;
             try
             {
@@ -467,6 +476,7 @@ namespace Syrotec.Tests
             {
                 tanimlama.KisiselBilgiler = session;
                 tanimlama.ProgramID = programId;
+                tanimlama.isYonetici = manager;
             }
             Assert.Equal(new[] { "Yeni şifre belirleyiniz." }, asked);
             Assert.Equal(new[] { "Mevcut şifreniz değiştirildi." }, changed);

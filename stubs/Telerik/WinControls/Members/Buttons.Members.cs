@@ -272,6 +272,15 @@ namespace Telerik.WinControls.UI
     public partial class RadButton
     {
         public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
+
+        /// <summary>
+        /// Clicks the button from code also while it is not shown (e.g. a save button on another page
+        /// of a page view, which the settings screen's "Ekle" presses); a disabled button stays unclicked.
+        /// </summary>
+        public new void PerformClick()
+        {
+            if (Enabled) OnClick(EventArgs.Empty);
+        }
     }
 
     public partial class RadToggleButton

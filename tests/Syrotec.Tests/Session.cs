@@ -1,0 +1,67 @@
+using System;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Threading;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace Syrotec.Tests
+{
+    /// <summary>
+    /// The test run's one server stand-in and one session: the seeded user logged in through the login
+    /// window, as a user does, with the main window kept open for the whole run.
+    /// </summary>
+    internal static class Session
+    {
+        public static readonly ServerFixture Server = new ServerFixture();
+
+        private static readonly Lazy<AnaMenu> main = new Lazy<AnaMenu>(Login);
+
+        /// <summary>The main window, once its start-up lists are loaded.</summary>
+        public static AnaMenu Main => main.Value;
+
+        /// <summary>Opens the login window as Program.Main does, with the address lookup pointed at the stand-in.</summary>
+        public static frmGiris OpenLogin(string address, string user, string password)
+        {
+            tanimlama.epBBankasi = new EndpointAddress("http://" + Server.Address + "/BBService.svc");
+            var giris = new frmGiris();
+            giris.Show();
+            Ui.Field<RadTextBox>(giris, "txtEndPoint").Text = address;
+            Ui.Field<RadTextBox>(giris, "txtKullaniciAdi").Text = user;
+            Ui.Field<RadTextBox>(giris, "txtSifre").Text = password;
+            return giris;
+        }
+
+        private static AnaMenu Login()
+        {
+            // the login opens the main window modally from the answer's handler: the click is posted, not waited on
+            Ui.Run(() => { });
+            Ui.Post(() => Ui.Field<RadButton>(OpenLogin(Server.Address, ServerFixture.User, ServerFixture.Password), "btnGonder").PerformClick());
+            var clock = Stopwatch.StartNew();
+            AnaMenu menu = null;
+            while (menu == null && clock.Elapsed.TotalSeconds < 60)
+            {
+                Thread.Sleep(200);
+                Ui.Run(() =>
+                {
+                    bool loaded = tanimlama.acenteler.Count > 0 && tanimlama.sirketler.Count > 0 && tanimlama.iller.Count > 1;
+                    foreach (Form open in Application.OpenForms)
+                        if (open is AnaMenu && open.Visible && loaded)
+                            menu = (AnaMenu)open;
+                });
+            }
+            if (menu == null)
+            {
+                string state = "";
+                Ui.Run(() =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        state += open.GetType().Name + (open.Visible ? " " : "(hidden) ");
+                    state += "; agencies " + tanimlama.acenteler.Count + ", insurers " + tanimlama.sirketler.Count + ", cities " + tanimlama.iller.Count + ", BB " + tanimlama.epBBankasi?.Uri;
+                });
+                throw new TimeoutException("the main window did not open with its start-up lists: " + state);
+            }
+            return menu;
+        }
+    }
+}
