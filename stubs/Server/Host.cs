@@ -23,6 +23,8 @@ namespace Syrotec.Server
                 Open(new PoliceService(store), typeof(TransferLibrary.ServicePolice.IPoliceService), baseAddress, "PoliceService.svc"),
                 Open(new BBService(store), typeof(Syrotec.ServiceBB.IBBService), baseAddress, "BBService.svc"),
             };
+            var guncelleme = Guncelleme.Start(dataFolder, baseAddress);
+            hosts[0].Closed += (s, e) => guncelleme.Close();
             return hosts;
         }
 

@@ -51,5 +51,7 @@ services = [
     ('TransferLibrary/ServicePolice/IPoliceService.cs', 'TransferLibrary.ServicePolice.IPoliceService', 'PoliceService', 'System.Collections.Generic,TransferLibrary.ServicePolice'),
 ]
 for path, iface, cls, usings in services:
-    hand = os.path.join(here, cls + '.cs')
+    hand = ','.join(sorted(os.path.join(here, f) for f in os.listdir(here)
+                           if f.startswith(cls) and f.endswith('.cs') and not f.endswith('.Unserved.cs')
+                           and f[len(cls)] in '.'))
     generate(os.path.join(src, path), iface, cls, hand, os.path.join(here, cls + '.Unserved.cs'), usings)

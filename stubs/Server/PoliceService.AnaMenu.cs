@@ -1,0 +1,171 @@
+// Stand-in for the maker's web services: PoliceService.svc, the main window's operations (dashboard figures and
+// the global search), computed from the records other areas store: policies and pool records ("PoliceSurrogate"),
+// customers ("PoliceMusteriSurregate"), claims ("HasarSurregate"), targets ("HedefSurregate"), installments.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using TransferLibrary.ServicePolice;
+
+namespace Syrotec.Server
+{
+    public partial class PoliceService
+    {
+        private static readonly CompareInfo Tr = new CultureInfo("tr-TR").CompareInfo;
+
+        /// <summary>True when one of the texts holds the search text (case and Turkish letters ignored).</summary>
+        private static bool Icerir(string aranan, params string[] metinler)
+        {
+            return metinler.Any(m => !string.IsNullOrEmpty(m) && Tr.IndexOf(m, aranan, CompareOptions.IgnoreCase) >= 0);
+        }
+
+        private Syrotec.ServicePersonel.PersonelSurragate Kullanici(string kullaniciAdi)
+        {
+            return Store.Get<Syrotec.ServicePersonel.PersonelSurragate>("personel").First(p => p.Kullanici == kullaniciAdi && !p.isDelete);
+        }
+
+        /// <summary>The stored policy records of an agency (all agencies for 0): committed ones (isPolice) or pool ones.</summary>
+        private List<PoliceSurrogate> Policeler(int acenteID, bool police)
+        {
+            return Store.Get<PoliceSurrogate>("PoliceSurrogate").Where(p => p.isPolice == police && (acenteID == 0 || p.AcenteID == acenteID));
+        }
+
+        private static bool PoliceEslesir(PoliceSurrogate p, string aranan)
+        {
+            return Icerir(aranan, p.PoliceNo, p.Plaka, p.TCVergiNo, p.SigortaEttirenTCVergi, p.SigortaliUnvan,
+                (p.SigortaliAdi + " " + p.SigortaliSoyadi).Trim(), (p.SigortaEttirenAdi + " " + p.SigortaEttirenSoyadi).Trim());
+        }
+
+        private static bool MusteriEslesir(PoliceMusteriSurregate m, string aranan)
+        {
+            return Icerir(aranan, m.MusteriAdi, (m.Adi + " " + m.Soyadi).Trim(), m.TC, m.Cep, m.Telefon1, m.EPosta);
+        }
+
+        private static bool HasarEslesir(HasarSurregate h, string aranan)
+        {
+            return Icerir(aranan, h.DosyaNo, h.PoliceNo, h.SigortaliAdi, h.MagdurAdi, h.MagdurPlaka);
+        }
+
+        /// <summary>
+        /// The global search's counts, in the slots the main window reads: 0 pool records, 1 policies, 2 customers,
+        /// 3 the user's notes (reminders), 4 (no stored record kind; the caller reads no slot 4), 5 claims.
+        /// A user who is not a manager sees only the records of the agency given.
+        /// </summary>
+        public List<int> SyrotecAraSayisi(string kullaniciAdi, string sifre, string deger, int AcenteID, bool isYonetici)
+        {
+            string aranan = (deger ?? "").Trim();
+            int acente = isYonetici ? 0 : AcenteID;
+            var user = Kullanici(kullaniciAdi);
+            return new List<int>
+            {
+                Policeler(acente, false).Count(p => PoliceEslesir(p, aranan)),
+                Policeler(acente, true).Count(p => PoliceEslesir(p, aranan)),
+                Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate").Where(m => (acente == 0 || m.AcenteID == acente) && MusteriEslesir(m, aranan)).Count,
+                Store.Get<NotSurregate>("not").Where(n => user != null && n.PerID == user.PerID && Icerir(aranan, n.Baslik, n.Aciklama)).Count,
+                0,
+                Store.Get<HasarSurregate>("HasarSurregate").Where(h => (acente == 0 || h.AcenteID == acente) && HasarEslesir(h, aranan)).Count,
+            };
+        }
+
+        /// <summary>The number of the first record of the kind named by <paramref name="table"/> that matches; 0 when none.</summary>
+        public int SyrotecAra(string kullaniciAdi, string sifre, string deger, string table)
+        {
+            string aranan = (deger ?? "").Trim();
+            switch (table)
+            {
+                case "Havuz": return Policeler(0, false).Where(p => PoliceEslesir(p, aranan)).Select(p => p.PolId).FirstOrDefault();
+                case "Poliçe": return Policeler(0, true).Where(p => PoliceEslesir(p, aranan)).Select(p => p.PolId).FirstOrDefault();
+                case "Müşteri": return Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate").Where(m => MusteriEslesir(m, aranan)).Select(m => m.MusID).FirstOrDefault();
+                case "Hasar": return Store.Get<HasarSurregate>("HasarSurregate").Where(h => HasarEslesir(h, aranan)).Select(h => h.HasarID).FirstOrDefault();
+                default: return 0;
+            }
+        }
+
+        /// <summary>The unpaid part of an installment.</summary>
+        private static decimal Kalan(TaksitlerSurregate t)
+        {
+            return t.Tutar - Math.Max(t.OdenenTutar, t.AlinanTutar);
+        }
+
+        private static decimal Oran(decimal pay, decimal payda)
+        {
+            return payda == 0 ? 0 : Math.Round(pay * 100 / payda, 2);
+        }
+
+        /// <summary>
+        /// The main window's figures for year <paramref name="id"/>, computed from what is stored for the user's agency
+        /// (every agency for a manager): production by month, branch and year (this and last year), targets, the pool,
+        /// claims, renewals due this month, open installments and customers. Empty stores give zeros and empty lists.
+        /// </summary>
+        public AnalizSyrotec SyrotecDashboard(string kullaniciAdi, string sifre, int id)
+        {
+            var user = Kullanici(kullaniciAdi);
+            int acente = user == null || user.isAdmin || user.isYonetici ? 0 : user.AcenteID;
+            var bugun = DateTime.Today;
+            int ay = bugun.Month;
+            var policeler = Policeler(acente, true);
+            var havuz = Policeler(acente, false);
+            var buYil = policeler.Where(p => p.TanzimTarihi.Year == id).ToList();
+            var gecenYil = policeler.Where(p => p.TanzimTarihi.Year == id - 1).ToList();
+            Func<IEnumerable<PoliceSurrogate>, List<PoliceBransDagilimi>> aylar = l => l.GroupBy(p => p.TanzimTarihi.Month)
+                .Select(g => new PoliceBransDagilimi { Ay = g.Key, AyAdi = CultureInfo.GetCultureInfo("tr-TR").DateTimeFormat.GetMonthName(g.Key), ToplamNetPrim = g.Sum(p => p.NetPrim) }).ToList();
+
+            var hedefler = Store.Get<HedefSurregate>("HedefSurregate").Where(h => h.Yil == id && (acente == 0 || h.AcenteID == acente));
+            var hasarlar = Store.Get<HasarSurregate>("HasarSurregate").Where(h => acente == 0 || h.AcenteID == acente);
+            var hasarAy = hasarlar.Where(h => h.HasarTarihi.Year == id && h.HasarTarihi.Month == ay).ToList();
+            var hasarYil = hasarlar.Where(h => h.HasarTarihi.Year == id).ToList();
+            var musteriler = Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate").Where(m => acente == 0 || m.AcenteID == acente);
+
+            // renewals: the policies ending this month; renewed when a later policy names it as its previous one
+            var bitenler = policeler.Where(p => p.BitisTarihi.Year == id && p.BitisTarihi.Month == ay).ToList();
+            Func<PoliceSurrogate, bool> yenilendi = p => policeler.Any(y => y.OncekiPoliceNo == p.PoliceNo && !string.IsNullOrEmpty(p.PoliceNo));
+            int yenilenen = bitenler.Count(yenilendi);
+
+            // installments: kept with their policies, or in their own table
+            var taksitler = Store.Get<TaksitlerSurregate>("TaksitlerSurregate").Where();
+            var polIdler = new HashSet<int>(policeler.Select(p => p.PolId));
+            taksitler = taksitler.Count > 0 ? taksitler.Where(t => polIdler.Contains(t.PolID)).ToList()
+                : policeler.SelectMany(p => (p.Taksit ?? new List<TaksitlerSurregate>()).Concat(p.Odeme ?? new List<TaksitlerSurregate>())).ToList();
+            var acik = taksitler.Where(t => !t.isSirket && Kalan(t) > 0).ToList();
+
+            decimal primAy = buYil.Where(p => p.TanzimTarihi.Month == ay).Sum(p => p.NetPrim);
+            decimal primAyEski = gecenYil.Where(p => p.TanzimTarihi.Month == ay).Sum(p => p.NetPrim);
+            decimal toplam = buYil.Sum(p => p.NetPrim), toplamEski = gecenYil.Sum(p => p.NetPrim), hedef = hedefler.Sum(h => h.Prim);
+            decimal hasarTutari = hasarAy.Sum(h => h.OdenenTutar + h.MuallakTutar);
+            return new AnalizSyrotec
+            {
+                PrimUretimi = primAy,
+                PoliceSayisi = policeler.Count,
+                PoliceAy = aylar(buYil),
+                PoliceAyEski = aylar(gecenYil),
+                PoliceBrans = buYil.GroupBy(p => p.Brans ?? "").Select(g => new PoliceBransDagilimi { Brans = g.Key, ToplamNetPrim = g.Sum(p => p.NetPrim) }).ToList(),
+                PoliceBransYil = id,
+                ToplamPrimUretimi = toplam,
+                ToplamPrimUretimiEski = toplamEski,
+                HedefYil = hedefler.GroupBy(h => h.Ay).Select(g => new HedefSurregate { Ay = g.Key, Yil = id, AyAdi = CultureInfo.GetCultureInfo("tr-TR").DateTimeFormat.GetMonthName(g.Key), Prim = g.Sum(h => h.Prim), Adet = g.Sum(h => h.Adet) }).ToList(),
+                ToplamHedefUretimi = hedef,
+                HedefDegisim = Oran(toplam, hedef),
+                HedefGerceklesme = Oran(toplam, toplamEski),
+                HedefDegisimUretim = primAyEski == 0 ? 0 : Oran(primAy - primAyEski, primAyEski),
+                HavuzPoliceSayisi = havuz.Count,
+                HavuzPoliceSayisiAy = havuz.Count(p => p.TanzimTarihi.Year == id && p.TanzimTarihi.Month == ay),
+                HasarSayisiAy = hasarAy.Count,
+                HasarSayisi = hasarYil.Count.ToString(),
+                HasarTutari = hasarTutari,
+                HasarPrimAy = Oran(hasarTutari, primAy),
+                HasarPrim = Oran(hasarYil.Sum(h => h.OdenenTutar + h.MuallakTutar), toplam),
+                YenilemeDurum = new List<PoliceSurrogate>
+                {
+                    new PoliceSurrogate { BransNo = 0, PoliceSayisi = bitenler.Count - yenilenen },
+                    new PoliceSurrogate { BransNo = 1, PoliceSayisi = yenilenen },
+                },
+                YenilemeListesi = bitenler,
+                YenilenmeyenPoliceSayisi = bitenler.Count(p => p.BitisTarihi < bugun && !yenilendi(p)),
+                TahsilatToplami = acik.Where(t => t.Tarih.Year == bugun.Year && t.Tarih.Month == ay).Sum(Kalan),
+                GecmisTahsilatToplami = acik.Where(t => t.Tarih >= new DateTime(bugun.Year - 3, 1, 1) && t.Tarih < bugun).Sum(Kalan),
+                MusteriSayisi = musteriler.Count,
+                AktifMusteriSayisi = musteriler.Count(m => policeler.Any(p => p.MusID == m.MusID && p.BitisTarihi >= bugun)),
+            };
+        }
+    }
+}
