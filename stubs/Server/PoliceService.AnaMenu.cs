@@ -1,6 +1,7 @@
-// Stand-in for the maker's web services: PoliceService.svc, the main window's operations (dashboard figures and
-// the global search), computed from the records other areas store: policies and pool records ("PoliceSurrogate"),
-// customers ("PoliceMusteriSurregate"), claims ("HasarSurregate"), targets ("HedefSurregate"), installments.
+// Stand-in for the maker's web services: PoliceService.svc, the main window's operations (dashboard figures, the
+// global search, the insurer of a dropped transfer file), computed from the records other areas store: policies
+// ("PoliceSurrogate"), the transfer pool ("PoliceHavuzSurrogate"), customers ("PoliceMusteriSurregate"), claims
+// ("HasarSurregate"), targets ("HedefSurregate"), the customers' installments ("TaksitlerSurregate").
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -24,10 +25,13 @@ namespace Syrotec.Server
             return Store.Get<Syrotec.ServicePersonel.PersonelSurragate>("personel").First(p => p.Kullanici == kullaniciAdi && !p.isDelete);
         }
 
-        /// <summary>The stored policy records of an agency (all agencies for 0): committed ones (isPolice) or pool ones.</summary>
+        /// <summary>The table of the transfer pool's records (the policy helper's "PoliceHavuzSurrogate").</summary>
+        private const string HavuzTablosu = "PoliceHavuzSurrogate";
+
+        /// <summary>The stored policies (or the pool's records) of an agency; all agencies for 0.</summary>
         private List<PoliceSurrogate> Policeler(int acenteID, bool police)
         {
-            return Store.Get<PoliceSurrogate>("PoliceSurrogate").Where(p => p.isPolice == police && (acenteID == 0 || p.AcenteID == acenteID));
+            return Store.Get<PoliceSurrogate>(police ? "PoliceSurrogate" : HavuzTablosu).Where(p => acenteID == 0 || p.AcenteID == acenteID);
         }
 
         private static bool PoliceEslesir(PoliceSurrogate p, string aranan)
@@ -81,10 +85,17 @@ namespace Syrotec.Server
             }
         }
 
-        /// <summary>The unpaid part of an installment.</summary>
+        /// <summary>The insurer for which the agency holds the agency code given (read from a dropped transfer file); null when none.</summary>
+        public PoliceSirketlerSurragate SirketBilgisiAl(string kullaniciAdi, string sifre, string polacente)
+        {
+            string kod = (polacente ?? "").Trim();
+            return Store.Get<PoliceSirketlerSurragate>("sirket").First(s => kod != "" && (s.AcenteKodu ?? "").Trim() == kod);
+        }
+
+        /// <summary>The part of a customer's installment not yet collected.</summary>
         private static decimal Kalan(TaksitlerSurregate t)
         {
-            return t.Tutar - Math.Max(t.OdenenTutar, t.AlinanTutar);
+            return t.Tutar - t.AlinanTutar;
         }
 
         private static decimal Oran(decimal pay, decimal payda)
@@ -121,12 +132,9 @@ namespace Syrotec.Server
             Func<PoliceSurrogate, bool> yenilendi = p => policeler.Any(y => y.OncekiPoliceNo == p.PoliceNo && !string.IsNullOrEmpty(p.PoliceNo));
             int yenilenen = bitenler.Count(yenilendi);
 
-            // installments: kept with their policies, or in their own table
-            var taksitler = Store.Get<TaksitlerSurregate>("TaksitlerSurregate").Where();
+            // the customers' open installments of these policies
             var polIdler = new HashSet<int>(policeler.Select(p => p.PolId));
-            taksitler = taksitler.Count > 0 ? taksitler.Where(t => polIdler.Contains(t.PolID)).ToList()
-                : policeler.SelectMany(p => (p.Taksit ?? new List<TaksitlerSurregate>()).Concat(p.Odeme ?? new List<TaksitlerSurregate>())).ToList();
-            var acik = taksitler.Where(t => !t.isSirket && Kalan(t) > 0).ToList();
+            var acik = Store.Get<TaksitlerSurregate>("TaksitlerSurregate").Where(t => !t.isSirket && polIdler.Contains(t.PolID) && Kalan(t) > 0);
 
             decimal primAy = buYil.Where(p => p.TanzimTarihi.Month == ay).Sum(p => p.NetPrim);
             decimal primAyEski = gecenYil.Where(p => p.TanzimTarihi.Month == ay).Sum(p => p.NetPrim);
