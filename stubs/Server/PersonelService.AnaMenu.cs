@@ -8,11 +8,11 @@ namespace Syrotec.Server
 {
     public partial class PersonelService
     {
-        private Table<PersonelGorevSurregate> Gorevler { get { return Store.Get<PersonelGorevSurregate>("PersonelGorevSurregate"); } }
+        private Table<PersonelGorevSurregate> AnaGorevler { get { return Store.Get<PersonelGorevSurregate>("PersonelGorevSurregate"); } }
 
         public List<PersonelGorevSurregate> PersonelGorevListesiAl(string kullaniciAdi, string sifre)
         {
-            return Gorevler.Where();
+            return AnaGorevler.Where();
         }
 
         /// <summary>
@@ -38,11 +38,11 @@ namespace Syrotec.Server
                 personel.ProgramIDSyrotec = kayitli.ProgramIDSyrotec;
                 Personel.Put(personel, p => p.PerID == personel.PerID);
             }
-            Gorevler.Remove(g => g.PerID == personel.PerID);
+            AnaGorevler.Remove(g => g.PerID == personel.PerID);
             foreach (var gorev in gorevler ?? new List<PersonelGorevSurregate>())
             {
                 gorev.PerID = personel.PerID;
-                Gorevler.Append(gorev);
+                AnaGorevler.Append(gorev);
             }
             return true;
         }
@@ -50,16 +50,16 @@ namespace Syrotec.Server
         /// <summary>Stores the photo of the user with the given number.</summary>
         public bool personelResimKaydet(string kullaniciAdi, string Sifre, PersonelSurragate p)
         {
-            return Resim(p, p == null ? null : p.Resim);
+            return AnaResim(p, p == null ? null : p.Resim);
         }
 
         /// <summary>Drops the photo of the user with the given number.</summary>
         public bool personelResimSil(string kullaniciAdi, string Sifre, PersonelSurragate p)
         {
-            return Resim(p, null);
+            return AnaResim(p, null);
         }
 
-        private bool Resim(PersonelSurragate p, byte[] resim)
+        private bool AnaResim(PersonelSurragate p, byte[] resim)
         {
             var kayitli = p == null ? null : Personel.First(k => k.PerID == p.PerID && !k.isDelete);
             if (kayitli == null)

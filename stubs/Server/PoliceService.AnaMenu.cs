@@ -12,42 +12,42 @@ namespace Syrotec.Server
 {
     public partial class PoliceService
     {
-        private static readonly CompareInfo Tr = new CultureInfo("tr-TR").CompareInfo;
+        private static readonly CompareInfo AnaTr = new CultureInfo("tr-TR").CompareInfo;
 
         /// <summary>True when one of the texts holds the search text (case and Turkish letters ignored).</summary>
-        private static bool Icerir(string aranan, params string[] metinler)
+        private static bool AnaIcerir(string aranan, params string[] metinler)
         {
-            return metinler.Any(m => !string.IsNullOrEmpty(m) && Tr.IndexOf(m, aranan, CompareOptions.IgnoreCase) >= 0);
+            return metinler.Any(m => !string.IsNullOrEmpty(m) && AnaTr.IndexOf(m, aranan, CompareOptions.IgnoreCase) >= 0);
         }
 
-        private Syrotec.ServicePersonel.PersonelSurragate Kullanici(string kullaniciAdi)
+        private Syrotec.ServicePersonel.PersonelSurragate AnaKullanici(string kullaniciAdi)
         {
             return Store.Get<Syrotec.ServicePersonel.PersonelSurragate>("personel").First(p => p.Kullanici == kullaniciAdi && !p.isDelete);
         }
 
         /// <summary>The table of the transfer pool's records (the policy helper's "PoliceHavuzSurrogate").</summary>
-        private const string HavuzTablosu = "PoliceHavuzSurrogate";
+        private const string AnaHavuzTablosu = "PoliceHavuzSurrogate";
 
         /// <summary>The stored policies (or the pool's records) of an agency; all agencies for 0.</summary>
-        private List<PoliceSurrogate> Policeler(int acenteID, bool police)
+        private List<PoliceSurrogate> AnaPoliceler(int acenteID, bool police)
         {
-            return Store.Get<PoliceSurrogate>(police ? "PoliceSurrogate" : HavuzTablosu).Where(p => acenteID == 0 || p.AcenteID == acenteID);
+            return Store.Get<PoliceSurrogate>(police ? "PoliceSurrogate" : AnaHavuzTablosu).Where(p => acenteID == 0 || p.AcenteID == acenteID);
         }
 
-        private static bool PoliceEslesir(PoliceSurrogate p, string aranan)
+        private static bool AnaPoliceEslesir(PoliceSurrogate p, string aranan)
         {
-            return Icerir(aranan, p.PoliceNo, p.Plaka, p.TCVergiNo, p.SigortaEttirenTCVergi, p.SigortaliUnvan,
+            return AnaIcerir(aranan, p.PoliceNo, p.Plaka, p.TCVergiNo, p.SigortaEttirenTCVergi, p.SigortaliUnvan,
                 (p.SigortaliAdi + " " + p.SigortaliSoyadi).Trim(), (p.SigortaEttirenAdi + " " + p.SigortaEttirenSoyadi).Trim());
         }
 
-        private static bool MusteriEslesir(PoliceMusteriSurregate m, string aranan)
+        private static bool AnaMusteriEslesir(PoliceMusteriSurregate m, string aranan)
         {
-            return Icerir(aranan, m.MusteriAdi, (m.Adi + " " + m.Soyadi).Trim(), m.TC, m.Cep, m.Telefon1, m.EPosta);
+            return AnaIcerir(aranan, m.MusteriAdi, (m.Adi + " " + m.Soyadi).Trim(), m.TC, m.Cep, m.Telefon1, m.EPosta);
         }
 
-        private static bool HasarEslesir(HasarSurregate h, string aranan)
+        private static bool AnaHasarEslesir(HasarSurregate h, string aranan)
         {
-            return Icerir(aranan, h.DosyaNo, h.PoliceNo, h.SigortaliAdi, h.MagdurAdi, h.MagdurPlaka);
+            return AnaIcerir(aranan, h.DosyaNo, h.PoliceNo, h.SigortaliAdi, h.MagdurAdi, h.MagdurPlaka);
         }
 
         /// <summary>
@@ -59,15 +59,15 @@ namespace Syrotec.Server
         {
             string aranan = (deger ?? "").Trim();
             int acente = isYonetici ? 0 : AcenteID;
-            var user = Kullanici(kullaniciAdi);
+            var user = AnaKullanici(kullaniciAdi);
             return new List<int>
             {
-                Policeler(acente, false).Count(p => PoliceEslesir(p, aranan)),
-                Policeler(acente, true).Count(p => PoliceEslesir(p, aranan)),
-                Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate").Where(m => (acente == 0 || m.AcenteID == acente) && MusteriEslesir(m, aranan)).Count,
-                Store.Get<NotSurregate>("not").Where(n => user != null && n.PerID == user.PerID && Icerir(aranan, n.Baslik, n.Aciklama)).Count,
+                AnaPoliceler(acente, false).Count(p => AnaPoliceEslesir(p, aranan)),
+                AnaPoliceler(acente, true).Count(p => AnaPoliceEslesir(p, aranan)),
+                Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate").Where(m => (acente == 0 || m.AcenteID == acente) && AnaMusteriEslesir(m, aranan)).Count,
+                Store.Get<NotSurregate>("not").Where(n => user != null && n.PerID == user.PerID && AnaIcerir(aranan, n.Baslik, n.Aciklama)).Count,
                 0,
-                Store.Get<HasarSurregate>("HasarSurregate").Where(h => (acente == 0 || h.AcenteID == acente) && HasarEslesir(h, aranan)).Count,
+                Store.Get<HasarSurregate>("HasarSurregate").Where(h => (acente == 0 || h.AcenteID == acente) && AnaHasarEslesir(h, aranan)).Count,
             };
         }
 
@@ -77,10 +77,10 @@ namespace Syrotec.Server
             string aranan = (deger ?? "").Trim();
             switch (table)
             {
-                case "Havuz": return Policeler(0, false).Where(p => PoliceEslesir(p, aranan)).Select(p => p.PolId).FirstOrDefault();
-                case "Poliçe": return Policeler(0, true).Where(p => PoliceEslesir(p, aranan)).Select(p => p.PolId).FirstOrDefault();
-                case "Müşteri": return Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate").Where(m => MusteriEslesir(m, aranan)).Select(m => m.MusID).FirstOrDefault();
-                case "Hasar": return Store.Get<HasarSurregate>("HasarSurregate").Where(h => HasarEslesir(h, aranan)).Select(h => h.HasarID).FirstOrDefault();
+                case "Havuz": return AnaPoliceler(0, false).Where(p => AnaPoliceEslesir(p, aranan)).Select(p => p.PolId).FirstOrDefault();
+                case "Poliçe": return AnaPoliceler(0, true).Where(p => AnaPoliceEslesir(p, aranan)).Select(p => p.PolId).FirstOrDefault();
+                case "Müşteri": return Store.Get<PoliceMusteriSurregate>("PoliceMusteriSurregate").Where(m => AnaMusteriEslesir(m, aranan)).Select(m => m.MusID).FirstOrDefault();
+                case "Hasar": return Store.Get<HasarSurregate>("HasarSurregate").Where(h => AnaHasarEslesir(h, aranan)).Select(h => h.HasarID).FirstOrDefault();
                 default: return 0;
             }
         }
@@ -93,12 +93,12 @@ namespace Syrotec.Server
         }
 
         /// <summary>The part of a customer's installment not yet collected.</summary>
-        private static decimal Kalan(TaksitlerSurregate t)
+        private static decimal AnaKalan(TaksitlerSurregate t)
         {
             return t.Tutar - t.AlinanTutar;
         }
 
-        private static decimal Oran(decimal pay, decimal payda)
+        private static decimal AnaOran(decimal pay, decimal payda)
         {
             return payda == 0 ? 0 : Math.Round(pay * 100 / payda, 2);
         }
@@ -110,12 +110,12 @@ namespace Syrotec.Server
         /// </summary>
         public AnalizSyrotec SyrotecDashboard(string kullaniciAdi, string sifre, int id)
         {
-            var user = Kullanici(kullaniciAdi);
+            var user = AnaKullanici(kullaniciAdi);
             int acente = user == null || user.isAdmin || user.isYonetici ? 0 : user.AcenteID;
             var bugun = DateTime.Today;
             int ay = bugun.Month;
-            var policeler = Policeler(acente, true);
-            var havuz = Policeler(acente, false);
+            var policeler = AnaPoliceler(acente, true);
+            var havuz = AnaPoliceler(acente, false);
             var buYil = policeler.Where(p => p.TanzimTarihi.Year == id).ToList();
             var gecenYil = policeler.Where(p => p.TanzimTarihi.Year == id - 1).ToList();
             Func<IEnumerable<PoliceSurrogate>, List<PoliceBransDagilimi>> aylar = l => l.GroupBy(p => p.TanzimTarihi.Month)
@@ -134,7 +134,7 @@ namespace Syrotec.Server
 
             // the customers' open installments of these policies
             var polIdler = new HashSet<int>(policeler.Select(p => p.PolId));
-            var acik = Store.Get<TaksitlerSurregate>("TaksitlerSurregate").Where(t => !t.isSirket && polIdler.Contains(t.PolID) && Kalan(t) > 0);
+            var acik = Store.Get<TaksitlerSurregate>("TaksitlerSurregate").Where(t => !t.isSirket && polIdler.Contains(t.PolID) && AnaKalan(t) > 0);
 
             decimal primAy = buYil.Where(p => p.TanzimTarihi.Month == ay).Sum(p => p.NetPrim);
             decimal primAyEski = gecenYil.Where(p => p.TanzimTarihi.Month == ay).Sum(p => p.NetPrim);
@@ -152,16 +152,16 @@ namespace Syrotec.Server
                 ToplamPrimUretimiEski = toplamEski,
                 HedefYil = hedefler.GroupBy(h => h.Ay).Select(g => new HedefSurregate { Ay = g.Key, Yil = id, AyAdi = CultureInfo.GetCultureInfo("tr-TR").DateTimeFormat.GetMonthName(g.Key), Prim = g.Sum(h => h.Prim), Adet = g.Sum(h => h.Adet) }).ToList(),
                 ToplamHedefUretimi = hedef,
-                HedefDegisim = Oran(toplam, hedef),
-                HedefGerceklesme = Oran(toplam, toplamEski),
-                HedefDegisimUretim = primAyEski == 0 ? 0 : Oran(primAy - primAyEski, primAyEski),
+                HedefDegisim = AnaOran(toplam, hedef),
+                HedefGerceklesme = AnaOran(toplam, toplamEski),
+                HedefDegisimUretim = primAyEski == 0 ? 0 : AnaOran(primAy - primAyEski, primAyEski),
                 HavuzPoliceSayisi = havuz.Count,
                 HavuzPoliceSayisiAy = havuz.Count(p => p.TanzimTarihi.Year == id && p.TanzimTarihi.Month == ay),
                 HasarSayisiAy = hasarAy.Count,
                 HasarSayisi = hasarYil.Count.ToString(),
                 HasarTutari = hasarTutari,
-                HasarPrimAy = Oran(hasarTutari, primAy),
-                HasarPrim = Oran(hasarYil.Sum(h => h.OdenenTutar + h.MuallakTutar), toplam),
+                HasarPrimAy = AnaOran(hasarTutari, primAy),
+                HasarPrim = AnaOran(hasarYil.Sum(h => h.OdenenTutar + h.MuallakTutar), toplam),
                 YenilemeDurum = new List<PoliceSurrogate>
                 {
                     new PoliceSurrogate { BransNo = 0, PoliceSayisi = bitenler.Count - yenilenen },
@@ -169,8 +169,8 @@ namespace Syrotec.Server
                 },
                 YenilemeListesi = bitenler,
                 YenilenmeyenPoliceSayisi = bitenler.Count(p => p.BitisTarihi < bugun && !yenilendi(p)),
-                TahsilatToplami = acik.Where(t => t.Tarih.Year == bugun.Year && t.Tarih.Month == ay).Sum(Kalan),
-                GecmisTahsilatToplami = acik.Where(t => t.Tarih >= new DateTime(bugun.Year - 3, 1, 1) && t.Tarih < bugun).Sum(Kalan),
+                TahsilatToplami = acik.Where(t => t.Tarih.Year == bugun.Year && t.Tarih.Month == ay).Sum(AnaKalan),
+                GecmisTahsilatToplami = acik.Where(t => t.Tarih >= new DateTime(bugun.Year - 3, 1, 1) && t.Tarih < bugun).Sum(AnaKalan),
                 MusteriSayisi = musteriler.Count,
                 AktifMusteriSayisi = musteriler.Count(m => policeler.Any(p => p.MusID == m.MusID && p.BitisTarihi >= bugun)),
             };
