@@ -16,6 +16,12 @@ namespace Syrotec.Tests
     {
         private static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
 
+        /// <summary>An 11-digit identity number unique to this run.</summary>
+        private static string Kimlik(string first)
+        {
+            return first + (Math.Abs(Tag.GetHashCode()) % 1000000000).ToString("D10");
+        }
+
         private static PoliceServiceClient Police()
         {
             return new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
@@ -28,7 +34,7 @@ namespace Syrotec.Tests
             {
                 PoliceNo = policeNo, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = "001", AcenteID = tanimlama.KisiselBilgiler.AcenteID,
                 Brans = "Kasko", BransNo = 1, NetPrim = netPrim, BrutPrim = netPrim, TanzimTarihi = today, BaslangicTarihi = today,
-                BitisTarihi = today.AddYears(1), SigortaliAdi = sigortali, SigortaliSoyadi = "Test", TCVergiNo = "1" + Tag.GetHashCode().ToString("D10").Substring(1, 10),
+                BitisTarihi = today.AddYears(1), SigortaliAdi = sigortali, SigortaliSoyadi = "Test", TCVergiNo = Kimlik("1"),
             });
         }
 
@@ -110,7 +116,8 @@ namespace Syrotec.Tests
             AnalizSyrotec before = null, after = null;
             string label = null;
             Ui.Run(() => before = Refresh(menu));
-            SavePolicy("D" + Tag, 1234.5m, "Panel" + Tag);
+            var saved = SavePolicy("D" + Tag, 1234.5m, "Panel" + Tag);
+            Assert.True(saved.PolId > 0, saved.HataLog);
             Ui.Run(() =>
             {
                 Ui.Call(menu, "dashboardToggleButton_Click");
@@ -165,10 +172,11 @@ namespace Syrotec.Tests
                 Ui.Field<RadTextBox>(not, "txtNot").Text = "Müşteriyi ara";
                 Ui.Call(not, "btnKaydet_Click");
                 var list = Ui.Field<RadCheckedListBox>(menu, "listGorevler");
-                listed = Ui.WaitUntil(() => list.Items.Any(i => i.Text == title));
+                listed = Ui.WaitUntil(() => list.Items.Any(i => (string)i["Baslik"] == title));
+                Assert.True(listed, list.Items.Count + " items; " + Ui.Field<List<NotSurregate>>(menu, "notlar").Count + " notes; open " + (Open("frmNot") != null));
 
                 // open it again from the list and delete it from its title bar
-                list.SelectedItem = list.Items.First(i => i.Text == title);
+                list.SelectedItem = list.Items.First(i => (string)i["Baslik"] == title);
                 Ui.Call(menu, "listGorevler_DoubleClick");
                 var acik = (Formlar.frmNot)Open("frmNot");
                 Ui.Call(acik, "radTitleBar1_MaximizeRestore", acik, EventArgs.Empty);
@@ -201,8 +209,8 @@ namespace Syrotec.Tests
         {
             var menu = Session.Main;
             string ad = "Arama" + Tag;
-            SaveCustomer(ad, "Birinci", "2" + Tag.GetHashCode().ToString("D10").Substring(1, 10));
-            SaveCustomer(ad, "İkinci", "3" + Tag.GetHashCode().ToString("D10").Substring(1, 10));
+            SaveCustomer(ad, "Birinci", Kimlik("2"));
+            SaveCustomer(ad, "İkinci", Kimlik("3"));
             var rows = new Dictionary<string, string>();
             string page = null;
             Ui.Run(() =>
@@ -247,7 +255,7 @@ namespace Syrotec.Tests
         public void CustomerSearchWindowListsTheStoredCustomersOfThatName()
         {
             var menu = Session.Main;
-            string tc = "4" + Tag.GetHashCode().ToString("D10").Substring(1, 10);
+            string tc = Kimlik("4");
             SaveCustomer("Pencere" + Tag, "Soyad", tc);
             var found = new List<string>();
             Ui.Run(() =>

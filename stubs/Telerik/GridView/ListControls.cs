@@ -437,6 +437,8 @@ namespace Telerik.WinControls.UI
         private readonly ListViewDataItemCollection items;
         private readonly ListViewColumnCollection columns;
         private readonly RadListViewElement listViewElement = new RadListViewElement();
+        private readonly SimpleListViewElement simpleView = new SimpleListViewElement();
+        private readonly IconListViewElement iconView = new IconListViewElement();
         private readonly ImageList images = new ImageList();
         private readonly Dictionary<ListViewDataItem, BaseListViewVisualItem> visualItems = new Dictionary<ListViewDataItem, BaseListViewVisualItem>();
         private object dataSource;
@@ -468,6 +470,10 @@ namespace Telerik.WinControls.UI
             View.Resize += delegate { FitSingleColumn(); };
             listViewElement.Owner = this;
             RootElement.Children.Add(listViewElement);
+            // the element of the current view (list or icons) sits under the list view element
+            listViewElement.Children.Add(simpleView);
+            listViewElement.Children.Add(iconView);
+            listViewElement.ViewElement = simpleView;
             Controls.Add(View);
             Size = new Size(120, 95);
         }
@@ -516,6 +522,7 @@ namespace Telerik.WinControls.UI
             set
             {
                 viewType = value;
+                listViewElement.ViewElement = value == ListViewType.IconsView ? (object)iconView : simpleView;
                 View.View = value == ListViewType.IconsView ? System.Windows.Forms.View.LargeIcon : System.Windows.Forms.View.Details;
                 RefreshItems();
             }
