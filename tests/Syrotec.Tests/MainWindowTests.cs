@@ -273,11 +273,12 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void MyProfileSavesTheUsersName()
+        public void MyProfileSavesTheUsersNameAndPhotoAndDeletesThePhoto()
         {
             var menu = Session.Main;
             string name = "Yönetici " + Tag;
-            List<string> shown = null;
+            List<string> saved = null, deleted = null;
+            byte[] storedPhoto = null;
             Ui.Run(() => Ui.Post(() => Ui.Call(menu, "mPersonel_Click")));
             Ui.Run(() =>
             {
@@ -285,18 +286,32 @@ namespace Syrotec.Tests
                 var profil = Open("frmProfil");
                 Ui.Field<RadTextBox>(profil, "txtAdi").Text = name;
                 Ui.Field<RadTextBox>(profil, "txtSifre").Text = ServerFixture.Password;
-                shown = Ui.MessageBoxes(() =>
+                Ui.Field<PictureBox>(profil, "picP_Logo").Image = new System.Drawing.Bitmap(8, 8);   // the photo the user picked
+                saved = Ui.MessageBoxes(() =>
                 {
                     Ui.Field<RadButton>(profil, "btnKaydet").PerformClick();
-                    Ui.WaitUntil(() => shown != null, 3);
+                    Ui.WaitUntil(() => false, 3);
+                });
+                storedPhoto = Stored().Resim;
+                deleted = Ui.MessageBoxes(() =>
+                {
+                    Ui.Call(profil, "btnResimSil_Click");
+                    Ui.WaitUntil(() => false, 3);
                 });
                 profil.Close();
             });
             Ui.Run(() => Ui.WaitUntil(() => Open("frmProfil") == null));
-            var stored = new Syrotec.ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel)
+            Assert.Equal(new[] { "Kayıt başarılı." }, saved);
+            Assert.NotEmpty(storedPhoto);
+            Assert.Equal(new[] { "Resim silindi." }, deleted);
+            Assert.Equal(name, Stored().PerAdi);
+            Assert.Null(Stored().Resim);
+        }
+
+        private static Syrotec.ServicePersonel.PersonelSurragate Stored()
+        {
+            return new Syrotec.ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel)
                 .PersonelListesiAl(ServerFixture.User, tanimlama.KisiselBilgiler.Sifre).First(p => p.PerID == tanimlama.KisiselBilgiler.PerID);
-            Assert.Equal(new[] { "Kayıt başarılı." }, shown);
-            Assert.Equal(name, stored.PerAdi);
         }
 
         [Fact]
