@@ -144,17 +144,15 @@ namespace Syrotec.Tests
                 new[] { "lblTahsilatToplami_Click", "Tahsilat Havuzu" },
             };
             var opened = new List<string>();
-            Ui.Run(() =>
-            {
-                foreach (var drill in drills)
+            foreach (var drill in drills)
+                Ui.Run(() =>
                 {
                     Ui.MessageBoxes(() => Ui.Call(menu, drill[0]));
                     var page = Pages(menu).SelectedPage;
                     opened.Add(page == null ? "" : page.Text);
                     if (page != null && page.Text == drill[1])
                         Pages(menu).Pages.Remove(page);
-                }
-            });
+                });
             Assert.Equal(drills.Select(d => d[1]), opened);
         }
 
