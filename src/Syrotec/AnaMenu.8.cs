@@ -240,8 +240,7 @@ namespace Syrotec
 
         private void btnButceEkrani_Click(object sender, EventArgs e)
         {
-            
-
+            SekmeAc<Finans.uButce>("Bütçe Tablosu", mFinans);
         }
 
         private void btnButceGirisi_Click(object sender, EventArgs e)
@@ -724,7 +723,7 @@ namespace Syrotec
             {
                 ac = new uDisaridanMusteriTransferServisi();
                 ac.Dock             = DockStyle.Fill;
-                ac.Name             = "Musteri.uExcelMusteriTransferServisi";
+                ac.Name             = "Musteri.uDisaridanMusteriTransferServisi";
                 tanimlama.aktifFormlar.Add(ac);
             }
             else

@@ -1,0 +1,460 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using TransferLibrary.ServicePolice;
+using Xunit;
+
+namespace Syrotec.Tests
+{
+    /// <summary>The finance jobs (Finans menu) against the server stand-in.</summary>
+    public class FinanceTests
+    {
+        private static PoliceServiceClient Client()
+        {
+            return new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+        }
+
+        private static string U { get { return tanimlama.KisiselBilgiler.Kullanici; } }
+        private static string P { get { return tanimlama.KisiselBilgiler.Sifre; } }
+
+        /// <summary>A cash account (100.01 under 100) and a bank account (102.01 under 102), saved as the chart screen saves them.</summary>
+        private static readonly Lazy<Dictionary<string, int>> accounts = new Lazy<Dictionary<string, int>>(() =>
+        {
+            var menu = Session.Main;
+            var c = Client();
+            foreach (var h in new[] { new HesapPlaniSurregate { HesapKodu = "100", HesapAdi = "Kasa" }, new HesapPlaniSurregate { HesapKodu = "102", HesapAdi = "Bankalar" },
+                     new HesapPlaniSurregate { AnaHesap = "100", HesapKodu = "01", HesapAdi = "Merkez Kasa", isTahsilat = true, isOdeme = true, isButce = true },
+                     new HesapPlaniSurregate { AnaHesap = "102", HesapKodu = "01", HesapAdi = "Vadesiz Hesap", isTahsilat = true, isOdeme = true } })
+                Assert.True(c.HesapPlaniKaydet(U, P, h));
+            return c.HesapPlani(U, P, 0, "").ToDictionary(h => h.Hesap, h => h.HesapPlaniID);
+        });
+
+
+        private static int Account(string code) { return accounts.Value[code]; }
+
+        /// <summary>Saves a policy with its customer installment plan through the program's own client.</summary>
+        private static PoliceSurrogate Policy(string no, string customer, params Tuple<DateTime, decimal>[] plan)
+        {
+            var p = new PoliceSurrogate
+            {
+                SirketKodu = "001", SirketAdi = "Anadolu Sigorta", AcenteNo = "10001", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = plan.Sum(t => t.Item2), NetPrim = plan.Sum(t => t.Item2), DovizTipi = "TL", AcenteID = 1, SigortaliUnvan = customer,
+                Musteri = new PoliceMusteriSurregate { MusteriAdi = customer, TC = "2" + no.PadLeft(10, '0').Substring(0, 10) },
+                Taksit = plan.Select((t, i) => new TaksitlerSurregate { TaksitNo = i + 1, Tarih = t.Item1, Tutar = t.Item2 }).ToList(),
+                Odeme = new List<TaksitlerSurregate>(),
+            };
+            var saved = Client().PoliceKaydet(U, P, p);
+            Assert.True(saved.PolId > 0, saved.HataLog);
+            return saved;
+        }
+
+        private static List<TahsilatSurregate> Installments(PoliceSurrogate p)
+        {
+            return Client().TahsilatListesi(U, P, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1), new PoliceFiltreSurregate()).Where(t => t.PolID == p.PolId).OrderBy(t => t.Tarih).ToList();
+        }
+
+        /// <summary>Runs an action and closes every box it shows (the program's frmMessageBox and MessageBox), returning their texts.</summary>
+        private static List<string> Boxes(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (!open.GetType().Name.Contains("MessageBox")) continue;
+                    var label = open.GetType().GetField("lblMesaj", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    texts.Add(label != null ? ((Control)label.GetValue(open)).Text : text != null ? (string)text.GetValue(open) : open.Text);
+                    open.Close();
+                    return;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        private static T OpenWindow<T>(string handler) where T : Form
+        {
+            Ui.Call(Session.Main, handler);
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        private static T OpenTab<T>(string handler) where T : UserControl
+        {
+            Ui.Call(Session.Main, handler);
+            return (T)tanimlama.aktifFormlar.Last(f => f is T);
+        }
+
+        private static void CloseTab(UserControl screen)
+        {
+            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
+            if (page != null) pages.Remove(page);
+        }
+
+        private static void Select(object owner, string gridName, string handler, Func<GridViewRowInfo, bool> which)
+        {
+            var grid = Ui.Field<RadGridView>(owner, gridName);
+            var row = grid.Rows.FirstOrDefault(which);
+            if (row == null) throw new InvalidOperationException(gridName + ": no such row among " + string.Join("; ", grid.Rows.Select(r => string.Join(",", r.Cells.Select(c => c.ColumnInfo.Name + "=" + c.Value)))));
+            grid.CurrentRow = row;
+            if (handler != null) Ui.Call(owner, handler, grid, EventArgs.Empty);
+        }
+
+        /// <summary>Job 26 with 34 and 36: a customer pays the first installment in cash; the pool shows it closed and the cash ledger sums it.</summary>
+        [Fact]
+        public void CollectingAnInstallmentClosesItInThePoolAndPostsTheCashLedger()
+        {
+            int kasa = Account("100.01");
+            var p = Policy("7100001", "Tahsil Deneme", Tuple.Create(DateTime.Today, 600m), Tuple.Create(DateTime.Today.AddMonths(1), 600m));
+            List<string> shown = null;
+            decimal poolBalance = -1, poolTaken = -1, ledgerDebit = 0, ledgerBalance = 0;
+            Finans.frmTahsilat form = null;
+            int customers = 0, rows = 0;
+            Ui.Run(() =>
+            {
+                form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpTahsilat");
+                Assert.True(Ui.WaitUntil(() => drp.Items.Count > 1), "accounts");
+                form.radTextBox1.Text = "Tahsil Deneme";
+                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var musteriler = Ui.Field<RadGridView>(form, "radGridViewTahsilat");
+                Ui.WaitUntil(() => musteriler.Rows.Count > 0);
+                customers = musteriler.Rows.Count;
+            });
+            Assert.Equal(1, customers);
+            Ui.Run(() =>
+            {
+                Select(form, "radGridViewTahsilat", "radGridViewTahsilat_SelectionChanged", r => (int)r.Cells["MusID"].Value == p.MusID);
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 2);
+                rows = taksitler.Rows.Count;
+            });
+            Assert.Equal(2, rows);
+            Ui.Run(() =>
+            {
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 600m;
+                Ui.Call(form, "btnDagit_Click");
+                Ui.Field<RadDropDownList>(form, "drpTahsilat").SelectedValue = kasa;
+                shown = Boxes(() =>
+                {
+                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Ui.Run(() =>
+            {
+                var pool = OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
+                Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
+                var first = pool.tahsilat.First(t => t.PolID == p.PolId && t.Tarih == DateTime.Today);
+                poolBalance = first.Bakiye;
+                poolTaken = first.AlinanTutar;
+                CloseTab(pool);
+            });
+            Assert.Equal(0m, poolBalance);
+            Assert.Equal(600m, poolTaken);
+            Ui.Run(() =>
+            {
+                var ledger = OpenTab<Finans.uHesapDefteri>("btnHesapDefteri_Click");
+                var hesaplar = Ui.Field<RadGridView>(ledger, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
+                Select(ledger, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
+                var cari = Ui.Field<RadGridView>(ledger, "radGridViewCari");
+                Ui.WaitUntil(() => cari.Rows.Count > 0);
+                foreach (var r in cari.Rows) if (r.Cells["Aciklama"].Value.ToString().Contains("7100001")) ledgerDebit += (decimal)r.Cells["BorcTL"].Value;
+                ledgerBalance = (decimal)cari.Rows.Last().Cells["Bakiye"].Value;
+                CloseTab(ledger);
+            });
+            Assert.Equal(600m, ledgerDebit);
+            Assert.True(ledgerBalance >= 600m);
+            var plan = Installments(p);
+            Assert.Equal(new[] { 0m, 600m }, plan.Select(t => t.Bakiye));
+        }
+
+        /// <summary>Job 26: saving a collection with no amount gives the code's own message and stores nothing.</summary>
+        [Fact]
+        public void CollectionWithoutAnAmountIsRefused()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                shown = Boxes(() => Ui.Call(form, "btnKaydet_Click"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "Tahsilat Tutarı boş olamaz." }, shown);
+        }
+
+        /// <summary>Job 36a: a credit card defined on the Kredi Kartları window is stored and listed.</summary>
+        [Fact]
+        public void CreditCardDefinitionIsSavedAndListed()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            bool listed = false;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmKrediKarti>("btnKrediKarti_Click");
+                Ui.Call(form, "btnYeni_Click");
+                Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = "Şirket Kartı 7";
+                Ui.Field<RadMaskedEditBox>(form, "kart1").Text = "4543";
+                Ui.Field<RadMaskedEditBox>(form, "kart2").Text = "1111";
+                Ui.Field<RadMaskedEditBox>(form, "kart3").Text = "2222";
+                Ui.Field<RadMaskedEditBox>(form, "kart4").Text = "3333";
+                Ui.Field<RadTextBox>(form, "txtKartIsim").Text = "MERKEZ ACENTE";
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.kartlar.Exists(k => k.HesapAdi == "Şirket Kartı 7"));
+                });
+                listed = form.kartlar.Exists(k => k.HesapAdi == "Şirket Kartı 7" && k.KartNo == "4543111122223333");
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Assert.True(listed);
+        }
+
+        /// <summary>Job 36a: a card with no name is refused with the code's own message.</summary>
+        [Fact]
+        public void CreditCardWithoutANameIsRefused()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmKrediKarti>("btnKrediKarti_Click");
+                Ui.Call(form, "btnYeni_Click");
+                shown = Boxes(() => Ui.Call(form, "btnKaydet_Click"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kart Tanımı yapılmamıştır!" }, shown);
+        }
+
+        /// <summary>Job 29: the refund pool lists a policy's refund installment as still to pay.</summary>
+        [Fact]
+        public void RefundPoolListsTheOpenRefundInstallment()
+        {
+            var menu = Session.Main;
+            var p = Policy("7100002", "Iade Deneme", Tuple.Create(DateTime.Today, -300m));
+            decimal balance = -1;
+            Ui.Run(() =>
+            {
+                var pool = OpenTab<Finans.uIadeHavuzu>("btnIadeHavuzu_Click");
+                var iade = typeof(Finans.uIadeHavuzu).GetField("iade", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                Ui.WaitUntil(() => ((List<TahsilatSurregate>)iade.GetValue(pool)).Exists(t => t.PolID == p.PolId));
+                var row = ((List<TahsilatSurregate>)iade.GetValue(pool)).FirstOrDefault(t => t.PolID == p.PolId);
+                balance = row == null ? -1 : row.Bakiye;
+                CloseTab(pool);
+            });
+            Assert.Equal(300m, balance);
+        }
+
+        /// <summary>Job 30: a two-line account entry (cash debit, bank credit) is saved and each ledger sums its side.</summary>
+        [Fact]
+        public void AccountEntryPostsBothAccounts()
+        {
+            int kasa = Account("100.01"), banka = Account("102.01");
+            decimal kasaBefore = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, kasa, false).Bakiye;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmHesapIslem>("btnHesapIslemi_Click");
+                var hesaplar = Ui.Field<RadGridView>(form, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == banka));
+                foreach (var line in new[] { Tuple.Create(kasa, "rdoBorc"), Tuple.Create(banka, "rdoAlacak") })
+                {
+                    Select(form, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == line.Item1);
+                    Ui.Field<RadRadioButton>(form, line.Item2).IsChecked = true;
+                    Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 250m;
+                    Ui.Field<RadTextBox>(form, "txtAciklama").Text = "Bankadan kasaya 7";
+                    Ui.Call(form, "btnEkle_Click");
+                }
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            var kasaDefteri = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, kasa, false);
+            var bankaDefteri = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, banka, false);
+            Assert.Equal(kasaBefore + 250m, kasaDefteri.Bakiye);
+            Assert.Contains(bankaDefteri.cari, c => c.Aciklama == "Bankadan kasaya 7" && c.AlacakTL == 250m);
+        }
+
+        /// <summary>Job 36: the cash book shows the day's entries of the cash account and its balance as the ledger computes it.</summary>
+        [Fact]
+        public void CashBookShowsTheCashAccountsBalance()
+        {
+            var menu = Session.Main;
+            int kasa = Account("100.01");
+            Assert.True(Client().HesapIslemKaydet(U, P, new List<CariHareketlerSurregate> {
+                new CariHareketlerSurregate { HesapID = kasa, Borc = 40m, BorcTL = 40m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Kasa defteri 7", HesapReferans = "kasa-7" },
+                new CariHareketlerSurregate { HesapID = Account("102.01"), Alacak = 40m, AlacakTL = 40m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Kasa defteri 7", HesapReferans = "kasa-7" } }, null) > 0);
+            decimal expected = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, kasa, false).Bakiye;
+            string shownBalance = null;
+            bool rowShown = false;
+            Ui.Run(() =>
+            {
+                var book = OpenTab<Finans.uKasaDefteri>("btnKasaDefteri_Click");
+                var grid = Ui.Field<RadGridView>(book, "radGridViewKasa");
+                Ui.WaitUntil(() => grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Kasa defteri 7"));
+                rowShown = grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Kasa defteri 7");
+                shownBalance = Ui.Field<RadLabel>(book, "lblKasaMevcudu").Text;
+                CloseTab(book);
+            });
+            Assert.True(rowShown);
+            Assert.Equal(string.Format("{0:0.00}", expected), shownBalance);
+        }
+
+        /// <summary>Job 31: a budget split into monthly lines is saved and the budget table shows its lines.</summary>
+        [Fact]
+        public void BudgetEntryIsSplitSavedAndShownInTheBudgetTable()
+        {
+            var menu = Session.Main;
+            int kasa = Account("100.01");
+            List<string> shown = null;
+            int lines = 0;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmButce>("btnButceGirisi_Click");
+                var hesaplar = Ui.Field<RadGridView>(form, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
+                Ui.Call(form, "btnYeni_Click");
+                Ui.Field<RadTextBox>(form, "txtButceAdi").Text = "Kira 7";
+                Select(form, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 900m;
+                Ui.Field<RadSpinEditor>(form, "txtButceVadesi").Value = 3;
+                Ui.Call(form, "btnDagit_Click");
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => Client().ButceListesi(U, P, 0, 2017).Any(b => b.ButceAdi == "Kira 7"));
+                    Ui.WaitUntil(() => false, 1);
+                });
+                form.Close();
+                var table = OpenTab<Finans.uButce>("btnButceEkrani_Click");
+                var pivot = Ui.Field<RadPivotGrid>(table, "radPivotGrid1");
+                Ui.WaitUntil(() => pivot.PivotGridElement.DataSource != null);
+                lines = ((IEnumerable<ButceSurregate>)pivot.PivotGridElement.DataSource).Count(b => b.ButceAdi == "Kira 7");
+                CloseTab(table);
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Assert.Equal(3, lines);
+            Assert.Equal(900m, Client().ButceListesi(U, P, kasa, 2017).Where(b => b.ButceAdi == "Kira 7").Sum(b => b.ButceTutar));
+        }
+
+        /// <summary>Job 32: the finance overview lists the day's entries of the chart's accounts.</summary>
+        [Fact]
+        public void FinanceOverviewListsTheDaysEntries()
+        {
+            var menu = Session.Main;
+            Assert.True(Client().HesapIslemKaydet(U, P, new List<CariHareketlerSurregate> {
+                new CariHareketlerSurregate { HesapID = Account("102.01"), Borc = 75m, BorcTL = 75m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Finans ekranı 7", HesapReferans = "finans-7" },
+                new CariHareketlerSurregate { HesapID = Account("100.01"), Alacak = 75m, AlacakTL = 75m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Finans ekranı 7", HesapReferans = "finans-7" } }, null) > 0);
+            int rows = 0;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Finans.uFinansEkrani>("btnFinansEkrani_Click");
+                var grid = Ui.Field<RadGridView>(screen, "gridGrid1");
+                Ui.WaitUntil(() => grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Finans ekranı 7"));
+                rows = grid.Rows.Count(r => (string)r.Cells["Aciklama"].Value == "Finans ekranı 7");
+                CloseTab(screen);
+            });
+            Assert.Equal(2, rows);
+        }
+
+        /// <summary>Job 34: installments ticked in the collection pool and closed there show no balance after the reload.</summary>
+        [Fact]
+        public void ClosingAnInstallmentInTheCollectionPoolLeavesNoBalance()
+        {
+            var menu = Session.Main;
+            var p = Policy("7100003", "Havuz Deneme", Tuple.Create(DateTime.Today, 450m));
+            decimal before = -1, after = -1;
+            Ui.Run(() =>
+            {
+                var pool = OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
+                Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
+                var row = pool.tahsilat.First(t => t.PolID == p.PolId);
+                before = row.Bakiye;
+                row.secim = true;
+                Ui.Call(pool, "btnTaksitKapat_Click");
+                Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId && t.Bakiye == 0));
+                after = pool.tahsilat.First(t => t.PolID == p.PolId).Bakiye;
+                CloseTab(pool);
+            });
+            Assert.Equal(450m, before);
+            Assert.Equal(0m, after);
+        }
+
+        /// <summary>Job 27: refunding a policy's refund installment to the customer from the cash account closes it.</summary>
+        [Fact]
+        public void RefundPaysTheRefundInstallmentFromTheCashAccount()
+        {
+            int kasa = Account("100.01");
+            var p = Policy("7100004", "Geri Odeme Deneme", Tuple.Create(DateTime.Today, -200m));
+            Finans.frmIade form = null;
+            int rows = 0;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                form = OpenWindow<Finans.frmIade>("btnIadeIslemi_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpTahsilat");
+                Ui.WaitUntil(() => drp.Items.Count > 1);
+                form.radTextBox1.Text = "Geri Odeme Deneme";
+                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var musteriler = Ui.Field<RadGridView>(form, "radGridViewOdeme");
+                Ui.WaitUntil(() => musteriler.Rows.Count > 0);
+                Select(form, "radGridViewOdeme", "radGridViewTahsilat_SelectionChanged", r => (int)r.Cells["MusID"].Value == p.MusID);
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 1);
+                rows = taksitler.Rows.Count;
+            });
+            Assert.Equal(1, rows);
+            Ui.Run(() =>
+            {
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 200m;
+                Ui.Call(form, "btnDagit_Click");
+                Ui.Field<RadDropDownList>(form, "drpTahsilat").SelectedValue = kasa;
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            var refund = Client().IadeListesi(U, P, DateTime.Today, DateTime.Today, new PoliceFiltreSurregate()).Single(t => t.PolID == p.PolId);
+            Assert.Equal(0m, refund.Bakiye);
+            Assert.Contains(Client().HesapDetayi(U, P, Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, kasa, false).cari.Last(c => c.PolID == p.PolId).HesapReferans), c => c.MusID == p.MusID && c.BorcTL == 200m);
+        }
+
+        /// <summary>Job 28: an insurer with no account in the chart cannot be paid: the code's own message.</summary>
+        [Fact]
+        public void InsurerWithoutAnAccountCannotBePaid()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmSirketOdeme>("btnSirketOdemeIslemi_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpSirket");
+                Ui.WaitUntil(() => drp.Items.Count > 0);
+                shown = Boxes(() => Ui.Call(form, "btnKaydet_Click"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "Şirket hesabı tanımlanmamıştır" }, shown);
+        }
+    }
+}
