@@ -131,7 +131,7 @@ namespace Syrotec.Tests
             Assert.Contains(after.PoliceAy, m => m.Ay == DateTime.Today.Month && m.ToplamNetPrim == after.PrimUretimi);
         }
 
-        [Fact(Skip = "in the p4 worktree one of the target pools (other areas' screens, on their unmerged server parts) kept the UI thread busy; enable once those areas are merged")]
+        [Fact]
         public void DashboardDrillDownsOpenTheirPools()
         {
             var menu = Session.Main;
