@@ -36,7 +36,9 @@ namespace Syrotec.Tests
             bool forgotShown = false;
             Ui.Run(() =>
             {
+                // a login attempt gives the program a new id: the session's own is put back after it
                 var session = tanimlama.KisiselBilgiler;
+                var programId = tanimlama.ProgramID;
                 var giris = Open(server.Address, "yanlis");
                 var label = Ui.Field<Label>(giris, "lblDurum");
                 Ui.Field<RadButton>(giris, "btnGonder").PerformClick();
@@ -45,6 +47,7 @@ namespace Syrotec.Tests
                 forgotShown = Ui.Field<RadButton>(giris, "btnsifreunuttum").Visible;
                 giris.Dispose();
                 tanimlama.KisiselBilgiler = session ?? tanimlama.KisiselBilgiler;
+                tanimlama.ProgramID = programId;
             });
             Assert.Equal("Kullanıcı adı veya şifre hatalı", status);
             Assert.True(forgotShown);
