@@ -17,9 +17,10 @@ using Xunit;
 namespace Syrotec.Tests
 {
     /// <summary>
-    /// Claims and transfers (jobs 19, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
+    /// Claims and transfers (jobs 19, 20, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
     /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
-    /// (104) for claims and collections, Allianz and Eureko (002, seeded) for policies.
+    /// (104) for claims and collections, Allianz and Eureko (002, seeded) for policies; an exported pool file
+    /// (data/files/dis-veri-havuz.csv, the importer's documented delimited format) for job 20.
     /// </summary>
     public class ClaimsTransferTests
     {
