@@ -456,5 +456,101 @@ namespace Syrotec.Tests
             });
             Assert.Equal(new[] { "Şirket hesabı tanımlanmamıştır" }, shown);
         }
+
+        /// <summary>An insurer code ("Yedi Sigorta" 077/77007) paid through its own chart account 320.07, entered as the definitions screens enter them.</summary>
+        private static readonly Lazy<Syrotec.ServiceTeklif.SirketlerSurragate> insurer = new Lazy<Syrotec.ServiceTeklif.SirketlerSurragate>(() =>
+        {
+            var menu = Session.Main;
+            var c = Client();
+            Assert.True(c.HesapPlaniKaydet(U, P, new HesapPlaniSurregate { HesapKodu = "320", HesapAdi = "Satıcılar" }));
+            Assert.True(c.HesapPlaniKaydet(U, P, new HesapPlaniSurregate { AnaHesap = "320", HesapKodu = "07", HesapAdi = "Yedi Sigorta", isMutabakat = true }));
+            int hesap = c.HesapPlani(U, P, 0, "").Single(h => h.Hesap == "320.07").HesapPlaniID;
+            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            Assert.True(teklif.SirketAcenteEkle(U, P, new Syrotec.ServiceTeklif.SirketlerSurragate { SirketKodu = "077", SirketAdi = "Yedi Sigorta", AcenteKodu = "77007", HesapID = hesap, isAktif = true }));
+            return teklif.SirketAcenteBilgileriAl(U, P).Single(s => s.AcenteKodu == "77007");
+        });
+
+        /// <summary>A policy of the insurer above, with what is owed to it (its payment plan) due today.</summary>
+        private static PoliceSurrogate InsurerPolicy(string no, decimal owed)
+        {
+            var s = insurer.Value;
+            var p = new PoliceSurrogate
+            {
+                SirketKodu = s.SirketKodu, SirketAdi = s.SirketAdi, AcenteNo = s.AcenteKodu, PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = owed, NetPrim = owed, DovizTipi = "TL", AcenteID = 1, SigortaliUnvan = "Sirket Deneme " + no,
+                Musteri = new PoliceMusteriSurregate { MusteriAdi = "Sirket Deneme " + no, TC = "3" + no.PadLeft(10, '0').Substring(0, 10) },
+                Taksit = new List<TaksitlerSurregate>(),
+                Odeme = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = DateTime.Today, Tutar = owed } },
+            };
+            var saved = Client().PoliceKaydet(U, P, p);
+            Assert.True(saved.PolId > 0, saved.HataLog);
+            return saved;
+        }
+
+        /// <summary>Job 28: paying what is owed to an insurer from the bank account closes its installment and debits its account.</summary>
+        [Fact]
+        public void PayingAnInsurerClosesWhatIsOwedAndDebitsItsAccount()
+        {
+            int banka = Account("102.01");
+            var s = insurer.Value;
+            var p = InsurerPolicy("7200001", 350m);
+            Finans.frmSirketOdeme form = null;
+            decimal owed = 0;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                form = OpenWindow<Finans.frmSirketOdeme>("btnSirketOdemeIslemi_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpSirket");
+                Ui.WaitUntil(() => drp.Items.Count > 0 && Ui.Field<RadDropDownList>(form, "drpTahsilat").Items.Count > 0);
+                drp.SelectedValue = s.SirketSifre;
+                Ui.Call(form, "btnListele_Click");
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Any(r => (int)r.Cells["PolID"].Value == p.PolId));
+                // everything still owed to this insurer is paid at once (earlier tests may have left some)
+                owed = taksitler.Rows.Sum(r => (decimal)r.Cells["OdemeBakiye"].Value);
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = owed;
+                Ui.Call(form, "btnDagit_Click");
+                Ui.Field<RadDropDownList>(form, "drpTahsilat").SelectedValue = banka;
+                shown = Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+            });
+            Assert.True(owed >= 350m);
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            var filtre = new PoliceFiltreSurregate { SirketKodu = s.SirketKodu, AcenteNo = s.AcenteKodu };
+            Assert.Empty(Client().SirketOdemeListesi(U, P, DateTime.Today, DateTime.Today, DateTime.Today, DateTime.Today, filtre));
+            Assert.Contains(Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, s.HesapID, false).cari, c => c.BorcTL == owed);
+            Assert.Contains(Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, banka, false).cari, c => c.AlacakTL == owed);
+        }
+
+        /// <summary>Job 33: the reconciliation with an insurer lists its policy and what is still owed to it, and nets them into the balance.</summary>
+        [Fact]
+        public void InsurerReconciliationListsPoliciesAndWhatIsOwed()
+        {
+            var s = insurer.Value;
+            var p = InsurerPolicy("7200002", 120m);
+            bool listed = false;
+            string owed = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Finans.uSirketMutabakatEkrani>("btnSirketMutabakatEkrani_Click");
+                var drp = Ui.Field<RadDropDownList>(screen, "drpKaynak");
+                Assert.True(Ui.WaitUntil(() => drp.Items.Count > 0));
+                drp.SelectedValue = s.SirketSifre;
+                Ui.Call(screen, "btnListele_Click");
+                var police = Ui.Field<RadGridView>(screen, "radGridViewPolice");
+                Ui.WaitUntil(() => police.Rows.Any(r => (string)r.Cells["PoliceNo"].Value == "7200002"));
+                listed = police.Rows.Any(r => (string)r.Cells["PoliceNo"].Value == "7200002");
+                owed = Ui.Field<RadLabel>(screen, "lblTaksit").Text;
+                Ui.Call(screen, "lblTaksit_Click");
+                CloseTab(screen);
+            });
+            Assert.True(listed);
+            Assert.Equal(string.Format("{0:0.00}", -Client().SirketMutabakat(U, P, DateTime.Today.AddDays(1 - DateTime.Today.Day), DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1), s.HesapID, new PoliceFiltreSurregate { SirketKodu = s.SirketKodu, AcenteNo = s.AcenteKodu }).taksit.Sum(t => t.Bakiye1TL)), owed);
+        }
     }
 }
