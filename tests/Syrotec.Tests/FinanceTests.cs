@@ -552,5 +552,155 @@ namespace Syrotec.Tests
             Assert.True(listed);
             Assert.Equal(string.Format("{0:0.00}", -Client().SirketMutabakat(U, P, DateTime.Today.AddDays(1 - DateTime.Today.Day), DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1), s.HesapID, new PoliceFiltreSurregate { SirketKodu = s.SirketKodu, AcenteNo = s.AcenteKodu }).taksit.Sum(t => t.Bakiye1TL)), owed);
         }
+
+        /// <summary>A collection into the bank account carrying a cheque or a mail-order charge, as the collection window sends them.</summary>
+        private static void Collect(string aciklama, decimal tutar, CekSurregate cek, MailOrderSurregate mo)
+        {
+            var tah = new PoliceTahsilat
+            {
+                cari = new List<CariHareketlerSurregate> { new CariHareketlerSurregate { HesapID = Account("102.01"), Borc = tutar, BorcTL = tutar, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = aciklama } },
+                cek = cek == null ? new List<CekSurregate>() : new List<CekSurregate> { cek },
+                mo = mo == null ? new List<MailOrderSurregate>() : new List<MailOrderSurregate> { mo },
+            };
+            Assert.True(Client().PoliceTahsilat(U, P, tah) > 0);
+        }
+
+        /// <summary>Job 29: the payment pool lists the month's installments with what is still open and sums it.</summary>
+        [Fact]
+        public void PaymentPoolListsTheMonthsInstallments()
+        {
+            var menu = Session.Main;
+            var p = Policy("7300001", "Odeme Havuzu Deneme", Tuple.Create(DateTime.Today, 510m));
+            decimal balance = -1, total = 0;
+            string shownTotal = null;
+            Ui.Run(() =>
+            {
+                var pool = OpenTab<Finans.uOdemeHavuzu>("btnOdemeHavuzu_Click");
+                Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
+                var row = pool.tahsilat.FirstOrDefault(t => t.PolID == p.PolId);
+                balance = row == null ? -1 : row.Bakiye;
+                total = pool.tahsilat.Sum(t => t.Bakiye);
+                shownTotal = Ui.Field<RadLabel>(pool, "lblTahsilatToplami").Text;
+                CloseTab(pool);
+            });
+            Assert.Equal(510m, balance);
+            Assert.Equal(total.ToString(), shownTotal);
+        }
+
+        /// <summary>Job 32: a mail-order charge ticked on the Mail Order screen is posted to the chosen bank account and marked charged.</summary>
+        [Fact(Skip = "Mono's HTTP client sends the SOAPAction of PosTahsilatı as Latin-1 read UTF-8 bytes, so the stand-in finds no such operation (ActionNotSupportedException)")]
+        public void MailOrderChargeIsPostedToTheBank()
+        {
+            int banka = Account("102.01");
+            Collect("Mail order 7", 180m, null, new MailOrderSurregate { Tarih = DateTime.Today, Tutar = 180m, Bakiye = 180m, PoliceNo = "7300002", Aciklama = "MO Deneme 7", KartNo = "4543111122223333" });
+            List<string> shown = null;
+            DateTime charged = default(DateTime);
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Finans.uMailOrder>("BtnMailOrder_Click");
+                var drp = Ui.Field<RadDropDownList>(screen, "drpHesapSecimi");
+                Assert.True(Ui.WaitUntil(() => screen.mailorder.Exists(m => m.PoliceNo == "7300002") && drp.Items.Count > 0));
+                screen.mailorder.First(m => m.PoliceNo == "7300002").secim = true;
+                drp.SelectedValue = banka;
+                shown = Ui.MessageBoxes(() =>
+                {
+                    Ui.Call(screen, "BtnOnayla_Click");
+                    Ui.WaitUntil(() => screen.mailorder.Exists(m => m.PoliceNo == "7300002" && m.TahsilTarih != default(DateTime) && !m.secim));
+                });
+                charged = screen.mailorder.First(m => m.PoliceNo == "7300002").TahsilTarih;
+                CloseTab(screen);
+            });
+            Assert.Empty(shown);
+            Assert.Equal(DateTime.Today, charged.Date);
+            Assert.Contains(Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today.AddDays(60), banka, false).cari, c => c.Aciklama.Contains("7300002") && c.BorcTL == 180m);
+        }
+
+        /// <summary>Job 32: charging with no order ticked gives the code's own message.</summary>
+        [Fact]
+        public void MailOrderChargeWithoutASelectionIsRefused()
+        {
+            var menu = Session.Main;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Finans.uMailOrder>("BtnMailOrder_Click");
+                foreach (var m in screen.mailorder) m.secim = false;
+                shown = Ui.MessageBoxes(() => Ui.Call(screen, "BtnOnayla_Click"));
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
+        }
+
+        /// <summary>Job 36: a cheque taken in a collection is in the cheque book's portfolio and in its total.</summary>
+        [Fact]
+        public void ChequeBookListsTheTakenCheque()
+        {
+            var menu = Session.Main;
+            Collect("Çek tahsilatı 7", 260m, new CekSurregate { SeriNo = "CK-7300003", Banka = "Ziraat", Tutar = 260m, KesideTarihi = DateTime.Today.AddMonths(1), BorcluAdi = "Cek Deneme", Durum = 0 }, null);
+            bool listed = false;
+            decimal total = 0;
+            string shownTotal = null;
+            Ui.Run(() =>
+            {
+                var book = OpenTab<Finans.uCekDefteri>("btnCekDefteri_Click");
+                Ui.Call(book, "btnListele_Click");
+                Ui.WaitUntil(() => book.cekler.Exists(c => c.SeriNo == "CK-7300003"));
+                listed = book.cekler.Exists(c => c.SeriNo == "CK-7300003" && c.Durum == 0);
+                total = book.cekler.Sum(c => c.Tutar);
+                shownTotal = Ui.Field<RadLabel>(book, "lblTahsilatToplami").Text;
+                CloseTab(book);
+            });
+            Assert.True(listed);
+            Assert.Equal(total.ToString(), shownTotal);
+        }
+
+        /// <summary>Runs one report of the Raporlar tab over today and returns the report object its preview shows.</summary>
+        private static object FinanceReport(string tag)
+        {
+            object report = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var tree = Ui.Field<RadTreeView>(screen, "radTreeView1");
+                tree.SelectedNode = tree.Nodes.SelectMany(n => n.Nodes).First(n => (n.Tag as string) == tag);
+                Ui.Field<RadDateTimePicker>(screen, "Tarih1").Value = DateTime.Today.AddYears(-1);
+                Ui.Field<RadDateTimePicker>(screen, "Tarih2").Value = DateTime.Today;
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(screen, "reportViewer1");
+                viewer.ReportSource = null;
+                Ui.Field<RadButton>(screen, "btnListele").PerformClick();
+                Ui.WaitUntil(() => viewer.ReportSource != null && viewer.Content != null);
+                report = viewer.ReportSource == null ? null : viewer.ReportSource.GetReport();
+                CloseTab(screen);
+            });
+            return report;
+        }
+
+        /// <summary>Job 41: the trial balance shows each account's debit and credit as the ledger holds them.</summary>
+        [Fact]
+        public void TrialBalanceShowsTheAccountsDebitAndCredit()
+        {
+            int kasa = Account("100.01");
+            Assert.True(Client().HesapIslemKaydet(U, P, new List<CariHareketlerSurregate> {
+                new CariHareketlerSurregate { HesapID = kasa, Borc = 33m, BorcTL = 33m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Mizan 7", HesapReferans = "mizan-7" },
+                new CariHareketlerSurregate { HesapID = Account("102.01"), Alacak = 33m, AlacakTL = 33m, Doviz = "TL", IslemTarihi = DateTime.Now, VadeTarihi = DateTime.Now, Aciklama = "Mizan 7", HesapReferans = "mizan-7" } }, null) > 0);
+            var ledger = Client().HesapDefteri(U, P, DateTime.Today.AddYears(-1), DateTime.Today, kasa, false).cari.Where(c => c.IslemTipi != 8).ToList();
+            var report = FinanceReport("rGenelMizan.cs");
+            Assert.NotNull(report);
+            var row = Ui.Field<List<HesapPlaniSurregate>>(report, "hesapplani").Single(h => h.Hesap == "100.01");
+            Assert.Equal(ledger.Sum(c => c.BorcTL), row.Borc);
+            Assert.Equal(ledger.Sum(c => c.AlacakTL), row.Alacak);
+        }
+
+        /// <summary>Job 41: the debit/credit list shows what a customer's installments ask, what was taken and the balance.</summary>
+        [Fact]
+        public void DebitCreditListShowsTheCustomersBalance()
+        {
+            var p = Policy("7400001", "Borc Alacak Deneme", Tuple.Create(DateTime.Today, 300m), Tuple.Create(DateTime.Today.AddMonths(1), 300m));
+            Assert.Equal(1, Client().TaksitleriKapat(U, P, Installments(p).Take(1).ToList()));
+            var report = FinanceReport("rBorcAlacakListesi.cs");
+            Assert.NotNull(report);
+            var row = Ui.Field<List<CariHareketlerSurregate>>(report, "cari").Single(c => c.MusID == p.MusID);
+            Assert.Equal(new[] { 600m, 300m, 300m }, new[] { row.Borc, row.Alacak, row.Bakiye });
+        }
     }
 }
