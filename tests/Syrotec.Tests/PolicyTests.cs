@@ -134,7 +134,7 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
         }
 
-        [Fact(Skip = "the pool's grid keeps the UI thread busy in the grid stand-in's cell formatting (GridViewDataColumn.FormatValue from View_CellValueNeeded) once rows are bound; the list answer itself is checked in NewPolicyIsSavedWithItsInstallmentAndCustomer")]
+        [Fact]
         public void PolicyPoolFindsASavedPolicyByItsNumber()
         {
             string no = "P15-" + DateTime.Now.Ticks % 100000000;
@@ -152,7 +152,7 @@ namespace Syrotec.Tests
             });
             Assert.Single(rows);
             Assert.Equal(no + "X", rows[0].PoliceNo);
-            Assert.Equal(1200m, rows[0].Taksit.Sum(t => t.Tutar));
+            Assert.Equal(1200m, rows[0].BrutPrim);
         }
     }
 }
