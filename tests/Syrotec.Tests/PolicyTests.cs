@@ -154,5 +154,165 @@ namespace Syrotec.Tests
             Assert.Equal(no + "X", rows[0].PoliceNo);
             Assert.Equal(1200m, rows[0].BrutPrim);
         }
+            private static T OpenTab<T>(string handler) where T : UserControl
+        {
+            Ui.Call(Session.Main, handler);
+            return (T)tanimlama.aktifFormlar.Last(f => f is T);
+        }
+
+        private static void CloseTab(UserControl screen)
+        {
+            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
+            if (page != null) pages.Remove(page);
+        }
+
+        private static T Stored<T>(Func<T> call)
+        {
+            T result = default(T);
+            Ui.Run(() => result = call());
+            return result;
+        }
+
+        [Fact(Skip = "the target screen cannot load in a year after 2018: its year list (drpYil, designer items 2015-2018, drop-down-list style) does not take the current year, so int.Parse(drpYil.Text) in its Load throws, and the exception takes the shared main window down")]
+        public void SalesTargetIsSavedForTheChosenAgencyAndListed()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            decimal prim = 100000 + DateTime.Now.Ticks % 100000;
+            List<HedefSurregate> rows = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
+                Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSirket").Items.Count > 0);
+                Ui.Field<RadDropDownList>(screen, "drpKaynak").SelectedIndex = 0;
+                Ui.Field<RadMaskedEditBox>(screen, "txtHedefPrim").Value = prim;
+                Ui.Call(screen, "btnKaydet_Click");
+                Ui.WaitUntil(() => { rows = Ui.Field<List<HedefSurregate>>(screen, "hedef"); return rows != null && rows.Any(h => h.Prim == prim); });
+                CloseTab(screen);
+            });
+            var row = rows.Single(h => h.Prim == prim);
+            Assert.Equal(tanimlama.acenteler[0].AcenteID, row.AcenteID);
+            Assert.Equal(DateTime.Now.Month, row.Ay);
+        }
+
+        [Fact(Skip = "the target screen cannot load in a year after 2018: its year list (drpYil, designer items 2015-2018, drop-down-list style) does not take the current year, so int.Parse(drpYil.Text) in its Load throws, and the exception takes the shared main window down")]
+        public void SalesTargetWithoutAnAgencyGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
+                Ui.Field<RadDropDownList>(screen, "drpKaynak").SelectedIndex = -1;
+                Ui.Field<RadMaskedEditBox>(screen, "txtHedefPrim").Value = 5000m;
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnKaydet_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Tüm seçimlerin yapılması gerekmektedir!" }, shown);
+        }
+
+        [Fact]
+        public void ProspectIsSavedAndFoundInTheProspectPool()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P14B-" + DateTime.Now.Ticks % 100000000;
+            List<PoliceSurrogate> rows = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPotansiyelHavuzu>("btnPotansiyelEkle_Click");
+                Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").Items.Count > 0 && Ui.Field<RadDropDownList>(screen, "drpSatisKaynagi").Items.Count > 0);
+                Ui.WaitUntil(() => Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
+                Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").SelectedIndex = 0;
+                Ui.Field<RadDropDownList>(screen, "drpSatisKaynagi").SelectedIndex = 0;
+                Ui.Field<RadTextBox>(screen, "txtPoliceNo").Text = no;
+                Ui.Field<RadTextBox>(screen, "txtKimlikNo").Text = "34567890123";
+                Ui.Field<RadTextBox>(screen, "txtPlaka").Text = "34abc12";
+                Ui.Field<RadTextBox>(screen, "txtSigortaliAdi").Text = "Mehmet Demir";
+                Ui.Field<RadDateTimePicker>(screen, "txtBitisTarihi").Value = DateTime.Today.AddDays(20);
+                Ui.Call(screen, "btnKaydet_Click");
+                Ui.WaitUntil(() => Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
+                screen.radTextBox1.Text = no;
+                screen.havuzDoldur();
+                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(screen, "policeler"); return rows != null && rows.Any(p => p.PoliceNo == no); });
+                CloseTab(screen);
+            });
+            var row = rows.Single(p => p.PoliceNo == no);
+            Assert.Equal("34ABC12", row.Plaka);
+            Assert.Equal(DateTime.Today.AddDays(20), row.BitisTarihi.Date);
+        }
+
+        [Fact]
+        public void CrossSellQueryBecomesARenewalCandidate()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P18-" + DateTime.Now.Ticks % 100000000;
+            var teklif = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            // a query result as the renewals pool stores it after asking an insurer
+            Stored(() => teklif.TramerKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<ServiceTeklif.TramerSurregate>
+            {
+                new ServiceTeklif.TramerSurregate { Police_No = no, P_Ek_No = "0", Y_No = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, Brans = "Trafik", BransNo = 0,
+                    isTC = true, TCVergiNo = "45678901234", Sigortali_Ad_Unvan = "Ali Veli Can", Plaka = "06XYZ34",
+                    Tan_Tarihi = DateTime.Today.AddYears(-1), Bas_Tarihi = DateTime.Today.AddYears(-1), Bitis_Tarihi = DateTime.Today, SorguTarihi = DateTime.Now },
+            }, 0));
+            List<ServiceTeklif.TramerSurregate> after = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
+                Ui.WaitUntil(() => screen.tramerlist.Any(t => t.Police_No == no));
+                screen.tramerlist.Single(t => t.Police_No == no).secim = true;
+                Ui.Call(screen, "btnKaydet_Click");
+                Ui.WaitUntil(() => screen.tramerlist.All(t => t.Police_No != no) && Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
+                after = screen.tramerlist;
+                CloseTab(screen);
+            });
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
+            Assert.DoesNotContain(after, t => t.Police_No == no);
+            Assert.NotNull(stored);
+            Assert.Equal("Ali Veli", stored.SigortaliAdi);
+            Assert.Equal("Can", stored.SigortaliSoyadi);
+            Assert.True(stored.isTramer);
+        }
+
+        [Fact]
+        public void CrossSellSaveWithNothingTickedGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
+                screen.tramerlist.ForEach(t => t.secim = false);
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnKaydet_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
+        }
+
+        [Fact]
+        public void PolicyCheckKeepsOnlyTheDownloadedPoliciesNotYetStored()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P21A-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "56789012345");
+            var saved = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Single();
+            List<PoliceSurrogate> left = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPoliceKontrol>("btnPoliceKontrol_Click");
+                // the insurer's list as a download leaves it: the saved policy and one the agency does not have
+                var indirilen = new List<PoliceSurrogate>
+                {
+                    new PoliceSurrogate { PoliceNo = no, SirketKodu = saved.SirketKodu, ZeyilNo = saved.ZeyilNo, YenilemeNo = saved.YenilemeNo, BrutPrim = 1200m, BrutPrimTL = 1200m },
+                    new PoliceSurrogate { PoliceNo = no + "Y", SirketKodu = saved.SirketKodu, ZeyilNo = "0", YenilemeNo = "0", BrutPrim = 800m, BrutPrimTL = 800m },
+                };
+                typeof(Police.uPoliceKontrol).GetField("havuz", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(screen, indirilen);
+                Ui.Call(screen, "havuzDoldur", false);
+                Ui.WaitUntil(() => { left = Ui.Field<List<PoliceSurrogate>>(screen, "havuz"); return left != indirilen; });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { no + "Y" }, left.Select(p => p.PoliceNo));
+        }
     }
 }
