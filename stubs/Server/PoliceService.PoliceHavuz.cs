@@ -118,7 +118,10 @@ namespace Syrotec.Server
 
         public List<PoliceSurrogate> PotansiyelListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
         {
-            return Potansiyeller.Where(p => Filtre(p, filtre)).OrderByDescending(p => p.TanzimTarihi).ToList();
+            // the prospect pool sends no policy type (prospects carry no premium): all types
+            var f = Kopya(filtre ?? new PoliceFiltreSurregate());
+            f.PoliceTipi = -1;
+            return Potansiyeller.Where(p => Filtre(p, f)).OrderByDescending(p => p.TanzimTarihi).ToList();
         }
 
         public bool PotansiyelPoliceKaydet(string kullaniciAdi, string sifre, PoliceSurrogate police)
