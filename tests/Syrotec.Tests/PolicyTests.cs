@@ -314,5 +314,32 @@ namespace Syrotec.Tests
             });
             Assert.Equal(new[] { no + "Y" }, left.Select(p => p.PoliceNo));
         }
+            [Fact]
+        public void RenewalsPoolListsASavedPolicyByItsEndDate()
+        {
+            string no = "P17-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "67890123456");
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Single();
+            List<PoliceSurrogate> inRange = null, outOfRange = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                Func<DateTime, DateTime, List<PoliceSurrogate>> list = (from, to) =>
+                {
+                    Ui.Field<RadDateTimePicker>(screen, "tarih1").Value = from;
+                    Ui.Field<RadDateTimePicker>(screen, "tarih2").Value = to;
+                    var before = screen.yenileme;
+                    Ui.Call(screen, "btnListele_Click");
+                    Ui.WaitUntil(() => screen.yenileme != before);
+                    return screen.yenileme;
+                };
+                inRange = list(stored.BitisTarihi.AddDays(-3), stored.BitisTarihi.AddDays(3));
+                outOfRange = list(stored.BitisTarihi.AddDays(1), stored.BitisTarihi.AddDays(30));
+                CloseTab(screen);
+            });
+            Assert.Contains(inRange, p => p.PoliceNo == no);
+            Assert.DoesNotContain(outOfRange, p => p.PoliceNo == no);
+        }
     }
 }
