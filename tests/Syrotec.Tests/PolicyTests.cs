@@ -341,5 +341,57 @@ namespace Syrotec.Tests
             Assert.Contains(inRange, p => p.PoliceNo == no);
             Assert.DoesNotContain(outOfRange, p => p.PoliceNo == no);
         }
+            [Fact]
+        public void TransferPoolCommitsAStagedPolicy()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P16-" + DateTime.Now.Ticks % 100000000;
+            // a record as an insurer download stages it
+            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
+            {
+                new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
+                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Zeynep", SigortaEttirenSoyadi = "Kaya",
+                    SigortaEttirenTCVergi = "78901234567", isTC = true, BrutPrim = 900m, NetPrim = 750m, BrutPrimTL = 900m, NetPrimTL = 750m, DovizTipi = "TL", Kur = 1,
+                    TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
+            }));
+            bool listed = false;
+            List<PoliceSurrogate> after = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen.radTextBox1.Text = no;
+                var before = screen.havuz;
+                screen.havuzDoldur();
+                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                listed = screen.havuz.Any(h => h.PoliceNo == no);
+                screen.havuz.First(h => h.PoliceNo == no).secim = true;
+                before = screen.havuz;
+                Ui.Call(screen, "btnOnayla_Click");
+                Ui.WaitUntil(() => screen.havuz != before);
+                after = screen.havuz;
+                CloseTab(screen);
+            });
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
+            Assert.True(listed);
+            Assert.DoesNotContain(after, h => h.PoliceNo == no);
+            Assert.NotNull(stored);
+            Assert.Equal(900m, stored.BrutPrim);
+        }
+
+        [Fact]
+        public void TransferPoolCommitWithNothingTickedGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen.havuz.ForEach(h => h.secim = false);
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnOnayla_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
+        }
     }
 }
