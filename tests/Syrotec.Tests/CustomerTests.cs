@@ -355,7 +355,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>A one-sheet .xlsx with the given rows (strings), the first row the header.</summary>
-        private static string Xlsx(params string[][] satirlar)
+        internal static string Xlsx(params string[][] satirlar)
         {
             string yol = Path.Combine(Path.GetTempPath(), "musteri-" + Guid.NewGuid().ToString("N") + ".xlsx");
             Func<string, string> x = s => System.Security.SecurityElement.Escape(s);

@@ -146,9 +146,13 @@ namespace Syrotec.Tests
             {
                 Ui.Call(menu, "btnPoliceHavuzu_Click");
                 var pool = tanimlama.aktifFormlar.OfType<Police.uPoliceServisi>().First();
+                // the pool lists on opening: let that answer come first
+                Ui.WaitUntil(() => !Ui.Field<Control>(pool, "yukleniyor").Visible);
                 pool.radTextBox1.Text = no + "X";
                 pool.havuzDoldur();
-                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(pool, "police"); return rows != null && rows.Count > 0; });
+                // the list the pool's load asked for may come back first: wait for the filtered one
+                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(pool, "police"); return rows != null && rows.Count > 0 && rows.All(p => p.PoliceNo.StartsWith(no)); });
+                CloseTab(pool);
             });
             Assert.Single(rows);
             Assert.Equal(no + "X", rows[0].PoliceNo);
@@ -392,6 +396,46 @@ namespace Syrotec.Tests
                 CloseTab(screen);
             });
             Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
+        }
+            [Fact]
+        public void ExcelImportStagesTheSheetsPolicies()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P21-" + DateTime.Now.Ticks % 100000000, sirket = tanimlama.sirketler[0].SirketKodu;
+            string tarih = DateTime.Today.ToString("yyyy-MM-dd"), bitis = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
+            string dosya = CustomerTests.Xlsx(
+                new[] { "PoliceNo", "ZeyilNo", "YenilemeNo", "SirketKodu", "BransNo", "SigortaliAdi", "SigortaliSoyadi", "TCVergiNo", "NetPrim", "BrutPrim", "TanzimTarihi", "BaslangicTarihi", "BitisTarihi" },
+                new[] { no + "A", "0", "0", sirket, "0", "Can", "Excel", "89012345678", "500", "600", tarih, tarih, bitis },
+                new[] { no + "B", "0", "0", sirket, "1", "Nur", "Excel", "89012345679", "1000,5", "1250,75", tarih, tarih, bitis });
+            List<PoliceSurrogate> staged = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = dosya;
+                Ui.Call(screen, "btnTransfer_Click");
+                Ui.WaitUntil(() => (staged = Client().PoliceHavuzListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Count == 2);
+                Ui.WaitUntil(() => !Ui.Field<Control>(screen, "yukleniyor").Visible);
+                CloseTab(screen);
+            });
+            System.IO.File.Delete(dosya);
+            Assert.Equal(new[] { no + "A", no + "B" }, staged.Select(p => p.PoliceNo).OrderBy(p => p));
+            Assert.Equal(1250.75m, staged.Single(p => p.PoliceNo == no + "B").BrutPrim);
+        }
+
+        [Fact]
+        public void ExcelImportWithoutAFileGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = null;
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnTransfer_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Dosya seçimi yapmalısınız!" }, shown);
         }
     }
 }

@@ -216,7 +216,7 @@ namespace Telerik.WinControls.UI
 
         public event EventHandler ValueChanged;
 
-        public string Value { get { return textBox.Text; } set { textBox.Text = value ?? ""; } }
+        public string Value { get { return textBox.Text.Length == 0 ? null : textBox.Text; } set { textBox.Text = value ?? ""; } } // nothing chosen reads as null, as the callers test
         public override string Text { get { return textBox.Text; } set { textBox.Text = value ?? ""; } }
         public string NullText { get; set; }
         public bool ReadOnly { get { return textBox.ReadOnly; } set { textBox.ReadOnly = value; browseButton.Enabled = !value; } }
