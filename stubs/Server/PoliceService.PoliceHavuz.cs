@@ -204,11 +204,18 @@ namespace Syrotec.Server
             return true;
         }
 
-        /// <summary>A policy by number (deger) and insurer code (deger2).</summary>
+        /// <summary>
+        /// A policy by number (deger) and endorsement number (deger2), as the PDF screen sends them, with its
+        /// document's file name (Dokuman, "" when it has no file).
+        /// </summary>
         public PoliceSurrogate PoliceBul(string kullaniciAdi, string sifre, string deger, string deger2)
         {
-            var p = Policeler.Where(q => q.PoliceNo == deger && (string.IsNullOrEmpty(deger2) || q.SirketKodu == deger2)).OrderByDescending(q => q.PolId).FirstOrDefault();
-            return p == null ? new PoliceSurrogate() : PoliceOku(p.PolId);
+            var p = Policeler.Where(q => q.PoliceNo == deger && (string.IsNullOrEmpty(deger2) || (q.ZeyilNo ?? "0") == deger2)).OrderByDescending(q => q.PolId).FirstOrDefault();
+            if (p == null) return new PoliceSurrogate();
+            var bulunan = PoliceOku(p.PolId);
+            var ek = Ekler.Where(x => x.PoliceID == p.PolId && x.Dosya != null).OrderBy(x => x.EkId).FirstOrDefault();
+            bulunan.Dokuman = ek == null ? "" : p.PolId + "-" + (ek.DosyaAdi ?? "police.pdf");
+            return bulunan;
         }
 
         public PoliceSurrogate PoliceBul2(string kullaniciAdi, string sifre, string PoliceNo, string ZeyilNo, string SirketKodu)
