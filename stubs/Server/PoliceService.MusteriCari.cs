@@ -3,7 +3,7 @@
 //   "YedekSurregate"             ledger backups (Id = the ledger's customer, EkranAdi = the screen)
 // Read: "PoliceMusteriSurregate" (customers, this area), "PoliceSurrogate" (policies) and "TaksitlerSurregate"
 // (installments) of the policy area, "CariHareketlerSurregate" (account entries: collections, transfers...)
-// of the finance area, "grup" and "acente".
+// of the finance area, "grup", "GrupDetaySurregate" (group members) and "acente".
 // A policy shows in its customer's ledger as a debt row of its gross premium (a credit when negative), unless
 // an account entry already carries that policy's debt.
 using System;
@@ -28,7 +28,7 @@ namespace Syrotec.Server
         private HashSet<int> CariMusterileri(PoliceFiltreSurregate f)
         {
             IEnumerable<PoliceMusteriSurregate> m;
-            if (f.GrupID > 0) m = MusteriTablosu.Where(q => q.GrupID == f.GrupID);
+            if (f.GrupID > 0) return GrupUyeleri(f.GrupID);
             else if (f.AcenteID > 0) m = MusteriTablosu.Where(q => q.AcenteID == f.AcenteID);
             else m = MusteriTablosu.Where(q => q.MusID == f.MusID);
             return new HashSet<int>(m.Select(q => q.MusID));
@@ -134,11 +134,11 @@ namespace Syrotec.Server
             var liste = musteriler.OrderBy(m => m.MusteriAdi, StringComparer.Create(MusteriKultur, true))
                 .Select(m => new CariMusteriSurregate { MusID = m.MusID, AcenteID = m.AcenteID, MusteriAdi = m.MusteriAdi }).ToList();
             var gruplar = Store.Get<GrupSurregate>("grup").Where();
-            foreach (var g in musteriler.Where(m => m.GrupID > 0).Select(m => m.GrupID).Distinct())
+            var hesapli = new HashSet<int>(musteriler.Select(m => m.MusID));
+            foreach (var grup in gruplar)
             {
-                var grup = gruplar.FirstOrDefault(q => q.GrupID == g);
-                if (grup != null)
-                    liste.Add(new CariMusteriSurregate { MusID = g, AcenteID = 0, MusteriAdi = grup.GrupAdi + " - Grup Hesabı" });
+                if (GrupUyeleri(grup.GrupID).Overlaps(hesapli))
+                    liste.Add(new CariMusteriSurregate { MusID = grup.GrupID, AcenteID = 0, MusteriAdi = grup.GrupAdi + " - Grup Hesabı" });
             }
             var acenteler = Store.Get<Syrotec.ServicePersonel.AcenteSurregate>("acente").Where();
             foreach (var a in musteriler.Where(m => m.AcenteID > 1).Select(m => m.AcenteID).Distinct())

@@ -441,5 +441,80 @@ namespace Syrotec.Tests
             Assert.Equal("Oya Dışarı", oya.MusteriAdi);
             Assert.Equal("5340000000", oya.Cep);
         }
+
+        /// <summary>Waits (from the test thread) for a form the posted UI work opens.</summary>
+        private static T Bul<T>() where T : Form
+        {
+            T form = null;
+            var saat = System.Diagnostics.Stopwatch.StartNew();
+            while (form == null && saat.Elapsed.TotalSeconds < 20)
+            {
+                Thread.Sleep(100);
+                Ui.Run(() => form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
+            }
+            Assert.NotNull(form);
+            return form;
+        }
+
+        [Fact]
+        public void GroupTakesACustomerPickedBySearchAndItsLedgerCoversThem()
+        {
+            string soyadi = "Grup" + YeniTc().Substring(6), grupAdi = "Aile " + soyadi;
+            var musteri = MusteriEkle("Nur", soyadi);
+            var police = PoliceKaydet(musteri, 900m, 0m);
+            Ui.Post(() => Ui.Call(Session.Main, "btnGruplar_Click"));
+            var grupEkrani = Bul<Tanimlar.frmGrup>();
+            Ui.Run(() =>
+            {
+                var gruplar = Ui.Field<RadListControl>(grupEkrani, "lstGrup");
+                // the screen loads its members, then its groups, as it opens
+                Assert.True(Ui.WaitUntil(() => gruplar.DataSource != null));
+                Ui.Field<RadButton>(grupEkrani, "btnYeni").PerformClick();
+                Ui.Field<RadTextBox>(grupEkrani, "txtGrupAdi").Text = grupAdi;
+                Ui.Field<RadButton>(grupEkrani, "btnKaydet").PerformClick();
+                Assert.True(Ui.WaitUntil(() => gruplar.Items.Any(g => g.Text == grupAdi)));
+                gruplar.SelectedIndex = gruplar.Items.IndexOf(gruplar.Items.First(g => g.Text == grupAdi));
+            });
+            // Müşteri Ekle opens the customer picker modally: search by surname, double-click the row
+            Ui.Post(() => Ui.Field<RadButton>(grupEkrani, "btnMusteriEkle").PerformClick());
+            var secim = Bul<frmMusteriSecim>();
+            List<string> uyeler = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(secim, "customerGrid");
+                secim.radTextBox1.Text = soyadi;
+                Ui.Call(secim, "OnSearchBoxKeyDown", secim.radTextBox1, new KeyEventArgs(Keys.Return));
+                Assert.True(Ui.WaitUntil(() => grid.Rows.Count > 0));
+                grid.CurrentRow = grid.Rows[0];
+                Ui.Call(secim, "OnGridDoubleClick");
+            });
+            Ui.Run(() =>
+            {
+                var liste = Ui.Field<RadListControl>(grupEkrani, "lstMusteri");
+                Ui.WaitUntil(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi), 30);
+                uyeler = liste.Items.Select(m => m.Text).ToList();
+                grupEkrani.Close();
+            });
+            Assert.Equal(new[] { musteri.MusteriAdi }, uyeler);
+
+            // the ledger lists the group's account, and the group's ledger carries its member's policy
+            List<CariHareketlerSurregate> satirlar = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnCariDefter_Click");
+                var defter = Sekme<uCariDefter>();
+                var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+                string hesap = grupAdi + " - Grup Hesabı";
+                Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate> l && l.Exists(m => m.MusteriAdi == hesap));
+                kaynak.SelectedIndex = ((List<CariMusteriSurregate>)kaynak.DataSource).FindIndex(m => m.MusteriAdi == hesap);
+                Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0);
+                satirlar = grid.DataSource as List<CariHareketlerSurregate>;
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(police.PolId, Assert.Single(satirlar).PolID);
+        }
     }
 }
