@@ -516,5 +516,66 @@ namespace Syrotec.Tests
             });
             Assert.Equal(police.PolId, Assert.Single(satirlar).PolID);
         }
+
+        /// <summary>Opens the ledger from the menu on this account and lists it; inside Ui.Run.</summary>
+        private static uCariDefter DefterAc(int musId)
+        {
+            Ui.Call(Session.Main, "btnCariDefter_Click");
+            var defter = Sekme<uCariDefter>();
+            var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+            Assert.True(Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate> l && l.Exists(m => m.MusID == musId)));
+            kaynak.SelectedValue = musId;
+            Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
+            var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+            Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+            Assert.True(Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0));
+            return defter;
+        }
+
+        [Fact]
+        public void LedgerTransferMovesPartOfTheDebtToAnotherCustomer()
+        {
+            var borclu = MusteriEkle("Tuna", "Virman" + YeniTc().Substring(6));
+            var alan = MusteriEkle("Ece", "Virman" + YeniTc().Substring(6));
+            PoliceKaydet(borclu, 1200m, 0m);
+            PoliceKaydet(alan, 100m, 0m);
+            uCariDefter defter = null;
+            Ui.Run(() => defter = DefterAc(borclu.MusID));
+            // Virman opens the transfer dialog modally, the customer in debt on its credit side
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
+            var virman = Bul<Finans.frmVirman>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                Ui.Field<RadDropDownList>(virman, "drpBorcCari").SelectedValue = alan.MusID;
+                Ui.Field<RadTextBox>(virman, "txtBorcAciklama").Text = "Borç devri";
+                Ui.Field<RadTextBox>(virman, "txtAlacakAciklama").Text = "Borç devri";
+                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 500m;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(virman, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => virman.onay);
+                    Ui.WaitUntil(() => virman.Enabled);
+                });
+                virman.Close();
+            });
+            string bakiye = null;
+            List<CariHareketlerSurregate> satirlar = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+                satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
+                bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            var satir = Assert.Single(satirlar, c => c.IslemTipi == 4);
+            Assert.Equal(500m, satir.Alacak);
+            Assert.Equal(string.Format("{0:0.00}", 700m), bakiye);
+            var karsi = Istemci().CariDefter(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, DateTime.Today.AddYears(-1), DateTime.Today.AddDays(1),
+                new PoliceFiltreSurregate { MusID = alan.MusID, Doviz = new List<string> { "TL" } });
+            Assert.Equal(600m, karsi.ToplamBakiye);
+        }
     }
 }
