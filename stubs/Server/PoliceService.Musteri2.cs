@@ -2,7 +2,8 @@
 // a customer ledger covers, and the source reconciliation's commission recalculation and list check.
 // Reads "PoliceMusteriSurregate" (customers), "GrupDetaySurregate" (group members, stored by the definitions
 // area's GrupMusteriEkle), "acente" and "KomisyonSurregate" (the agency's commission package and its rates);
-// writes "PoliceSurrogate" (a policy's source commission, DKomisyon).
+// writes "PoliceSurrogate" (a policy's source commission, DKomisyon) and "TaksitlerSurregate" (the amounts the
+// ledger's installment edit distributes).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -88,6 +89,27 @@ namespace Syrotec.Server
                 sonuc.Add(p);
             }
             return sonuc;
+        }
+
+        /// <summary>
+        /// The ledger's installment edit: stores the amounts distributed to the given stored installments (collected,
+        /// AlinanTutar, on the customer's plan; paid, OdenenTutar, on the insurer's) and their balance. Gives the number stored.
+        /// </summary>
+        public int TaksitleriKaydet(string kullaniciAdi, string sifre, List<TaksitlerSurregate> tmp)
+        {
+            var taksitler = Store.Get<TaksitlerSurregate>("TaksitlerSurregate");
+            int adet = 0;
+            foreach (var t in tmp ?? new List<TaksitlerSurregate>())
+            {
+                var kayit = taksitler.First(q => q.TaksitID == t.TaksitID);
+                if (kayit == null)
+                    continue;
+                if (kayit.isSirket) kayit.OdenenTutar = t.OdenenTutar; else kayit.AlinanTutar = t.AlinanTutar;
+                kayit.Bakiye = kayit.Tutar - (kayit.isSirket ? kayit.OdenenTutar : kayit.AlinanTutar);
+                taksitler.Put(kayit, q => q.TaksitID == kayit.TaksitID);
+                adet++;
+            }
+            return adet;
         }
     }
 }

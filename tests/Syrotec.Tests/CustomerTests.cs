@@ -577,5 +577,54 @@ namespace Syrotec.Tests
                 new PoliceFiltreSurregate { MusID = alan.MusID, Doviz = new List<string> { "TL" } });
             Assert.Equal(600m, karsi.ToplamBakiye);
         }
+
+        [Fact]
+        public void LedgerInstallmentEditStoresTheDistributedAmount()
+        {
+            var musteri = MusteriEkle("Arda", "Taksit" + YeniTc().Substring(6));
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = 1, PoliceNo = "T" + YeniTc(), ZeyilNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = 1200m, BrutPrimTL = 1200m, NetPrim = 1000m, NetPrimTL = 1000m, DovizTipi = "TL", isPolice = true,
+                SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+                Taksit = new List<TaksitlerSurregate>
+                {
+                    new TaksitlerSurregate { TaksitNo = 1, Tarih = DateTime.Today, Tutar = 600m },
+                    new TaksitlerSurregate { TaksitNo = 2, Tarih = DateTime.Today.AddDays(30), Tutar = 600m },
+                },
+            };
+            police = Istemci().PoliceKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
+            uCariDefter defter = null;
+            Ui.Run(() =>
+            {
+                defter = DefterAc(musteri.MusID);
+                Ui.Field<RadDateTimePicker>(defter, "tarih1").Value = DateTime.Today.AddDays(-10);
+                Ui.Field<RadDateTimePicker>(defter, "tarih2").Value = DateTime.Today.AddDays(60);
+            });
+            // the total's label opens the installment edit for the ledger's dates
+            Ui.Post(() => Ui.Call(defter, "lblToplamBakiye_Click"));
+            var duzelt = Bul<Finans.frmTaksitDuzeltme>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(duzelt, "radGridViewMusteri");
+                Assert.True(Ui.WaitUntil(() => grid.Rows.Count == 2));
+                grid.Rows[0].Cells["Dagitilan"].Value = 600m;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(duzelt, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => duzelt.onay);
+                    Ui.WaitUntil(() => duzelt.Enabled);
+                });
+                duzelt.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            var taksitler = Istemci().MusteriTaksitListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                DateTime.Today.AddDays(-10), DateTime.Today.AddDays(60), musteri.MusID, 0).Where(t => !t.isSirket).OrderBy(t => t.TaksitNo).ToList();
+            Assert.Equal(new[] { 600m, 0m }, taksitler.Select(t => t.AlinanTutar));
+            Assert.Equal(new[] { 0m, 600m }, taksitler.Select(t => t.Bakiye));
+        }
     }
 }
