@@ -626,5 +626,79 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { 600m, 0m }, taksitler.Select(t => t.AlinanTutar));
             Assert.Equal(new[] { 0m, 600m }, taksitler.Select(t => t.Bakiye));
         }
+
+        [Fact]
+        public void LedgerCollectionClosesTheInstallmentAndPrintsItsReceipt()
+        {
+            // a collection account, saved as the chart of accounts saves it
+            string ana = "19" + YeniTc().Substring(7, 3);
+            Assert.True(Istemci().HesapPlaniKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new HesapPlaniSurregate { HesapKodu = ana, HesapAdi = "Tahsilat " + ana }));
+            Assert.True(Istemci().HesapPlaniKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new HesapPlaniSurregate { AnaHesap = ana, HesapKodu = "01", HesapAdi = "Kasa " + ana, isTahsilat = true }));
+            int kasa = Istemci().HesapPlani(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, 0, "").First(h => h.Hesap == ana + ".01").HesapPlaniID;
+            var musteri = MusteriEkle("Bora", "Tahsil" + YeniTc().Substring(6));
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = 1, PoliceNo = "H" + YeniTc(), ZeyilNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = 1200m, BrutPrimTL = 1200m, NetPrim = 1000m, NetPrimTL = 1000m, DovizTipi = "TL", isPolice = true,
+                SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+                Taksit = new List<TaksitlerSurregate>
+                {
+                    new TaksitlerSurregate { TaksitNo = 1, Tarih = DateTime.Today, Tutar = 600m },
+                    new TaksitlerSurregate { TaksitNo = 2, Tarih = DateTime.Today.AddDays(30), Tutar = 600m },
+                },
+            };
+            police = Istemci().PoliceKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
+            uCariDefter defter = null;
+            Ui.Run(() => defter = DefterAc(musteri.MusID));
+            // Tahsilat opens the collection window modally on this customer's open installments
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnTahsilat").PerformClick());
+            var tahsilat = Bul<Finans.frmTahsilat>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                var hesap = Ui.Field<RadDropDownList>(tahsilat, "drpTahsilat");
+                Assert.True(Ui.WaitUntil(() => hesap.Items.Count > 1));
+                var musteriler = Ui.Field<RadGridView>(tahsilat, "radGridViewTahsilat");
+                Assert.True(Ui.WaitUntil(() => musteriler.Rows.Any(r => (int)r.Cells["MusID"].Value == musteri.MusID)));
+                musteriler.CurrentRow = musteriler.Rows.First(r => (int)r.Cells["MusID"].Value == musteri.MusID);
+                Ui.Call(tahsilat, "radGridViewTahsilat_SelectionChanged", musteriler, EventArgs.Empty);
+                var taksitler = Ui.Field<RadGridView>(tahsilat, "radGridViewTaksitler");
+                Assert.True(Ui.WaitUntil(() => taksitler.Rows.Count == 2));
+                Ui.Field<RadMaskedEditBox>(tahsilat, "txtTutar").Value = 600m;
+                Ui.Call(tahsilat, "btnDagit_Click");
+                hesap.SelectedValue = kasa;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(tahsilat, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => tahsilat.onay);
+                });
+                tahsilat.Close();
+            });
+            List<CariHareketlerSurregate> satirlar = null;
+            string bakiye = null;
+            Rapor.RaporOnizleme makbuz = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+                satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
+                bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
+                // the receipt of the collection row (its context menu's Makbuz Yazdır)
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["IslemTipiAdi"].Value == "Tahsilat");
+                Ui.Call(defter, "makbuzYazdırToolStripMenuItem_Click");
+                Ui.WaitUntil(() => Acik<Rapor.RaporOnizleme>() != null);
+                makbuz = Acik<Rapor.RaporOnizleme>();
+                makbuz?.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            Assert.Equal(600m, Assert.Single(satirlar, c => c.IslemTipiAdi == "Tahsilat").Alacak);
+            Assert.Equal(string.Format("{0:0.00}", 600m), bakiye);
+            Assert.NotNull(makbuz);
+            Assert.Equal(600m, makbuz.cari.ToplamBakiye);
+            Assert.Equal(musteri.MusID, makbuz.cari.musteri.MusID);
+        }
     }
 }
