@@ -700,5 +700,62 @@ namespace Syrotec.Tests
             Assert.Equal(600m, makbuz.cari.ToplamBakiye);
             Assert.Equal(musteri.MusID, makbuz.cari.musteri.MusID);
         }
+
+        [Fact]
+        public void ReconciliationRecalculatesTheSourceCommissionFromItsPackage()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, sf = tanimlama.KisiselBilgiler.Sifre;
+            string ek = YeniTc().Substring(6);
+            // a commission package (10% of the net premium for the insurer's KASKO) given to a new source agency
+            int paket = Istemci().KomisyonPaketEkle(k, sf, new KomisyonPaketSurregate { PaketAdi = "Kaynak Paketi " + ek });
+            string sirket = tanimlama.sirketler[0].SirketKodu;
+            Assert.True(Istemci().KomisyonEkle(k, sf, new List<KomisyonSurregate> { new KomisyonSurregate { PaketID = paket, SirketKodu = sirket, BransNo = 1, Oran = 10m, Komisyon = 0 } }, 0));
+            int acenteId = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel)
+                .AcenteEkle(k, sf, new ServicePersonel.AcenteSurregate { AcenteAdi = "Kaynak " + ek, KomisyonDagilimi = paket });
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "AcenteListesiAl");
+                Assert.True(Ui.WaitUntil(() => tanimlama.acenteler.Exists(a => a.AcenteID == acenteId)));
+            });
+            var musteri = MusteriEkle("Kaan", "Kaynak" + ek);
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = acenteId, PoliceNo = "K" + YeniTc(), ZeyilNo = "0", SirketKodu = sirket,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = 2000m, BrutPrimTL = 2000m, NetPrim = 1900m, NetPrimTL = 1900m, DovizTipi = "TL", isPolice = true,
+                SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+            };
+            police = Istemci().PoliceKaydet(k, sf, police);
+            List<string> soru = null;
+            string komisyon = null;
+            Ui.Run(() =>
+            {
+                var kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                try
+                {
+                    Ui.Call(Session.Main, "btnMutabakat_Click");
+                    var ekran = Sekme<uMutabakatEkrani>();
+                    Ui.Field<RadDropDownList>(ekran, "drpKaynak").SelectedValue = acenteId;
+                    Ui.Field<RadDropDownList>(ekran, "drpAy").SelectedIndex = DateTime.Today.Month - 1;
+                    Ui.Field<RadDropDownList>(ekran, "drpYil").Text = DateTime.Today.Year.ToString();
+                    var grid = Ui.Field<RadGridView>(ekran, "radGridViewPolice");
+                    Ui.Field<RadButton>(ekran, "btnListele").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PolId == police.PolId)));
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<RadButton>(ekran, "btnOnayla").Enabled));
+                    // Komisyon Düzelt asks first, then reloads the month with the recalculated commission
+                    soru = Mesajlar(() =>
+                    {
+                        Ui.Call(ekran, "btnKomDuzelt_Click");
+                        Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PolId == police.PolId && p.DKomisyonTL == 190m));
+                    }, evet: true);
+                    komisyon = Ui.Field<RadLabel>(ekran, "lblKomisyonToplami").Text;
+                    SekmeKapat<uMutabakatEkrani>();
+                }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
+            });
+            Assert.Equal(new[] { "Komisyonlar yeniden hesaplanacaktır. Devam etmek istiyor musunuz?" }, soru);
+            Assert.Equal(string.Format(new System.Globalization.CultureInfo("tr-TR"), "{0:0.00}", 190m), komisyon);
+        }
     }
 }
