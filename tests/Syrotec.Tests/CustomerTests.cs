@@ -757,5 +757,43 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Komisyonlar yeniden hesaplanacaktır. Devam etmek istiyor musunuz?" }, soru);
             Assert.Equal(string.Format(new System.Globalization.CultureInfo("tr-TR"), "{0:0.00}", 190m), komisyon);
         }
+
+        [Fact]
+        public void ReconciliationListCheckNamesPoliciesMissingOnEitherSide()
+        {
+            var musteri = MusteriEkle("Lale", "Liste" + YeniTc().Substring(6));
+            var listede = PoliceKaydet(musteri, 1000m, 0m);
+            var eksik = PoliceKaydet(musteri, 800m, 0m);
+            string bilinmeyen = "X" + YeniTc();
+            // the source's list: policy and endorsement numbers from its first row on
+            string dosya = Xlsx(new[] { "PoliceNo", "ZeyilNo" }, new[] { listede.PoliceNo, "0" }, new[] { bilinmeyen, "0" });
+            List<PoliceSurrogate> sonuc = null;
+            Ui.Run(() =>
+            {
+                var kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                try
+                {
+                    Ui.Call(Session.Main, "btnMutabakat_Click");
+                    var ekran = Sekme<uMutabakatEkrani>();
+                    Ui.Field<RadDropDownList>(ekran, "drpKaynak").SelectedValue = 1;
+                    Ui.Field<RadDropDownList>(ekran, "drpAy").SelectedIndex = DateTime.Today.Month - 1;
+                    Ui.Field<RadDropDownList>(ekran, "drpYil").Text = DateTime.Today.Year.ToString();
+                    Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+                    Ui.Field<RadSpinEditor>(ekran, "sSatir").Value = 2;
+                    Ui.Field<RadCheckBox>(ekran, "cListeKOntrol").Checked = true;
+                    var grid = Ui.Field<RadGridView>(ekran, "radGridViewKontrol");
+                    Ui.Field<RadButton>(ekran, "btnKontrol").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PoliceNo == bilinmeyen && p.Aciklama != null)));
+                    sonuc = (List<PoliceSurrogate>)grid.DataSource;
+                    SekmeKapat<uMutabakatEkrani>();
+                }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
+            });
+            File.Delete(dosya);
+            Assert.Equal("Kayıtlı değil", sonuc.Single(p => p.PoliceNo == bilinmeyen).Aciklama);
+            Assert.Equal("Listede yok", sonuc.Single(p => p.PolId == eksik.PolId).Aciklama);
+            Assert.DoesNotContain(sonuc, p => p.PoliceNo == listede.PoliceNo);
+        }
     }
 }
