@@ -795,5 +795,32 @@ namespace Syrotec.Tests
             Assert.Equal("Listede yok", sonuc.Single(p => p.PolId == eksik.PolId).Aciklama);
             Assert.DoesNotContain(sonuc, p => p.PoliceNo == listede.PoliceNo);
         }
+
+        [Fact]
+        public void LedgerBackupIsStoredForTheCustomer()
+        {
+            var musteri = MusteriEkle("Sude", "Yedek" + YeniTc().Substring(6));
+            PoliceKaydet(musteri, 750m, 0m);
+            List<string> mesajlar = null;
+            Ui.Run(() =>
+            {
+                var defter = DefterAc(musteri.MusID);
+                // Yedek asks first, then stores the listed ledger and says so
+                var dugme = Ui.Field<RadButton>(defter, "btnYedek");
+                var resim = dugme.Image;
+                mesajlar = Mesajlar(() =>
+                {
+                    dugme.PerformClick();
+                    // the answer marks the button with the backup image, then shows its message
+                    Ui.WaitUntil(() => dugme.Image != resim);
+                    Ui.WaitUntil(() => defter.Enabled);
+                }, evet: true);
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Yedek alma işlemi başlayacaktır. Devam edilsin mi?", "Yedek alma işlemi yapılmıştır" }, mesajlar);
+            var yedek = Assert.Single(Istemci().YedekListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID));
+            Assert.Equal("uCariDefter", yedek.EkranAdi);
+            Assert.Contains("750", yedek.YedekDetay);
+        }
     }
 }
