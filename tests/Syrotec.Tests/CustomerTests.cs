@@ -822,5 +822,30 @@ namespace Syrotec.Tests
             Assert.Equal("uCariDefter", yedek.EkranAdi);
             Assert.Contains("750", yedek.YedekDetay);
         }
+
+        [Fact]
+        public void LedgerTransferWithoutDescriptionIsRefused()
+        {
+            var musteri = MusteriEkle("Ilgaz", "Virman" + YeniTc().Substring(6));
+            PoliceKaydet(musteri, 300m, 0m);
+            uCariDefter defter = null;
+            Ui.Run(() => defter = DefterAc(musteri.MusID));
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
+            var virman = Bul<Finans.frmVirman>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 100m;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(virman, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => virman.Enabled);
+                });
+                virman.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Açıklama boş bırakılamaz." }, kayit);
+            Assert.False(virman.onay);
+        }
     }
 }
