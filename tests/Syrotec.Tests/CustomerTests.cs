@@ -710,8 +710,10 @@ namespace Syrotec.Tests
             int paket = Istemci().KomisyonPaketEkle(k, sf, new KomisyonPaketSurregate { PaketAdi = "Kaynak Paketi " + ek });
             string sirket = tanimlama.sirketler[0].SirketKodu;
             Assert.True(Istemci().KomisyonEkle(k, sf, new List<KomisyonSurregate> { new KomisyonSurregate { PaketID = paket, SirketKodu = sirket, BransNo = 1, Oran = 10m, Komisyon = 0 } }, 0));
-            int acenteId = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel)
-                .AcenteEkle(k, sf, new ServicePersonel.AcenteSurregate { AcenteAdi = "Kaynak " + ek, KomisyonDagilimi = paket });
+            var personel = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
+            int acenteId = personel.AcenteEkle(k, sf, new ServicePersonel.AcenteSurregate { AcenteAdi = "Kaynak " + ek, KomisyonDagilimi = paket });
+            try
+            {
             Ui.Run(() =>
             {
                 Ui.Call(Session.Main, "AcenteListesiAl");
@@ -756,6 +758,17 @@ namespace Syrotec.Tests
             });
             Assert.Equal(new[] { "Komisyonlar yeniden hesaplanacaktır. Devam etmek istiyor musunuz?" }, soru);
             Assert.Equal(string.Format(new System.Globalization.CultureInfo("tr-TR"), "{0:0.00}", 190m), komisyon);
+            }
+            finally
+            {
+                // the session's agency list is shared by the whole run: the source agency goes again
+                personel.AcenteSil(k, sf, acenteId);
+                Ui.Run(() =>
+                {
+                    Ui.Call(Session.Main, "AcenteListesiAl");
+                    Ui.WaitUntil(() => !tanimlama.acenteler.Exists(a => a.AcenteID == acenteId));
+                });
+            }
         }
 
         [Fact]
