@@ -441,5 +441,424 @@ namespace Syrotec.Tests
             Assert.Equal("Oya Dışarı", oya.MusteriAdi);
             Assert.Equal("5340000000", oya.Cep);
         }
+
+        /// <summary>Waits (from the test thread) for a form the posted UI work opens.</summary>
+        private static T Bul<T>() where T : Form
+        {
+            T form = null;
+            var saat = System.Diagnostics.Stopwatch.StartNew();
+            while (form == null && saat.Elapsed.TotalSeconds < 20)
+            {
+                Thread.Sleep(100);
+                Ui.Run(() => form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
+            }
+            Assert.NotNull(form);
+            return form;
+        }
+
+        [Fact]
+        public void GroupTakesACustomerPickedBySearchAndItsLedgerCoversThem()
+        {
+            string soyadi = "Grup" + YeniTc().Substring(6), grupAdi = "Aile " + soyadi;
+            var musteri = MusteriEkle("Nur", soyadi);
+            var police = PoliceKaydet(musteri, 900m, 0m);
+            Ui.Post(() => Ui.Call(Session.Main, "btnGruplar_Click"));
+            var grupEkrani = Bul<Tanimlar.frmGrup>();
+            Ui.Run(() =>
+            {
+                var gruplar = Ui.Field<RadListControl>(grupEkrani, "lstGrup");
+                // the screen loads its members, then its groups, as it opens
+                Assert.True(Ui.WaitUntil(() => gruplar.DataSource != null));
+                Ui.Field<RadButton>(grupEkrani, "btnYeni").PerformClick();
+                Ui.Field<RadTextBox>(grupEkrani, "txtGrupAdi").Text = grupAdi;
+                Ui.Field<RadButton>(grupEkrani, "btnKaydet").PerformClick();
+                Assert.True(Ui.WaitUntil(() => gruplar.Items.Any(g => g.Text == grupAdi)));
+                gruplar.SelectedIndex = gruplar.Items.IndexOf(gruplar.Items.First(g => g.Text == grupAdi));
+            });
+            // Müşteri Ekle opens the customer picker modally: search by surname, double-click the row
+            Ui.Post(() => Ui.Field<RadButton>(grupEkrani, "btnMusteriEkle").PerformClick());
+            var secim = Bul<frmMusteriSecim>();
+            List<string> uyeler = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(secim, "customerGrid");
+                secim.radTextBox1.Text = soyadi;
+                Ui.Call(secim, "OnSearchBoxKeyDown", secim.radTextBox1, new KeyEventArgs(Keys.Return));
+                Assert.True(Ui.WaitUntil(() => grid.Rows.Count > 0));
+                grid.CurrentRow = grid.Rows[0];
+                Ui.Call(secim, "OnGridDoubleClick");
+            });
+            Ui.Run(() =>
+            {
+                var liste = Ui.Field<RadListControl>(grupEkrani, "lstMusteri");
+                Ui.WaitUntil(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi), 30);
+                uyeler = liste.Items.Select(m => m.Text).ToList();
+                grupEkrani.Close();
+            });
+            Assert.Equal(new[] { musteri.MusteriAdi }, uyeler);
+
+            // the ledger lists the group's account, and the group's ledger carries its member's policy
+            List<CariHareketlerSurregate> satirlar = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnCariDefter_Click");
+                var defter = Sekme<uCariDefter>();
+                var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+                string hesap = grupAdi + " - Grup Hesabı";
+                Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate> l && l.Exists(m => m.MusteriAdi == hesap));
+                kaynak.SelectedIndex = ((List<CariMusteriSurregate>)kaynak.DataSource).FindIndex(m => m.MusteriAdi == hesap);
+                Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0);
+                satirlar = grid.DataSource as List<CariHareketlerSurregate>;
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(police.PolId, Assert.Single(satirlar).PolID);
+        }
+
+        /// <summary>Opens the ledger from the menu on this account and lists it; inside Ui.Run.</summary>
+        private static uCariDefter DefterAc(int musId)
+        {
+            Ui.Call(Session.Main, "btnCariDefter_Click");
+            var defter = Sekme<uCariDefter>();
+            var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+            Assert.True(Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate> l && l.Exists(m => m.MusID == musId)));
+            kaynak.SelectedValue = musId;
+            Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
+            var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+            Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+            Assert.True(Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0));
+            return defter;
+        }
+
+        [Fact]
+        public void LedgerTransferMovesPartOfTheDebtToAnotherCustomer()
+        {
+            var borclu = MusteriEkle("Tuna", "Virman" + YeniTc().Substring(6));
+            var alan = MusteriEkle("Ece", "Virman" + YeniTc().Substring(6));
+            PoliceKaydet(borclu, 1200m, 0m);
+            PoliceKaydet(alan, 100m, 0m);
+            uCariDefter defter = null;
+            Ui.Run(() => defter = DefterAc(borclu.MusID));
+            // Virman opens the transfer dialog modally, the customer in debt on its credit side
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
+            var virman = Bul<Finans.frmVirman>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                Ui.Field<RadDropDownList>(virman, "drpBorcCari").SelectedValue = alan.MusID;
+                Ui.Field<RadTextBox>(virman, "txtBorcAciklama").Text = "Borç devri";
+                Ui.Field<RadTextBox>(virman, "txtAlacakAciklama").Text = "Borç devri";
+                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 500m;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(virman, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => virman.onay);
+                    Ui.WaitUntil(() => virman.Enabled);
+                });
+                virman.Close();
+            });
+            string bakiye = null;
+            List<CariHareketlerSurregate> satirlar = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+                satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
+                bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            var satir = Assert.Single(satirlar, c => c.IslemTipi == 4);
+            Assert.Equal(500m, satir.Alacak);
+            Assert.Equal(string.Format("{0:0.00}", 700m), bakiye);
+            var karsi = Istemci().CariDefter(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, DateTime.Today.AddYears(-1), DateTime.Today.AddDays(1),
+                new PoliceFiltreSurregate { MusID = alan.MusID, Doviz = new List<string> { "TL" } });
+            Assert.Equal(600m, karsi.ToplamBakiye);
+        }
+
+        [Fact]
+        public void LedgerInstallmentEditStoresTheDistributedAmount()
+        {
+            var musteri = MusteriEkle("Arda", "Taksit" + YeniTc().Substring(6));
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = 1, PoliceNo = "T" + YeniTc(), ZeyilNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = 1200m, BrutPrimTL = 1200m, NetPrim = 1000m, NetPrimTL = 1000m, DovizTipi = "TL", isPolice = true,
+                SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+                Taksit = new List<TaksitlerSurregate>
+                {
+                    new TaksitlerSurregate { TaksitNo = 1, Tarih = DateTime.Today, Tutar = 600m },
+                    new TaksitlerSurregate { TaksitNo = 2, Tarih = DateTime.Today.AddDays(30), Tutar = 600m },
+                },
+            };
+            police = Istemci().PoliceKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
+            uCariDefter defter = null;
+            Ui.Run(() =>
+            {
+                defter = DefterAc(musteri.MusID);
+                Ui.Field<RadDateTimePicker>(defter, "tarih1").Value = DateTime.Today.AddDays(-10);
+                Ui.Field<RadDateTimePicker>(defter, "tarih2").Value = DateTime.Today.AddDays(60);
+            });
+            // the total's label opens the installment edit for the ledger's dates
+            Ui.Post(() => Ui.Call(defter, "lblToplamBakiye_Click"));
+            var duzelt = Bul<Finans.frmTaksitDuzeltme>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(duzelt, "radGridViewMusteri");
+                Assert.True(Ui.WaitUntil(() => grid.Rows.Count == 2));
+                grid.Rows[0].Cells["Dagitilan"].Value = 600m;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(duzelt, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => duzelt.onay);
+                    Ui.WaitUntil(() => duzelt.Enabled);
+                });
+                duzelt.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            var taksitler = Istemci().MusteriTaksitListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                DateTime.Today.AddDays(-10), DateTime.Today.AddDays(60), musteri.MusID, 0).Where(t => !t.isSirket).OrderBy(t => t.TaksitNo).ToList();
+            Assert.Equal(new[] { 600m, 0m }, taksitler.Select(t => t.AlinanTutar));
+            Assert.Equal(new[] { 0m, 600m }, taksitler.Select(t => t.Bakiye));
+        }
+
+        [Fact]
+        public void LedgerCollectionClosesTheInstallmentAndPrintsItsReceipt()
+        {
+            // a collection account, saved as the chart of accounts saves it
+            string ana = "19" + YeniTc().Substring(7, 3);
+            Assert.True(Istemci().HesapPlaniKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new HesapPlaniSurregate { HesapKodu = ana, HesapAdi = "Tahsilat " + ana }));
+            Assert.True(Istemci().HesapPlaniKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new HesapPlaniSurregate { AnaHesap = ana, HesapKodu = "01", HesapAdi = "Kasa " + ana, isTahsilat = true }));
+            int kasa = Istemci().HesapPlani(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, 0, "").First(h => h.Hesap == ana + ".01").HesapPlaniID;
+            var musteri = MusteriEkle("Bora", "Tahsil" + YeniTc().Substring(6));
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = 1, PoliceNo = "H" + YeniTc(), ZeyilNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = 1200m, BrutPrimTL = 1200m, NetPrim = 1000m, NetPrimTL = 1000m, DovizTipi = "TL", isPolice = true,
+                SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+                Taksit = new List<TaksitlerSurregate>
+                {
+                    new TaksitlerSurregate { TaksitNo = 1, Tarih = DateTime.Today, Tutar = 600m },
+                    new TaksitlerSurregate { TaksitNo = 2, Tarih = DateTime.Today.AddDays(30), Tutar = 600m },
+                },
+            };
+            police = Istemci().PoliceKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
+            uCariDefter defter = null;
+            Ui.Run(() => defter = DefterAc(musteri.MusID));
+            // Tahsilat opens the collection window modally on this customer's open installments
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnTahsilat").PerformClick());
+            var tahsilat = Bul<Finans.frmTahsilat>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                var hesap = Ui.Field<RadDropDownList>(tahsilat, "drpTahsilat");
+                Assert.True(Ui.WaitUntil(() => hesap.Items.Count > 1));
+                var musteriler = Ui.Field<RadGridView>(tahsilat, "radGridViewTahsilat");
+                Assert.True(Ui.WaitUntil(() => musteriler.Rows.Any(r => (int)r.Cells["MusID"].Value == musteri.MusID)));
+                musteriler.CurrentRow = musteriler.Rows.First(r => (int)r.Cells["MusID"].Value == musteri.MusID);
+                Ui.Call(tahsilat, "radGridViewTahsilat_SelectionChanged", musteriler, EventArgs.Empty);
+                var taksitler = Ui.Field<RadGridView>(tahsilat, "radGridViewTaksitler");
+                Assert.True(Ui.WaitUntil(() => taksitler.Rows.Count == 2));
+                Ui.Field<RadMaskedEditBox>(tahsilat, "txtTutar").Value = 600m;
+                Ui.Call(tahsilat, "btnDagit_Click");
+                hesap.SelectedValue = kasa;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(tahsilat, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => tahsilat.onay);
+                });
+                tahsilat.Close();
+            });
+            List<CariHareketlerSurregate> satirlar = null;
+            string bakiye = null;
+            Rapor.RaporOnizleme makbuz = null;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+                satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
+                bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
+                // the receipt of the collection row (its context menu's Makbuz Yazdır)
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["IslemTipiAdi"].Value == "Tahsilat");
+                Ui.Call(defter, "makbuzYazdırToolStripMenuItem_Click");
+                Ui.WaitUntil(() => Acik<Rapor.RaporOnizleme>() != null);
+                makbuz = Acik<Rapor.RaporOnizleme>();
+                makbuz?.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            Assert.Equal(600m, Assert.Single(satirlar, c => c.IslemTipiAdi == "Tahsilat").Alacak);
+            Assert.Equal(string.Format("{0:0.00}", 600m), bakiye);
+            Assert.NotNull(makbuz);
+            Assert.Equal(600m, makbuz.cari.ToplamBakiye);
+            Assert.Equal(musteri.MusID, makbuz.cari.musteri.MusID);
+        }
+
+        [Fact]
+        public void ReconciliationRecalculatesTheSourceCommissionFromItsPackage()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, sf = tanimlama.KisiselBilgiler.Sifre;
+            string ek = YeniTc().Substring(6);
+            // a commission package (10% of the net premium for the insurer's KASKO) given to a new source agency
+            int paket = Istemci().KomisyonPaketEkle(k, sf, new KomisyonPaketSurregate { PaketAdi = "Kaynak Paketi " + ek });
+            string sirket = tanimlama.sirketler[0].SirketKodu;
+            Assert.True(Istemci().KomisyonEkle(k, sf, new List<KomisyonSurregate> { new KomisyonSurregate { PaketID = paket, SirketKodu = sirket, BransNo = 1, Oran = 10m, Komisyon = 0 } }, 0));
+            var personel = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
+            int acenteId = personel.AcenteEkle(k, sf, new ServicePersonel.AcenteSurregate { AcenteAdi = "Kaynak " + ek, KomisyonDagilimi = paket });
+            try
+            {
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "AcenteListesiAl");
+                Assert.True(Ui.WaitUntil(() => tanimlama.acenteler.Exists(a => a.AcenteID == acenteId)));
+            });
+            var musteri = MusteriEkle("Kaan", "Kaynak" + ek);
+            var police = new PoliceSurrogate
+            {
+                MusID = musteri.MusID, AcenteID = acenteId, PoliceNo = "K" + YeniTc(), ZeyilNo = "0", SirketKodu = sirket,
+                Brans = "KASKO", BransNo = 1, TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = 2000m, BrutPrimTL = 2000m, NetPrim = 1900m, NetPrimTL = 1900m, DovizTipi = "TL", isPolice = true,
+                SigortaEttirenAdi = musteri.MusteriAdi, SigortaEttirenTCVergi = musteri.TC,
+            };
+            police = Istemci().PoliceKaydet(k, sf, police);
+            List<string> soru = null;
+            string komisyon = null;
+            Ui.Run(() =>
+            {
+                var kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                try
+                {
+                    Ui.Call(Session.Main, "btnMutabakat_Click");
+                    var ekran = Sekme<uMutabakatEkrani>();
+                    Ui.Field<RadDropDownList>(ekran, "drpKaynak").SelectedValue = acenteId;
+                    Ui.Field<RadDropDownList>(ekran, "drpAy").SelectedIndex = DateTime.Today.Month - 1;
+                    Ui.Field<RadDropDownList>(ekran, "drpYil").Text = DateTime.Today.Year.ToString();
+                    var grid = Ui.Field<RadGridView>(ekran, "radGridViewPolice");
+                    Ui.Field<RadButton>(ekran, "btnListele").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PolId == police.PolId)));
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<RadButton>(ekran, "btnOnayla").Enabled));
+                    // Komisyon Düzelt asks first, then reloads the month with the recalculated commission
+                    soru = Mesajlar(() =>
+                    {
+                        Ui.Call(ekran, "btnKomDuzelt_Click");
+                        Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PolId == police.PolId && p.DKomisyonTL == 190m));
+                    }, evet: true);
+                    komisyon = Ui.Field<RadLabel>(ekran, "lblKomisyonToplami").Text;
+                    SekmeKapat<uMutabakatEkrani>();
+                }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
+            });
+            Assert.Equal(new[] { "Komisyonlar yeniden hesaplanacaktır. Devam etmek istiyor musunuz?" }, soru);
+            Assert.Equal(string.Format(new System.Globalization.CultureInfo("tr-TR"), "{0:0.00}", 190m), komisyon);
+            }
+            finally
+            {
+                // the session's agency list is shared by the whole run: the source agency goes again
+                personel.AcenteSil(k, sf, acenteId);
+                Ui.Run(() =>
+                {
+                    Ui.Call(Session.Main, "AcenteListesiAl");
+                    Ui.WaitUntil(() => !tanimlama.acenteler.Exists(a => a.AcenteID == acenteId));
+                });
+            }
+        }
+
+        [Fact]
+        public void ReconciliationListCheckNamesPoliciesMissingOnEitherSide()
+        {
+            var musteri = MusteriEkle("Lale", "Liste" + YeniTc().Substring(6));
+            var listede = PoliceKaydet(musteri, 1000m, 0m);
+            var eksik = PoliceKaydet(musteri, 800m, 0m);
+            string bilinmeyen = "X" + YeniTc();
+            // the source's list: policy and endorsement numbers from its first row on
+            string dosya = Xlsx(new[] { "PoliceNo", "ZeyilNo" }, new[] { listede.PoliceNo, "0" }, new[] { bilinmeyen, "0" });
+            List<PoliceSurrogate> sonuc = null;
+            Ui.Run(() =>
+            {
+                var kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                try
+                {
+                    Ui.Call(Session.Main, "btnMutabakat_Click");
+                    var ekran = Sekme<uMutabakatEkrani>();
+                    Ui.Field<RadDropDownList>(ekran, "drpKaynak").SelectedValue = 1;
+                    Ui.Field<RadDropDownList>(ekran, "drpAy").SelectedIndex = DateTime.Today.Month - 1;
+                    Ui.Field<RadDropDownList>(ekran, "drpYil").Text = DateTime.Today.Year.ToString();
+                    Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+                    Ui.Field<RadSpinEditor>(ekran, "sSatir").Value = 2;
+                    Ui.Field<RadCheckBox>(ekran, "cListeKOntrol").Checked = true;
+                    var grid = Ui.Field<RadGridView>(ekran, "radGridViewKontrol");
+                    Ui.Field<RadButton>(ekran, "btnKontrol").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => grid.DataSource is List<PoliceSurrogate> l && l.Exists(p => p.PoliceNo == bilinmeyen && p.Aciklama != null)));
+                    sonuc = (List<PoliceSurrogate>)grid.DataSource;
+                    SekmeKapat<uMutabakatEkrani>();
+                }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
+            });
+            File.Delete(dosya);
+            Assert.Equal("Kayıtlı değil", sonuc.Single(p => p.PoliceNo == bilinmeyen).Aciklama);
+            Assert.Equal("Listede yok", sonuc.Single(p => p.PolId == eksik.PolId).Aciklama);
+            Assert.DoesNotContain(sonuc, p => p.PoliceNo == listede.PoliceNo);
+        }
+
+        [Fact]
+        public void LedgerBackupIsStoredForTheCustomer()
+        {
+            var musteri = MusteriEkle("Sude", "Yedek" + YeniTc().Substring(6));
+            PoliceKaydet(musteri, 750m, 0m);
+            List<string> mesajlar = null;
+            Ui.Run(() =>
+            {
+                var defter = DefterAc(musteri.MusID);
+                // Yedek asks first, then stores the listed ledger and says so
+                var dugme = Ui.Field<RadButton>(defter, "btnYedek");
+                var resim = dugme.Image;
+                mesajlar = Mesajlar(() =>
+                {
+                    dugme.PerformClick();
+                    // the answer marks the button with the backup image, then shows its message
+                    Ui.WaitUntil(() => dugme.Image != resim);
+                    Ui.WaitUntil(() => defter.Enabled);
+                }, evet: true);
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Yedek alma işlemi başlayacaktır. Devam edilsin mi?", "Yedek alma işlemi yapılmıştır" }, mesajlar);
+            var yedek = Assert.Single(Istemci().YedekListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID));
+            Assert.Equal("uCariDefter", yedek.EkranAdi);
+            Assert.Contains("750", yedek.YedekDetay);
+        }
+
+        [Fact]
+        public void LedgerTransferWithoutDescriptionIsRefused()
+        {
+            var musteri = MusteriEkle("Ilgaz", "Virman" + YeniTc().Substring(6));
+            PoliceKaydet(musteri, 300m, 0m);
+            uCariDefter defter = null;
+            Ui.Run(() => defter = DefterAc(musteri.MusID));
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
+            var virman = Bul<Finans.frmVirman>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 100m;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(virman, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => virman.Enabled);
+                });
+                virman.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Açıklama boş bırakılamaz." }, kayit);
+            Assert.False(virman.onay);
+        }
     }
 }
