@@ -140,8 +140,10 @@ namespace Syrotec.Tests
             Assert.Equal(2, table.Rows.Count);
             Assert.Contains(table.Rows, r => r.Contains("R-9001"));
             Assert.Contains(table.Rows, r => r.Contains("R-9002"));
-            // payable premium, collected and commission of the two, as the report totals them
+            // payable premium, collected and commission of the two, as the report totals them, in the totals table's cells
             Assert.Equal(new[] { 3500m, 400m, 450m }, totals.Select(decimal.Parse).ToArray());
+            var sums = content.Blocks.Where(b => b.IsTable).Select(b => b.Rows[0]).First(r => r.Contains(totals[0]));
+            Assert.Equal(totals, sums.Where(c => totals.Contains(c)).ToArray());
         }
 
         [Fact]
@@ -153,7 +155,79 @@ namespace Syrotec.Tests
             var content = PolicyListReport(new DateTime(1990, 1, 1), new DateTime(1990, 12, 31), out messages, out totals);
             Assert.Empty(messages);
             Assert.NotNull(content);
-            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Length > 0)));
+            // the list table has no rows; the totals table shows zero totals
+            Assert.DoesNotContain(content.Blocks.First(b => b.IsTable).Rows, r => r.Any(c => c.Length > 0));
+        }
+
+        /// <summary>Runs one report kind of uRapor (its tree node's text) over a date range and returns what its preview shows.</summary>
+        private static Telerik.Reporting.Processing.ReportContent Report(string kind, DateTime from, DateTime to, out List<string> messages, Action<Syrotec.Rapor.uRapor> choose = null)
+        {
+            Telerik.Reporting.Processing.ReportContent content = null;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var tree = Ui.Field<RadTreeView>(screen, "radTreeView1");
+                tree.SelectedNode = tree.Nodes.SelectMany(n => n.Nodes).First(n => n.Text == kind);
+                foreach (var name in new[] { "Tarih1", "Vade1" }) Ui.Field<RadDateTimePicker>(screen, name).Value = from;
+                foreach (var name in new[] { "Tarih2", "Vade2" }) Ui.Field<RadDateTimePicker>(screen, name).Value = to;
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(screen, "reportViewer1");
+                try
+                {
+                    shown = Ui.MessageBoxes(() =>
+                    {
+                        if (choose != null) choose(screen);
+                        Ui.Field<RadButton>(screen, "btnListele").PerformClick();
+                        Ui.WaitUntil(() => viewer.Content != null, 8);
+                    });
+                    content = viewer.Content;
+                }
+                finally { CloseTab(screen); }
+            });
+            messages = shown;
+            return content;
+        }
+
+        /// <summary>Policy, collection and renewal kinds over the seeded policies: one row for each of the two policies.</summary>
+        [Theory]
+        [InlineData("Poliçe Tahsilat Listesi", 2012, 1, 2012, 12)]
+        [InlineData("Tahsilat Listesi", 2012, 1, 2012, 12)]
+        [InlineData("Kaynak Poliçe Listesi", 2012, 1, 2012, 12)]
+        [InlineData("Yenileme Listesi", 2013, 3, 2013, 5)]
+        public void ReportKindPreviewShowsARowForEachPolicyOfTheRange(string kind, int y1, int m1, int y2, int m2)
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            // the source policy list is of the chosen sources: the head office, which the two policies are of
+            var merkez = tanimlama.acenteler.First(a => a.AcenteID == 1);
+            Action<Syrotec.Rapor.uRapor> choose = s => merkez.secim = kind == "Kaynak Poliçe Listesi";
+            Telerik.Reporting.Processing.ReportContent content;
+            try { content = Report(kind, new DateTime(y1, m1, 1), new DateTime(y2, m2, 28), out messages, choose); }
+            finally { merkez.secim = false; }
+            Assert.Empty(messages);
+            Assert.NotNull(content);
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();
+            Assert.Single(rows, r => r.Contains("R-9001"));
+            Assert.Single(rows, r => r.Contains("R-9002"));
+        }
+
+        /// <summary>A range with no data gives each kind an empty preview, not an error.</summary>
+        [Theory]
+        [InlineData("Poliçe Havuz Listesi")]
+        [InlineData("Yenileme Listesi")]
+        [InlineData("Kaynak Poliçe Listesi")]
+        [InlineData("Tahsilat Listesi")]
+        [InlineData("Poliçe Tahsilat Listesi")]
+        [InlineData("İade Listesi")]
+        [InlineData("Tahsilat Yaşlandırma")]
+        public void ReportKindOfARangeWithNoDataIsEmpty(string kind)
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report(kind, new DateTime(1990, 1, 1), new DateTime(1990, 12, 31), out messages);
+            Assert.Empty(messages);
+            Assert.NotNull(content);
+            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Contains("R-9"))));
         }
     }
 }

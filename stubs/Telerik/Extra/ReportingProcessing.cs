@@ -899,6 +899,8 @@ namespace Telerik.Reporting.Processing
         private void TableBlock(Table table, object outerRow, IList<object> outerScope)
         {
             List<object> rows = table.DataSource != null ? Fields.Rows(table.DataSource) : (outerScope ?? new List<object>()).ToList();
+            // A table with no data source and nothing around it to bind to is shown once, for one empty data item.
+            if (table.DataSource == null && rows.Count == 0) rows.Add(outerRow);
             rows = Filter(rows, table.Filters);
             rows = Sort(rows, table.Sortings);
             if (table.DataSource != null && !HasCellValues(table)) { FieldsBlock(rows); return; }
