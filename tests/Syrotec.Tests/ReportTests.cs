@@ -83,6 +83,9 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 var screen = OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
+                // the screen asks for the current month as it loads: let that answer land first
+                var first = Ui.Field<object>(screen, "analizListesi");
+                Ui.WaitUntil(() => !ReferenceEquals(Ui.Field<object>(screen, "analizListesi"), first));
                 Ui.Field<RadDropDownList>(screen, "txYil").Text = Year.ToString();
                 Ui.Field<RadDropDownList>(screen, "rdlAy").SelectedIndex = 0;
                 var label = Ui.Field<RadLabel>(screen, "lblPrimtoplam");
