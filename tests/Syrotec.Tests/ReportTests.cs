@@ -14,10 +14,16 @@ namespace Syrotec.Tests
         /// <summary>A year no other test writes policies in, so the reports hold only these two.</summary>
         private const int Year = 2012;
 
+        /// <summary>The customer card both policies are of.</summary>
+        private const string Musteri = "Rapor Müşterisi 2012";
+        private static int musID;
+
         private static readonly Lazy<bool> seeded = new Lazy<bool>(() =>
         {
             var main = Session.Main;
             var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            musID = client.musteriKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceMusteriSurregate { Adi = Musteri, Turu = 1, TC = "9000000012", AcenteID = 1 }).MusID;
             Save(client, "001", "Anadolu Sigorta", "R-9001", new DateTime(Year, 3, 10), 1000m, 150m, 400m);
             Save(client, "002", "Allianz Sigorta", "R-9002", new DateTime(Year, 5, 20), 2500m, 300m, 0m, true);
             return true;
@@ -27,8 +33,8 @@ namespace Syrotec.Tests
         {
             var p = new PoliceSurrogate
             {
-                SirketKodu = sirketKodu, SirketAdi = sirketAdi, PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
-                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1),
+                SirketKodu = sirketKodu, SirketAdi = sirketAdi, AcenteNo = sirketKodu == "001" ? "10001" : "20002", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                MusID = musID, BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1),
                 BrutPrim = prim, NetPrim = prim * 0.9m, Komisyon = komisyon, DovizTipi = "TL", AcenteID = 1, TemsilciID = 1, YenilemeMi = yenileme,
                 SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = no, SigortaEttirenTCVergi = "1000000" + no.Substring(2),
                 Taksit = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = tanzim, Tutar = prim, AlinanTutar = alinan } },
@@ -231,6 +237,47 @@ namespace Syrotec.Tests
             Assert.Empty(messages);
             Assert.NotNull(content);
             Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Contains("R-9"))));
+        }
+
+        /// <summary>Chooses an account of drpCari (its item, or the search text) before the report runs.</summary>
+        private static Action<Syrotec.Rapor.uRapor> Account(string account)
+        {
+            return screen =>
+            {
+                var cari = Ui.Field<RadDropDownList>(screen, "drpCari");
+                Ui.WaitUntil(() => cari.Items.Count > 0);
+                var item = cari.Items.FirstOrDefault(i => i.Text == account);
+                if (item != null) cari.SelectedItem = item; else cari.Text = account;
+            };
+        }
+
+        /// <summary>Kinds of one chosen account: the customer list of a search text, the insurer's reconciliation.</summary>
+        [Theory]
+        [InlineData("Müşteri Listesi", Musteri, Musteri, "Rapor R-")]
+        [InlineData("Şirket Muatabakat Raporu", "Anadolu Sigorta", "R-9001", "R-9002")]
+        public void ReportKindOfAChosenAccountShowsOnlyItsRows(string kind, string account, string shown, string notShown)
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report(kind, new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, Account(account));
+            Assert.Empty(messages);
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();
+            Assert.Contains(rows, r => r.Contains(shown));
+            Assert.DoesNotContain(rows, r => r.Contains(notShown));
+        }
+
+        /// <summary>The customer's statement: a ledger row for each of the customer's policies, and their premium as the debt total.</summary>
+        [Fact]
+        public void CustomerStatementHasALedgerRowPerPolicyAndTheirTotal()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report("Cari Ekstre", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, Account(Musteri));
+            Assert.Empty(messages);
+            Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains(Musteri));
+            // the ledger table's cells are the report's hidden field names; its rows are the customer's two policies
+            Assert.Equal(2, content.Blocks.First(b => b.IsTable).Rows.Count);
+            Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains(3500m.ToString("0.0")));
         }
     }
 }
