@@ -279,5 +279,32 @@ namespace Syrotec.Tests
             Assert.Equal(2, content.Blocks.First(b => b.IsTable).Rows.Count);
             Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains(3500m.ToString("0.0")));
         }
+
+        /// <summary>The customer pool's print button previews the customers it lists.</summary>
+        [Fact]
+        public void CustomerPoolPrintPreviewsTheListedCustomers()
+        {
+            Assert.True(seeded.Value);
+            Telerik.Reporting.Processing.ReportContent content = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnMusteriHavuzu_Click", Ui.Field<RadMenuItem>(Session.Main, "btnMusteriHavuzu"), EventArgs.Empty);
+                var pool = tanimlama.aktifFormlar.OfType<Syrotec.Musteri.uMusteriler>().Last();
+                var grid = Ui.Field<RadGridView>(pool, "dgvMusteriListesi");
+                var ara = Ui.Field<Control>(pool, "filterTextBox");
+                ara.Text = Musteri;
+                Ui.Call(pool, "filterTextBox_KeyPress", ara, new KeyPressEventArgs('\r'));
+                Ui.WaitUntil(() => grid.DataSource is List<PoliceMusteriSurregate> l && l.Count > 0);
+                Ui.Call(pool, "btnYazdir_Click");
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                CloseTab(pool);
+            });
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).ToList();
+            Assert.Single(rows, r => r.Contains(Musteri));
+        }
     }
 }
