@@ -26,6 +26,15 @@ namespace Syrotec.Tests
                 new PoliceMusteriSurregate { Adi = Musteri, Turu = 1, TC = "9000000012", AcenteID = 1 }).MusID;
             Save(client, "001", "Anadolu Sigorta", "R-9001", new DateTime(Year, 3, 10), 1000m, 150m, 400m);
             Save(client, "002", "Allianz Sigorta", "R-9002", new DateTime(Year, 5, 20), 2500m, 300m, 0m, true);
+            // a record staged in the policy pool
+            var staged = client.HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { new PoliceSurrogate
+            {
+                SirketKodu = "003", SirketAdi = "Doğa Sigorta", PoliceNo = "R-9003", YenilemeNo = "0", ZeyilNo = "0", BransNo = 1, Brans = "TRAFİK",
+                TanzimTarihi = new DateTime(Year, 7, 1), BaslangicTarihi = new DateTime(Year, 7, 1), BitisTarihi = new DateTime(Year + 1, 7, 1),
+                BrutPrim = 700m, NetPrim = 630m, Komisyon = 70m, DovizTipi = "TL", AcenteID = 1, SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = "R-9003",
+                Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>(),
+            } });
+            Assert.Equal("", staged.Single().HataLog);
             return true;
         });
 
@@ -305,6 +314,35 @@ namespace Syrotec.Tests
             });
             var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).ToList();
             Assert.Single(rows, r => r.Contains(Musteri));
+        }
+
+        /// <summary>The policy pool: its report kind and its print button preview the staged record of the range.</summary>
+        [Fact]
+        public void PolicyPoolReportAndPrintPreviewShowTheStagedRecord()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report("Poliçe Havuz Listesi", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages);
+            Assert.Empty(messages);
+            Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
+
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPoliceTransferHavuzu_Click");
+                var pool = tanimlama.aktifFormlar.OfType<Syrotec.Police.uPoliceHavuzu>().Last();
+                Ui.Field<RadDateTimePicker>(pool, "tarih1").Value = new DateTime(Year, 7, 1);
+                Ui.Field<RadDateTimePicker>(pool, "tarih2").Value = new DateTime(Year, 7, 1);
+                Ui.Call(pool, "btnListele_Click");
+                Ui.WaitUntil(() => pool.havuz.Any(p => p.PoliceNo == "R-9003"));
+                Ui.Call(pool, "btnYazdir_Click");
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                CloseTab(pool);
+            });
+            Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
         }
     }
 }
