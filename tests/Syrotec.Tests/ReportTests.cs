@@ -344,5 +344,29 @@ namespace Syrotec.Tests
             });
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
         }
+
+        /// <summary>The policy service list's print button previews the policies it lists.</summary>
+        [Fact]
+        public void PolicyListPrintPreviewsTheListedPolicies()
+        {
+            Assert.True(seeded.Value);
+            Telerik.Reporting.Processing.ReportContent content = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPoliceHavuzu_Click");
+                var pool = tanimlama.aktifFormlar.OfType<Syrotec.Police.uPoliceServisi>().Last();
+                pool.radTextBox1.Text = "R-9001";
+                pool.havuzDoldur();
+                Ui.WaitUntil(() => Ui.Field<List<PoliceSurrogate>>(pool, "police").Any(p => p.PoliceNo == "R-9001"));
+                Ui.Call(pool, "btnYazdir_Click");
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                CloseTab(pool);
+            });
+            Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9001"));
+        }
     }
 }
