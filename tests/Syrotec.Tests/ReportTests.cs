@@ -17,6 +17,7 @@ namespace Syrotec.Tests
         /// <summary>The customer card both policies are of.</summary>
         private const string Musteri = "Rapor Müşterisi 2012";
         private static int musID;
+        private const string Hesap = "Rapor Kasası 2012";
 
         private static readonly Lazy<bool> seeded = new Lazy<bool>(() =>
         {
@@ -35,6 +36,13 @@ namespace Syrotec.Tests
                 Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>(),
             } });
             Assert.Equal("", staged.Single().HataLog);
+            // a chart account with one entry of the year
+            string u = tanimlama.KisiselBilgiler.Kullanici, k = tanimlama.KisiselBilgiler.Sifre;
+            Assert.True(client.HesapPlaniKaydet(u, k, new HesapPlaniSurregate { HesapKodu = "R2012", HesapAdi = Hesap, AnaHesap = "" }));
+            int hesapID = client.HesapPlani(u, k, 0, "").First(h => h.HesapAdi == Hesap).HesapPlaniID;
+            client.HesapIslemKaydet(u, k, new List<CariHareketlerSurregate> { new CariHareketlerSurregate
+                { HesapID = hesapID, IslemTarihi = new DateTime(Year, 8, 1), VadeTarihi = new DateTime(Year, 8, 1), Borc = 250m, Doviz = "TL", Aciklama = "Rapor kasa girişi" } },
+                new List<TaksitlerSurregate>());
             return true;
         });
 
@@ -367,6 +375,18 @@ namespace Syrotec.Tests
                 CloseTab(pool);
             });
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9001"));
+        }
+
+        /// <summary>The ledger of a chart account: its entry of the range.</summary>
+        [Fact]
+        public void AccountLedgerShowsTheAccountsEntry()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report("Hesap Defteri", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, Account(Hesap));
+            Assert.Empty(messages);
+            // the ledger table's cells are the report's hidden field names: one entry row above its (empty) totals row
+            Assert.Single(content.Blocks.First(b => b.IsTable).Rows, r => r[0].Length > 0);
         }
     }
 }
