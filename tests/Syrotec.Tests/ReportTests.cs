@@ -14,12 +14,35 @@ namespace Syrotec.Tests
         /// <summary>A year no other test writes policies in, so the reports hold only these two.</summary>
         private const int Year = 2012;
 
+        /// <summary>The customer card both policies are of.</summary>
+        private const string Musteri = "Rapor Müşterisi 2012";
+        private static int musID;
+        private const string Hesap = "Rapor Kasası 2012";
+
         private static readonly Lazy<bool> seeded = new Lazy<bool>(() =>
         {
             var main = Session.Main;
             var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            musID = client.musteriKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceMusteriSurregate { Adi = Musteri, Turu = 1, TC = "9000000012", AcenteID = 1 }).MusID;
             Save(client, "001", "Anadolu Sigorta", "R-9001", new DateTime(Year, 3, 10), 1000m, 150m, 400m);
             Save(client, "002", "Allianz Sigorta", "R-9002", new DateTime(Year, 5, 20), 2500m, 300m, 0m, true);
+            // a record staged in the policy pool
+            var staged = client.HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { new PoliceSurrogate
+            {
+                SirketKodu = "003", SirketAdi = "Doğa Sigorta", PoliceNo = "R-9003", YenilemeNo = "0", ZeyilNo = "0", BransNo = 1, Brans = "TRAFİK",
+                TanzimTarihi = new DateTime(Year, 7, 1), BaslangicTarihi = new DateTime(Year, 7, 1), BitisTarihi = new DateTime(Year + 1, 7, 1),
+                BrutPrim = 700m, NetPrim = 630m, Komisyon = 70m, DovizTipi = "TL", AcenteID = 1, SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = "R-9003",
+                Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>(),
+            } });
+            Assert.Equal("", staged.Single().HataLog);
+            // a chart account with one entry of the year
+            string u = tanimlama.KisiselBilgiler.Kullanici, k = tanimlama.KisiselBilgiler.Sifre;
+            Assert.True(client.HesapPlaniKaydet(u, k, new HesapPlaniSurregate { HesapKodu = "R2012", HesapAdi = Hesap, AnaHesap = "" }));
+            int hesapID = client.HesapPlani(u, k, 0, "").First(h => h.HesapAdi == Hesap).HesapPlaniID;
+            client.HesapIslemKaydet(u, k, new List<CariHareketlerSurregate> { new CariHareketlerSurregate
+                { HesapID = hesapID, IslemTarihi = new DateTime(Year, 8, 1), VadeTarihi = new DateTime(Year, 8, 1), Borc = 250m, Doviz = "TL", Aciklama = "Rapor kasa girişi" } },
+                new List<TaksitlerSurregate>());
             return true;
         });
 
@@ -27,8 +50,8 @@ namespace Syrotec.Tests
         {
             var p = new PoliceSurrogate
             {
-                SirketKodu = sirketKodu, SirketAdi = sirketAdi, PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
-                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1),
+                SirketKodu = sirketKodu, SirketAdi = sirketAdi, AcenteNo = sirketKodu == "001" ? "10001" : "20002", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                MusID = musID, BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1),
                 BrutPrim = prim, NetPrim = prim * 0.9m, Komisyon = komisyon, DovizTipi = "TL", AcenteID = 1, TemsilciID = 1, YenilemeMi = yenileme,
                 SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = no, SigortaEttirenTCVergi = "1000000" + no.Substring(2),
                 Taksit = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = tanzim, Tutar = prim, AlinanTutar = alinan } },
@@ -83,6 +106,9 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 var screen = OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
+                // the screen asks for the current month as it loads: let that answer land first
+                var first = Ui.Field<object>(screen, "analizListesi");
+                Ui.WaitUntil(() => !ReferenceEquals(Ui.Field<object>(screen, "analizListesi"), first));
                 Ui.Field<RadDropDownList>(screen, "txYil").Text = Year.ToString();
                 Ui.Field<RadDropDownList>(screen, "rdlAy").SelectedIndex = 0;
                 var label = Ui.Field<RadLabel>(screen, "lblPrimtoplam");
@@ -140,8 +166,10 @@ namespace Syrotec.Tests
             Assert.Equal(2, table.Rows.Count);
             Assert.Contains(table.Rows, r => r.Contains("R-9001"));
             Assert.Contains(table.Rows, r => r.Contains("R-9002"));
-            // payable premium, collected and commission of the two, as the report totals them
+            // payable premium, collected and commission of the two, as the report totals them, in the totals table's cells
             Assert.Equal(new[] { 3500m, 400m, 450m }, totals.Select(decimal.Parse).ToArray());
+            var sums = content.Blocks.Where(b => b.IsTable).Select(b => b.Rows[0]).First(r => r.Contains(totals[0]));
+            Assert.Equal(totals, sums.Where(c => totals.Contains(c)).ToArray());
         }
 
         [Fact]
@@ -153,7 +181,212 @@ namespace Syrotec.Tests
             var content = PolicyListReport(new DateTime(1990, 1, 1), new DateTime(1990, 12, 31), out messages, out totals);
             Assert.Empty(messages);
             Assert.NotNull(content);
-            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Length > 0)));
+            // the list table has no rows; the totals table shows zero totals
+            Assert.DoesNotContain(content.Blocks.First(b => b.IsTable).Rows, r => r.Any(c => c.Length > 0));
+        }
+
+        /// <summary>Runs one report kind of uRapor (its tree node's text) over a date range and returns what its preview shows.</summary>
+        private static Telerik.Reporting.Processing.ReportContent Report(string kind, DateTime from, DateTime to, out List<string> messages, Action<Syrotec.Rapor.uRapor> choose = null)
+        {
+            Telerik.Reporting.Processing.ReportContent content = null;
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var tree = Ui.Field<RadTreeView>(screen, "radTreeView1");
+                tree.SelectedNode = tree.Nodes.SelectMany(n => n.Nodes).First(n => n.Text == kind);
+                foreach (var name in new[] { "Tarih1", "Vade1" }) Ui.Field<RadDateTimePicker>(screen, name).Value = from;
+                foreach (var name in new[] { "Tarih2", "Vade2" }) Ui.Field<RadDateTimePicker>(screen, name).Value = to;
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(screen, "reportViewer1");
+                try
+                {
+                    shown = Ui.MessageBoxes(() =>
+                    {
+                        if (choose != null) choose(screen);
+                        Ui.Field<RadButton>(screen, "btnListele").PerformClick();
+                        Ui.WaitUntil(() => viewer.Content != null, 8);
+                    });
+                    content = viewer.Content;
+                }
+                finally { CloseTab(screen); }
+            });
+            messages = shown;
+            return content;
+        }
+
+        /// <summary>Policy, collection and renewal kinds over the seeded policies: one row for each of the two policies.</summary>
+        [Theory]
+        [InlineData("Poliçe Tahsilat Listesi", 2012, 1, 2012, 12)]
+        [InlineData("Tahsilat Listesi", 2012, 1, 2012, 12)]
+        [InlineData("Kaynak Poliçe Listesi", 2012, 1, 2012, 12)]
+        [InlineData("Yenileme Listesi", 2013, 3, 2013, 5)]
+        public void ReportKindPreviewShowsARowForEachPolicyOfTheRange(string kind, int y1, int m1, int y2, int m2)
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            // the source policy list is of the chosen sources: the head office, which the two policies are of
+            var merkez = tanimlama.acenteler.First(a => a.AcenteID == 1);
+            Action<Syrotec.Rapor.uRapor> choose = s => merkez.secim = kind == "Kaynak Poliçe Listesi";
+            Telerik.Reporting.Processing.ReportContent content;
+            try { content = Report(kind, new DateTime(y1, m1, 1), new DateTime(y2, m2, 28), out messages, choose); }
+            finally { merkez.secim = false; }
+            Assert.Empty(messages);
+            Assert.NotNull(content);
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();
+            Assert.Single(rows, r => r.Contains("R-9001"));
+            Assert.Single(rows, r => r.Contains("R-9002"));
+        }
+
+        /// <summary>A range with no data gives each kind an empty preview, not an error.</summary>
+        [Theory]
+        [InlineData("Poliçe Havuz Listesi")]
+        [InlineData("Yenileme Listesi")]
+        [InlineData("Kaynak Poliçe Listesi")]
+        [InlineData("Tahsilat Listesi")]
+        [InlineData("Poliçe Tahsilat Listesi")]
+        [InlineData("İade Listesi")]
+        [InlineData("Tahsilat Yaşlandırma")]
+        public void ReportKindOfARangeWithNoDataIsEmpty(string kind)
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report(kind, new DateTime(1990, 1, 1), new DateTime(1990, 12, 31), out messages);
+            Assert.Empty(messages);
+            Assert.NotNull(content);
+            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Contains("R-9"))));
+        }
+
+        /// <summary>Chooses an account of drpCari (its item, or the search text) before the report runs.</summary>
+        private static Action<Syrotec.Rapor.uRapor> Account(string account)
+        {
+            return screen =>
+            {
+                var cari = Ui.Field<RadDropDownList>(screen, "drpCari");
+                Ui.WaitUntil(() => cari.Items.Count > 0);
+                var item = cari.Items.FirstOrDefault(i => i.Text == account);
+                if (item != null) cari.SelectedItem = item; else cari.Text = account;
+            };
+        }
+
+        /// <summary>Kinds of one chosen account: the customer list of a search text, the insurer's reconciliation.</summary>
+        [Theory]
+        [InlineData("Müşteri Listesi", Musteri, Musteri, "Rapor R-")]
+        [InlineData("Şirket Muatabakat Raporu", "Anadolu Sigorta", "R-9001", "R-9002")]
+        public void ReportKindOfAChosenAccountShowsOnlyItsRows(string kind, string account, string shown, string notShown)
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report(kind, new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, Account(account));
+            Assert.Empty(messages);
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();
+            Assert.Contains(rows, r => r.Contains(shown));
+            Assert.DoesNotContain(rows, r => r.Contains(notShown));
+        }
+
+        /// <summary>The customer's statement: a ledger row for each of the customer's policies, and their premium as the debt total.</summary>
+        [Fact]
+        public void CustomerStatementHasALedgerRowPerPolicyAndTheirTotal()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report("Cari Ekstre", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, Account(Musteri));
+            Assert.Empty(messages);
+            Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains(Musteri));
+            // the ledger table's cells are the report's hidden field names; its rows are the customer's two policies
+            Assert.Equal(2, content.Blocks.First(b => b.IsTable).Rows.Count);
+            Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains(3500m.ToString("0.0")));
+        }
+
+        /// <summary>The customer pool's print button previews the customers it lists.</summary>
+        [Fact]
+        public void CustomerPoolPrintPreviewsTheListedCustomers()
+        {
+            Assert.True(seeded.Value);
+            Telerik.Reporting.Processing.ReportContent content = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnMusteriHavuzu_Click", Ui.Field<RadMenuItem>(Session.Main, "btnMusteriHavuzu"), EventArgs.Empty);
+                var pool = tanimlama.aktifFormlar.OfType<Syrotec.Musteri.uMusteriler>().Last();
+                var grid = Ui.Field<RadGridView>(pool, "dgvMusteriListesi");
+                var ara = Ui.Field<Control>(pool, "filterTextBox");
+                ara.Text = Musteri;
+                Ui.Call(pool, "filterTextBox_KeyPress", ara, new KeyPressEventArgs('\r'));
+                Ui.WaitUntil(() => grid.DataSource is List<PoliceMusteriSurregate> l && l.Count > 0);
+                Ui.Call(pool, "btnYazdir_Click");
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                CloseTab(pool);
+            });
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).ToList();
+            Assert.Single(rows, r => r.Contains(Musteri));
+        }
+
+        /// <summary>The policy pool: its report kind and its print button preview the staged record of the range.</summary>
+        [Fact]
+        public void PolicyPoolReportAndPrintPreviewShowTheStagedRecord()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report("Poliçe Havuz Listesi", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages);
+            Assert.Empty(messages);
+            Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
+
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPoliceTransferHavuzu_Click");
+                var pool = tanimlama.aktifFormlar.OfType<Syrotec.Police.uPoliceHavuzu>().Last();
+                Ui.Field<RadDateTimePicker>(pool, "tarih1").Value = new DateTime(Year, 7, 1);
+                Ui.Field<RadDateTimePicker>(pool, "tarih2").Value = new DateTime(Year, 7, 1);
+                Ui.Call(pool, "btnListele_Click");
+                Ui.WaitUntil(() => pool.havuz.Any(p => p.PoliceNo == "R-9003"));
+                Ui.Call(pool, "btnYazdir_Click");
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                CloseTab(pool);
+            });
+            Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
+        }
+
+        /// <summary>The policy service list's print button previews the policies it lists.</summary>
+        [Fact]
+        public void PolicyListPrintPreviewsTheListedPolicies()
+        {
+            Assert.True(seeded.Value);
+            Telerik.Reporting.Processing.ReportContent content = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPoliceHavuzu_Click");
+                var pool = tanimlama.aktifFormlar.OfType<Syrotec.Police.uPoliceServisi>().Last();
+                pool.radTextBox1.Text = "R-9001";
+                pool.havuzDoldur();
+                Ui.WaitUntil(() => Ui.Field<List<PoliceSurrogate>>(pool, "police").Any(p => p.PoliceNo == "R-9001"));
+                Ui.Call(pool, "btnYazdir_Click");
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                CloseTab(pool);
+            });
+            Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9001"));
+        }
+
+        /// <summary>The ledger of a chart account: its entry of the range.</summary>
+        [Fact]
+        public void AccountLedgerShowsTheAccountsEntry()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report("Hesap Defteri", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, Account(Hesap));
+            Assert.Empty(messages);
+            // the ledger table's cells are the report's hidden field names: one entry row above its (empty) totals row
+            Assert.Single(content.Blocks.First(b => b.IsTable).Rows, r => r[0].Length > 0);
         }
     }
 }
