@@ -210,7 +210,7 @@ namespace Syrotec.Server
         /// </summary>
         public PoliceSurrogate PoliceBul(string kullaniciAdi, string sifre, string deger, string deger2)
         {
-            var p = Policeler.Where(q => q.PoliceNo == deger && (string.IsNullOrEmpty(deger2) || (q.ZeyilNo ?? "0") == deger2)).OrderByDescending(q => q.PolId).FirstOrDefault();
+            var p = Policeler.Where(q => q.PoliceNo == deger && (string.IsNullOrEmpty(deger2) || (string.IsNullOrEmpty(q.ZeyilNo) ? "0" : q.ZeyilNo) == deger2)).OrderByDescending(q => q.PolId).FirstOrDefault();
             if (p == null) return new PoliceSurrogate();
             var bulunan = PoliceOku(p.PolId);
             var ek = Ekler.Where(x => x.PoliceID == p.PolId && x.Dosya != null).OrderBy(x => x.EkId).FirstOrDefault();

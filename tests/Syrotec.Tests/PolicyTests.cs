@@ -437,7 +437,7 @@ namespace Syrotec.Tests
             });
             Assert.Equal(new[] { "Dosya seçimi yapmalısınız!" }, shown);
         }
-            [Fact(Skip = "the screen's PoliceBul answer does not reach its handler within the wait (the same call made directly finds the policy and its document name); not yet found why")]
+        [Fact(Skip = "once the screen finds the policy and fetches its document, the UI thread hangs (not yet found where: the document fetch, the file write or the viewer stand-in's load/paint)")]
         public void PdfScreenFindsAPolicyAndShowsItsDocument()
         {
             string no = "P21B-" + DateTime.Now.Ticks % 100000000;
@@ -456,8 +456,7 @@ namespace Syrotec.Tests
                 Ui.Call(Session.Main, "btnPdfGoruntuleme_Click");
                 var form = Open<Formlar.frmPdf>();
                 Ui.Field<RadTextBox>(form, "txtPoliceNo").Text = no;
-                Ui.Field<RadTextBox>(form, "txtZeyilNo").Text = saved.ZeyilNo ?? "0";
-                Ui.Call(form, "txtZeyilNo_TextChanged");
+                Ui.Field<RadTextBox>(form, "txtZeyilNo").Text = "0";
                 var viewer = Ui.Field<RadPdfViewer>(form, "radPdfGoruntuleme");
                 Ui.WaitUntil(() => (shown = Ui.Field<string>(viewer, "documentPath")) != null);
                 form.Close();
