@@ -588,7 +588,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Job 32: a mail-order charge ticked on the Mail Order screen is posted to the chosen bank account and marked charged.</summary>
-        [Fact(Skip = "Mono's HTTP client sends the SOAPAction of PosTahsilatı as Latin-1 read UTF-8 bytes, so the stand-in finds no such operation (ActionNotSupportedException)")]
+        [Fact(Skip = "Mono's HTTP client sends the SOAPAction of PosTahsilatı as its UTF-8 bytes read one a character, so the stand-in finds no such operation (ActionNotSupportedException)")]
         public void MailOrderChargeIsPostedToTheBank()
         {
             int banka = Account("102.01");
