@@ -860,5 +860,58 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Açıklama boş bırakılamaz." }, kayit);
             Assert.False(virman.onay);
         }
+
+        [Fact]
+        public void GroupRefusesACustomerOfAnotherGroup()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, sf = tanimlama.KisiselBilgiler.Sifre;
+            string soyadi = "Grup" + YeniTc().Substring(6);
+            var musteri = MusteriEkle("Ege", soyadi);
+            int ilk = Istemci().GrupKaydet(k, sf, new GrupSurregate { GrupAdi = "Birinci " + soyadi, GrupTipi = 1 });
+            int ikinci = Istemci().GrupKaydet(k, sf, new GrupSurregate { GrupAdi = "İkinci " + soyadi, GrupTipi = 1 });
+            Assert.Equal(1, Istemci().GrupMusteriEkle(k, sf, ilk, musteri.MusID));
+            Ui.Post(() => Ui.Call(Session.Main, "btnGruplar_Click"));
+            var grupEkrani = Bul<Tanimlar.frmGrup>();
+            Ui.Run(() =>
+            {
+                var gruplar = Ui.Field<RadListControl>(grupEkrani, "lstGrup");
+                Assert.True(Ui.WaitUntil(() => gruplar.DataSource != null));
+                gruplar.SelectedIndex = gruplar.Items.IndexOf(gruplar.Items.First(g => g.Text == "İkinci " + soyadi));
+            });
+            Ui.Post(() => Ui.Field<RadButton>(grupEkrani, "btnMusteriEkle").PerformClick());
+            var secim = Bul<frmMusteriSecim>();
+            int uyeSayisi = -1;
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<RadGridView>(secim, "customerGrid");
+                secim.radTextBox1.Text = soyadi;
+                Ui.Call(secim, "OnSearchBoxKeyDown", secim.radTextBox1, new KeyEventArgs(Keys.Return));
+                Assert.True(Ui.WaitUntil(() => grid.Rows.Count > 0));
+                grid.CurrentRow = grid.Rows[0];
+                Ui.Call(secim, "OnGridDoubleClick");
+            });
+            // the server's refusal comes back to the group screen, which shows it in its message window
+            string mesaj = null;
+            var saat = System.Diagnostics.Stopwatch.StartNew();
+            while (mesaj == null && saat.Elapsed.TotalSeconds < 20)
+            {
+                Thread.Sleep(100);
+                Ui.Run(() =>
+                {
+                    var kutu = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault();
+                    if (kutu == null) return;
+                    mesaj = Ui.Field<RadLabel>(kutu, "lblMesaj").Text;
+                    kutu.Close();
+                });
+            }
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => grupEkrani.Enabled);
+                uyeSayisi = Ui.Field<RadListControl>(grupEkrani, "lstMusteri").Items.Count;
+                grupEkrani.Close();
+            });
+            Assert.Equal("Seçilen müşteri başka gruba bağlıdır!", mesaj);
+            Assert.Equal(0, uyeSayisi);
+        }
     }
 }
