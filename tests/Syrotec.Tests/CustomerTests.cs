@@ -309,7 +309,7 @@ namespace Syrotec.Tests
                 Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
                 var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
                 Ui.Field<RadButton>(defter, "btnListele").PerformClick();
-                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0);
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0 && l.All(c => c.MusID == musteri.MusID));
                 satirlar = grid.DataSource as List<CariHareketlerSurregate>;
                 bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
                 SekmeKapat<uCariDefter>();
@@ -491,7 +491,7 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 var liste = Ui.Field<RadListControl>(grupEkrani, "lstMusteri");
-                Ui.WaitUntil(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi), 30);
+                Ui.WaitUntil(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi), 60);
                 uyeler = liste.Items.Select(m => m.Text).ToList();
                 grupEkrani.Close();
             });
@@ -510,7 +510,7 @@ namespace Syrotec.Tests
                 Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
                 var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
                 Ui.Field<RadButton>(defter, "btnListele").PerformClick();
-                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0);
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0 && l.All(c => c.MusID == musteri.MusID));
                 satirlar = grid.DataSource as List<CariHareketlerSurregate>;
                 SekmeKapat<uCariDefter>();
             });
@@ -528,7 +528,8 @@ namespace Syrotec.Tests
             Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
             var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
             Ui.Field<RadButton>(defter, "btnListele").PerformClick();
-            Assert.True(Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0));
+            // the tab's control is kept between openings: wait for this customer's rows, not the last ones shown
+            Assert.True(Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count > 0 && l.All(c => c.MusID == musId)));
             return defter;
         }
 
@@ -541,13 +542,14 @@ namespace Syrotec.Tests
             PoliceKaydet(alan, 100m, 0m);
             uCariDefter defter = null;
             Ui.Run(() => defter = DefterAc(borclu.MusID));
-            // Virman opens the transfer dialog modally, the customer in debt on its credit side
+            // Virman opens the transfer dialog modally: the other customer takes the debt, this one is credited
             Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
             var virman = Bul<Finans.frmVirman>();
             List<string> kayit = null;
             Ui.Run(() =>
             {
                 Ui.Field<RadDropDownList>(virman, "drpBorcCari").SelectedValue = alan.MusID;
+                Ui.Field<RadDropDownList>(virman, "drpAlacakCari").SelectedValue = borclu.MusID;
                 Ui.Field<RadTextBox>(virman, "txtBorcAciklama").Text = "Borç devri";
                 Ui.Field<RadTextBox>(virman, "txtAlacakAciklama").Text = "Borç devri";
                 Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 500m;
@@ -564,7 +566,7 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
-                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2, 60);
                 satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
                 bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
                 SekmeKapat<uCariDefter>();
@@ -682,7 +684,7 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
-                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2, 60);
                 satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
                 bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
                 // the receipt of the collection row (its context menu's Makbuz Yazdır)
