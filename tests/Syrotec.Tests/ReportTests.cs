@@ -246,6 +246,9 @@ namespace Syrotec.Tests
         [InlineData("Poliçe Tahsilat Listesi")]
         [InlineData("İade Listesi")]
         [InlineData("Tahsilat Yaşlandırma")]
+        [InlineData("Tahsilat Listesi (Detay)")]
+        [InlineData("Genel Mizan")]
+        [InlineData("Kar/Zarar Cetveli")]
         public void ReportKindOfARangeWithNoDataIsEmpty(string kind)
         {
             Assert.True(seeded.Value);
@@ -253,7 +256,8 @@ namespace Syrotec.Tests
             var content = Report(kind, new DateTime(1990, 1, 1), new DateTime(1990, 12, 31), out messages);
             Assert.Empty(messages);
             Assert.NotNull(content);
-            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Contains("R-9"))));
+            // no policy, source or customer row
+            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Any(c => c.Contains("R-9") || c.Contains("Merkez Acente") || c.Contains(Musteri))));
         }
 
         /// <summary>Chooses an account of drpCari (its item, or the search text) before the report runs.</summary>
@@ -387,6 +391,20 @@ namespace Syrotec.Tests
             Assert.Empty(messages);
             // the ledger table's cells are the report's hidden field names: one entry row above its (empty) totals row
             Assert.Single(content.Blocks.First(b => b.IsTable).Rows, r => r[0].Length > 0);
+        }
+
+        /// <summary>The sources' debit/credit list: the head office's row with the two policies' premium, collected amount and balance.</summary>
+        [Fact]
+        public void SourceDebitCreditListGivesTheSourcesBalance()
+        {
+            Assert.True(seeded.Value);
+            List<string> messages;
+            var content = Report("Kaynak Borç/Alacak Listesi", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages);
+            Assert.Empty(messages);
+            var row = Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("Merkez Acente"));
+            Assert.Contains(3500m.ToString("n2"), row);
+            Assert.Contains(400m.ToString("n2"), row);
+            Assert.Contains(3100m.ToString("n2"), row);
         }
     }
 }
