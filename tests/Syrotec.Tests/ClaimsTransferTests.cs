@@ -17,15 +17,19 @@ using Xunit;
 namespace Syrotec.Tests
 {
     /// <summary>
-    /// Claims and transfers (jobs 19, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
+    /// Claims and transfers (jobs 19, 20, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
     /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
-    /// (104) for claims and collections, Allianz and Eureko (002, seeded) for policies.
+    /// (104) for claims and collections, Allianz and Eureko (002, seeded) for policies; an exported pool file
+    /// (data/files/dis-veri-havuz.csv, the importer's documented delimited format) for job 20.
     /// </summary>
     public class ClaimsTransferTests
     {
         private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 2;
         private static readonly DateTime Mart = new DateTime(2025, 3, 1), MartSonu = new DateTime(2025, 3, 31), NisanSonu = new DateTime(2025, 4, 30);
-        private static bool hazir, hasarlarIndi;
+        private static bool hazir;
+        private static List<string> hasarLoglari, tahsilatLoglari;
+        private static List<HasarSurregate> indirilenHasarlar;
+        private static List<TahsilatHavuzuSurregate> indirilenTahsilatlar;
 
         private static string Veri(params string[] yol)
         {
@@ -54,21 +58,17 @@ namespace Syrotec.Tests
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
 
-            var hosts = (List<ServiceHost>)typeof(ServerFixture).GetField("hosts", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Session.Server);
-            var police = hosts.Select(h => h.SingletonInstance).OfType<Syrotec.Server.PoliceService>().First();
-            var store = (Syrotec.Server.Store)typeof(Syrotec.Server.ServiceBase).GetField("Store", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(police);
-            var sirketler = store.Get<PoliceSirketlerSurragate>("sirket");
-            foreach (var s in new[]
-            {
-                new PoliceSirketlerSurragate { SirketSifre = Allianz, SirketKodu = "045", SirketAdi = "Allianz Sigorta", AcenteKodu = "45045", isAktif = true, IP = "127.0.0.1:8080",
-                                               Kullanici = "acente45", Sifre = "portal45", WebServiceKullaniciAdi = "ws45", WebServiceSifre = "wsportal45" },
-                new PoliceSirketlerSurragate { SirketSifre = AllianzSifresiz, SirketKodu = "045", SirketAdi = "Allianz Sigorta (2)", AcenteKodu = "45046", isAktif = true, IP = "127.0.0.1:8080",
-                                               Kullanici = "acente46", Sifre = "" },
-                new PoliceSirketlerSurragate { SirketSifre = Doga, SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteKodu = "10410", isAktif = true, IP = "127.0.0.1:8080",
-                                               Kullanici = "acente104", Sifre = "portal104" },
-            })
-                sirketler.Put(s, q => q.SirketSifre == s.SirketSifre);
             var main = Session.Main;
+            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            teklif.SirketSifreKaydet(K, S, new List<Syrotec.ServiceTeklif.SirketlerSurragate>
+            {
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = Allianz, SirketKodu = "045", SirketAdi = "Allianz Sigorta", AcenteKodu = "45045", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente45", Sifre = "portal45", WebServiceKullaniciAdi = "ws45", WebServiceSifre = "wsportal45" },
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = AllianzSifresiz, SirketKodu = "045", SirketAdi = "Allianz Sigorta (2)", AcenteKodu = "45046", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente46", Sifre = "" },
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = Doga, SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteKodu = "10410", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente104", Sifre = "portal104" },
+            });
             Ui.Run(() =>
             {
                 main.SirketListesi();
@@ -86,11 +86,9 @@ namespace Syrotec.Tests
         private static void Kapat(UserControl ekran)
         {
             var sayfalar = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
-            // closing the tab through the program's PageRemoved handler hangs under Mono once a transfer worker
-            // thread has written to the screen's controls (see the report); the tabs stay open for now
-            if (ekran is uHasarTransferServisi || ekran is uTahsilatTransferServisi || ekran is uTransferServisi) return;
             foreach (var sayfa in sayfalar.Cast<RadPageViewPage>().Where(p => p.Controls.Contains(ekran)).ToList())
                 sayfalar.Remove(sayfa);
+            Assert.True(ekran.IsDisposed && !tanimlama.aktifFormlar.Contains(ekran));
         }
 
         /// <summary>Runs one insurer's download on a transfer screen and answers the screen's progress text.</summary>
@@ -108,9 +106,13 @@ namespace Syrotec.Tests
             return Ui.Field<RadProgressBar>(ekran, "radProgressBar1").Text;
         }
 
-        /// <summary>The claims of Allianz and Doğa, downloaded through the claims transfer screen once a run.</summary>
+        /// <summary>
+        /// The claims of Allianz and Doğa, downloaded through the claims transfer screen once a run; answers the
+        /// screen's texts (the stored claims as they were then are kept in indirilenHasarlar).
+        /// </summary>
         private static List<string> HasarlariIndir()
         {
+            if (hasarLoglari != null) return hasarLoglari;
             var loglar = new List<string>();
             Ui.Run(() =>
             {
@@ -119,8 +121,8 @@ namespace Syrotec.Tests
                 loglar.Add(Indir(ekran, Doga, Mart, NisanSonu));
                 Kapat(ekran);
             });
-            hasarlarIndi = true;
-            return loglar;
+            indirilenHasarlar = Hasarlar();
+            return hasarLoglari = loglar;
         }
 
         private static List<HasarSurregate> Hasarlar()
@@ -167,7 +169,7 @@ namespace Syrotec.Tests
         {
             Hazirla();
             var loglar = HasarlariIndir();
-            var hasarlar = Hasarlar();
+            var hasarlar = indirilenHasarlar;
             Assert.Contains("2 hasar kaydedildi", loglar[0]);
             Assert.Contains("1 hasar kaydedildi", loglar[1]);
             Assert.Equal(Allianz, hasarlar.Single(h => h.DosyaNo == "AZH-5502").SirketID);
@@ -190,11 +192,11 @@ namespace Syrotec.Tests
             Assert.Equal("0", adet);
         }
 
-        [Fact(Skip = "not passing yet: opening the claims pool tab blocks the test's UI thread (an error in one of its load handlers, to look into)")]
+        [Fact]
         public void ClaimsPoolListsOpensSavesAndDeletesClaims()
         {
             Hazirla();
-            if (!hasarlarIndi) HasarlariIndir();
+            HasarlariIndir();
             uHasarHavuzu havuz = null;
             string adet = null, toplam = null;
             int id = Hasarlar().Single(h => h.DosyaNo == "AZH-5501").HasarID;
@@ -238,7 +240,7 @@ namespace Syrotec.Tests
             Assert.Equal(8500m + 17250m, decimal.Parse(toplam));
         }
 
-        [Fact(Skip = "not passing yet: the policy transfer screen's Allianz run never reports back under Mono here (its worker sets the progress bar from its own thread), to look into")]
+        [Fact]
         public void PoliciesDownloadedFromTwoInsurersLandInTheTransferPool()
         {
             Hazirla();
@@ -261,13 +263,14 @@ namespace Syrotec.Tests
             Assert.Contains(eu, p => p.PoliceNo == "EU-800301");
         }
 
-        [Fact]
-        public void CollectionsDownloadedFromTwoInsurersLandInTheCollectionTransferPool()
+        /// <summary>
+        /// The collections of Allianz and Doğa, downloaded through the collection transfer screen once a run;
+        /// answers the screen's texts (the open pool entries as they were then are kept in indirilenTahsilatlar).
+        /// </summary>
+        private static List<string> TahsilatlariIndir()
         {
-            Hazirla();
+            if (tahsilatLoglari != null) return tahsilatLoglari;
             var loglar = new List<string>();
-            uTahsilatTransferHavuzu havuz = null;
-            List<TahsilatHavuzuSurregate> liste = null;
             Ui.Run(() =>
             {
                 var ekran = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
@@ -275,17 +278,48 @@ namespace Syrotec.Tests
                 loglar.Add(Indir(ekran, Doga, Mart, MartSonu));
                 Kapat(ekran);
             });
-            var acik = Servis().TahsilatHavuzuListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate { Durum = 0 });
+            indirilenTahsilatlar = Servis().TahsilatHavuzuListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate { Durum = 0 });
+            return tahsilatLoglari = loglar;
+        }
+
+        [Fact]
+        public void ExportedPoolFileIsReadIntoTheTransferPool()
+        {
+            Hazirla();
+            string okunan = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uDisVeriTransferServisi>("btnDisVeriTransferi_Click");
+                Assert.Equal("Havuz", Ui.Field<RadDropDownList>(ekran, "txt_sirketSecim").Text);
+                Ui.Field<RadBrowseEditor>(ekran, "btn_dosya").Value = Veri("files", "dis-veri-havuz.csv");
+                var kaydet = Ui.Field<RadButton>(ekran, "btn_Kaydet");
+                var liste = Ui.Field<RadGridView>(ekran, "rg_Listing");
+                Assert.True(Ui.WaitUntil(() => kaydet.Enabled && !Ui.Field<RadProgressBar>(ekran, "prb_Status").Visible && liste.Rows.Count == 2));
+                okunan = Ui.Field<RadLabel>(ekran, "lbl_Okunan").Text;
+                Kapat(ekran);
+            });
+            var havuz = Servis().HavuzKontrol(K, S, Mart, MartSonu, "104", "10410");
+            Assert.Equal("2", okunan);
+            Assert.Equal(new[] { "DV-300501/0", "DV-300502/1" }, havuz.Where(p => p.PoliceNo.StartsWith("DV-")).Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
+        }
+
+        [Fact]
+        public void CollectionsDownloadedFromTwoInsurersLandInTheCollectionTransferPool()
+        {
+            Hazirla();
+            var loglar = TahsilatlariIndir();
+            var acik = indirilenTahsilatlar;
             Assert.Contains("2 tahsilat transfer havuzuna kaydedildi", loglar[0]);
             Assert.Contains("1 tahsilat transfer havuzuna kaydedildi", loglar[1]);
             Assert.Equal(new[] { "AZ-8800101", "AZ-8800777", "DG-1200450" }, acik.Select(t => t.PoliceNo).OrderBy(t => t));
             Assert.Equal(7430m, acik.Sum(t => t.Tutar));
         }
 
-        [Fact(Skip = "not passing yet on this branch: the pool's list button gets a server fault from the synchronous HesapKartiListesi (finance helper's operation); to run after the merge")]
+        [Fact]
         public void CollectionTransferPoolConfirmsClosesAndDeletes()
         {
             Hazirla();
+            TahsilatlariIndir();
             uTahsilatTransferHavuzu havuz = null;
             List<TahsilatHavuzuSurregate> liste = null;
             Ui.Run(() =>
@@ -294,22 +328,24 @@ namespace Syrotec.Tests
                 Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = Mart;
                 Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = MartSonu;
                 Ui.Call(havuz, "btnListele_Click");
-                Assert.True(Ui.WaitUntil(() => (liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "DG-1200450")));
+                Assert.True(Ui.WaitUntil(() => (liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")) != null && liste.Any(t => t.PoliceNo == "DG-1200450")));
                 Assert.Equal("3", Ui.Field<RadLabel>(havuz, "lblPoliceAdedi").Text);
 
                 // confirm a collection whose policy is not saved: it stays open with the reason
                 var grid = Ui.Field<RadGridView>(havuz, "radGridViewTahsilat");
-                Func<string, GridViewRowInfo> satir = no => grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
-                satir("AZ-8800777").Cells["secim"].Value = true;
+                // the check box column is named column3 in the designer: found by its field
+                string secim = grid.Columns.First(c => c.FieldName == "secim").Name;
+                Func<string, GridViewCellInfo> satir = no => grid.Rows.First(r => ((TahsilatHavuzuSurregate)r.DataBoundItem).PoliceNo == no).Cells[secim];
+                satir("AZ-8800777").Value = true;
                 Ui.Call(havuz, "btnOnayla_Click");
                 Assert.True(Ui.WaitUntil(() => Ui.Field<RadButton>(havuz, "yukleniyor").Visible == false));
-                satir("AZ-8800777").Cells["secim"].Value = false;
+                satir("AZ-8800777").Value = false;
 
-                satir("DG-1200450").Cells["secim"].Value = true;
+                satir("DG-1200450").Value = true;
                 Ui.Call(havuz, "btnSil_Click");
                 Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "DG-1200450")));
 
-                satir("AZ-8800101").Cells["secim"].Value = true;
+                satir("AZ-8800101").Value = true;
                 Ui.Call(havuz, "btnIslemiKapat_Click");
                 Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "AZ-8800101")));
                 Kapat(havuz);
@@ -319,7 +355,7 @@ namespace Syrotec.Tests
             Assert.Contains(kapali, t => t.PoliceNo == "AZ-8800101" && t.Tutar == 1250m);
         }
 
-        [Fact(Skip = "not passing yet: the modal service definition window's run blocks the test's UI thread here, to look into")]
+        [Fact]
         public void AutomaticTransferServiceDefinedAndRunWritesItsLog()
         {
             Hazirla();

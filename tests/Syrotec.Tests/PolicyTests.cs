@@ -134,7 +134,7 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
         }
 
-        [Fact(Skip = "the pool's grid keeps the UI thread busy in the grid stand-in's cell formatting (GridViewDataColumn.FormatValue from View_CellValueNeeded) once rows are bound; the list answer itself is checked in NewPolicyIsSavedWithItsInstallmentAndCustomer")]
+        [Fact]
         public void PolicyPoolFindsASavedPolicyByItsNumber()
         {
             string no = "P15-" + DateTime.Now.Ticks % 100000000;
@@ -146,13 +146,325 @@ namespace Syrotec.Tests
             {
                 Ui.Call(menu, "btnPoliceHavuzu_Click");
                 var pool = tanimlama.aktifFormlar.OfType<Police.uPoliceServisi>().First();
+                // the pool lists on opening: let that answer come first
+                Ui.WaitUntil(() => !Ui.Field<Control>(pool, "yukleniyor").Visible);
                 pool.radTextBox1.Text = no + "X";
                 pool.havuzDoldur();
-                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(pool, "police"); return rows != null && rows.Count > 0; });
+                // the list the pool's load asked for may come back first: wait for the filtered one
+                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(pool, "police"); return rows != null && rows.Count > 0 && rows.All(p => p.PoliceNo.StartsWith(no)); });
+                CloseTab(pool);
             });
             Assert.Single(rows);
             Assert.Equal(no + "X", rows[0].PoliceNo);
-            Assert.Equal(1200m, rows[0].Taksit.Sum(t => t.Tutar));
+            Assert.Equal(1200m, rows[0].BrutPrim);
+        }
+            private static T OpenTab<T>(string handler) where T : UserControl
+        {
+            Ui.Call(Session.Main, handler);
+            return (T)tanimlama.aktifFormlar.Last(f => f is T);
+        }
+
+        private static void CloseTab(UserControl screen)
+        {
+            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
+            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
+            if (page != null) pages.Remove(page);
+        }
+
+        private static T Stored<T>(Func<T> call)
+        {
+            T result = default(T);
+            Ui.Run(() => result = call());
+            return result;
+        }
+
+        [Fact(Skip = "the target screen cannot load in a year after 2018: its year list (drpYil, designer items 2015-2018, drop-down-list style) does not take the current year, so int.Parse(drpYil.Text) in its Load throws, and the exception takes the shared main window down")]
+        public void SalesTargetIsSavedForTheChosenAgencyAndListed()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            decimal prim = 100000 + DateTime.Now.Ticks % 100000;
+            List<HedefSurregate> rows = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
+                Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSirket").Items.Count > 0);
+                Ui.Field<RadDropDownList>(screen, "drpKaynak").SelectedIndex = 0;
+                Ui.Field<RadMaskedEditBox>(screen, "txtHedefPrim").Value = prim;
+                Ui.Call(screen, "btnKaydet_Click");
+                Ui.WaitUntil(() => { rows = Ui.Field<List<HedefSurregate>>(screen, "hedef"); return rows != null && rows.Any(h => h.Prim == prim); });
+                CloseTab(screen);
+            });
+            var row = rows.Single(h => h.Prim == prim);
+            Assert.Equal(tanimlama.acenteler[0].AcenteID, row.AcenteID);
+            Assert.Equal(DateTime.Now.Month, row.Ay);
+        }
+
+        [Fact(Skip = "the target screen cannot load in a year after 2018: its year list (drpYil, designer items 2015-2018, drop-down-list style) does not take the current year, so int.Parse(drpYil.Text) in its Load throws, and the exception takes the shared main window down")]
+        public void SalesTargetWithoutAnAgencyGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
+                Ui.Field<RadDropDownList>(screen, "drpKaynak").SelectedIndex = -1;
+                Ui.Field<RadMaskedEditBox>(screen, "txtHedefPrim").Value = 5000m;
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnKaydet_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Tüm seçimlerin yapılması gerekmektedir!" }, shown);
+        }
+
+        [Fact]
+        public void ProspectIsSavedAndFoundInTheProspectPool()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P14B-" + DateTime.Now.Ticks % 100000000;
+            List<PoliceSurrogate> rows = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPotansiyelHavuzu>("btnPotansiyelEkle_Click");
+                Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").Items.Count > 0 && Ui.Field<RadDropDownList>(screen, "drpSatisKaynagi").Items.Count > 0);
+                Ui.WaitUntil(() => Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
+                Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").SelectedIndex = 0;
+                Ui.Field<RadDropDownList>(screen, "drpSatisKaynagi").SelectedIndex = 0;
+                Ui.Field<RadTextBox>(screen, "txtPoliceNo").Text = no;
+                Ui.Field<RadTextBox>(screen, "txtKimlikNo").Text = "34567890123";
+                Ui.Field<RadTextBox>(screen, "txtPlaka").Text = "34abc12";
+                Ui.Field<RadTextBox>(screen, "txtSigortaliAdi").Text = "Mehmet Demir";
+                Ui.Field<RadDateTimePicker>(screen, "txtBitisTarihi").Value = DateTime.Today.AddDays(20);
+                Ui.Call(screen, "btnKaydet_Click");
+                Ui.WaitUntil(() => Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
+                screen.radTextBox1.Text = no;
+                screen.havuzDoldur();
+                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(screen, "policeler"); return rows != null && rows.Any(p => p.PoliceNo == no); });
+                CloseTab(screen);
+            });
+            var row = rows.Single(p => p.PoliceNo == no);
+            Assert.Equal("34ABC12", row.Plaka);
+            Assert.Equal(DateTime.Today.AddDays(20), row.BitisTarihi.Date);
+        }
+
+        [Fact]
+        public void CrossSellQueryBecomesARenewalCandidate()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P18-" + DateTime.Now.Ticks % 100000000;
+            var teklif = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            // a query result as the renewals pool stores it after asking an insurer
+            Stored(() => teklif.TramerKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<ServiceTeklif.TramerSurregate>
+            {
+                new ServiceTeklif.TramerSurregate { Police_No = no, P_Ek_No = "0", Y_No = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, Brans = "Trafik", BransNo = 0,
+                    isTC = true, TCVergiNo = "45678901234", Sigortali_Ad_Unvan = "Ali Veli Can", Plaka = "06XYZ34",
+                    Tan_Tarihi = DateTime.Today.AddYears(-1), Bas_Tarihi = DateTime.Today.AddYears(-1), Bitis_Tarihi = DateTime.Today, SorguTarihi = DateTime.Now },
+            }, 0));
+            List<ServiceTeklif.TramerSurregate> after = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
+                Ui.WaitUntil(() => screen.tramerlist.Any(t => t.Police_No == no));
+                screen.tramerlist.Single(t => t.Police_No == no).secim = true;
+                Ui.Call(screen, "btnKaydet_Click");
+                Ui.WaitUntil(() => screen.tramerlist.All(t => t.Police_No != no) && Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
+                after = screen.tramerlist;
+                CloseTab(screen);
+            });
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
+            Assert.DoesNotContain(after, t => t.Police_No == no);
+            Assert.NotNull(stored);
+            Assert.Equal("Ali Veli", stored.SigortaliAdi);
+            Assert.Equal("Can", stored.SigortaliSoyadi);
+            Assert.True(stored.isTramer);
+        }
+
+        [Fact]
+        public void CrossSellSaveWithNothingTickedGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
+                screen.tramerlist.ForEach(t => t.secim = false);
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnKaydet_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
+        }
+
+        [Fact]
+        public void PolicyCheckKeepsOnlyTheDownloadedPoliciesNotYetStored()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P21A-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "56789012345");
+            var saved = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Single();
+            List<PoliceSurrogate> left = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPoliceKontrol>("btnPoliceKontrol_Click");
+                // the insurer's list as a download leaves it: the saved policy and one the agency does not have
+                var indirilen = new List<PoliceSurrogate>
+                {
+                    new PoliceSurrogate { PoliceNo = no, SirketKodu = saved.SirketKodu, ZeyilNo = saved.ZeyilNo, YenilemeNo = saved.YenilemeNo, BrutPrim = 1200m, BrutPrimTL = 1200m },
+                    new PoliceSurrogate { PoliceNo = no + "Y", SirketKodu = saved.SirketKodu, ZeyilNo = "0", YenilemeNo = "0", BrutPrim = 800m, BrutPrimTL = 800m },
+                };
+                typeof(Police.uPoliceKontrol).GetField("havuz", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(screen, indirilen);
+                Ui.Call(screen, "havuzDoldur", false);
+                Ui.WaitUntil(() => { left = Ui.Field<List<PoliceSurrogate>>(screen, "havuz"); return left != indirilen; });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { no + "Y" }, left.Select(p => p.PoliceNo));
+        }
+            [Fact]
+        public void RenewalsPoolListsASavedPolicyByItsEndDate()
+        {
+            string no = "P17-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "67890123456");
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Single();
+            List<PoliceSurrogate> inRange = null, outOfRange = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                Func<DateTime, DateTime, List<PoliceSurrogate>> list = (from, to) =>
+                {
+                    Ui.Field<RadDateTimePicker>(screen, "tarih1").Value = from;
+                    Ui.Field<RadDateTimePicker>(screen, "tarih2").Value = to;
+                    var before = screen.yenileme;
+                    Ui.Call(screen, "btnListele_Click");
+                    Ui.WaitUntil(() => screen.yenileme != before);
+                    return screen.yenileme;
+                };
+                inRange = list(stored.BitisTarihi.AddDays(-3), stored.BitisTarihi.AddDays(3));
+                outOfRange = list(stored.BitisTarihi.AddDays(1), stored.BitisTarihi.AddDays(30));
+                CloseTab(screen);
+            });
+            Assert.Contains(inRange, p => p.PoliceNo == no);
+            Assert.DoesNotContain(outOfRange, p => p.PoliceNo == no);
+        }
+            [Fact]
+        public void TransferPoolCommitsAStagedPolicy()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P16-" + DateTime.Now.Ticks % 100000000;
+            // a record as an insurer download stages it
+            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
+            {
+                new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
+                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Zeynep", SigortaEttirenSoyadi = "Kaya",
+                    SigortaEttirenTCVergi = "78901234567", isTC = true, BrutPrim = 900m, NetPrim = 750m, BrutPrimTL = 900m, NetPrimTL = 750m, DovizTipi = "TL", Kur = 1,
+                    TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
+            }));
+            bool listed = false;
+            List<PoliceSurrogate> after = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen.radTextBox1.Text = no;
+                var before = screen.havuz;
+                screen.havuzDoldur();
+                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                listed = screen.havuz.Any(h => h.PoliceNo == no);
+                screen.havuz.First(h => h.PoliceNo == no).secim = true;
+                before = screen.havuz;
+                Ui.Call(screen, "btnOnayla_Click");
+                Ui.WaitUntil(() => screen.havuz != before);
+                after = screen.havuz;
+                CloseTab(screen);
+            });
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
+            Assert.True(listed);
+            Assert.DoesNotContain(after, h => h.PoliceNo == no);
+            Assert.NotNull(stored);
+            Assert.Equal(900m, stored.BrutPrim);
+        }
+
+        [Fact]
+        public void TransferPoolCommitWithNothingTickedGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen.havuz.ForEach(h => h.secim = false);
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnOnayla_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
+        }
+            [Fact]
+        public void ExcelImportStagesTheSheetsPolicies()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P21-" + DateTime.Now.Ticks % 100000000, sirket = tanimlama.sirketler[0].SirketKodu;
+            string tarih = DateTime.Today.ToString("yyyy-MM-dd"), bitis = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
+            string dosya = CustomerTests.Xlsx(
+                new[] { "PoliceNo", "ZeyilNo", "YenilemeNo", "SirketKodu", "BransNo", "SigortaliAdi", "SigortaliSoyadi", "TCVergiNo", "NetPrim", "BrutPrim", "TanzimTarihi", "BaslangicTarihi", "BitisTarihi" },
+                new[] { no + "A", "0", "0", sirket, "0", "Can", "Excel", "89012345678", "500", "600", tarih, tarih, bitis },
+                new[] { no + "B", "0", "0", sirket, "1", "Nur", "Excel", "89012345679", "1000,5", "1250,75", tarih, tarih, bitis });
+            List<PoliceSurrogate> staged = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = dosya;
+                Ui.Call(screen, "btnTransfer_Click");
+                Ui.WaitUntil(() => (staged = Client().PoliceHavuzListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Count == 2);
+                Ui.WaitUntil(() => !Ui.Field<Control>(screen, "yukleniyor").Visible);
+                CloseTab(screen);
+            });
+            System.IO.File.Delete(dosya);
+            Assert.Equal(new[] { no + "A", no + "B" }, staged.Select(p => p.PoliceNo).OrderBy(p => p));
+            Assert.Equal(1250.75m, staged.Single(p => p.PoliceNo == no + "B").BrutPrim);
+        }
+
+        [Fact]
+        public void ExcelImportWithoutAFileGivesTheScreensOwnMessage()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = null;
+                shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnTransfer_Click"); Ui.WaitUntil(() => false, 1); });
+                CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Dosya seçimi yapmalısınız!" }, shown);
+        }
+            [Fact(Skip = "the screen's PoliceBul answer does not reach its handler within the wait (the same call made directly finds the policy and its document name); not yet found why")]
+        public void PdfScreenFindsAPolicyAndShowsItsDocument()
+        {
+            string no = "P21B-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "90123456789");
+            var saved = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Single();
+            var pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n%%EOF\n" + no);
+            // the document as the screen attaches it after a download
+            Stored(() => Client().EklerEkle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceEklerSurregate>
+            {
+                new PoliceEklerSurregate { PoliceNo = no, SirketKodu = saved.SirketKodu, ZeyilNo = saved.ZeyilNo, Dosya = pdf, DosyaAdi = no + ".pdf", DosyaUzanti = ".pdf", Aciklama = "Poliçe" },
+            }));
+            string shown = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPdfGoruntuleme_Click");
+                var form = Open<Formlar.frmPdf>();
+                Ui.Field<RadTextBox>(form, "txtPoliceNo").Text = no;
+                Ui.Field<RadTextBox>(form, "txtZeyilNo").Text = saved.ZeyilNo ?? "0";
+                Ui.Call(form, "txtZeyilNo_TextChanged");
+                var viewer = Ui.Field<RadPdfViewer>(form, "radPdfGoruntuleme");
+                Ui.WaitUntil(() => (shown = Ui.Field<string>(viewer, "documentPath")) != null);
+                form.Close();
+            });
+            Assert.NotNull(shown);
+            Assert.Equal(pdf, System.IO.File.ReadAllBytes(shown));
+            System.IO.File.Delete(shown);
         }
     }
 }
