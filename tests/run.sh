@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds everything and runs the xunit tests under mono inside a virtual display. Each test class runs in its
-# own runner process, with its own server stand-in and its own logged-in session (two at a time); extra
+# own runner process, with its own server stand-in and its own logged-in session (one after the other); extra
 # arguments (e.g. -class Syrotec.Tests.PolicyTests) run one process with them instead.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -46,7 +46,7 @@ fi
 classes=$(grep -ho "public class [A-Za-z]*Tests\b" tests/Syrotec.Tests/*.cs | awk '{print $3}' | sort)
 i=0
 for class in $classes; do
-    while [ "$(jobs -rp | wc -l)" -ge 2 ]; do sleep 1; done
+    while [ "$(jobs -rp | wc -l)" -ge 1 ]; do sleep 1; done
     i=$((i + 1))
     ( if run "$class" $((base + i)) -class "Syrotec.Tests.$class"; then echo 0; else echo 1; fi > "$out/../$class.rc" ) &
 done
