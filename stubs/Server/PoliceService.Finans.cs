@@ -24,14 +24,8 @@ namespace Syrotec.Server
     {
         private Table<CariHareketlerSurregate> Cari { get { return Store.Get<CariHareketlerSurregate>("CariHareketlerSurregate"); } }
         private Table<HesapPlaniSurregate> HesapTablosu { get { return Store.Get<HesapPlaniSurregate>("HesapPlaniSurregate"); } }
-        private Table<TaksitlerSurregate> PlanTaksitleri { get { return Store.Get<TaksitlerSurregate>("TaksitlerSurregate"); } }
         private Table<CekSurregate> Cekler { get { return Store.Get<CekSurregate>("CekSurregate"); } }
         private Table<MailOrderSurregate> MailOrderlar { get { return Store.Get<MailOrderSurregate>("MailOrderSurregate"); } }
-
-        private static T FKopya<T>(T x)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(Newtonsoft.Json.JsonConvert.SerializeObject(x));
-        }
 
         // ---- installments ----
 
@@ -41,12 +35,12 @@ namespace Syrotec.Server
             if (paylar == null) return;
             foreach (var pay in paylar.Where(p => p != null && p.TaksitID > 0 && p.DagitilanTutar != 0))
             {
-                var t = PlanTaksitleri.First(x => x.TaksitID == pay.TaksitID);
+                var t = Taksitler.First(x => x.TaksitID == pay.TaksitID);
                 if (t == null) continue;
                 if (t.isSirket) t.OdenenTutar += sign * pay.DagitilanTutar;
                 else t.AlinanTutar += sign * pay.DagitilanTutar;
                 t.Bakiye = t.Tutar - (t.isSirket ? t.OdenenTutar : t.AlinanTutar);
-                PlanTaksitleri.Put(t, x => x.TaksitID == t.TaksitID);
+                Taksitler.Put(t, x => x.TaksitID == t.TaksitID);
             }
         }
 
@@ -96,7 +90,7 @@ namespace Syrotec.Server
         {
             var policeler = Store.Get<PoliceSurrogate>("PoliceSurrogate").Where().ToDictionary(p => p.PolId);
             var liste = new List<Tuple<TaksitlerSurregate, PoliceSurrogate>>();
-            foreach (var t in PlanTaksitleri.Where(x => x.isSirket == sirket))
+            foreach (var t in Taksitler.Where(x => x.isSirket == sirket))
             {
                 PoliceSurrogate p;
                 if (!policeler.TryGetValue(t.PolID, out p)) continue;
@@ -184,7 +178,7 @@ namespace Syrotec.Server
             var paylar = new List<TaksitlerSurregate>();
             foreach (int id in taksitIdleri.Distinct())
             {
-                var t = PlanTaksitleri.First(x => x.TaksitID == id);
+                var t = Taksitler.First(x => x.TaksitID == id);
                 if (t == null) continue;
                 decimal acik = t.Tutar - (t.isSirket ? t.OdenenTutar : t.AlinanTutar);
                 if (acik != 0) paylar.Add(new TaksitlerSurregate { TaksitID = id, PolID = t.PolID, DagitilanTutar = acik });
@@ -202,7 +196,7 @@ namespace Syrotec.Server
 
         public bool TaksitleriKapat2(string kullaniciAdi, string sifre, DateTime tarih, DateTime tarih2)
         {
-            Kapat(PlanTaksitleri.Where(t => !t.isSirket && t.Tarih.Date >= tarih.Date && t.Tarih.Date <= tarih2.Date).Select(t => t.TaksitID));
+            Kapat(Taksitler.Where(t => !t.isSirket && t.Tarih.Date >= tarih.Date && t.Tarih.Date <= tarih2.Date).Select(t => t.TaksitID));
             return true;
         }
 
@@ -355,7 +349,7 @@ namespace Syrotec.Server
             Func<CariHareketlerSurregate, DateTime> gun = c => (vade ? c.VadeTarihi : c.IslemTarihi).Date;
             var hepsi = hareketler.ToList();
             decimal devir = hepsi.Where(c => gun(c) < tarih.Date).Sum(c => c.BorcTL - c.AlacakTL);
-            var donem = hepsi.Where(c => gun(c) >= tarih.Date && gun(c) <= tarih2.Date).OrderBy(gun).ThenBy(c => c.CariID).Select(FKopya).ToList();
+            var donem = hepsi.Where(c => gun(c) >= tarih.Date && gun(c) <= tarih2.Date).OrderBy(gun).ThenBy(c => c.CariID).Select(Kopya).ToList();
             var satirlar = new List<CariHareketlerSurregate>();
             if (devir != 0)
                 satirlar.Add(new CariHareketlerSurregate { IslemTipi = 8, Aciklama = "Devir", IslemTarihi = tarih.Date, VadeTarihi = tarih.Date, Doviz = "TL",
@@ -407,7 +401,7 @@ namespace Syrotec.Server
         {
             var toplam = Cari.Where(c => c.HesapID > 0 && c.MusID == 0).GroupBy(c => c.HesapID)
                 .ToDictionary(g => g.Key, g => new { b = g.Sum(c => c.BorcTL), a = g.Sum(c => c.AlacakTL) });
-            var liste = HesapTablosu.Where(filtre).Select(FKopya).ToList();
+            var liste = HesapTablosu.Where(filtre).Select(Kopya).ToList();
             foreach (var h in liste)
             {
                 if (!toplam.ContainsKey(h.HesapPlaniID)) continue;
@@ -446,7 +440,7 @@ namespace Syrotec.Server
 
         private CekSurregate CekSatiri(CekSurregate c)
         {
-            var k = FKopya(c);
+            var k = Kopya(c);
             k.MusteriAdi = c.MusID > 0 ? MusteriAdi(c.MusID, null) : "";
             return k;
         }

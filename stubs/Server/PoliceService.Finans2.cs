@@ -87,7 +87,7 @@ namespace Syrotec.Server
         {
             var toplam = Cari.Where(c => c.HesapID > 0 && c.MusID == 0 && c.IslemTarihi.Date >= tarih.Date && c.IslemTarihi.Date <= tarih2.Date)
                 .GroupBy(c => c.HesapID).ToDictionary(g => g.Key, g => new { b = g.Sum(c => c.BorcTL), a = g.Sum(c => c.AlacakTL) });
-            var liste = HesapTablosu.Where(h => !h.isAnaHesap && toplam.ContainsKey(h.HesapPlaniID) && hangi(h)).Select(FKopya).ToList();
+            var liste = HesapTablosu.Where(h => !h.isAnaHesap && toplam.ContainsKey(h.HesapPlaniID) && hangi(h)).Select(Kopya).ToList();
             foreach (var h in liste)
             {
                 var t = toplam[h.HesapPlaniID];
@@ -136,7 +136,7 @@ namespace Syrotec.Server
             {
                 foreach (var pay in c.Taksit.Where(t => t != null && t.DagitilanTutar != 0))
                 {
-                    var t = PlanTaksitleri.First(x => x.TaksitID == pay.TaksitID);
+                    var t = Taksitler.First(x => x.TaksitID == pay.TaksitID);
                     PoliceSurrogate p;
                     if (t == null || t.isSirket || !policeler.TryGetValue(t.PolID, out p)) continue;
                     var s = TahsilatSatiri(t, p, t.Tutar < 0);
