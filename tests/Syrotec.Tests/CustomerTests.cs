@@ -456,7 +456,7 @@ namespace Syrotec.Tests
             return form;
         }
 
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 6)")]
+        [Fact(Skip = "the search window lists no customer for the surname when run after the class's other tests (issue 6)")]
         public void GroupTakesACustomerPickedBySearchAndItsLedgerCoversThem()
         {
             string soyadi = "Grup" + YeniTc().Substring(6), grupAdi = "Aile " + soyadi;

@@ -100,7 +100,7 @@ namespace Syrotec.Tests
                 return Convert.ToBase64String(md5.ComputeHash(Encoding.UTF8.GetBytes(password)));
         }
 
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 10)")]
+        [Fact]
         public void InsurerCodeWithItsPasswordIsAddedUnderTheAgency()
         {
             var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
@@ -170,7 +170,7 @@ namespace Syrotec.Tests
             Assert.True(client.PersonelSil(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PerID, false));
         }
 
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 10)")]
+        [Fact]
         public void NoNewUserOnceTheLicensedUserCountIsReached()
         {
             var main = Session.Main;
@@ -217,7 +217,7 @@ namespace Syrotec.Tests
             Assert.Contains(tanimlama.gruplar, g => g.GrupAdi == name);
         }
 
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 10)")]
+        [Fact]
         public void CategoryIsAddedAndListed()
         {
             var form = Open<Tanimlar.frmKategori>("btnKategoriler_Click");
@@ -303,7 +303,7 @@ namespace Syrotec.Tests
             }
         }
 
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 10)")]
+        [Fact]
         public void AccountIsAddedUnderItsMainAccountAndAnEmptyCodeGivesTheCodesMessage()
         {
             Assert.NotNull(Session.Main);

@@ -115,7 +115,7 @@ namespace Syrotec.Tests
             int kasa = Account("100.01");
             var p = Policy("7100001", "Tahsil Deneme", Tuple.Create(DateTime.Today, 600m), Tuple.Create(DateTime.Today.AddMonths(1), 600m));
             List<string> shown = null;
-            decimal poolBalance = -1, poolTaken = -1, ledgerDebit = 0, ledgerBalance = 0;
+            decimal poolBalance = -1, poolTaken = -1, ledgerDebit = 0, ledgerBalance = 0; // ledgerBalance: what the entry adds to the running balance
             Finans.frmTahsilat form = null;
             int customers = 0, rows = 0;
             Ui.Run(() =>
@@ -170,12 +170,20 @@ namespace Syrotec.Tests
                 Select(ledger, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
                 var cari = Ui.Field<RadGridView>(ledger, "radGridViewCari");
                 Ui.WaitUntil(() => cari.Rows.Count > 0);
-                foreach (var r in cari.Rows) if (r.Cells["Aciklama"].Value.ToString().Contains("7100001")) ledgerDebit += (decimal)r.Cells["BorcTL"].Value;
-                ledgerBalance = (decimal)cari.Rows.Last().Cells["Bakiye"].Value;
+                decimal before = 0;
+                foreach (var r in cari.Rows)
+                {
+                    if (r.Cells["Aciklama"].Value.ToString().Contains("7100001"))
+                    {
+                        ledgerDebit += (decimal)r.Cells["BorcTL"].Value;
+                        ledgerBalance = (decimal)r.Cells["Bakiye"].Value - before;
+                    }
+                    before = (decimal)r.Cells["Bakiye"].Value;
+                }
                 CloseTab(ledger);
             });
             Assert.Equal(600m, ledgerDebit);
-            Assert.True(ledgerBalance >= 600m);
+            Assert.Equal(600m, ledgerBalance);
             var plan = Installments(p);
             Assert.Equal(new[] { 0m, 600m }, plan.Select(t => t.Bakiye));
         }
@@ -225,7 +233,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Job 36a: a card with no name is refused with the code's own message.</summary>
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 7)")]
+        [Fact]
         public void CreditCardWithoutANameIsRefused()
         {
             var menu = Session.Main;
@@ -260,7 +268,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Job 30: a two-line account entry (cash debit, bank credit) is saved and each ledger sums its side.</summary>
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 7)")]
+        [Fact]
         public void AccountEntryPostsBothAccounts()
         {
             int kasa = Account("100.01"), banka = Account("102.01");
@@ -566,7 +574,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Job 29: the payment pool lists the month's installments with what is still open and sums it.</summary>
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 7)")]
+        [Fact]
         public void PaymentPoolListsTheMonthsInstallments()
         {
             var menu = Session.Main;
@@ -676,7 +684,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Job 41: the trial balance shows each account's debit and credit as the ledger holds them.</summary>
-        [Fact(Skip = "timed out on a loaded machine in the whole run; passes on its own (issue 7)")]
+        [Fact]
         public void TrialBalanceShowsTheAccountsDebitAndCredit()
         {
             int kasa = Account("100.01");
