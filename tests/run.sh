@@ -17,8 +17,9 @@ base=$((20000 + RANDOM % 30000))
 # run NAME PORT ARGS...: a copy of the output folder beside it (hard links) with its own configuration; the
 # output goes to NAME.log, and the status is the summary's. A screen's thread can keep the runner's process
 # alive after its summary is written: the process is then ended.
+# The runner is named by its absolute path, so that ending it never ends a runner of another checkout.
 run() {
-    local dir="$out/../run-$1" log="$out/../$1.log" port=$2
+    local dir="$(cd "$out/.." && pwd)/run-$1" log="$out/../$1.log" port=$2
     shift 2
     rm -rf "$dir"
     cp -al "$out" "$dir"
