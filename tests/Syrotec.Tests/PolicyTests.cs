@@ -95,7 +95,7 @@ namespace Syrotec.Tests
                 });
             });
             PoliceSurrogate stored = null;
-            Ui.Run(() => stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+            stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).FirstOrDefault());
             Ui.Run(() => form.Close());
             Assert.Contains("Kayıt Başarılı", shown);
@@ -134,7 +134,7 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
         }
 
-        [Fact(Skip = "the pool search sometimes answers before the saved policy is listed (issue 5)")]
+        [Fact]
         public void PolicyPoolFindsASavedPolicyByItsNumber()
         {
             string no = "P15-" + DateTime.Now.Ticks % 100000000;
@@ -146,12 +146,12 @@ namespace Syrotec.Tests
             {
                 Ui.Call(menu, "btnPoliceHavuzu_Click");
                 var pool = tanimlama.aktifFormlar.OfType<Police.uPoliceServisi>().First();
-                // the pool lists on opening: let that answer come first
-                Ui.WaitUntil(() => !Ui.Field<Control>(pool, "yukleniyor").Visible);
+                // the pool lists everything when it loads: let that answer come first, or it could replace the searched one
+                var before = pool.police;
+                Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible);
                 pool.radTextBox1.Text = no + "X";
-                pool.havuzDoldur();
-                // the list the pool's load asked for may come back first: wait for the filtered one
-                Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(pool, "police"); return rows != null && rows.Count > 0 && rows.All(p => p.PoliceNo.StartsWith(no)); });
+                Ui.Call(pool, "radTextBox1_KeyDown", pool.radTextBox1, new KeyEventArgs(Keys.Enter));
+                Ui.WaitUntil(() => { rows = pool.police; return rows != before && !Ui.Field<Control>(pool, "yukleniyor").Visible && rows.All(p => p.PoliceNo.StartsWith(no)); });
                 CloseTab(pool);
             });
             Assert.Single(rows);
@@ -171,14 +171,14 @@ namespace Syrotec.Tests
             if (page != null) pages.Remove(page);
         }
 
+        // the test's own calls to the server are made on the test's thread: under Mono, a synchronous call made on the
+        // UI thread can wait forever on its own completion, posted to that (blocked) thread
         private static T Stored<T>(Func<T> call)
         {
-            T result = default(T);
-            Ui.Run(() => result = call());
-            return result;
+            return call();
         }
 
-        [Fact(Skip = "the target screen cannot load in a year after 2018: its year list (drpYil, designer items 2015-2018, drop-down-list style) does not take the current year, so int.Parse(drpYil.Text) in its Load throws, and the exception takes the shared main window down")]
+        [Fact]
         public void SalesTargetIsSavedForTheChosenAgencyAndListed()
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
@@ -199,7 +199,7 @@ namespace Syrotec.Tests
             Assert.Equal(DateTime.Now.Month, row.Ay);
         }
 
-        [Fact(Skip = "the target screen cannot load in a year after 2018: its year list (drpYil, designer items 2015-2018, drop-down-list style) does not take the current year, so int.Parse(drpYil.Text) in its Load throws, and the exception takes the shared main window down")]
+        [Fact]
         public void SalesTargetWithoutAnAgencyGivesTheScreensOwnMessage()
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
@@ -408,13 +408,18 @@ namespace Syrotec.Tests
                 new[] { no + "A", "0", "0", sirket, "0", "Can", "Excel", "89012345678", "500", "600", tarih, tarih, bitis },
                 new[] { no + "B", "0", "0", sirket, "1", "Nur", "Excel", "89012345679", "1000,5", "1250,75", tarih, tarih, bitis });
             List<PoliceSurrogate> staged = null;
+            Police.uExcelVeriTransferServisi screen = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
                 Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = dosya;
                 Ui.Call(screen, "btnTransfer_Click");
-                Ui.WaitUntil(() => (staged = Client().PoliceHavuzListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
-                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Count == 2);
+            });
+            for (int i = 0; i < 100 && (staged = Stored(() => Client().PoliceHavuzListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }))).Count != 2; i++)
+                System.Threading.Thread.Sleep(200);
+            Ui.Run(() =>
+            {
                 Ui.WaitUntil(() => !Ui.Field<Control>(screen, "yukleniyor").Visible);
                 CloseTab(screen);
             });
@@ -437,7 +442,7 @@ namespace Syrotec.Tests
             });
             Assert.Equal(new[] { "Dosya seçimi yapmalısınız!" }, shown);
         }
-        [Fact(Skip = "once the screen finds the policy and fetches its document, the UI thread hangs (not yet found where: the document fetch, the file write or the viewer stand-in's load/paint)")]
+        [Fact]
         public void PdfScreenFindsAPolicyAndShowsItsDocument()
         {
             string no = "P21B-" + DateTime.Now.Ticks % 100000000;

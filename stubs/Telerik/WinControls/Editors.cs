@@ -349,7 +349,8 @@ namespace Telerik.WinControls.UI
             get { RadListDataItem item = SelectedItem; return item == null ? null : item.Value; }
             set
             {
-                for (int i = 0; i < items.Count; i++)
+                // a null value selects nothing (items added without a value have a null one)
+                for (int i = 0; value != null && i < items.Count; i++)
                 {
                     if (Equals(items[i].Value, value) || (items[i].Value != null && value != null && items[i].Value.ToString() == value.ToString()))
                     {

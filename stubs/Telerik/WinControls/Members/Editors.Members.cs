@@ -498,7 +498,8 @@ namespace Telerik.WinControls.UI
                     Owner.SelectedValue = value;
                     return;
                 }
-                for (int i = 0; i < Items.Count; i++)
+                // a null value selects nothing (items added without a value have a null one)
+                for (int i = 0; value != null && i < Items.Count; i++)
                 {
                     if (Equals(Items[i].Value, value))
                     {
