@@ -398,6 +398,37 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
         }
             [Fact]
+        public void PolicyCheckOfAnInsurersListCountsTheListedPoliciesNotStored()
+        {
+            string no = "P16K-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "34567890123");
+            // the insurer's list: the dialog reads the first cell of each row; one number is stored, one is not
+            string dosya = CustomerTests.Xlsx(new[] { no }, new[] { no + "Y" });
+            Police.uPoliceHavuzu screen = null;
+            Ui.Run(() =>
+            {
+                screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                Ui.Post(() => Ui.Call(screen, "btnPoliceKontrol_Click"));
+            });
+            string okunan = null, kontrol = null;
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => Open<Police.frmPoliceKontrol>() != null);
+                var dialog = Open<Police.frmPoliceKontrol>();
+                Ui.Field<RadBrowseEditor>(dialog, "eDialog").Value = dosya;
+                Ui.Call(dialog, "btnIptalTara_Click");
+                Ui.WaitUntil(() => Ui.Field<RadButton>(dialog, "btnIptalTara").Enabled);
+                okunan = Ui.Field<RadLabel>(dialog, "lblOkunanPolice").Text;
+                kontrol = Ui.Field<RadLabel>(dialog, "lblKontrolPolice").Text;
+                dialog.Close();
+            });
+            Ui.Run(() => CloseTab(screen));
+            System.IO.File.Delete(dosya);
+            Assert.Equal("2", okunan);
+            Assert.Equal("1", kontrol);
+        }
+
+        [Fact]
         public void ExcelImportStagesTheSheetsPolicies()
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
