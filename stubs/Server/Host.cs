@@ -39,10 +39,45 @@ namespace Syrotec.Server
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxDepth = 128;
             var host = new ServiceHost(service, new Uri(baseAddress, path));
-            host.AddServiceEndpoint(contract, binding, "");
+            host.AddServiceEndpoint(contract, binding, "").Behaviors.Add(new Latin1Actions());
             host.Open();
             return host;
         }
+    }
+
+    /// <summary>
+    /// Mono's HTTP client sends a SOAPAction's UTF-8 bytes one byte a character, so an operation named with a
+    /// non-ASCII letter (PosTahsilatı) arrives under that reading of its action: the operation is picked by
+    /// either reading.
+    /// </summary>
+    internal sealed class Latin1Actions : System.ServiceModel.Description.IEndpointBehavior, System.ServiceModel.Dispatcher.IDispatchOperationSelector
+    {
+        private readonly Dictionary<string, System.ServiceModel.Description.OperationDescription> operations = new Dictionary<string, System.ServiceModel.Description.OperationDescription>();
+
+        public void ApplyDispatchBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.EndpointDispatcher dispatcher)
+        {
+            foreach (var operation in endpoint.Contract.Operations)
+            {
+                string action = operation.Messages[0].Action;
+                operations[action] = operation;
+                operations[System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(System.Text.Encoding.UTF8.GetBytes(action))] = operation;
+            }
+            dispatcher.ContractFilter = new System.ServiceModel.Dispatcher.MatchAllMessageFilter();
+            dispatcher.DispatchRuntime.OperationSelector = this;
+        }
+
+        public string SelectOperation(ref System.ServiceModel.Channels.Message message)
+        {
+            System.ServiceModel.Description.OperationDescription operation;
+            if (!operations.TryGetValue(message.Headers.Action ?? "", out operation))
+                return "";
+            message.Headers.Action = operation.Messages[0].Action;
+            return operation.Name;
+        }
+
+        public void AddBindingParameters(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Channels.BindingParameterCollection parameters) { }
+        public void ApplyClientBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.ClientRuntime runtime) { }
+        public void Validate(System.ServiceModel.Description.ServiceEndpoint endpoint) { }
     }
 
     internal static class Program

@@ -497,7 +497,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Job 28: paying what is owed to an insurer from the bank account closes its installment and debits its account.</summary>
-        [Fact(Skip = "fails in the merged whole run; passed in its own branch (issue 7)")]
+        [Fact]
         public void PayingAnInsurerClosesWhatIsOwedAndDebitsItsAccount()
         {
             int banka = Account("102.01");
@@ -596,7 +596,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Job 32: a mail-order charge ticked on the Mail Order screen is posted to the chosen bank account and marked charged.</summary>
-        [Fact(Skip = "Mono's HTTP client sends the SOAPAction of PosTahsilatı as its UTF-8 bytes read one a character, so the stand-in finds no such operation (ActionNotSupportedException)")]
+        [Fact]
         public void MailOrderChargeIsPostedToTheBank()
         {
             int banka = Account("102.01");
