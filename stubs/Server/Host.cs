@@ -3,6 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 
 namespace Syrotec.Server
 {
@@ -50,11 +53,11 @@ namespace Syrotec.Server
     /// non-ASCII letter (PosTahsilatı) arrives under that reading of its action: the operation is picked by
     /// either reading.
     /// </summary>
-    internal sealed class Latin1Actions : System.ServiceModel.Description.IEndpointBehavior, System.ServiceModel.Dispatcher.IDispatchOperationSelector
+    internal sealed class Latin1Actions : IEndpointBehavior, IDispatchOperationSelector
     {
-        private readonly Dictionary<string, System.ServiceModel.Description.OperationDescription> operations = new Dictionary<string, System.ServiceModel.Description.OperationDescription>();
+        private readonly Dictionary<string, OperationDescription> operations = new Dictionary<string, OperationDescription>();
 
-        public void ApplyDispatchBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.EndpointDispatcher dispatcher)
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher dispatcher)
         {
             foreach (var operation in endpoint.Contract.Operations)
             {
@@ -62,22 +65,22 @@ namespace Syrotec.Server
                 operations[action] = operation;
                 operations[System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(System.Text.Encoding.UTF8.GetBytes(action))] = operation;
             }
-            dispatcher.ContractFilter = new System.ServiceModel.Dispatcher.MatchAllMessageFilter();
+            dispatcher.ContractFilter = new MatchAllMessageFilter();
             dispatcher.DispatchRuntime.OperationSelector = this;
         }
 
-        public string SelectOperation(ref System.ServiceModel.Channels.Message message)
+        public string SelectOperation(ref Message message)
         {
-            System.ServiceModel.Description.OperationDescription operation;
+            OperationDescription operation;
             if (!operations.TryGetValue(message.Headers.Action ?? "", out operation))
                 return "";
             message.Headers.Action = operation.Messages[0].Action;
             return operation.Name;
         }
 
-        public void AddBindingParameters(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Channels.BindingParameterCollection parameters) { }
-        public void ApplyClientBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.ClientRuntime runtime) { }
-        public void Validate(System.ServiceModel.Description.ServiceEndpoint endpoint) { }
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection parameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime runtime) { }
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 
     internal static class Program
