@@ -73,10 +73,8 @@ namespace Syrotec.Server
         bool Syrotec.ServicePersonel.IPersonelService.PaylasimEkle(Syrotec.ServicePersonel.PaylasimSurregate pay) { throw Unserved("PaylasimEkle"); }
         System.IAsyncResult Syrotec.ServicePersonel.IPersonelService.BeginPaylasimEkle(Syrotec.ServicePersonel.PaylasimSurregate pay, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         bool Syrotec.ServicePersonel.IPersonelService.EndPaylasimEkle(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
-        bool Syrotec.ServicePersonel.IPersonelService.PaylasimDogrula(string kod, string sonNokta) { throw Unserved("PaylasimDogrula"); }
         System.IAsyncResult Syrotec.ServicePersonel.IPersonelService.BeginPaylasimDogrula(string kod, string sonNokta, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         bool Syrotec.ServicePersonel.IPersonelService.EndPaylasimDogrula(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
-        Syrotec.ServicePersonel.PaylasimSurregate Syrotec.ServicePersonel.IPersonelService.PaylasimAl(string kod, string sonNokta) { throw Unserved("PaylasimAl"); }
         System.IAsyncResult Syrotec.ServicePersonel.IPersonelService.BeginPaylasimAl(string kod, string sonNokta, System.AsyncCallback callback, object asyncState) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         Syrotec.ServicePersonel.PaylasimSurregate Syrotec.ServicePersonel.IPersonelService.EndPaylasimAl(System.IAsyncResult result) { throw new System.NotSupportedException("the stand-in serves the synchronous member"); }
         System.Collections.Generic.List<string> Syrotec.ServicePersonel.IPersonelService.PersonelGetir(string EndPoint, int Urun) { throw Unserved("PersonelGetir"); }

@@ -164,7 +164,8 @@ namespace Syrotec.Server
 
         /// <summary>
         /// Stores the rates of a package; a rate for the same package, insurer, agency number and
-        /// branch replaces the earlier one. The package type is stored on each rate.
+        /// branch replaces the earlier one. The package type is stored on each rate, and each rate gets
+        /// a number ("sil": the screen deletes a rate by it).
         /// </summary>
         public bool KomisyonEkle(string kullaniciAdi, string sifre, List<KomisyonSurregate> EklenecekKomisyonlar, int id)
         {
@@ -173,7 +174,8 @@ namespace Syrotec.Server
             foreach (var k in EklenecekKomisyonlar)
             {
                 k.PaketTipi = id;
-                Komisyonlar.Put(k, q => q.PaketID == k.PaketID && q.SirketKodu == k.SirketKodu && q.AcenteNo == k.AcenteNo && q.BransNo == k.BransNo);
+                Komisyonlar.Remove(q => q.PaketID == k.PaketID && q.SirketKodu == k.SirketKodu && q.AcenteNo == k.AcenteNo && q.BransNo == k.BransNo);
+                Komisyonlar.Add(k, q => q.sil, (q, n) => q.sil = n);
             }
             return true;
         }

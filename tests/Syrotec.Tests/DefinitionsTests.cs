@@ -61,7 +61,7 @@ namespace Syrotec.Tests
         /// Runs the action while closing the program's message windows (its own frmMessageBox and the
         /// system message box), and gives their texts.
         /// </summary>
-        private static List<string> Messages(Action action)
+        private static List<string> Messages(Action action, bool yes = false)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -72,9 +72,15 @@ namespace Syrotec.Tests
                     texts.Add(Ui.Field<RadLabel>(box, "lblMesaj").Text);
                     box.Close();
                 }
+                // with yes, the system message box's question is answered Yes
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => yes && !(f is frmMessageBox) && f.GetType().Name.Contains("MessageBox") && f.DialogResult == DialogResult.None).ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+                    box.DialogResult = DialogResult.Yes;
+                }
             };
             timer.Start();
-            try { texts.AddRange(Ui.MessageBoxes(action)); }
+            try { if (yes) action(); else texts.AddRange(Ui.MessageBoxes(action)); }
             finally { timer.Stop(); timer.Dispose(); }
             return texts;
         }
@@ -137,6 +143,50 @@ namespace Syrotec.Tests
                 form.Close();
             });
             Assert.Equal(new[] { "Acente Kodu boş bırakılamaz." }, shown);
+        }
+
+        [Fact]
+        public void PartnerFirmIsAddedWithTheCodeItsAgencyGaveOut()
+        {
+            var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
+            string giver = Unique("Veren "), taker = Unique("Alan ");
+            List<string> wrong = null;
+            Ui.Run(() =>
+            {
+                Func<List<ServiceTeklif.DisFirmaSurregate>> firms = () => Ui.Field<List<ServiceTeklif.DisFirmaSurregate>>(form, "firma");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadListControl>(form, "listDisAcente").Items.Count > 0));
+                // the agency adds the firm without sharing: the firm gets a code to give out
+                Ui.Call(form, "btnAcente_Click");
+                Ui.Field<RadTextBox>(form, "txtSirketTanimi").Text = giver;
+                Click(form, "btnOnayla");
+                Assert.True(Ui.WaitUntil(() => firms().Any(f => f.FirmaAdi == giver)), "giver");
+                string code = firms().Single(f => f.FirmaAdi == giver).DogrulamaKodu;
+                // the partner adds its firm with sharing on: a code never given out is refused, the given one taken
+                Ui.Call(form, "btnAcente_Click");
+                Ui.Field<RadTextBox>(form, "txtSirketTanimi").Text = taker;
+                Ui.Field<RadCheckBox>(form, "cKodPaylasim").Checked = true;
+                Ui.Field<RadTextBox>(form, "txtKodu").Text = "yok-" + code;
+                wrong = Messages(() =>
+                {
+                    Click(form, "btnOnayla");
+                    Ui.WaitUntil(() => Application.OpenForms.OfType<frmMessageBox>().Any());
+                });
+                Ui.Call(form, "btnAcente_Click");
+                Ui.Field<RadTextBox>(form, "txtSirketTanimi").Text = taker;
+                Ui.Field<RadCheckBox>(form, "cKodPaylasim").Checked = true;
+                Ui.Field<RadTextBox>(form, "txtKodu").Text = code;
+                Click(form, "btnOnayla");
+                Assert.True(Ui.WaitUntil(() => firms().Any(f => f.FirmaAdi == taker)), "taker");
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kod paylaşımı onaylanmadı." }, wrong);
+            var stored = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif)
+                .DisFirmaListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
+            var given = stored.Single(f => f.FirmaAdi == giver);
+            var taken = stored.Single(f => f.FirmaAdi == taker);
+            Assert.False(given.isOnay);
+            Assert.True(taken.isOnay && taken.isAktif);
+            Assert.Equal(given.DogrulamaKodu, taken.DogrulamaKodu);
         }
 
         [Fact]
@@ -369,6 +419,38 @@ namespace Syrotec.Tests
             string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
             int paket = Police().KomisyonPaketAl(k, s).Single(p => p.PaketAdi == name).PaketID;
             Assert.Equal(12m, Police().KomisyonAl(k, s).Single(c => c.PaketID == paket).Oran);
+        }
+
+        [Fact]
+        public void CommissionRateDeletedFromItsRowIsGoneFromTheList()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            int paket = Police().KomisyonPaketEkle(k, s, new KomisyonPaketSurregate { PaketAdi = Unique("Sil ") });
+            Assert.True(Police().KomisyonEkle(k, s, new List<KomisyonSurregate> { new KomisyonSurregate { PaketID = paket, BransNo = 1, SirketKodu = "CP_ACENO", AcenteNo = "", Oran = 7 } }, 0));
+            var form = Open<Tanimlar.frmKomisyonEkrani>("btnKomisyonTanimi_Click");
+            List<string> said = null;
+            int rows = -1;
+            Ui.Run(() =>
+            {
+                var paketler = Ui.Field<RadListControl>(form, "paketlerRadListControl");
+                var grid = Ui.Field<RadGridView>(form, "komisyonlarTelerikRadGridView");
+                Assert.True(Ui.WaitUntil(() => paketler.Items.Any(i => Equals(i.Value, paket))), "packages");
+                paketler.SelectedValue = paket;
+                Assert.True(Ui.WaitUntil(() => grid.Rows.Count == 1), "rates");
+                // the rate row's delete button (the grid's command column "sil")
+                int sil = Ui.Field<List<GridViewDataColumn>>(grid, "shownColumns").FindIndex(c => c.Name == "sil");
+                said = Messages(() =>
+                {
+                    Ui.Call(grid, "View_CellContentClick", grid, new DataGridViewCellEventArgs(sil, 0));
+                    Ui.WaitUntil(() => grid.Rows.Count == 0);
+                }, true);
+                rows = grid.Rows.Count;
+                form.Close();
+            });
+            Assert.Equal(2, said.Count);
+            Assert.Equal("Silindi.", said[1]);
+            Assert.Equal(0, rows);
+            Assert.DoesNotContain(Police().KomisyonAl(k, s), c => c.PaketID == paket);
         }
 
         [Fact]

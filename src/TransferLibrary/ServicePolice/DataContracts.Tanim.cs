@@ -11,4 +11,11 @@ namespace TransferLibrary.ServicePolice
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string MusteriAdi { get; set; }
     }
+
+    /// <summary>A commission rate: its number, which the rate grid's delete column ("sil") binds and the delete sends.</summary>
+    public partial class KomisyonSurregate
+    {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int sil { get; set; }
+    }
 }
