@@ -146,11 +146,14 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void PartnerFirmIsAddedWithTheCodeItsAgencyGaveOut()
+        public void PartnerFirmTakesTheCodeItsAgencyGaveOutAndFetchesItsInsurerCodes()
         {
             var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
-            string giver = Unique("Veren "), taker = Unique("Alan ");
+            string giver = Unique("Veren "), taker = Unique("Alan "), agencyCode = Unique("P");
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            var teklif = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
             List<string> wrong = null;
+            int takerId = 0;
             Ui.Run(() =>
             {
                 Func<List<ServiceTeklif.DisFirmaSurregate>> firms = () => Ui.Field<List<ServiceTeklif.DisFirmaSurregate>>(form, "firma");
@@ -177,16 +180,25 @@ namespace Syrotec.Tests
                 Ui.Field<RadTextBox>(form, "txtKodu").Text = code;
                 Click(form, "btnOnayla");
                 Assert.True(Ui.WaitUntil(() => firms().Any(f => f.FirmaAdi == taker)), "taker");
+                // the giver's firm has an insurer code; the partner's GÜNCELLE fetches it with its password
+                int giverId = firms().Single(f => f.FirmaAdi == giver).DisFirmaId;
+                takerId = firms().Single(f => f.FirmaAdi == taker).DisFirmaId;
+                var insurer = teklif.SirketListesiAl(k, s).First();
+                Assert.True(teklif.SirketAcenteEkle(k, s, new ServiceTeklif.SirketlerSurragate { SirketKodu = insurer.SirketKodu, SirketAdi = insurer.SirketAdi, AcenteKodu = agencyCode, FirmaID = giverId, Kullanici = "ortak", Sifre = "Ortak.Pass1" }));
+                Ui.Field<RadListControl>(form, "listDisAcente").SelectedValue = takerId;
+                Click(form, "btnGuncelle");
+                Assert.True(Ui.WaitUntil(() => teklif.SirketAcenteBilgileriAl(k, s).Any(c => c.FirmaID == takerId && c.AcenteKodu == agencyCode)), "fetched");
                 form.Close();
             });
             Assert.Equal(new[] { "Kod paylaşımı onaylanmadı." }, wrong);
-            var stored = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif)
-                .DisFirmaListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
+            var stored = teklif.DisFirmaListesi(k, s);
             var given = stored.Single(f => f.FirmaAdi == giver);
             var taken = stored.Single(f => f.FirmaAdi == taker);
             Assert.False(given.isOnay);
             Assert.True(taken.isOnay && taken.isAktif);
             Assert.Equal(given.DogrulamaKodu, taken.DogrulamaKodu);
+            Assert.Equal("Ortak.Pass1", taken.sirketler.Single(c => c.AcenteKodu == agencyCode).Sifre);
+            Assert.Single(given.sirketler, c => c.AcenteKodu == agencyCode);
         }
 
         [Fact]
