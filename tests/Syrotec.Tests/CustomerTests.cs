@@ -63,6 +63,26 @@ namespace Syrotec.Tests
             return cevap;
         }
 
+        /// <summary>
+        /// Waits (from the test thread) for what a screen does once a modal dialog it opened is closed, e.g. the
+        /// ledger's reload after ShowDialog returns. Mono ends a closed dialog's loop only when that loop gets its
+        /// next window message, and runs queued UI work inside its wait for one: a long wait inside one Ui.Run
+        /// would hold the loop open, and ShowDialog would not return before the wait gave up. Short looks with
+        /// pauses between them let the loop end.
+        /// </summary>
+        private static bool Sonra(Func<bool> kosul, int saniye = 60)
+        {
+            var saat = System.Diagnostics.Stopwatch.StartNew();
+            bool tamam = false;
+            while (true)
+            {
+                Ui.Run(() => tamam = kosul());
+                if (tamam || saat.Elapsed.TotalSeconds > saniye)
+                    return tamam;
+                Thread.Sleep(100);
+            }
+        }
+
         private static T Acik<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
@@ -456,7 +476,7 @@ namespace Syrotec.Tests
             return form;
         }
 
-        [Fact(Skip = "the search window lists no customer for the surname when run after the class's other tests (issue 6)")]
+        [Fact]
         public void GroupTakesACustomerPickedBySearchAndItsLedgerCoversThem()
         {
             string soyadi = "Grup" + YeniTc().Substring(6), grupAdi = "Aile " + soyadi;
@@ -488,10 +508,11 @@ namespace Syrotec.Tests
                 grid.CurrentRow = grid.Rows[0];
                 Ui.Call(secim, "OnGridDoubleClick");
             });
+            // the picker's ShowDialog returns, then the group screen adds the member and reloads its list
+            var liste = Ui.Field<RadListControl>(grupEkrani, "lstMusteri");
+            Sonra(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi));
             Ui.Run(() =>
             {
-                var liste = Ui.Field<RadListControl>(grupEkrani, "lstMusteri");
-                Ui.WaitUntil(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi), 60);
                 uyeler = liste.Items.Select(m => m.Text).ToList();
                 grupEkrani.Close();
             });
@@ -533,7 +554,7 @@ namespace Syrotec.Tests
             return defter;
         }
 
-        [Fact(Skip = "the other customer's transfer entry is not found after merging the finance entries (issue 6)")]
+        [Fact]
         public void LedgerTransferMovesPartOfTheDebtToAnotherCustomer()
         {
             var borclu = MusteriEkle("Tuna", "Virman" + YeniTc().Substring(6));
@@ -563,10 +584,11 @@ namespace Syrotec.Tests
             });
             string bakiye = null;
             List<CariHareketlerSurregate> satirlar = null;
+            // the ledger reloads once the dialog's ShowDialog has returned
+            var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+            Sonra(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
             Ui.Run(() =>
             {
-                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
-                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2, 60);
                 satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
                 bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
                 SekmeKapat<uCariDefter>();
@@ -629,7 +651,7 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { 0m, 600m }, taksitler.Select(t => t.Bakiye));
         }
 
-        [Fact(Skip = "the ledger does not show the collected installment row in time after its dialog closes when the classes run side by side (issue 6)")]
+        [Fact]
         public void LedgerCollectionClosesTheInstallmentAndPrintsItsReceipt()
         {
             // a collection account, saved as the chart of accounts saves it
@@ -681,10 +703,11 @@ namespace Syrotec.Tests
             List<CariHareketlerSurregate> satirlar = null;
             string bakiye = null;
             Rapor.RaporOnizleme makbuz = null;
+            // the ledger reloads once the collection window's ShowDialog has returned
+            var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+            Sonra(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
             Ui.Run(() =>
             {
-                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
-                Ui.WaitUntil(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2, 60);
                 satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
                 bakiye = Ui.Field<RadLabel>(defter, "lblToplamBakiye").Text;
                 // the receipt of the collection row (its context menu's Makbuz Yazdır)
