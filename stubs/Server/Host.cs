@@ -3,6 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 
 namespace Syrotec.Server
 {
@@ -39,10 +42,45 @@ namespace Syrotec.Server
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxDepth = 128;
             var host = new ServiceHost(service, new Uri(baseAddress, path));
-            host.AddServiceEndpoint(contract, binding, "");
+            host.AddServiceEndpoint(contract, binding, "").Behaviors.Add(new Latin1Actions());
             host.Open();
             return host;
         }
+    }
+
+    /// <summary>
+    /// Mono's HTTP client sends a SOAPAction's UTF-8 bytes one byte a character, so an operation named with a
+    /// non-ASCII letter (PosTahsilatı) arrives under that reading of its action: the operation is picked by
+    /// either reading.
+    /// </summary>
+    internal sealed class Latin1Actions : IEndpointBehavior, IDispatchOperationSelector
+    {
+        private readonly Dictionary<string, OperationDescription> operations = new Dictionary<string, OperationDescription>();
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher dispatcher)
+        {
+            foreach (var operation in endpoint.Contract.Operations)
+            {
+                string action = operation.Messages[0].Action;
+                operations[action] = operation;
+                operations[System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(System.Text.Encoding.UTF8.GetBytes(action))] = operation;
+            }
+            dispatcher.ContractFilter = new MatchAllMessageFilter();
+            dispatcher.DispatchRuntime.OperationSelector = this;
+        }
+
+        public string SelectOperation(ref Message message)
+        {
+            OperationDescription operation;
+            if (!operations.TryGetValue(message.Headers.Action ?? "", out operation))
+                return "";
+            message.Headers.Action = operation.Messages[0].Action;
+            return operation.Name;
+        }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection parameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime runtime) { }
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 
     internal static class Program
