@@ -95,7 +95,7 @@ namespace Syrotec.Tests
                 });
             });
             PoliceSurrogate stored = null;
-            stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+            Ui.Run(() => stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).FirstOrDefault());
             Ui.Run(() => form.Close());
             Assert.Contains("Kayıt Başarılı", shown);
@@ -171,11 +171,11 @@ namespace Syrotec.Tests
             if (page != null) pages.Remove(page);
         }
 
-        // the test's own calls to the server are made on the test's thread: under Mono, a synchronous call made on the
-        // UI thread can wait forever on its own completion, posted to that (blocked) thread
         private static T Stored<T>(Func<T> call)
         {
-            return call();
+            T result = default(T);
+            Ui.Run(() => result = call());
+            return result;
         }
 
         [Fact]
@@ -439,18 +439,13 @@ namespace Syrotec.Tests
                 new[] { no + "A", "0", "0", sirket, "0", "Can", "Excel", "89012345678", "500", "600", tarih, tarih, bitis },
                 new[] { no + "B", "0", "0", sirket, "1", "Nur", "Excel", "89012345679", "1000,5", "1250,75", tarih, tarih, bitis });
             List<PoliceSurrogate> staged = null;
-            Police.uExcelVeriTransferServisi screen = null;
             Ui.Run(() =>
             {
-                screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
                 Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = dosya;
                 Ui.Call(screen, "btnTransfer_Click");
-            });
-            for (int i = 0; i < 100 && (staged = Stored(() => Client().PoliceHavuzListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
-                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }))).Count != 2; i++)
-                System.Threading.Thread.Sleep(200);
-            Ui.Run(() =>
-            {
+                Ui.WaitUntil(() => (staged = Client().PoliceHavuzListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Count == 2);
                 Ui.WaitUntil(() => !Ui.Field<Control>(screen, "yukleniyor").Visible);
                 CloseTab(screen);
             });
