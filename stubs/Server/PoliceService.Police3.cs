@@ -15,13 +15,18 @@ namespace Syrotec.Server
             return Store.Get<PoliceSirketlerSurragate>("sirket").First(s => s.SirketKodu == sirketKod && s.AcenteKodu == deger);
         }
 
-        /// <summary>Stores the registration code and number read for the given stored policies; the number changed.</summary>
+        /// <summary>
+        /// Stores the registration code and number read for the given policies on the stored ones (by id, or by insurer,
+        /// policy and endorsement number for a record as the insurer's portal gives it); the number changed.
+        /// </summary>
         public int TescilBelgeGuncelle(string kullaniciAdi, string sifre, List<PoliceSurrogate> police)
         {
             int adet = 0;
+            System.Func<string, string> z = s => string.IsNullOrEmpty(s) ? "0" : s.Trim();
             foreach (var p in (police ?? new List<PoliceSurrogate>()).Where(p => !string.IsNullOrEmpty(p.tescilNo)))
             {
-                var kayit = Policeler.First(q => q.PolId == p.PolId);
+                var kayit = p.PolId > 0 ? Policeler.First(q => q.PolId == p.PolId)
+                    : Policeler.First(q => q.PoliceNo == p.PoliceNo && z(q.ZeyilNo) == z(p.ZeyilNo) && (string.IsNullOrEmpty(p.SirketKodu) || q.SirketKodu == p.SirketKodu));
                 if (kayit == null) continue;
                 kayit.tescilNo = p.tescilNo;
                 kayit.tescilKod = p.tescilKod;
