@@ -358,7 +358,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>The policy service list's print button previews the policies it lists.</summary>
-        [Fact(Skip = "passed before merging main at bf54766; after it no preview form is found (Sequence contains no elements): not yet looked into")]
+        [Fact]
         public void PolicyListPrintPreviewsTheListedPolicies()
         {
             Assert.True(seeded.Value);

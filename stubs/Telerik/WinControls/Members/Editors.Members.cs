@@ -498,7 +498,8 @@ namespace Telerik.WinControls.UI
                     Owner.SelectedValue = value;
                     return;
                 }
-                for (int i = 0; i < Items.Count; i++)
+                // a null value chooses no item (not the first item that holds no value)
+                for (int i = 0; value != null && i < Items.Count; i++)
                 {
                     if (Equals(Items[i].Value, value))
                     {
