@@ -19,7 +19,10 @@ namespace Syrotec.Server
         /// </summary>
         private List<CariHareketlerSurregate> BorcAlacak(PoliceFiltreSurregate filtre, Func<PoliceSurrogate, bool> hangi, Func<PoliceSurrogate, int> anahtar, Func<int, PoliceSurrogate, string> ad)
         {
-            var satirlar = PlanSatirlari(false, null).Where(x => hangi(x.Item2)).ToList();
+            // the policies issued in the filter's date range (when it has one)
+            bool aralik = filtre != null && filtre.Tarih2 > DateTime.MinValue && filtre.Tarih2 >= filtre.Tarih1;
+            var satirlar = PlanSatirlari(false, null).Where(x => hangi(x.Item2)
+                && (!aralik || (x.Item2.TanzimTarihi.Date >= filtre.Tarih1.Date && x.Item2.TanzimTarihi.Date <= filtre.Tarih2.Date))).ToList();
             var sonuc = new List<CariHareketlerSurregate>();
             foreach (var g in satirlar.GroupBy(x => new { K = anahtar(x.Item2), D = x.Item2.DovizTipi ?? "TL" }))
             {
@@ -66,17 +69,26 @@ namespace Syrotec.Server
             return BorcAlacak(filtre, p => kaynak == 0 || p.AcenteID == kaynak, p => p.AcenteID, ad);
         }
 
-        /// <summary>Customers' entries in the range (filter MusID: one customer; currencies), each customer's rows with their running balance.</summary>
+        /// <summary>
+        /// Customers' ledger rows in the range (their entries and their policies' debts, as the customer ledger
+        /// has them; currencies), each customer's rows with their running balance: filter GrupID -1 the
+        /// customers of every group, a group's customers, otherwise the customers with entries (MusID: one).
+        /// </summary>
         public CariGrupSurregate CariGrupCariListele(string kullaniciAdi, string sifre, DateTime tarih, DateTime tarih2, PoliceFiltreSurregate filtre)
         {
             var liste = new List<CariHareketlerSurregate>();
-            var hareketler = Cari.Where(c => c.MusID > 0 && (filtre == null || filtre.MusID <= 0 || c.MusID == filtre.MusID)
+            int grup = filtre == null ? 0 : filtre.GrupID;
+            var musIdler = grup > 0 ? GrupUyeleri(grup)
+                : grup == -1 ? new HashSet<int>(Store.Get<GrupSurregate>("grup").Where().SelectMany(g => GrupUyeleri(g.GrupID)))
+                : new HashSet<int>(Cari.Where(c => c.MusID > 0 && (filtre == null || filtre.MusID <= 0 || c.MusID == filtre.MusID)).Select(c => c.MusID));
+            var hareketler = CariSatirlari(musIdler).Where(c => c.MusID > 0
                 && (filtre == null || filtre.Doviz == null || filtre.Doviz.Count == 0 || filtre.Doviz.Contains(c.Doviz ?? "TL")));
             foreach (var g in hareketler.GroupBy(c => c.MusID))
             {
                 var d = Defter(g, tarih, tarih2, false);
                 string adi = MusteriAdi(g.Key, null);
-                foreach (var c in d.cari) { c.MusID = g.Key; c.MusteriAdi = adi; }
+                // the statement totals the rows' debit and credit amounts
+                foreach (var c in d.cari) { c.MusID = g.Key; c.MusteriAdi = adi; c.BorcTutari = c.BorcTL; c.AlacakTutari = c.AlacakTL; }
                 liste.AddRange(d.cari);
             }
             return new CariGrupSurregate { cari = liste.OrderBy(c => c.MusteriAdi).ToList() };
@@ -91,6 +103,7 @@ namespace Syrotec.Server
             foreach (var h in liste)
             {
                 var t = toplam[h.HesapPlaniID];
+                h.Blge = ((h.Hesap ?? "") + " " + (h.HesapAdi ?? "")).Trim(); // the row's description in the profit-and-loss report
                 h.Borc = h.TLBorc = t.b;
                 h.Alacak = h.TLAlacak = t.a;
                 h.Bakiye = t.b - t.a;

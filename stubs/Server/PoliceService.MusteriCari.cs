@@ -281,7 +281,7 @@ namespace Syrotec.Server
         }
         /// <summary>
         /// A source agency's month for reconciliation: its policies written in the month (companies and branches as
-        /// ticked), the open installments of its policies, its account entries of the month, the balance carried over
+        /// ticked), the open installments of its policies due by the month's end, its account entries of the month, the balance carried over
         /// (entries before the month less the commission of earlier policies), whether the month is closed (its
         /// commission was posted, kind 5) and whether a backup exists.
         /// </summary>
@@ -298,7 +298,7 @@ namespace Syrotec.Server
             var hesap = MusID > 0 ? CariTablosu.Where(c => c.MusID == MusID) : new List<CariHareketlerSurregate>();
             var polIdler = policeler.ToDictionary(p => p.PolId);
             var taksitler = Store.Get<TaksitlerSurregate>("TaksitlerSurregate")
-                .Where(t => !t.isSirket && polIdler.ContainsKey(t.PolID) && t.Tutar - t.AlinanTutar != 0)
+                .Where(t => !t.isSirket && polIdler.ContainsKey(t.PolID) && t.Tutar - t.AlinanTutar != 0 && t.Tarih.Date <= dt2.Date)
                 .OrderBy(t => t.Tarih)
                 .Select(t =>
                 {

@@ -903,7 +903,7 @@ namespace TransferLibrary.ServicePolice {
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool isVadeTarihi { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Blge { get; set; }
+        public string Blge { get; set; } = ""; // the profit-and-loss report trims every row's, the main-account rows its caller adds included
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal TLAlacak { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute()]
