@@ -249,6 +249,7 @@ namespace Syrotec.Tests
         [InlineData("Tahsilat Listesi (Detay)")]
         [InlineData("Genel Mizan")]
         [InlineData("Kar/Zarar Cetveli")]
+        [InlineData("Kaynak Borç/Alacak Listesi")]
         public void ReportKindOfARangeWithNoDataIsEmpty(string kind)
         {
             Assert.True(seeded.Value);
@@ -379,6 +380,90 @@ namespace Syrotec.Tests
                 CloseTab(pool);
             });
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9001"));
+        }
+
+        /// <summary>A source agency's reconciliation of a month: its policy and open installment; another month shows neither.</summary>
+        [Fact]
+        public void SourceReconciliationShowsTheMonthsPolicyOfTheSource()
+        {
+            Assert.True(seeded.Value);
+            string u = tanimlama.KisiselBilgiler.Kullanici, k = tanimlama.KisiselBilgiler.Sifre;
+            var personel = new Syrotec.ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
+            int kaynak = personel.AcenteEkle(u, k, new Syrotec.ServicePersonel.AcenteSurregate { AcenteAdi = "Rapor Kaynağı" });
+            var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            int mus = client.musteriKaydet(u, k, new PoliceMusteriSurregate { Adi = "Rapor Kaynak Müşterisi", Turu = 1, TC = "9000000111", AcenteID = kaynak }).MusID;
+            // a month of the year before the other tests' policies
+            var tarih = new DateTime(Year - 1, 3, 15);
+            var saved = client.PoliceKaydet(u, k, new PoliceSurrogate
+            {
+                SirketKodu = "001", SirketAdi = "Anadolu Sigorta", AcenteNo = "10001", PoliceNo = "R-9111", YenilemeNo = "0", ZeyilNo = "0", MusID = mus, BransNo = 1, Brans = "TRAFİK",
+                TanzimTarihi = tarih, BaslangicTarihi = tarih, BitisTarihi = tarih.AddYears(1), BrutPrim = 800m, NetPrim = 720m, Komisyon = 80m, DKomisyon = 40m, DovizTipi = "TL",
+                AcenteID = kaynak, TemsilciID = 1, SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = "R-9111",
+                Taksit = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = tarih, Tutar = 800m } }, Odeme = new List<TaksitlerSurregate>(),
+            });
+            Assert.True(saved.PolId > 0, saved.HataLog);
+            // the main window's own reload of the agency list, as after the definitions screen
+            Ui.Run(() =>
+            {
+                Session.Main.AcenteListesiAl();
+                Ui.WaitUntil(() => tanimlama.acenteler.Any(a => a.AcenteID == kaynak));
+            });
+            Func<int, Action<Syrotec.Rapor.uRapor>> month = ay => screen =>
+            {
+                Account("Rapor Kaynağı")(screen);
+                Ui.Field<RadDropDownList>(screen, "drpYil").Text = (Year - 1).ToString();
+                Ui.Field<RadDropDownList>(screen, "drpAy").SelectedIndex = ay - 1;
+            };
+            List<string> messages;
+            var content = Report("Mutabakat Raporu", tarih, tarih, out messages, month(3));
+            Assert.Empty(messages);
+            Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains("Rapor Kaynağı"));
+            // the month's policy, and its open installment
+            Assert.Equal(2, content.Blocks.Count(b => b.IsTable && b.Rows.Any(r => r.Contains("R-9111"))));
+            content = Report("Mutabakat Raporu", tarih, tarih, out messages, month(2));
+            Assert.Empty(messages);
+            Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Contains("R-9111")));
+        }
+
+        /// <summary>The group debit/credit statement: the group customer's two policies as its debt.</summary>
+        [Fact]
+        public void GroupStatementTotalsTheGroupCustomersPolicies()
+        {
+            Assert.True(seeded.Value);
+            string u = tanimlama.KisiselBilgiler.Kullanici, k = tanimlama.KisiselBilgiler.Sifre;
+            var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            int grup = client.GrupKaydet(u, k, new GrupSurregate { GrupAdi = "Rapor Grubu" });
+            Assert.Equal(1, client.GrupMusteriEkle(u, k, grup, musID));
+            List<string> messages;
+            var content = Report("Grup Borç/Alacak Listesi", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages);
+            Assert.Empty(messages);
+            // the table's cells are the report's hidden field names: one row a policy; the totals: debit, credit, balance
+            Assert.Equal(2, content.Blocks.First(b => b.IsTable).Rows.Count);
+            var sums = content.Blocks.Where(b => !b.IsTable).Select(b => b.Text.Split(new[] { "  " }, StringSplitOptions.None).Skip(1).ToArray())
+                .Single(p => p.Length == 3 && p.All(x => decimal.TryParse(x, out _)));
+            Assert.Equal(new[] { 3500m, 0m, 3500m }, sums.Select(decimal.Parse).ToArray());
+        }
+
+        /// <summary>The profit and loss statement: an income account's credit of the range, as its row and in the totals.</summary>
+        [Fact]
+        public void ProfitAndLossShowsTheIncomeAccountsCredit()
+        {
+            Assert.True(seeded.Value);
+            string u = tanimlama.KisiselBilgiler.Kullanici, k = tanimlama.KisiselBilgiler.Sifre;
+            var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            Assert.True(client.HesapPlaniKaydet(u, k, new HesapPlaniSurregate { HesapKodu = "600", HesapAdi = "Rapor Gelirleri", AnaHesap = "" }));
+            Assert.True(client.HesapPlaniKaydet(u, k, new HesapPlaniSurregate { HesapKodu = "01", HesapAdi = "Rapor Komisyon Geliri", AnaHesap = "600" }));
+            int gelir = client.HesapPlani(u, k, 0, "").First(h => h.HesapAdi == "Rapor Komisyon Geliri").HesapPlaniID;
+            client.HesapIslemKaydet(u, k, new List<CariHareketlerSurregate> { new CariHareketlerSurregate
+                { HesapID = gelir, IslemTarihi = new DateTime(Year, 9, 1), VadeTarihi = new DateTime(Year, 9, 1), Alacak = 120m, AlacakTL = 120m, Doviz = "TL", Aciklama = "Rapor geliri" } },
+                new List<TaksitlerSurregate>());
+            List<string> messages;
+            var content = Report("Kar/Zarar Cetveli", new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages);
+            Assert.Empty(messages);
+            Assert.NotNull(content);
+            var row = Assert.Single(content.Blocks.First(b => b.IsTable).Rows, r => r.Contains("600.01 Rapor Komisyon Geliri"));
+            Assert.Contains(120m.ToString("n2"), row);
+            Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains("alacaklı bakiye  " + 120m.ToString("n2")));
         }
 
         /// <summary>The ledger of a chart account: its entry of the range.</summary>
