@@ -16,9 +16,10 @@ base=$((20000 + RANDOM % 30000))
 
 # run NAME PORT ARGS...: a copy of the output folder beside it (hard links) with its own configuration; the
 # output goes to NAME.log, and the status is the summary's. A screen's thread can keep the runner's process
-# alive after its summary is written: the process is then ended.
+# alive after its summary is written: the process is then ended (found by its folder's absolute path, so that
+# the runners of other working trees on the machine are not matched).
 run() {
-    local dir="$out/../run-$1" log="$out/../$1.log" port=$2
+    local dir="$PWD/$out/../run-$1" log="$out/../$1.log" port=$2
     shift 2
     rm -rf "$dir"
     cp -al "$out" "$dir"
