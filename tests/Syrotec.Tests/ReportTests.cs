@@ -466,6 +466,33 @@ namespace Syrotec.Tests
             Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains("alacaklı bakiye  " + 120m.ToString("n2")));
         }
 
+        /// <summary>The renewal pool's print button previews the renewals it lists: the two policies ending in the range.</summary>
+        [Fact]
+        public void RenewalPoolPrintPreviewsTheListedRenewals()
+        {
+            Assert.True(seeded.Value);
+            Telerik.Reporting.Processing.ReportContent content = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnYenilemeHavuzu_Click");
+                var pool = tanimlama.aktifFormlar.OfType<Syrotec.Police.uYenilemeHavuzu>().Last();
+                Ui.Field<RadDateTimePicker>(pool, "tarih1").Value = new DateTime(Year + 1, 3, 1);
+                Ui.Field<RadDateTimePicker>(pool, "tarih2").Value = new DateTime(Year + 1, 5, 31);
+                Ui.Call(pool, "btnListele_Click");
+                Ui.WaitUntil(() => pool.yenileme.Any(p => p.PoliceNo == "R-9001") && pool.yenileme.Any(p => p.PoliceNo == "R-9002"));
+                Ui.Call(pool, "btnYazdir_Click");
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                CloseTab(pool);
+            });
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();
+            Assert.Single(rows, r => r.Contains("R-9001"));
+            Assert.Single(rows, r => r.Contains("R-9002"));
+        }
+
         /// <summary>The ledger of a chart account: its entry of the range.</summary>
         [Fact]
         public void AccountLedgerShowsTheAccountsEntry()
