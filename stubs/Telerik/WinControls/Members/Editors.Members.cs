@@ -348,9 +348,9 @@ namespace Telerik.WinControls.UI
                 }
                 TextRenderer.DrawText(e.Graphics, item.Text, font, bounds, color, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
             }
-            else if (!string.IsNullOrEmpty(nullText) && (e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
+            else if (!string.IsNullOrEmpty(setText ?? nullText) && (e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
             {
-                TextRenderer.DrawText(e.Graphics, nullText, Font, e.Bounds, SystemColors.GrayText, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
+                TextRenderer.DrawText(e.Graphics, setText ?? nullText, Font, e.Bounds, setText != null ? ForeColor : SystemColors.GrayText, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
             }
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
