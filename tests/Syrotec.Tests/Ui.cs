@@ -23,9 +23,7 @@ namespace Syrotec.Tests
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
-                // each new control would put a plain WindowsFormsSynchronizationContext in its place
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                SynchronizationContext.SetSynchronizationContext(new UiContext(new WindowsFormsSynchronizationContext()));
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 control = new Control();
                 control.CreateControl();
                 ready.Set();
@@ -36,36 +34,6 @@ namespace Syrotec.Tests
             thread.Start();
             ready.Wait();
             return control;
-        }
-
-        /// <summary>
-        /// The UI thread's context. Mono's HTTP client awaits some of its own steps on the caller's context, so a
-        /// program's synchronous service call on the UI thread (e.g. frmSirketOdeme's HesapPlaniGetir) can wait for
-        /// a step queued behind itself on that thread, and hangs for the binding's whole send timeout when the
-        /// step did not finish before the await. Such steps of the runtime's own System.dll go to the thread pool
-        /// (as on .NET, where they never come back to the caller's thread); everything else goes to the UI thread.
-        /// </summary>
-        private sealed class UiContext : SynchronizationContext
-        {
-            private readonly SynchronizationContext ui;
-
-            public UiContext(SynchronizationContext ui) { this.ui = ui; }
-
-            public override void Post(SendOrPostCallback d, object state)
-            {
-                var step = state as Action;
-                var runner = step == null ? null : step.Target;
-                var machine = runner == null ? null : runner.GetType().GetField("m_stateMachine", BindingFlags.NonPublic | BindingFlags.Instance);
-                var owner = machine == null ? null : machine.GetValue(runner);
-                if (owner != null && owner.GetType().Assembly == typeof(System.Net.HttpWebRequest).Assembly)
-                    ThreadPool.QueueUserWorkItem(s => d(s), state);
-                else
-                    ui.Post(d, state);
-            }
-
-            public override void Send(SendOrPostCallback d, object state) { ui.Send(d, state); }
-
-            public override SynchronizationContext CreateCopy() { return this; }
         }
 
         /// <summary>Queues a piece of UI without waiting for it (e.g. a click that opens a modal window).</summary>

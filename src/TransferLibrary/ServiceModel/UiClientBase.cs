@@ -3,8 +3,13 @@
 // synchronization context of the XxxAsync call (the UI thread of the screen that made it). Mono's
 // ClientBase raises it on a pool thread, where the screens' handlers cannot touch their controls.
 // The clients derive from this class, which hands the completion back to the caller's context
-// (and makes one client's calls one after the other, see InvokeAsync).
+// (and makes one client's calls one after the other, see InvokeAsync). Mono's HTTP client also awaits
+// some of its own steps on the caller's context, so a synchronous call made on the UI thread could wait
+// for a step queued behind itself: the channel's calls are made with no context (see Channel).
 using System;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading;
@@ -53,6 +58,38 @@ namespace TransferLibrary.ServiceModel
                 busy = true;
             }
             start();
+        }
+
+        /// <summary>The channel, whose calls run with no synchronization context (as the .NET Framework's HTTP client makes them).</summary>
+        protected new TChannel Channel
+        {
+            get { return (TChannel)new ContextFreeCalls(base.Channel).GetTransparentProxy(); }
+        }
+
+        private sealed class ContextFreeCalls : RealProxy
+        {
+            private readonly TChannel channel;
+
+            public ContextFreeCalls(TChannel channel) : base(typeof(TChannel)) { this.channel = channel; }
+
+            public override IMessage Invoke(IMessage message)
+            {
+                var call = (IMethodCallMessage)message;
+                SynchronizationContext context = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    return new ReturnMessage(call.MethodBase.Invoke(channel, call.Args), null, 0, call.LogicalCallContext, call);
+                }
+                catch (TargetInvocationException e)
+                {
+                    return new ReturnMessage(e.InnerException, call);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
+            }
         }
 
         private void Next()
