@@ -87,7 +87,7 @@ namespace Telerik.WinControls.UI
         public ContentAlignment ImageAlignment { get; set; }
         public int ImageIndex { get; set; } = -1;
 
-        public int Value1 { get { return Value; } set { Value = value; } }
+        public int Value1 { get { return Value; } set { OnOwnThread(() => Value = value); } }
     }
 
     /// <summary>A waiting indicator: shows its Image (an animated picture) or, without one, a moving bar while waiting.</summary>

@@ -385,7 +385,7 @@ namespace Telerik.WinControls.UI
                 value2 = value;
                 if (shown > Value || Value == before)
                 {
-                    Value = shown;
+                    Value1 = shown;
                 }
             }
         }
