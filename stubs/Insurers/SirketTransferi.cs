@@ -237,6 +237,42 @@ namespace TransferLibrary
             return sonuc;
         }
 
+        /// <summary>
+        /// The portal's current state of the given claims (a claim file check): each is replaced by the claim of
+        /// the same file number (or policy and claim date) in the connector's "hasar" folder, keeping its record
+        /// id and insurer; those not found are kept as they are.
+        /// </summary>
+        protected List<HasarSurregate> HasarlariKontrolEt(List<HasarSurregate> verilen, string dosya)
+        {
+            List<HasarSurregate> sonuc = new List<HasarSurregate>();
+            if (string.IsNullOrEmpty(dosya) && SifreYok()) return sonuc;
+            dur = false;
+            try
+            {
+                List<HasarSurregate> portal = Oku<HasarSurregate>(dosya, "hasar");
+                foreach (HasarSurregate h in verilen)
+                {
+                    HasarSurregate p = portal.FirstOrDefault(q => !string.IsNullOrEmpty(h.DosyaNo) ? q.DosyaNo == h.DosyaNo : q.PoliceNo == h.PoliceNo && q.HasarTarihi == h.HasarTarihi);
+                    if (p != null)
+                    {
+                        p.HasarID = h.HasarID;
+                        p.SirketID = h.SirketID;
+                        IsOkunan++;
+                    }
+                    sonuc.Add(p ?? h);
+                }
+                IsTransfer = IsOkunan;
+                log = (string.IsNullOrEmpty(SirketAdi) ? GetType().Name : SirketAdi) + ": " + IsOkunan + " hasar dosyası kontrol edildi.";
+            }
+            catch (Exception ex)
+            {
+                log = SirketAdi + ": " + ex.Message;
+            }
+            dur = true;
+            barDurum.Durum++;
+            return sonuc;
+        }
+
         /// <summary>Collections of the picked file/folder or of the connector's "tahsilat" folder, by date.</summary>
         protected List<TahsilatHavuzuSurregate> TahsilatlariOku(string dosya, object baslangic, object bitis)
         {

@@ -38,8 +38,10 @@ namespace TransferLibrary
             return KisiOku(tcNo);
         }
 
+        /// <summary>The claims of the date range, or, when claims are given in hasar (a claim file check), their current state.</summary>
         public List<HasarSurregate> hasarAl()
         {
+            if (hasar != null && hasar.Count > 0) return HasarlariKontrolEt(hasar, Ilk(dosyaAdi, Folder));
             return HasarlariOku(Ilk(dosyaAdi, Folder), baslamatarihi, bitistarihi);
         }
 

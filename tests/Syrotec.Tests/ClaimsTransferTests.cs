@@ -241,6 +241,35 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void ClaimsPoolFileCheckSavesTheInsurersStateOfTheTickedClaim()
+        {
+            Hazirla();
+            HasarlariIndir();
+            var eski = Hasarlar().Single(h => h.DosyaNo == "AZH-5502");
+            eski.OdenenTutar = 1m;
+            eski.DurumAdi = "Açık";
+            Servis().HasarKaydet(K, S, eski);
+            Ui.Run(() =>
+            {
+                var havuz = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = Mart;
+                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = NisanSonu;
+                Ui.Call(havuz, "btnListele_Click");
+                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.DosyaNo == "AZH-5502" && h.OdenenTutar == 1m)));
+                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
+                grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == "AZH-5502").Cells["secim"].Value = true;
+                Ui.Call(havuz, "btnDosyaKontrol_Click");
+                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.DosyaNo == "AZH-5502" && h.OdenenTutar == 3100m)));
+                Assert.True(Ui.Field<RadButton>(havuz, "btnDosyaKontrol").Enabled);
+                Kapat(havuz);
+            });
+            var kontrol = Hasarlar().Where(h => h.DosyaNo == "AZH-5502").ToList();
+            Assert.Single(kontrol);
+            Assert.Equal(eski.HasarID, kontrol[0].HasarID);
+            Assert.Equal("Kapandı", kontrol[0].DurumAdi);
+        }
+
+        [Fact]
         public void PoliciesDownloadedFromTwoInsurersLandInTheTransferPool()
         {
             Hazirla();
