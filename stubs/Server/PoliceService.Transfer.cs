@@ -104,7 +104,7 @@ namespace Syrotec.Server
             foreach (var t in tahsilatHavuzuListesi ?? new List<TahsilatHavuzuSurregate>())
             {
                 var kayit = TahsilatHavuzu.First(k => k.TahsilatHavuzuID == t.TahsilatHavuzuID);
-                if (kayit == null) continue;
+                if (kayit == null || kayit.Durum == 1) continue;
                 var police = policeler.First(p => p.SirketKodu == kayit.SirketKodu && p.PoliceNo == kayit.PoliceNo
                                                   && (string.IsNullOrEmpty(kayit.ZeyilNo) || p.ZeyilNo == kayit.ZeyilNo));
                 if (police == null)
@@ -114,11 +114,36 @@ namespace Syrotec.Server
                     kayit.PoliceID = police.PolId;
                     kayit.HataLog = "";
                     kayit.Durum = 1;
+                    SanalPosTahsilati(police, kayit);
                     onaylanan++;
                 }
                 TahsilatHavuzu.Put(kayit, k => k.TahsilatHavuzuID == kayit.TahsilatHavuzuID);
             }
             return onaylanan;
+        }
+
+        /// <summary>
+        /// A confirmed collection from an insurer: the customer paid the insurer by card, so it is booked as the
+        /// collection screen books a virtual-POS collection (the customer's credit alone), spread over the policy's
+        /// open customer installments in date order.
+        /// </summary>
+        private void SanalPosTahsilati(PoliceSurrogate police, TahsilatHavuzuSurregate kayit)
+        {
+            decimal kalan = kayit.Tutar;
+            var paylar = new List<TaksitlerSurregate>();
+            foreach (var t in Taksitler.Where(x => x.PolID == police.PolId && !x.isSirket).OrderBy(x => x.Tarih))
+            {
+                decimal pay = Math.Min(t.Tutar - t.AlinanTutar, kalan);
+                if (pay <= 0) continue;
+                paylar.Add(new TaksitlerSurregate { TaksitID = t.TaksitID, PolID = t.PolID, DagitilanTutar = pay });
+                kalan -= pay;
+            }
+            CariYaz(new[] { new CariHareketlerSurregate
+            {
+                Aciklama = police.PoliceNo + "-" + police.ZeyilNo + " [" + kayit.SirketAdi + " tahsilatı]", Alacak = kayit.Tutar, AlacakTL = kayit.Tutar,
+                BelgeNo = police.PoliceNo, BelgeTarihi = kayit.IslemTarihi, Doviz = "TL", Kur = 1, IslemTarihi = kayit.IslemTarihi, VadeTarihi = kayit.IslemTarihi,
+                IslemTipi = 1, MusID = police.MusID, PolID = police.PolId, SanalPos = true, Taksit = paylar,
+            } });
         }
 
         public bool TahsilatHavuzuSil(string kullaniciAdi, string sifre, List<TahsilatHavuzuSurregate> tahsilatHavuzuListesi)

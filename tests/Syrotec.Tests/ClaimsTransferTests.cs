@@ -349,6 +349,16 @@ namespace Syrotec.Tests
         {
             Hazirla();
             TahsilatlariIndir();
+            // the policy of Doğa's collection (5400) is saved with two customer installments of 3000
+            var police = Servis().PoliceKaydet(K, S, new PoliceSurrogate
+            {
+                SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteNo = "10410", PoliceNo = "DG-1200450", YenilemeNo = "0", ZeyilNo = "0",
+                BransNo = 2, Brans = "KASKO", TanzimTarihi = Mart, BaslangicTarihi = Mart, BitisTarihi = Mart.AddYears(1), BrutPrim = 6000m, NetPrim = 6000m,
+                DovizTipi = "TL", AcenteID = 1, SigortaliUnvan = "OSMAN KURT", Musteri = new PoliceMusteriSurregate { MusteriAdi = "OSMAN KURT", TC = "21200450000" },
+                Taksit = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = Mart, Tutar = 3000m }, new TaksitlerSurregate { TaksitNo = 2, Tarih = MartSonu, Tutar = 3000m } },
+                Odeme = new List<TaksitlerSurregate>(),
+            });
+            Assert.True(police.PolId > 0, police.HataLog);
             uTahsilatTransferHavuzu havuz = null;
             List<TahsilatHavuzuSurregate> liste = null;
             Ui.Run(() =>
@@ -368,11 +378,16 @@ namespace Syrotec.Tests
                 satir("AZ-8800777").Value = true;
                 Ui.Call(havuz, "btnOnayla_Click");
                 Assert.True(Ui.WaitUntil(() => Ui.Field<RadButton>(havuz, "yukleniyor").Visible == false));
-                satir("AZ-8800777").Value = false;
 
+                // confirm the collection of the saved policy: it leaves the open list
                 satir("DG-1200450").Value = true;
-                Ui.Call(havuz, "btnSil_Click");
+                Ui.Call(havuz, "btnOnayla_Click");
                 Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "DG-1200450")));
+                Assert.Equal("Poliçe bulunamadı.", liste.Single(t => t.PoliceNo == "AZ-8800777").HataLog);
+
+                satir("AZ-8800777").Value = true;
+                Ui.Call(havuz, "btnSil_Click");
+                Assert.True(Ui.WaitUntil(() => !(liste = Ui.Field<List<TahsilatHavuzuSurregate>>(havuz, "tahsilat")).Any(t => t.PoliceNo == "AZ-8800777")));
 
                 satir("AZ-8800101").Value = true;
                 Ui.Call(havuz, "btnIslemiKapat_Click");
@@ -380,8 +395,10 @@ namespace Syrotec.Tests
                 Kapat(havuz);
             });
             var kapali = Servis().TahsilatHavuzuListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate { Durum = 1 });
-            Assert.Equal("Poliçe bulunamadı.", liste.Single(t => t.PoliceNo == "AZ-8800777").HataLog);
             Assert.Contains(kapali, t => t.PoliceNo == "AZ-8800101" && t.Tutar == 1250m);
+            // the confirmed 5400 closes the first installment and takes 2400 of the second
+            var taksitler = Servis().TahsilatListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate()).Where(t => t.PolID == police.PolId).OrderBy(t => t.Tarih);
+            Assert.Equal(new[] { 0m, 600m }, taksitler.Select(t => t.Bakiye));
         }
 
         [Fact]
