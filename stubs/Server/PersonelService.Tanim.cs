@@ -1,6 +1,6 @@
 // Stand-in for the maker's web services: PersonelService.svc, the definitions (users and their
 // insurer duties, agencies, the licensed user counts, rights groups, departments, settings,
-// password change and the forgotten-password mail).
+// password change).
 using System;
 using System.Collections.Generic;
 using System.Linq;
