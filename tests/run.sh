@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds everything and runs the xunit tests under mono inside a virtual display. Each test class runs in its
+# Builds everything and runs the xunit tests under mono inside one virtual display (Xvfb). Each test class runs in its
 # own runner process, with its own server stand-in and its own logged-in session (one after the other); extra
 # arguments (e.g. -class Syrotec.Tests.PolicyTests) run one process with them instead.
 set -euo pipefail
@@ -12,6 +12,16 @@ out=tests/Syrotec.Tests/bin/Release/net48
 cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/*.dll "$out/"
 cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe "$out/"
 export MONO_IOMAP=all
+# one virtual display for the whole run (a display started per runner could be gone, or not yet up, when the
+# next runner opened it)
+display=99
+while [ -e /tmp/.X$display-lock ]; do display=$((display + 1)); done
+Xvfb :$display -screen 0 1280x1024x24 -nolisten tcp > /dev/null 2>&1 &
+xvfb=$!
+disown $xvfb
+trap 'kill $xvfb 2>/dev/null || true' EXIT
+export DISPLAY=:$display
+for _ in $(seq 100); do [ -e /tmp/.X11-unix/X$display ] && break; sleep 0.1; done
 base=$((20000 + RANDOM % 30000))
 
 # run NAME PORT ARGS...: a copy of the output folder beside it (hard links) with its own configuration; the
@@ -25,7 +35,7 @@ run() {
     cp -al "$out" "$dir"
     rm -f "$dir/xunit.console.exe.config"
     sed "s/127\.0\.0\.1:8733/127.0.0.1:$port/g" src/Syrotec/App.config > "$dir/xunit.console.exe.config"
-    SYROTEC_TEST_PORT=$port xvfb-run -a mono "$dir/xunit.console.exe" "$dir/Syrotec.Tests.dll" -parallel none -noshadow -noappdomain "$@" > "$log" 2>&1 &
+    SYROTEC_TEST_PORT=$port mono "$dir/xunit.console.exe" "$dir/Syrotec.Tests.dll" -parallel none -noshadow -noappdomain "$@" > "$log" 2>&1 &
     local pid=$! waited=0
     while kill -0 $pid 2>/dev/null; do
         sleep 1
