@@ -63,26 +63,6 @@ namespace Syrotec.Tests
             return cevap;
         }
 
-        /// <summary>
-        /// Waits (from the test thread) for what a screen does once a modal dialog it opened is closed, e.g. the
-        /// ledger's reload after ShowDialog returns. Mono ends a closed dialog's loop only when that loop gets its
-        /// next window message, and runs queued UI work inside its wait for one: a long wait inside one Ui.Run
-        /// would hold the loop open, and ShowDialog would not return before the wait gave up. Short looks with
-        /// pauses between them let the loop end.
-        /// </summary>
-        private static bool Sonra(Func<bool> kosul, int saniye = 60)
-        {
-            var saat = System.Diagnostics.Stopwatch.StartNew();
-            bool tamam = false;
-            while (true)
-            {
-                Ui.Run(() => tamam = kosul());
-                if (tamam || saat.Elapsed.TotalSeconds > saniye)
-                    return tamam;
-                Thread.Sleep(100);
-            }
-        }
-
         private static T Acik<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
@@ -466,12 +446,7 @@ namespace Syrotec.Tests
         private static T Bul<T>() where T : Form
         {
             T form = null;
-            var saat = System.Diagnostics.Stopwatch.StartNew();
-            while (form == null && saat.Elapsed.TotalSeconds < 20)
-            {
-                Thread.Sleep(100);
-                Ui.Run(() => form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
-            }
+            Ui.Poll(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
             Assert.NotNull(form);
             return form;
         }
@@ -510,7 +485,7 @@ namespace Syrotec.Tests
             });
             // the picker's ShowDialog returns, then the group screen adds the member and reloads its list
             var liste = Ui.Field<RadListControl>(grupEkrani, "lstMusteri");
-            Sonra(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi));
+            Ui.Poll(() => liste.Items.Any(m => m.Text == musteri.MusteriAdi), 60);
             Ui.Run(() =>
             {
                 uyeler = liste.Items.Select(m => m.Text).ToList();
@@ -586,7 +561,7 @@ namespace Syrotec.Tests
             List<CariHareketlerSurregate> satirlar = null;
             // the ledger reloads once the dialog's ShowDialog has returned
             var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
-            Sonra(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+            Ui.Poll(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2, 60);
             Ui.Run(() =>
             {
                 satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
@@ -705,7 +680,7 @@ namespace Syrotec.Tests
             Rapor.RaporOnizleme makbuz = null;
             // the ledger reloads once the collection window's ShowDialog has returned
             var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
-            Sonra(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2);
+            Ui.Poll(() => grid.DataSource is List<CariHareketlerSurregate> l && l.Count == 2, 60);
             Ui.Run(() =>
             {
                 satirlar = (List<CariHareketlerSurregate>)grid.DataSource;
@@ -917,18 +892,14 @@ namespace Syrotec.Tests
             });
             // the server's refusal comes back to the group screen, which shows it in its message window
             string mesaj = null;
-            var saat = System.Diagnostics.Stopwatch.StartNew();
-            while (mesaj == null && saat.Elapsed.TotalSeconds < 20)
+            Ui.Poll(() =>
             {
-                Thread.Sleep(100);
-                Ui.Run(() =>
-                {
-                    var kutu = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault();
-                    if (kutu == null) return;
-                    mesaj = Ui.Field<RadLabel>(kutu, "lblMesaj").Text;
-                    kutu.Close();
-                });
-            }
+                var kutu = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault();
+                if (kutu == null) return false;
+                mesaj = Ui.Field<RadLabel>(kutu, "lblMesaj").Text;
+                kutu.Close();
+                return true;
+            });
             Ui.Run(() =>
             {
                 Ui.WaitUntil(() => grupEkrani.Enabled);

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Syrotec.ServicePersonel;
 using Telerik.WinControls.UI;
@@ -47,12 +45,7 @@ namespace Syrotec.Tests
         private static T Find<T>() where T : Form
         {
             T form = null;
-            var clock = Stopwatch.StartNew();
-            while (form == null && clock.Elapsed.TotalSeconds < 20)
-            {
-                Thread.Sleep(100);
-                Ui.Run(() => form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
-            }
+            Ui.Poll(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
             Assert.NotNull(form);
             return form;
         }
@@ -531,23 +524,18 @@ namespace Syrotec.Tests
                     giris = Session.OpenLogin(Session.Server.Address, user, "syrotec");
                     Click(giris, "btnGonder");
                 });
-                var clock = Stopwatch.StartNew();
                 frmSifreDegistirme change = null;
-                while (change == null && clock.Elapsed.TotalSeconds < 30)
+                // the login's answer runs in the UI thread's own loop; its message box is closed here, without pumping
+                Ui.Poll(() =>
                 {
-                    Thread.Sleep(200);
-                    // the login's answer runs in the UI thread's own loop; its message box is closed here, without pumping
-                    Ui.Run(() =>
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                     {
-                        foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                        {
-                            var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                            asked.Add(text != null ? (string)text.GetValue(box) : box.Text);
-                            box.Close();
-                        }
-                        change = Application.OpenForms.OfType<frmSifreDegistirme>().FirstOrDefault(f => f.Visible);
-                    });
-                }
+                        var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                        asked.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                        box.Close();
+                    }
+                    return (change = Application.OpenForms.OfType<frmSifreDegistirme>().FirstOrDefault(f => f.Visible)) != null;
+                }, 30);
                 Assert.NotNull(change);
                 Ui.Run(() =>
                 {
@@ -557,13 +545,7 @@ namespace Syrotec.Tests
                     Ui.Field<RadTextBox>(change, "txtYeniSifreTekrari").Text = "Kz7Pw9r";
                     changed = Ui.MessageBoxes(() => Click(change, "btnTamam"));
                 });
-                clock.Restart();
-                bool closed = false;
-                while (!closed && clock.Elapsed.TotalSeconds < 20)
-                {
-                    Thread.Sleep(200);
-                    Ui.Run(() => closed = !Application.OpenForms.OfType<frmSifreDegistirme>().Any());
-                }
+                Ui.Poll(() => !Application.OpenForms.OfType<frmSifreDegistirme>().Any());
                 Ui.Run(() => giris.Dispose());
             }
             finally

@@ -1,7 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.ServiceModel;
-using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
@@ -37,19 +35,15 @@ namespace Syrotec.Tests
             // the login opens the main window modally from the answer's handler: the click is posted, not waited on
             Ui.Run(() => { });
             Ui.Post(() => Ui.Field<RadButton>(OpenLogin(Server.Address, ServerFixture.User, ServerFixture.Password), "btnGonder").PerformClick());
-            var clock = Stopwatch.StartNew();
             AnaMenu menu = null;
-            while (menu == null && clock.Elapsed.TotalSeconds < 60)
+            Ui.Poll(() =>
             {
-                Thread.Sleep(200);
-                Ui.Run(() =>
-                {
-                    bool loaded = tanimlama.acenteler.Count > 0 && tanimlama.sirketler.Count > 0 && tanimlama.iller.Count > 1;
-                    foreach (Form open in Application.OpenForms)
-                        if (open is AnaMenu && open.Visible && loaded)
-                            menu = (AnaMenu)open;
-                });
-            }
+                bool loaded = tanimlama.acenteler.Count > 0 && tanimlama.sirketler.Count > 0 && tanimlama.iller.Count > 1;
+                foreach (Form open in Application.OpenForms)
+                    if (open is AnaMenu && open.Visible && loaded)
+                        menu = (AnaMenu)open;
+                return menu != null;
+            }, 60);
             if (menu == null)
             {
                 string state = "";

@@ -117,6 +117,25 @@ namespace Syrotec.Tests
             return true;
         }
 
+        /// <summary>
+        /// Looks (from the test thread, in short Ui.Run calls with pauses between them) until the condition holds.
+        /// Unlike a WaitUntil inside one Ui.Run, this lets the UI thread's loops end meanwhile: Mono ends a closed
+        /// modal dialog's loop only when that loop gets its next window message, and runs queued UI work inside its
+        /// wait for one, so a long wait inside one Ui.Run would hold the loop open and ShowDialog would not return.
+        /// </summary>
+        public static bool Poll(Func<bool> condition, int seconds = 20)
+        {
+            var clock = Stopwatch.StartNew();
+            bool done = false;
+            while (true)
+            {
+                Run(() => done = condition());
+                if (done || clock.Elapsed.TotalSeconds > seconds)
+                    return done;
+                Thread.Sleep(100);
+            }
+        }
+
         public static T Field<T>(object owner, string name)
         {
             for (var type = owner.GetType(); type != null; type = type.BaseType)
