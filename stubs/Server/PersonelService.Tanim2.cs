@@ -1,23 +1,13 @@
 // Stand-in for the maker's web services: PersonelService.svc, the definitions (a partner firm's shared
 // code: an agency that adds a partner firm without sharing gives it a code; the partner, adding the firm
 // with sharing on, has the code checked and learns where the distributing agency's services are).
-using System.Linq;
 using System.ServiceModel;
 using Syrotec.ServicePersonel;
-using Syrotec.ServiceTeklif;
 
 namespace Syrotec.Server
 {
     public partial class PersonelService
     {
-        /// <summary>The firm a code was given out for (stored without sharing, isOnay false).</summary>
-        private DisFirmaSurregate Dagitilan(string kod)
-        {
-            if (string.IsNullOrEmpty(kod))
-                return null;
-            return Store.Get<DisFirmaSurregate>("DisFirmaSurregate").First(f => !f.isOnay && f.DogrulamaKodu == kod);
-        }
-
         /// <summary>True when the code was given out by an agency kept here.</summary>
         public bool PaylasimDogrula(string kod, string sonNokta)
         {

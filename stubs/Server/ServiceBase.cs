@@ -1,6 +1,7 @@
 // Stand-in for the maker's web services: what every service of the stand-in shares.
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using Syrotec.ServiceTeklif;
 
 namespace Syrotec.Server
 {
@@ -17,6 +18,14 @@ namespace Syrotec.Server
         protected static FaultException Unserved(string operation)
         {
             return new FaultException(operation + " is not served by the stand-in");
+        }
+
+        /// <summary>The partner firm a shared code was given out for (stored without sharing, isOnay false); null for none.</summary>
+        protected DisFirmaSurregate Dagitilan(string kod)
+        {
+            if (string.IsNullOrEmpty(kod))
+                return null;
+            return Store.Get<DisFirmaSurregate>("DisFirmaSurregate").First(f => !f.isOnay && f.DogrulamaKodu == kod);
         }
 
         /// <summary>The address the current request came from.</summary>

@@ -17,8 +17,7 @@ namespace Syrotec.Server
         /// </summary>
         public List<SirketlerSurragate> DisFirmaSirketBilgileriAl(string kod, string link, int FirmaID)
         {
-            var firma = string.IsNullOrEmpty(kod) ? null
-                : Store.Get<DisFirmaSurregate>("DisFirmaSurregate").First(f => !f.isOnay && f.DogrulamaKodu == kod);
+            var firma = Dagitilan(kod);
             if (firma == null)
                 return new List<SirketlerSurragate>();
             var kodlar = Kodlar();
