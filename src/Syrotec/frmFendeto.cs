@@ -115,8 +115,8 @@ public partial class frmFendeto:ShapedForm
     {
         // The pickers default to the first and last day of the current month; for a 30-day month
         // the end is the 30th.
-        startDatePicker.Value = DateTime.Parse(jur(-1422773096) + DateTime.Now.Month.ToString() + jur(-1422772189) + DateTime.Now.Year.ToString());
-        endDatePicker.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + jur(-1422772189) + DateTime.Now.Month.ToString() + jur(-1422772189) + DateTime.Now.Year.ToString());
+        startDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+        endDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
 
         if (AktarimTipi == 0)
         {
