@@ -9,4 +9,6 @@ mono stubs/Server/bin/Release/net48/SyrotecServer.exe "${SYROTEC_DATA:-$HOME/.sy
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 sleep 3
-mono src/Syrotec/bin/Release/net48/Syrotec.exe "$@"
+# the program opens its data files (Dokuman/*.xlsx) from its working directory: it runs in its output folder
+cd src/Syrotec/bin/Release/net48
+mono Syrotec.exe "$@"

@@ -7,9 +7,9 @@ using TransferLibrary.ServicePolice;
 namespace Syrotec.Police
 {
     // The two readers btnTransfer_Click starts on their own thread; no piece held them. They read the chosen
-    // workbook (its template, Dokuman/PoliceSablon.xlsx, is not in the tree) in one plain documented layout:
+    // workbook (its template is Dokuman/PoliceSablon.xlsx) in one plain documented layout:
     // first sheet, row 1 holds PoliceSurrogate property names (PoliceNo, ZeyilNo, YenilemeNo, SirketKodu,
-    // BransKodu, TanzimTarihi, BaslangicTarihi, BitisTarihi, NetPrim, BrutPrim, Komisyon, TC, SigortaliAdi, ...),
+    // BransNo, TanzimTarihi, BaslangicTarihi, BitisTarihi, NetPrim, BrutPrim, Komisyon, TCVergiNo, SigortaliAdi, ...),
     // every further row one policy; unknown columns are ignored. The insurer chosen in drpSirket fills an empty
     // SirketKodu. Then the records go to the grid and to the service (policeDoldur / havuzDoldur).
     public partial class uExcelVeriTransferServisi
