@@ -559,5 +559,53 @@ namespace Syrotec.Tests
             Assert.Equal(Hash("Kz7Pw9r"), Personel().PersonelIDListesiAl(k, s, perId).Sifre);
             Personel().PersonelSil(k, s, perId, false);
         }
+
+        [Fact]
+        public void AgencySavedWithNoLogoIsStored()
+        {
+            var form = Open<Tanimlar.frmAcentePersonelIslemleri>("btnKullanicilar_Click");
+            string name = Unique("Logosuz "), taxNo = "98" + Unique("").PadLeft(8, '0');
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadDropDownList>(form, "dropYoneticiAcente").Items.Count > 0 && Ui.Field<RadDropDownList>(form, "drpR_Sehir").Items.Count > 0), "lists");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<PersonelSurragate>>(form, "personelListesi").Count > 0), "users");
+                Click(form, "btnAyeni");
+                Ui.Field<RadTextBox>(form, "txtAcenteAdi").Text = name;
+                Ui.Field<RadTextBox>(form, "txtVergiNo").Text = taxNo;
+                Click(form, "btnAKaydet");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<AcenteSurregate>>(form, "acenteler").Any(a => a.AcenteAdi == name)), "listed");
+                form.Close();
+            });
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            var stored = Personel().AcenteListesiAl(k, s).Single(a => a.AcenteAdi == name);
+            Assert.Equal(taxNo, stored.VergiNo);
+            Assert.Null(stored.R_Logo);
+            Assert.True(Personel().AcenteSil(k, s, stored.AcenteID));
+        }
+
+        [Fact]
+        public void NewInsurerCodeSavedWithTheInsurerShownFirstIsStoredUnderThatInsurer()
+        {
+            var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
+            string code = Unique("F"), shown = null;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadListControl>(form, "listDisAcente").Items.Count > 0 && Ui.Field<List<ServiceTeklif.SirketlerSurragate>>(form, "sirketler").Count > 0));
+                Click(form, "btnYeni");
+                var insurers = Ui.Field<RadListControl>(form, "listsirket");
+                Assert.Equal(0, insurers.SelectedIndex);
+                shown = insurers.SelectedItem.Text;
+                Ui.Field<RadTextBox>(form, "txtacentekodu").Text = code;
+                Ui.Field<RadTextBox>(form, "txtkullanici").Text = "portal-user";
+                Ui.Field<RadTextBox>(form, "txtsifre").Text = "Portal.Pass1";
+                Ui.Field<RadTextBox>(form, "txtip").Text = "10.1.2.3";
+                Click(form, "btnKaydet");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<List<ServiceTeklif.SirketlerSurragate>>(form, "sirket").Any(c => c.AcenteKodu == code)));
+                form.Close();
+            });
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            var insurer = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif).SirketListesiAl(k, s).Single(i => i.SirketAdi == shown);
+            Assert.Equal(insurer.SirketKodu, Police().PoliceSirketListesi(k, s).Single(c => c.AcenteKodu == code).SirketKodu);
+        }
     }
 }

@@ -184,7 +184,7 @@ namespace Syrotec.Tanimlar
             aktifAcente.AcenteDurum = drpKategori.SelectedValue == null ?0: int.Parse(drpKategori.SelectedValue.ToString());
             aktifAcente.isSSL = cAcenteSSL.Checked;
             ImageConverter ic = new ImageConverter();
-            aktifAcente.R_Logo = (byte[])ic.ConvertTo(picR_Logo.Image, typeof(byte[]));
+            aktifAcente.R_Logo = ic.ConvertTo(picR_Logo.Image, typeof(byte[])) as byte[];
             aktifAcente.YoneticiID = int.Parse(dropYoneticiAcente.SelectedValue.ToString());
             try
             {
@@ -565,7 +565,7 @@ namespace Syrotec.Tanimlar
                     ImageConverter ic = new ImageConverter();
                     PersonelSurragate sonuc = new PersonelSurragate();
                     sonuc.PerID = int.Parse(lstPersonel.SelectedValue.ToString());
-                    sonuc.Resim = (byte[])ic.ConvertTo(picP_Logo.Image, typeof(byte[]));
+                    sonuc.Resim = ic.ConvertTo(picP_Logo.Image, typeof(byte[])) as byte[];
                     PersonelServiceClient personelResimKaydetClient = new PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
                     personelResimKaydetClient.personelResimKaydetCompleted += new EventHandler<personelResimKaydetCompletedEventArgs>(personelResimClient_personelResimKaydetCompleted);
                     personelResimKaydetClient.personelResimKaydetAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sonuc);

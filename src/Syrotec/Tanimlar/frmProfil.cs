@@ -54,7 +54,7 @@ namespace Syrotec.Tanimlar
             p.Sifre = sifre;
 
             ImageConverter ic = new ImageConverter();
-            p.Resim = (byte[])ic.ConvertTo(picP_Logo.Image, typeof(byte[]));
+            p.Resim = ic.ConvertTo(picP_Logo.Image, typeof(byte[])) as byte[];
             List<PersonelGorevSurregate> personelGorevleri = personelGorevListesi.Where(q => q.PerID == p.PerID).ToList();
             PersonelServiceClient personelKaydetClient = new PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
             personelKaydetClient.PersonelKaydetCompleted += personelKaydetClient_PersonelKaydetCompleted;
@@ -146,7 +146,7 @@ namespace Syrotec.Tanimlar
                     picP_Logo.Image = global::System.Drawing.Image.FromFile(ofd.FileName);
                     ImageConverter ic = new ImageConverter();
                     p.PerID = p.PerID;
-                    p.Resim = (byte[])ic.ConvertTo(picP_Logo.Image, typeof(byte[]));
+                    p.Resim = ic.ConvertTo(picP_Logo.Image, typeof(byte[])) as byte[];
                     PersonelServiceClient personelResimClient = new PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
                     personelResimClient.personelResimKaydetCompleted += personelResimClient_personelResimKaydetCompleted;
                     personelResimClient.personelResimKaydetAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, p);

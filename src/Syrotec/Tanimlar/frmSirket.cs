@@ -198,7 +198,7 @@ namespace Syrotec.Tanimlar
             listsirket.DisplayMember = "SirketAdi";
             listsirket.ValueMember = "SirketID";
             // Throws on an empty insurer list. The catch-free handler does not guard this case.
-            SirketKodu = sirketler.First().SirketKodu;
+            SirketKodu = ((SirketlerSurragate)listsirket.SelectedItem.DataBoundItem).SirketKodu;
         }
 
         void btnKaydet_Click(object sender, EventArgs e)
