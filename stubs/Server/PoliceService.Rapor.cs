@@ -110,17 +110,27 @@ namespace Syrotec.Server
         /// <summary>
         /// Source analysis: per branch, the policies of the year (id) and month (id2, 0: the whole year),
         /// narrowed to the checked insurers and branches; new business against renewals (portfolio).
-        /// Ends with a "GENEL TOPLAM" row of branch number 0.
+        /// Ends with a "GENEL TOPLAM" row of branch number 0. The premiums of a row's policies: new business
+        /// (Prim_Yeni) and renewals (Prim_Portfoy); new business sold to a customer who already had a policy
+        /// (Prim_Proaktif); brought by outside agencies (Prim_Paylasimli); renewals taken over from another
+        /// insurer (Prim_Tazelenen); downloaded from the insurer, which carry its issuing user (API). Shares of
+        /// the row's premium in percent: DASK (Prim_DaskYouTube), the agency's own offices (Prim_ResmiKanal),
+        /// renewals (Prim_Yenilenen), policies shorter than a year (Kisa). NakitAcente: none of them was paid
+        /// by virtual POS.
         /// </summary>
         public List<AnalizPivot> KaynakAnaliz(string kullaniciAdi, string sifre, int id, int id2, PoliceFiltreSurregate p)
         {
             var secili = RaporPoliceleri(false).Where(x => x.TanzimTarihi.Year == id && (id2 == 0 || x.TanzimTarihi.Month == id2)
                 && (p == null || p.Sirketler == null || p.Sirketler.Count == 0 || p.Sirketler.Contains(x.SirketKodu))
                 && (p == null || p.Branslar == null || p.Branslar.Count == 0 || p.Branslar.Contains(x.BransNo))).ToList();
+            var tumu = RaporPoliceleri(false);
+            var disAcenteler = Store.Get<Syrotec.ServicePersonel.AcenteSurregate>("acente").Where(a => a.isDisAcente).Select(a => a.AcenteID).ToList();
             Func<IEnumerable<PoliceSurrogate>, int, string, AnalizPivot> satir = (g, no, ad) =>
             {
                 var l = g.ToList();
                 var yenileme = l.Where(x => x.YenilemeMi || x.isPortfoy).ToList();
+                decimal prim = l.Sum(PrimTL);
+                Func<Func<PoliceSurrogate, bool>, decimal> yuzde = f => prim == 0 ? 0 : Math.Round(l.Where(f).Sum(PrimTL) * 100 / prim, 2);
                 return new AnalizPivot
                 {
                     BransNo = no,
@@ -128,9 +138,18 @@ namespace Syrotec.Server
                     Adet = l.Count,
                     AdetBrut = l.Count,
                     AdetTaahhuk = l.Count(x => PrimTL(x) > 0),
-                    Prim = l.Sum(PrimTL),
-                    PrimPortfoy = yenileme.Sum(PrimTL),
-                    PrimYeni = l.Sum(PrimTL) - yenileme.Sum(PrimTL),
+                    Prim = prim,
+                    Prim_Portfoy = yenileme.Sum(PrimTL),
+                    Prim_Yeni = prim - yenileme.Sum(PrimTL),
+                    Prim_Proaktif = l.Where(x => !yenileme.Contains(x) && x.MusID > 0 && tumu.Any(o => o.MusID == x.MusID && o.PolId != x.PolId && o.TanzimTarihi < x.TanzimTarihi)).Sum(PrimTL),
+                    Prim_Paylasimli = l.Where(x => disAcenteler.Contains(x.AcenteID)).Sum(PrimTL),
+                    Prim_Tazelenen = yenileme.Where(x => x.OncekiSirketKodu != 0 && x.OncekiSirketKodu.ToString("000") != x.SirketKodu).Sum(PrimTL),
+                    API = l.Where(x => !string.IsNullOrEmpty(x.SirketKullanici)).Sum(PrimTL),
+                    Prim_DaskYouTube = yuzde(x => BransAdi(x).ToUpperInvariant().Contains("DASK")),
+                    Prim_ResmiKanal = yuzde(x => !disAcenteler.Contains(x.AcenteID)),
+                    Prim_Yenilenen = yuzde(yenileme.Contains),
+                    Kisa = yuzde(x => x.BitisTarihi < x.BaslangicTarihi.AddYears(1)),
+                    NakitAcente = l.All(x => !x.SanalPos),
                 };
             };
             var sonuc = secili.GroupBy(x => x.BransNo).OrderBy(g => g.Key).Select(g => satir(g, g.Key, BransAdi(g.First()))).ToList();

@@ -103,6 +103,7 @@ namespace Syrotec.Tests
             Assert.True(seeded.Value);
             string total = null, ratio = null;
             int rows = 0;
+            object newBusiness = null;
             Ui.Run(() =>
             {
                 var screen = OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
@@ -117,11 +118,14 @@ namespace Syrotec.Tests
                 total = label.Text;
                 ratio = Ui.Field<RadLabel>(screen, "lblAdet").Text;
                 rows = Ui.Field<RadGridView>(screen, "rgvAnaliz").Rows.Count;
+                newBusiness = Ui.Field<RadGridView>(screen, "rgvAnaliz").Rows.Single(r => (string)r.Cells["BransAdi"].Value == "GENEL TOPLAM").Cells["Prim_Yeni"].Value;
                 CloseTab(screen);
             });
             Assert.Equal(3500m.ToString("n2"), total);
             Assert.Contains(string.Format("%{0:n2}", 0.4m), ratio);
             Assert.Equal(2, rows);
+            // the new business premium (the renewal left out) shows in its column
+            Assert.Equal(1000m, Convert.ToDecimal(newBusiness));
         }
 
         /// <summary>Runs the policy list report of uRapor over a date range and returns what its preview shows.</summary>

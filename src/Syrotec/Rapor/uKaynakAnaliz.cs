@@ -200,7 +200,7 @@ public sealed partial class uKaynakAnaliz : UserControl
         // before.
         if (analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim) > 0)
         {
-            lblAdet.Text = string.Format("{0:n2}", analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (analizListesi.Where(x => x.BransNo == 0).Sum(x => x.PrimYeni) / analizListesi.Where(x => x.BransNo == 0).Sum(x => x.PrimPortfoy))) + StringResolver.jur(-1422756524);
+            lblAdet.Text = string.Format("{0:n2}", analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim_Yeni) / analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim_Portfoy))) + StringResolver.jur(-1422756524);
         }
 
         GridChartRadChartView();

@@ -7,6 +7,9 @@ namespace TransferLibrary.ServicePolice {
     public partial class AnalizPivot {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal API { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public int Adet { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -22,13 +25,37 @@ namespace TransferLibrary.ServicePolice {
         public int BransNo { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Kisa { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool NakitAcente { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Prim { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal PrimPortfoy { get; set; }
+        public decimal Prim_DaskYouTube { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal PrimYeni { get; set; }
+        public decimal Prim_Paylasimli { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Prim_Portfoy { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Prim_Proaktif { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Prim_ResmiKanal { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Prim_Tazelenen { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Prim_Yeni { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Prim_Yenilenen { get; set; }
         
     }
     
