@@ -1,5 +1,5 @@
 // Stand-in for the maker's web services: PoliceService.svc, the staging (transfer) pool, renewals,
-// prospects, sales targets and attachments, on the tables of PoliceService.Police.cs plus
+// prospects, sales targets and attachments, the policy check's cancellation scan, on the tables of PoliceService.Police.cs plus
 // "PotansiyelSurrogate" (prospects, class PoliceSurrogate) and "HedefSurregate" (sales targets).
 using System;
 using System.Collections.Generic;
@@ -86,6 +86,42 @@ namespace Syrotec.Server
             return (havuz ?? new List<PoliceSurrogate>()).Where(h => !KayitliMi(h)).ToList();
         }
 
+        /// <summary>
+        /// The cancellations (records with a negative premium) issued in the range, staged in the pool or stored, and
+        /// (iptalEdilen) the stored policies, not cancellations themselves, whose insurer and policy number they carry.
+        /// </summary>
+        private List<PoliceSurrogate> Iptaller(DateTime tarih, DateTime tarih2, out List<PoliceSurrogate> iptalEdilen)
+        {
+            Func<PoliceSurrogate, bool> iptal = p => p.BrutPrim < 0 && p.TanzimTarihi.Date >= tarih.Date && p.TanzimTarihi.Date <= tarih2.Date;
+            var iptaller = Havuz.Where(iptal).Concat(Policeler.Where(iptal)).ToList();
+            iptalEdilen = Policeler.Where(p => p.BrutPrim >= 0 && iptaller.Any(i => i.SirketKodu == p.SirketKodu && i.PoliceNo == p.PoliceNo));
+            return iptaller;
+        }
+
+        /// <summary>The policy check's cancellation scan: [the cancellations of the range, the stored policies they cancel that are not closed yet].</summary>
+        public List<int> IptalPoliceKontrol(string kullaniciAdi, string sifre, DateTime tarih, DateTime tarih2, PoliceFiltreSurregate filtre)
+        {
+            List<PoliceSurrogate> iptalEdilen;
+            var iptaller = Iptaller(tarih, tarih2, out iptalEdilen);
+            return new List<int> { iptaller.Count, iptalEdilen.Count(p => p.Durum != 1) };
+        }
+
+        /// <summary>Closes those policies with the status "İptal" (1), as the renewal pool shows it: [the cancellations of the range, the policies closed].</summary>
+        public List<int> IptalPoliceKontrol2(string kullaniciAdi, string sifre, DateTime tarih, DateTime tarih2, PoliceFiltreSurregate filtre)
+        {
+            List<PoliceSurrogate> iptalEdilen;
+            var iptaller = Iptaller(tarih, tarih2, out iptalEdilen);
+            int n = 0;
+            foreach (var p in iptalEdilen.Where(p => p.Durum != 1))
+            {
+                p.Durum = 1;
+                int id = p.PolId;
+                Policeler.Put(p, q => q.PolId == id);
+                n++;
+            }
+            return new List<int> { iptaller.Count, n };
+        }
+
         /// <summary>Renewals: stored policies ending in the filter's range (Tarih1-Tarih2 on the end date), by the other filters.</summary>
         public List<PoliceSurrogate> YenilemeListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
         {
@@ -97,23 +133,33 @@ namespace Syrotec.Server
                 .OrderBy(p => p.BitisTarihi).ToList();
         }
 
-        /// <summary>Sets the renewal status of the given policies.</summary>
+        /// <summary>Gives the given policies' renewals to the representative (id), where the pool reads it (YenilemeTemsilciID).</summary>
         public bool YenilemePoliceGuncelle(string kullaniciAdi, string sifre, List<int> polIDs, int id)
         {
             foreach (int polId in polIDs ?? new List<int>())
             {
                 var p = Policeler.First(q => q.PolId == polId);
                 if (p == null) continue;
-                p = Kopya(p); p.Durum = id;
+                p = Kopya(p); p.YenilemeTemsilciID = id;
                 Policeler.Put(p, q => q.PolId == polId);
             }
             return true;
         }
 
-        /// <summary>Closes a renewal: the policy gets the status "Yenilendi" (2) when durum is set, else "Yenilenmedi" (3).</summary>
+        /// <summary>
+        /// Closes a renewal: stores the status (Durum) and the renewal fields the dialog sets on the policy, and its
+        /// "to the portfolio next year" tick (durum) as isPortfoy.
+        /// </summary>
         public bool YenilemeKapama(string kullaniciAdi, string sifre, PoliceSurrogate police, bool durum)
         {
-            return YenilemePoliceGuncelle(kullaniciAdi, sifre, new List<int> { police.PolId }, durum ? 2 : 3);
+            var p = Policeler.First(q => q.PolId == police.PolId);
+            if (p == null) return false;
+            p = Kopya(p);
+            p.Durum = police.Durum; p.YenilemeDurum = police.YenilemeDurum; p.YenilemeSonuc = police.YenilemeSonuc;
+            p.YenilemeAcente = police.YenilemeAcente; p.YenilemePolice = police.YenilemePolice; p.YenilemeSirket = police.YenilemeSirket;
+            p.isPortfoy = durum;
+            Policeler.Put(p, q => q.PolId == police.PolId);
+            return true;
         }
 
         public List<PoliceSurrogate> PotansiyelListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)

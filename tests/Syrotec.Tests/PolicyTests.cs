@@ -496,5 +496,138 @@ namespace Syrotec.Tests
             Assert.Equal(pdf, System.IO.File.ReadAllBytes(shown));
             System.IO.File.Delete(shown);
         }
+
+        /// <summary>Stores a policy through the program's client, as a save from the policy screen leaves it.</summary>
+        private static void StorePolicy(string no, DateTime tanzim, decimal prim, string zeyil = "0", bool staged = false)
+        {
+            var p = new PoliceSurrogate
+            {
+                SirketKodu = tanimlama.sirketler[0].SirketKodu, SirketAdi = tanimlama.sirketler[0].SirketAdi, PoliceNo = no, YenilemeNo = "0", ZeyilNo = zeyil,
+                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1), BrutPrim = prim, NetPrim = prim * 0.9m,
+                DovizTipi = "TL", AcenteID = 1, SigortaEttirenAdi = "Yenileme", SigortaEttirenSoyadi = no, Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>(),
+            };
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            if (staged)
+                Assert.Equal("", Stored(() => Client().HavuzEkleSP(k, s, new List<PoliceSurrogate> { p })).Single().HataLog);
+            else
+                Assert.True(Stored(() => Client().PoliceKaydet(k, s, p)).PolId > 0);
+        }
+
+        [Fact]
+        public void RenewalStatusChosenInTheDialogIsStoredAndListed()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P24Y-" + DateTime.Now.Ticks % 100000000;
+            var tanzim = new DateTime(2035, 2, 14);
+            StorePolicy(no + "A", tanzim, 1000m);
+            StorePolicy(no + "B", tanzim, 2000m);
+            Police.uYenilemeHavuzu screen = null;
+            Func<List<PoliceSurrogate>> list = () =>
+            {
+                var before = screen.yenileme;
+                Ui.Call(screen, "btnListele_Click");
+                Ui.WaitUntil(() => screen.yenileme != before);
+                return screen.yenileme;
+            };
+            // right-click > Yenileme Durum on the policy's row; the dialog is filled and saved
+            Action<string, Action<Police.frmYenilemeDurum>> close = (policeNo, fill) =>
+            {
+                Ui.Run(() =>
+                {
+                    var grid = Ui.Field<RadGridView>(screen, "radGridViewYenileme");
+                    grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == policeNo);
+                });
+                Ui.Post(() => Ui.Call(screen, "btnKapama_Click"));
+                Police.frmYenilemeDurum dialog = null;
+                Ui.Poll(() => (dialog = Open<Police.frmYenilemeDurum>()) != null && dialog.Visible);
+                Ui.Run(() =>
+                {
+                    fill(dialog);
+                    Ui.Field<RadButton>(dialog, "btnKaydet").PerformClick();
+                });
+                Assert.True(Ui.Poll(() => Open<Police.frmYenilemeDurum>() == null), "closed");
+            };
+            Ui.Run(() =>
+            {
+                screen = OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(screen, "tarih1").Value = tanzim.AddYears(1).AddDays(-1);
+                Ui.Field<RadDateTimePicker>(screen, "tarih2").Value = tanzim.AddYears(1).AddDays(1);
+                list();
+            });
+            close(no + "A", d =>
+            {
+                Ui.Field<RadDropDownList>(d, "drpDurum").SelectedValue = 2;
+                Ui.Field<RadTextBox>(d, "txtSonuc").Text = "Yenilendi";
+            });
+            close(no + "B", d =>
+            {
+                Ui.Field<RadDropDownList>(d, "drpDurum").SelectedValue = 3;
+                Ui.Field<RadDropDownList>(d, "drpYenilemeDurum").SelectedValue = 1;
+                Ui.Field<RadCheckBox>(d, "cPortfoy").Checked = true;
+                Ui.Field<RadTextBox>(d, "txtPoliceNo").Text = "RAKIP-1";
+                Ui.Field<RadTextBox>(d, "txtSonuc").Text = "Fiyat yüksek";
+            });
+            List<PoliceSurrogate> rows = null;
+            Ui.Run(() =>
+            {
+                rows = list();
+                CloseTab(screen);
+            });
+            var a = rows.Single(p => p.PoliceNo == no + "A");
+            var b = rows.Single(p => p.PoliceNo == no + "B");
+            Assert.Equal(2, a.Durum);
+            Assert.Equal("Yenilendi", a.YenilemeSonuc);
+            Assert.Equal(3, b.Durum);
+            Assert.Equal(1, b.YenilemeDurum);
+            Assert.Equal("RAKIP-1", b.YenilemePolice);
+            Assert.True(b.isPortfoy);
+        }
+
+        [Fact]
+        public void PolicyCheckCancellationScanWithNoFileCountsTheCancelledPoliciesAndClosesThem()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P24I-" + DateTime.Now.Ticks % 100000000;
+            var tanzim = new DateTime(2036, 4, 10);
+            StorePolicy(no, tanzim, 1500m);
+            // the insurer's cancellation of it, downloaded into the pool
+            StorePolicy(no, tanzim.AddDays(5), -1500m, "1", true);
+            Police.uPoliceHavuzu screen = null;
+            Ui.Run(() =>
+            {
+                screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                Ui.Post(() => Ui.Call(screen, "btnPoliceKontrol_Click"));
+            });
+            Police.frmPoliceKontrol dialog = null;
+            Ui.Poll(() => (dialog = Open<Police.frmPoliceKontrol>()) != null && dialog.Visible);
+            Func<string, string[]> press = button =>
+            {
+                string[] counts = null;
+                Ui.Run(() =>
+                {
+                    Ui.Call(dialog, button + "_Click");
+                    Ui.WaitUntil(() => Ui.Field<RadButton>(dialog, button).Enabled);
+                    counts = new[] { Ui.Field<RadLabel>(dialog, "lblOkunanPolice").Text, Ui.Field<RadLabel>(dialog, "lblKontrolPolice").Text };
+                });
+                return counts;
+            };
+            Ui.Run(() =>
+            {
+                Ui.Field<RadDateTimePicker>(dialog, "tarih1").Value = new DateTime(2036, 4, 1);
+                Ui.Field<RadDateTimePicker>(dialog, "tarih2").Value = new DateTime(2036, 4, 30);
+            });
+            var scanned = press("btnIptalTara");
+            var closed = press("btnPoliceKapat");
+            var rescanned = press("btnIptalTara");
+            Ui.Run(() => dialog.Close());
+            Ui.Poll(() => Open<Police.frmPoliceKontrol>() == null);
+            Ui.Run(() => CloseTab(screen));
+            Assert.Equal(new[] { "1", "1" }, scanned);
+            Assert.Equal(new[] { "1", "1" }, closed);
+            Assert.Equal(new[] { "1", "0" }, rescanned);
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Single();
+            Assert.Equal(1, stored.Durum);
+        }
     }
 }
