@@ -158,6 +158,56 @@ namespace Syrotec.Tests
             Assert.Equal(no + "X", rows[0].PoliceNo);
             Assert.Equal(1200m, rows[0].BrutPrim);
         }
+
+        [Fact]
+        public void PolicySavedByHandGetsItsDefaultInstallment()
+        {
+            string no = "P15T-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "34567890123");
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
+            var plan = Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId));
+            var taksit = Assert.Single(plan.Taksit);
+            Assert.Equal(1200m, taksit.Tutar);
+            Assert.Equal(1200m, Assert.Single(plan.Odeme).Tutar);
+        }
+
+        [Fact]
+        public void SavedPolicyOpenedFromThePolicyPoolShowsItsFields()
+        {
+            string no = "P15E-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "34567890124");
+            Police.uPoliceServisi pool = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPoliceHavuzu_Click");
+                pool = tanimlama.aktifFormlar.OfType<Police.uPoliceServisi>().First();
+                var before = pool.police;
+                Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible);
+                pool.radTextBox1.Text = no;
+                Ui.Call(pool, "radTextBox1_KeyDown", pool.radTextBox1, new KeyEventArgs(Keys.Enter));
+                Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible && pool.police.All(p => p.PoliceNo == no));
+                var grid = Ui.Field<RadGridView>(pool, "radGridViewPolice");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
+                // right-click > poliçe bilgisi opens the policy form modally
+                Ui.Post(() => Ui.Call(pool, "mPolice_Click"));
+            });
+            string policeNo = null;
+            decimal brut = 0;
+            Ui.Run(() =>
+            {
+                Police.frmPolice form = null;
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+                policeNo = Ui.Field<RadTextBox>(form, "txtPoliceNo").Text;
+                brut = Convert.ToDecimal(Ui.Field<RadMaskedEditBox>(form, "txtBrutPrim").Value);
+                form.Close();
+            });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => CloseTab(pool));
+            Assert.Equal(no, policeNo);
+            Assert.Equal(1200m, brut);
+        }
             private static T OpenTab<T>(string handler) where T : UserControl
         {
             Ui.Call(Session.Main, handler);

@@ -638,9 +638,7 @@ namespace Syrotec.Police
                     #region taksit
                     try
                     {
-                        // Count is read directly here, so a null Taksit or Odeme throws. The empty
-                        // catch then skips the default plan.
-                        if (police.Taksit.Count==0)
+                        if (police.Taksit == null || police.Taksit.Count==0)
                         {
                             police.Taksit = new List<TaksitlerSurregate>();
                             TaksitlerSurregate taksit = new TaksitlerSurregate();
@@ -656,7 +654,7 @@ namespace Syrotec.Police
                             police.Taksit.Add(taksit);
                         }
 
-                        if (police.Odeme.Count == 0)
+                        if (police.Odeme == null || police.Odeme.Count == 0)
                         {
                             police.Odeme = new List<TaksitlerSurregate>();
                             TaksitlerSurregate taksit = new TaksitlerSurregate();

@@ -960,9 +960,14 @@ namespace Syrotec.Police
             this.label22.AutoSize = true;
             duzen.Controls.Add(this.label22);
             this.txtYil.Name = "txtYil";
+            // the policy's year and month (the code sets them from dates: year 2026 is past the editor's default maximum of 100)
+            this.txtYil.Minimum = 1900;
+            this.txtYil.Maximum = 2100;
             this.txtYil.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.txtYil);
             this.txtAy.Name = "txtAy";
+            this.txtAy.Minimum = 1;
+            this.txtAy.Maximum = 12;
             this.txtAy.Size = new System.Drawing.Size(160, 24);
             duzen.Controls.Add(this.txtAy);
             this.btnAracBul.Name = "btnAracBul";
