@@ -311,7 +311,11 @@ namespace Telerik.WinControls.UI
                     }
                 }
                 page.HiddenFrom = null;
+                RadPageViewPage selected = SelectedPage;
                 TabPages.Insert(position, page);
+                // Mono keeps the selected index (now the inserted page's) without showing it, the selected
+                // page staying shown: the page that was selected is selected again, at its new index
+                if (selected != null && SelectedTab != selected) SelectedTab = selected;
             }
             else
             {
