@@ -6,10 +6,14 @@
 //   <connector>/*.json           JSON array of policies (TransferLibrary.ServicePolice.PoliceSurrogate)
 //   <connector>/hasar/*.json     JSON array of claims (HasarSurregate)
 //   <connector>/tahsilat/*.json  JSON array of collections (TahsilatHavuzuSurregate)
-//   <connector>/ekler/<PoliceNo>*.*  policy documents (PDF, ...) returned as PoliceEklerSurregate
+//   <connector>/ekler/<PoliceNo>*.*  policy documents (PDF, ...) returned as PoliceEklerSurregate, the file's
+//                                    path in Aciklama (the PDF window opens the document from there)
 //   <connector>/kisi/<TC or tax no>.json  a JSON object with the connector's person fields (sAdi, adres, ...)
 //   <connector>/plaka/<plate>.json        JSON array of policies found for a plate
 // A file or folder the user picks (Dosya / Klasor / dosyaYolu ...) is read instead of the connector's folder.
+// InsurerDataFolder may name environment variables (%HOME%); a folder that is missing is named in log.
+// A read raises its last progress report before it marks the run finished (dur): as a portal's connector,
+// it finishes once it has returned its records, which the screens list when the call returns.
 // Portal logins, cookies, captchas and e-mail requests are not available: those calls say so in log and
 // return false / nothing.
 // Where a screen hands over the program's login, what was read is saved through the program's own service
@@ -63,7 +67,7 @@ namespace TransferLibrary
         {
             string root = ConfigurationManager.AppSettings["InsurerDataFolder"];
             if (string.IsNullOrEmpty(root)) root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "InsurerData");
-            return Path.Combine(root, GetType().Name);
+            return Path.Combine(Environment.ExpandEnvironmentVariables(root), GetType().Name);
         }
 
         /// <summary>The first value that is set (non-empty text, a date other than default).</summary>
@@ -92,7 +96,8 @@ namespace TransferLibrary
             {
                 string klasor = !string.IsNullOrEmpty(dosya) && Directory.Exists(dosya) ? dosya : VeriKlasoru();
                 if (!string.IsNullOrEmpty(altKlasor) && !(!string.IsNullOrEmpty(dosya) && Directory.Exists(dosya))) klasor = Path.Combine(klasor, altKlasor);
-                if (Directory.Exists(klasor)) dosyalar.AddRange(Directory.GetFiles(klasor, "*.json").OrderBy(q => q));
+                if (!Directory.Exists(klasor)) throw new DirectoryNotFoundException("sigorta şirketi veri klasörü bulunamadı: " + klasor);
+                dosyalar.AddRange(Directory.GetFiles(klasor, "*.json").OrderBy(q => q));
             }
             return dosyalar;
         }
@@ -147,8 +152,8 @@ namespace TransferLibrary
             {
                 log = SirketAdi + ": " + ex.Message;
             }
-            dur = true;
             barDurum.Durum++;
+            dur = true;
             return sonuc;
         }
 
@@ -168,8 +173,8 @@ namespace TransferLibrary
                 PoliceSurrogate g = portal.FirstOrDefault(q => q.PoliceNo == p.PoliceNo && q.ZeyilNo == p.ZeyilNo);
                 sonuc.Add(g ?? p);
             }
-            dur = true;
             barDurum.Durum++;
+            dur = true;
             return sonuc;
         }
 
@@ -232,8 +237,8 @@ namespace TransferLibrary
             {
                 log = SirketAdi + ": " + ex.Message;
             }
-            dur = true;
             barDurum.Durum++;
+            dur = true;
             return sonuc;
         }
 
@@ -268,8 +273,8 @@ namespace TransferLibrary
             {
                 log = SirketAdi + ": " + ex.Message;
             }
-            dur = true;
             barDurum.Durum++;
+            dur = true;
             return sonuc;
         }
 
@@ -302,8 +307,8 @@ namespace TransferLibrary
             {
                 log = SirketAdi + ": " + ex.Message;
             }
-            dur = true;
             barDurum.Durum++;
+            dur = true;
             return sonuc;
         }
 
@@ -318,7 +323,8 @@ namespace TransferLibrary
             try
             {
                 string klasor = Path.Combine(VeriKlasoru(), "ekler");
-                if (policeler != null && Directory.Exists(klasor))
+                if (!Directory.Exists(klasor)) throw new DirectoryNotFoundException("sigorta şirketi veri klasörü bulunamadı: " + klasor);
+                if (policeler != null)
                     foreach (PoliceSurrogate p in policeler)
                     {
                         if (string.IsNullOrEmpty(p.PoliceNo)) continue;
@@ -329,12 +335,13 @@ namespace TransferLibrary
                                 PoliceID = p.PolId,
                                 MusID = p.MusID,
                                 PoliceNo = p.PoliceNo,
+                                SirketKodu = p.SirketKodu,
                                 ZeyilNo = p.ZeyilNo,
                                 YenilemeNo = p.YenilemeNo,
                                 DosyaAdi = Path.GetFileNameWithoutExtension(f),
                                 DosyaUzanti = Path.GetExtension(f),
                                 Dosya = File.ReadAllBytes(f),
-                                Aciklama = Path.GetFileName(f)
+                                Aciklama = f
                             });
                             barDurum.Durum++;
                         }
@@ -345,8 +352,8 @@ namespace TransferLibrary
             {
                 log = SirketAdi + ": " + ex.Message;
             }
-            dur = true;
             barDurum.Durum++;
+            dur = true;
             return ekler.Count > 0;
         }
 

@@ -14,9 +14,12 @@ namespace Syrotec.Server
         {
         }
 
+        /// <summary>The agency's insurer codes, each with the name the claim file lists it by (SirketAdi2).</summary>
         public List<PoliceSirketlerSurragate> PoliceSirketListesi(string kullaniciAdi, string sifre)
         {
-            return Store.Get<PoliceSirketlerSurragate>("sirket").Where();
+            var liste = Store.Get<PoliceSirketlerSurragate>("sirket").Where();
+            foreach (var s in liste) s.SirketAdi2 = s.SirketAdi;
+            return liste;
         }
 
         /// <summary>Customer groups; id 0 gives all, another id that group only.</summary>

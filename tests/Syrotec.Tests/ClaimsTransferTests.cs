@@ -19,15 +19,16 @@ namespace Syrotec.Tests
     /// <summary>
     /// Claims and transfers (jobs 19, 20, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
     /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
-    /// (104) for claims and collections, Allianz and Eureko (002, seeded) for policies; an exported pool file
+    /// (104) for claims and collections, Allianz and Eureko (002) for policies; an exported pool file
     /// (data/files/dis-veri-havuz.csv, the importer's documented delimited format) for job 20.
     /// </summary>
     public class ClaimsTransferTests
     {
-        private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 2;
+        private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 20;
         private static readonly DateTime Mart = new DateTime(2025, 3, 1), MartSonu = new DateTime(2025, 3, 31), NisanSonu = new DateTime(2025, 4, 30);
         private static bool hazir;
         private static List<string> hasarLoglari, tahsilatLoglari;
+        private static List<List<string>> hasarListeleri, tahsilatListeleri;
         private static List<HasarSurregate> indirilenHasarlar;
         private static List<TahsilatHavuzuSurregate> indirilenTahsilatlar;
 
@@ -68,6 +69,7 @@ namespace Syrotec.Tests
                                                Kullanici = "acente46", Sifre = "" },
                 new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = Doga, SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteKodu = "10410", isAktif = true, IP = "127.0.0.1:8080",
                                                Kullanici = "acente104", Sifre = "portal104" },
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = Eureko, SirketKodu = "002", SirketAdi = "Eureko Sigorta", AcenteKodu = "20002", isAktif = true, IP = "127.0.0.1:8080" },
             });
             Ui.Run(() =>
             {
@@ -106,21 +108,33 @@ namespace Syrotec.Tests
             return Ui.Field<RadProgressBar>(ekran, "radProgressBar1").Text;
         }
 
+        /// <summary>The records a transfer screen's grid lists.</summary>
+        private static List<T> Satirlar<T>(UserControl ekran, string grid)
+        {
+            return Ui.Field<RadGridView>(ekran, grid).Rows.Select(r => (T)r.DataBoundItem).ToList();
+        }
+
         /// <summary>
         /// The claims of Allianz and Doğa, downloaded through the claims transfer screen once a run; answers the
-        /// screen's texts (the stored claims as they were then are kept in indirilenHasarlar).
+        /// screen's texts (the claims the screen listed after each run are kept in hasarListeleri, the stored claims
+        /// as they were then in indirilenHasarlar).
         /// </summary>
         private static List<string> HasarlariIndir()
         {
             if (hasarLoglari != null) return hasarLoglari;
             var loglar = new List<string>();
+            var listeler = new List<List<string>>();
             Ui.Run(() =>
             {
                 var ekran = Ac<uHasarTransferServisi>("btnHasarTransferi_Click");
-                loglar.Add(Indir(ekran, Allianz, Mart, NisanSonu));
-                loglar.Add(Indir(ekran, Doga, Mart, NisanSonu));
+                foreach (int sirket in new[] { Allianz, Doga })
+                {
+                    loglar.Add(Indir(ekran, sirket, Mart, NisanSonu));
+                    listeler.Add(Satirlar<HasarSurregate>(ekran, "radGridViewHasar").Select(h => h.DosyaNo).ToList());
+                }
                 Kapat(ekran);
             });
+            hasarListeleri = listeler;
             indirilenHasarlar = Hasarlar();
             return hasarLoglari = loglar;
         }
@@ -172,6 +186,8 @@ namespace Syrotec.Tests
             var hasarlar = indirilenHasarlar;
             Assert.Contains("2 hasar kaydedildi", loglar[0]);
             Assert.Contains("1 hasar kaydedildi", loglar[1]);
+            Assert.Equal(new[] { "AZH-5501", "AZH-5502" }, hasarListeleri[0].OrderBy(d => d));
+            Assert.Equal(new[] { "DG-9001" }, hasarListeleri[1]);
             Assert.Equal(Allianz, hasarlar.Single(h => h.DosyaNo == "AZH-5502").SirketID);
             Assert.Equal(17250m, hasarlar.Single(h => h.DosyaNo == "DG-9001").MuallakTutar);
         }
@@ -233,8 +249,10 @@ namespace Syrotec.Tests
                 Kapat(havuz);
             });
             var kayitli = Hasarlar();
+            var kaydedilen = Servis().HasarGetir(K, S, id);
             Assert.Equal(new[] { "Kayıt Başarılı" }, mesaj);
-            Assert.Equal(9100m, Servis().HasarGetir(K, S, id).MuallakTutar);
+            Assert.Equal(9100m, kaydedilen.MuallakTutar);
+            Assert.Equal("045/Allianz Sigorta/4/Konut", kaydedilen.SirketKodu + "/" + kaydedilen.SirketAdi + "/" + kaydedilen.BransNo + "/" + kaydedilen.Brans);
             Assert.DoesNotContain(kayitli, h => h.DosyaNo == "DG-9001");
             Assert.True(int.Parse(adet) >= 3);
             Assert.Equal(8500m + 17250m, decimal.Parse(toplam));
@@ -274,13 +292,16 @@ namespace Syrotec.Tests
         {
             Hazirla();
             string allianz = null, eureko = null, kaydedilen = null;
+            List<PoliceSurrogate> allianzListesi = null, eurekoListesi = null;
             Ui.Run(() =>
             {
                 var ekran = Ac<uTransferServisi>("btnTransfer_Click");
                 Ui.Field<RadCheckBox>(ekran, "cKontrol").Checked = true;
                 allianz = Indir(ekran, Allianz, Mart, MartSonu);
                 kaydedilen = Ui.Field<RadLabel>(ekran, "lblKaydedilenAdedi").Text;
+                allianzListesi = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 eureko = Indir(ekran, Eureko, Mart, MartSonu, Veri("files", "eureko-portal-mart.json"));
+                eurekoListesi = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 Kapat(ekran);
             });
             var az = Servis().HavuzKontrol(K, S, Mart, MartSonu, "045", "45045");
@@ -290,23 +311,31 @@ namespace Syrotec.Tests
             Assert.Contains("1 poliçe transfer havuzuna kaydedildi", eureko);
             Assert.Equal(new[] { "AZ-8800101/0", "AZ-8800102/1" }, az.Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
             Assert.Contains(eu, p => p.PoliceNo == "EU-800301");
+            Assert.Equal(new[] { "AZ-8800101/0", "AZ-8800102/1" }, allianzListesi.Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
+            Assert.Equal(new[] { "EU-800301" }, eurekoListesi.Select(p => p.PoliceNo));
         }
 
         /// <summary>
         /// The collections of Allianz and Doğa, downloaded through the collection transfer screen once a run;
-        /// answers the screen's texts (the open pool entries as they were then are kept in indirilenTahsilatlar).
+        /// answers the screen's texts (the collections the screen listed after each run are kept in
+        /// tahsilatListeleri, the open pool entries as they were then in indirilenTahsilatlar).
         /// </summary>
         private static List<string> TahsilatlariIndir()
         {
             if (tahsilatLoglari != null) return tahsilatLoglari;
             var loglar = new List<string>();
+            var listeler = new List<List<string>>();
             Ui.Run(() =>
             {
                 var ekran = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
-                loglar.Add(Indir(ekran, Allianz, Mart, MartSonu));
-                loglar.Add(Indir(ekran, Doga, Mart, MartSonu));
+                foreach (int sirket in new[] { Allianz, Doga })
+                {
+                    loglar.Add(Indir(ekran, sirket, Mart, MartSonu));
+                    listeler.Add(Satirlar<TahsilatHavuzuSurregate>(ekran, "radGridViewTahsilat").Select(t => t.PoliceNo).ToList());
+                }
                 Kapat(ekran);
             });
+            tahsilatListeleri = listeler;
             indirilenTahsilatlar = Servis().TahsilatHavuzuListesi(K, S, Mart, MartSonu, new PoliceFiltreSurregate { Durum = 0 });
             return tahsilatLoglari = loglar;
         }
@@ -340,6 +369,8 @@ namespace Syrotec.Tests
             var acik = indirilenTahsilatlar;
             Assert.Contains("2 tahsilat transfer havuzuna kaydedildi", loglar[0]);
             Assert.Contains("1 tahsilat transfer havuzuna kaydedildi", loglar[1]);
+            Assert.Equal(new[] { "AZ-8800101", "AZ-8800777" }, tahsilatListeleri[0].OrderBy(t => t));
+            Assert.Equal(new[] { "DG-1200450" }, tahsilatListeleri[1]);
             Assert.Equal(new[] { "AZ-8800101", "AZ-8800777", "DG-1200450" }, acik.Select(t => t.PoliceNo).OrderBy(t => t));
             Assert.Equal(7430m, acik.Sum(t => t.Tutar));
         }

@@ -40,7 +40,7 @@ namespace Syrotec.Tests
         {
             var p = new PoliceSurrogate
             {
-                SirketKodu = "001", SirketAdi = "Anadolu Sigorta", AcenteNo = "10001", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                SirketKodu = "007", SirketAdi = "Anadolu Sigorta", AcenteNo = "10001", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
                 BransNo = 1, Brans = "TRAFİK", TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
                 BrutPrim = plan.Sum(t => t.Item2), NetPrim = plan.Sum(t => t.Item2), DovizTipi = "TL", AcenteID = 1, SigortaliUnvan = customer,
                 Musteri = new PoliceMusteriSurregate { MusteriAdi = customer, TC = "2" + no.PadLeft(10, '0').Substring(0, 10) },

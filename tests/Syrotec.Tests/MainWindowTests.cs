@@ -32,7 +32,7 @@ namespace Syrotec.Tests
             var today = DateTime.Today;
             return Police().PoliceKaydet(ServerFixture.User, tanimlama.KisiselBilgiler.Sifre, new PoliceSurrogate
             {
-                PoliceNo = policeNo, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = "001", AcenteID = tanimlama.KisiselBilgiler.AcenteID,
+                PoliceNo = policeNo, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = "007", AcenteID = tanimlama.KisiselBilgiler.AcenteID,
                 Brans = "Kasko", BransNo = 1, NetPrim = netPrim, BrutPrim = netPrim, TanzimTarihi = today, BaslangicTarihi = today,
                 BitisTarihi = today.AddYears(1), SigortaliAdi = sigortali, SigortaliSoyadi = "Test", TCVergiNo = Kimlik("1"),
             });

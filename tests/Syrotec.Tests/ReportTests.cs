@@ -25,12 +25,12 @@ namespace Syrotec.Tests
             var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
             musID = client.musteriKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new PoliceMusteriSurregate { Adi = Musteri, Turu = 1, TC = "9000000012", AcenteID = 1 }).MusID;
-            Save(client, "001", "Anadolu Sigorta", "R-9001", new DateTime(Year, 3, 10), 1000m, 150m, 400m);
-            Save(client, "002", "Allianz Sigorta", "R-9002", new DateTime(Year, 5, 20), 2500m, 300m, 0m, true);
+            Save(client, "007", "Anadolu Sigorta", "R-9001", new DateTime(Year, 3, 10), 1000m, 150m, 400m);
+            Save(client, "045", "Allianz Sigorta", "R-9002", new DateTime(Year, 5, 20), 2500m, 300m, 0m, true);
             // a record staged in the policy pool
             var staged = client.HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { new PoliceSurrogate
             {
-                SirketKodu = "003", SirketAdi = "Doğa Sigorta", PoliceNo = "R-9003", YenilemeNo = "0", ZeyilNo = "0", BransNo = 1, Brans = "TRAFİK",
+                SirketKodu = "104", SirketAdi = "Doğa Sigorta", PoliceNo = "R-9003", YenilemeNo = "0", ZeyilNo = "0", BransNo = 1, Brans = "TRAFİK",
                 TanzimTarihi = new DateTime(Year, 7, 1), BaslangicTarihi = new DateTime(Year, 7, 1), BitisTarihi = new DateTime(Year + 1, 7, 1),
                 BrutPrim = 700m, NetPrim = 630m, Komisyon = 70m, DovizTipi = "TL", AcenteID = 1, SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = "R-9003",
                 Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>(),
@@ -50,7 +50,7 @@ namespace Syrotec.Tests
         {
             var p = new PoliceSurrogate
             {
-                SirketKodu = sirketKodu, SirketAdi = sirketAdi, AcenteNo = sirketKodu == "001" ? "10001" : "20002", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                SirketKodu = sirketKodu, SirketAdi = sirketAdi, AcenteNo = sirketKodu == "007" ? "10001" : "20002", PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
                 MusID = musID, BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1),
                 BrutPrim = prim, NetPrim = prim * 0.9m, Komisyon = komisyon, DovizTipi = "TL", AcenteID = 1, TemsilciID = 1, YenilemeMi = yenileme,
                 SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = no, SigortaEttirenTCVergi = "1000000" + no.Substring(2),
@@ -396,7 +396,7 @@ namespace Syrotec.Tests
             var tarih = new DateTime(Year - 1, 3, 15);
             var saved = client.PoliceKaydet(u, k, new PoliceSurrogate
             {
-                SirketKodu = "001", SirketAdi = "Anadolu Sigorta", AcenteNo = "10001", PoliceNo = "R-9111", YenilemeNo = "0", ZeyilNo = "0", MusID = mus, BransNo = 1, Brans = "TRAFİK",
+                SirketKodu = "007", SirketAdi = "Anadolu Sigorta", AcenteNo = "10001", PoliceNo = "R-9111", YenilemeNo = "0", ZeyilNo = "0", MusID = mus, BransNo = 1, Brans = "TRAFİK",
                 TanzimTarihi = tarih, BaslangicTarihi = tarih, BitisTarihi = tarih.AddYears(1), BrutPrim = 800m, NetPrim = 720m, Komisyon = 80m, DKomisyon = 40m, DovizTipi = "TL",
                 AcenteID = kaynak, TemsilciID = 1, SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = "R-9111",
                 Taksit = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = tarih, Tutar = 800m } }, Odeme = new List<TaksitlerSurregate>(),

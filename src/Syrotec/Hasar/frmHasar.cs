@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -165,6 +166,12 @@ namespace Syrotec.Hasar
             drpHasarNedeni.DataSource = hasarNedenleri;
             drpHasarNedeni.DisplayMember = "isim";
             drpHasarNedeni.ValueMember = "deger";
+
+            // The branch list: a claim keeps its branch as the list position (BransNo), so the
+            // branches are listed in the order of their numbers.
+            TransferLibrary.Branslar.bransListesi();
+            drpBrans.DataSource = TransferLibrary.Branslar.branslar.Where(q => string.IsNullOrEmpty(q.SirketKodu)).OrderBy(q => q.BransNo).ToList();
+            drpBrans.DisplayMember = "BransAdi";
 
             // The company list, and with it the existing claim, loads only after both lists are
             // bound, so the loaded values have items to match.

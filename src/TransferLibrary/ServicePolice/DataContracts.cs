@@ -1912,6 +1912,9 @@ namespace TransferLibrary.ServicePolice {
         public string SirketAdi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SirketAdi2 { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public PoliceSirketApi SirketApi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
