@@ -118,10 +118,12 @@ namespace TransferLibrary
         /// issued in [baslangic, bitis] (DateTime, or text as the screens give it; null/empty = no bound) and of
         /// the agency code given (empty = all). In the conditional mode (isKosullu) only the policies listed in
         /// kontrol are kept; otherwise those already in kontrol (the pool) are counted into IsKayitli and left out.
+        /// The policies kept are added to <paramref name="sonuc"/> as they are read, when a list is given (a
+        /// connector's own list that its screen reads while the progress is reported).
         /// </summary>
-        protected List<PoliceSurrogate> PoliceleriOku(string dosya, object baslangic, object bitis, string acenteKodu)
+        protected List<PoliceSurrogate> PoliceleriOku(string dosya, object baslangic, object bitis, string acenteKodu, List<PoliceSurrogate> sonuc = null)
         {
-            List<PoliceSurrogate> sonuc = new List<PoliceSurrogate>();
+            sonuc = sonuc ?? new List<PoliceSurrogate>();
             if (string.IsNullOrEmpty(dosya) && SifreYok()) return sonuc;
             dur = false;
             try

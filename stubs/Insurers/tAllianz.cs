@@ -60,9 +60,11 @@ namespace TransferLibrary
             return Guncelle(police);
         }
 
+        /// <summary>The policies of the date range, kept in havuz as they are read (the check screen shows their count and total).</summary>
         public List<PoliceSurrogate> policekontrolEt()
         {
-            return oku();
+            havuz = new List<PoliceSurrogate>();
+            return PoliceleriOku(Ilk(dosyaAdi, Folder), baslamatarihi, bitistarihi, "", havuz);
         }
 
         public bool PolicePdfAl()

@@ -17,14 +17,15 @@ using Xunit;
 namespace Syrotec.Tests
 {
     /// <summary>
-    /// Claims and transfers (jobs 19, 20, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
+    /// Claims and transfers (jobs 19, 20, 21a, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
     /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
-    /// (104) for claims and collections, Allianz and Eureko (002) for policies; an exported pool file
-    /// (data/files/dis-veri-havuz.csv, the importer's documented delimited format) for job 20.
+    /// (104) for claims and collections, Allianz and Eureko (002) for policies, the seeded Allianz for the policy
+    /// check; an exported pool file (data/files/dis-veri-havuz.csv, the importer's documented delimited format)
+    /// for job 20.
     /// </summary>
     public class ClaimsTransferTests
     {
-        private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 20;
+        private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 20, SeedAllianz = 2;
         private static readonly DateTime Mart = new DateTime(2025, 3, 1), MartSonu = new DateTime(2025, 3, 31), NisanSonu = new DateTime(2025, 4, 30);
         private static bool hazir;
         private static List<string> hasarLoglari, tahsilatLoglari;
@@ -313,6 +314,24 @@ namespace Syrotec.Tests
             Assert.Contains(eu, p => p.PoliceNo == "EU-800301");
             Assert.Equal(new[] { "AZ-8800101/0", "AZ-8800102/1" }, allianzListesi.Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
             Assert.Equal(new[] { "EU-800301" }, eurekoListesi.Select(p => p.PoliceNo));
+        }
+
+        [Fact]
+        public void PolicyCheckRunsForASeededInsurer()
+        {
+            Hazirla();
+            string adet = null;
+            List<PoliceSurrogate> liste = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uPoliceKontrol>("btnPoliceKontrol_Click");
+                Indir(ekran, SeedAllianz, Mart, MartSonu);
+                adet = Ui.Field<RadLabel>(ekran, "lblSirketPoliceAdedi").Text;
+                liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                Kapat(ekran);
+            });
+            Assert.Equal("2", adet);
+            Assert.Equal(new[] { "AZ-8800101/0", "AZ-8800102/1" }, liste.Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
         }
 
         /// <summary>

@@ -67,6 +67,7 @@ namespace Syrotec.Police
             this.mPoliceTipi.Text = "Police Tipi";
             this.btnTransfer.Name = "btnTransfer";
             this.btnTransfer.Text = "Transfer";
+            this.btnTransfer.Tag = "Transfer";
             this.btnTransfer.Size = new System.Drawing.Size(110, 24);
             duzen.Controls.Add(this.btnTransfer);
             this.radGridViewHavuz.Name = "radGridViewHavuz";
