@@ -203,7 +203,7 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void GlobalSearchCountsStoredRecordsAndOpensTheFilteredPool()
+        public void GlobalSearchListsTheCountsInItsPopupAndOpensTheFilteredPool()
         {
             var menu = Session.Main;
             string ad = "Arama" + Tag;
@@ -211,6 +211,8 @@ namespace Syrotec.Tests
             SaveCustomer(ad, "İkinci", Kimlik("3"));
             var rows = new Dictionary<string, string>();
             string page = null;
+            bool popupOpen = false;
+            System.Drawing.Rectangle shown = System.Drawing.Rectangle.Empty, popup = System.Drawing.Rectangle.Empty;
             Ui.Run(() =>
             {
                 var ara = Ui.Field<RadTextBoxControl>(menu, "txtAra");
@@ -221,12 +223,20 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => list.Items.Count > 0);
                 foreach (var item in list.Items)
                     rows[(string)item["Table"]] = (string)item["Sonuc"];
+                // the popup shows the list's box whole, as high as the window made it for its rows
+                var box = Ui.Field<RadPopupContainer>(menu, "radPopupContainer2");
+                popupOpen = Ui.Field<RadPopupEditor>(menu, "radPopupEditor2").PopupEditorElement.IsPopupOpen;
+                shown = box.Bounds;
+                popup = new System.Drawing.Rectangle(System.Drawing.Point.Empty, box.Parent.Size);
                 list.SelectedItem = list.Items.First(i => (string)i["Table"] == "Müşteri");
                 Ui.MessageBoxes(() => Ui.Call(menu, "radListViewAra_DoubleClick"));
                 page = Pages(menu).SelectedPage.Text;
                 Pages(menu).Pages.Remove(Pages(menu).SelectedPage);
             });
             Assert.Equal(new Dictionary<string, string> { { "Müşteri", "2" } }, rows);
+            Assert.True(popupOpen);
+            Assert.Equal(25, shown.Height);
+            Assert.Equal(popup, shown);
             Assert.Equal("Müşteri Havuzu", page);
         }
 

@@ -658,6 +658,8 @@ namespace Telerik.WinControls.UI
                     li.Tag = item;
                     View.Items.Add(li);
                 }
+                // an item of arbitrary height with no image is as high as its text (the image list would make it ItemSize high)
+                View.SmallImageList = AllowArbitraryItemHeight && images.Images.Count == 0 ? null : images;
             }
             finally
             {

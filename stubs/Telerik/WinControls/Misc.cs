@@ -320,10 +320,15 @@ namespace Telerik.WinControls.UI
                 dropDown = new ToolStripDropDown();
                 dropDown.Padding = Padding.Empty;
                 ToolStripControlHost host = new ToolStripControlHost(AssociatedControl);
+                host.AutoSize = false;
                 host.Margin = Padding.Empty;
                 host.Padding = Padding.Empty;
                 dropDown.Items.Add(host);
             }
+            // the popup shows its control whole, at the size the caller last gave it (Mono's host leaves the control
+            // where the designer put it and sizes the popup to nothing)
+            AssociatedControl.Location = Point.Empty;
+            dropDown.Items[0].Size = AssociatedControl.Size;
             dropDown.Show(this, new Point(0, Height));
             EventHandler handler = PopupOpened;
             if (handler != null)
