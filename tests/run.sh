@@ -35,7 +35,8 @@ run() {
     cp -al "$out" "$dir"
     rm -f "$dir/xunit.console.exe.config"
     sed "s/127\.0\.0\.1:8733/127.0.0.1:$port/g" src/Syrotec/App.config > "$dir/xunit.console.exe.config"
-    SYROTEC_TEST_PORT=$port mono "$dir/xunit.console.exe" "$dir/Syrotec.Tests.dll" -parallel none -noshadow -noappdomain "$@" > "$log" 2>&1 &
+    # its own home folder too: the program keeps its login settings in the user's registry (~/.mono/registry)
+    HOME="$dir" SYROTEC_TEST_PORT=$port mono "$dir/xunit.console.exe" "$dir/Syrotec.Tests.dll" -parallel none -noshadow -noappdomain "$@" > "$log" 2>&1 &
     local pid=$! waited=0
     while kill -0 $pid 2>/dev/null; do
         sleep 1

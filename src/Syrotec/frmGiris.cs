@@ -112,7 +112,7 @@ namespace Syrotec
 
                 WebClient wc = new WebClient();
                 string IP;
-                IP = wc.DownloadString("http://checkip.dyndns.org");
+                IP = wc.DownloadString(System.Configuration.ConfigurationManager.AppSettings["IPSorguAdresi"] ?? "http://checkip.dyndns.org");
                 IP = (new Regex(@"\b\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\b")).Match(IP).Value;
                 wc.Dispose();
                 tanimlama.benimIP = IP;
@@ -131,7 +131,7 @@ namespace Syrotec
             {
                 WebClient wc = new WebClient();
                 string IP;
-                IP = wc.DownloadString("http://checkip.dyndns.org");
+                IP = wc.DownloadString(System.Configuration.ConfigurationManager.AppSettings["IPSorguAdresi"] ?? "http://checkip.dyndns.org");
                 IP = (new Regex(@"\b\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\b")).Match(IP).Value;
                 wc.Dispose();
                 tanimlama.benimIP = IP;

@@ -28,6 +28,8 @@ namespace Syrotec.Server
             };
             var guncelleme = Guncelleme.Start(dataFolder, baseAddress);
             hosts[0].Closed += (s, e) => guncelleme.Close();
+            var ipSorgu = IpSorgu.Start(baseAddress);
+            hosts[0].Closed += (s, e) => ipSorgu.Close();
             return hosts;
         }
 

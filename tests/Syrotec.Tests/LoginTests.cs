@@ -54,6 +54,43 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void RememberedLoginIsFilledInAtTheNextStartWithTheAddressInTheStatusBar()
+        {
+            var menu = Session.Main;
+            string address = null, user = null, password = null, ip = null, status = null;
+            bool remembered = false;
+            Ui.Run(() =>
+            {
+                var giris = Open(server.Address, ServerFixture.Password);
+                Ui.Field<RadCheckBox>(giris, "chcKaydet").Checked = true;
+                Ui.Field<RadButton>(giris, "btnGonder").PerformClick();
+                Ui.WaitUntil(() => !giris.Visible);
+                giris.Dispose();
+                // the next start: before a login the BB service's address is not known, the lookup page gives the address
+                var bb = tanimlama.epBBankasi;
+                tanimlama.epBBankasi = null;
+                tanimlama.benimIP = "";
+                var next = new frmGiris();
+                next.Show();
+                Ui.WaitUntil(() => tanimlama.benimIP != "");
+                tanimlama.epBBankasi = bb;
+                address = Ui.Field<RadTextBox>(next, "txtEndPoint").Text;
+                user = Ui.Field<RadTextBox>(next, "txtKullaniciAdi").Text;
+                password = Ui.Field<RadTextBox>(next, "txtSifre").Text;
+                remembered = Ui.Field<RadCheckBox>(next, "chcKaydet").Checked;
+                ip = tanimlama.benimIP;
+                next.Dispose();
+                status = Ui.Field<RadLabelElement>(menu, "lblBenimIP").Text;
+            });
+            Assert.Equal(server.Address, address);
+            Assert.Equal(ServerFixture.User, user);
+            Assert.Equal(ServerFixture.Password, password);
+            Assert.True(remembered);
+            Assert.Equal("127.0.0.1", ip);
+            Assert.Equal("  IP : 127.0.0.1", status);
+        }
+
+        [Fact]
         public void StoredUserLogsInAndTheMainWindowLoadsTheStartUpLists()
         {
             var menu = Session.Main;

@@ -1,5 +1,4 @@
 using System;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
@@ -18,10 +17,9 @@ namespace Syrotec.Tests
         /// <summary>The main window, once its start-up lists are loaded.</summary>
         public static AnaMenu Main => main.Value;
 
-        /// <summary>Opens the login window as Program.Main does, with the address lookup pointed at the stand-in.</summary>
+        /// <summary>Opens the login window as Program.Main does.</summary>
         public static frmGiris OpenLogin(string address, string user, string password)
         {
-            tanimlama.epBBankasi = new EndpointAddress("http://" + Server.Address + "/BBService.svc");
             var giris = new frmGiris();
             giris.Show();
             Ui.Field<RadTextBox>(giris, "txtEndPoint").Text = address;
