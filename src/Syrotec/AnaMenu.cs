@@ -465,6 +465,8 @@ namespace Syrotec
                 tmrTazele.Tick += new EventHandler(tmrTazele_Tick);
                 tmrTazele.Interval = 1000;
                 tmrTazele.Start();
+                tmrConfirim.Start();
+                tmrGuncelleme.Start();
                 // This menu entry stands for the dashboard in the open-pages list. It is checked
                 // and disabled so that it cannot be closed or unchecked, and it shares the name
                 // radPageViewPageDashboard with the page it represents.

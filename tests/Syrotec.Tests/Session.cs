@@ -17,10 +17,19 @@ namespace Syrotec.Tests
         /// <summary>The main window, once its start-up lists are loaded.</summary>
         public static AnaMenu Main => main.Value;
 
-        /// <summary>Opens the login window as Program.Main does.</summary>
+        /// <summary>
+        /// Opens the login window as Program.Main does. A login after the session's own stands for another program's:
+        /// the process shares one user and program id, so the main window's session check waits until that window is gone.
+        /// </summary>
         public static frmGiris OpenLogin(string address, string user, string password)
         {
             var giris = new frmGiris();
+            if (main.IsValueCreated)
+            {
+                var check = Ui.Field<Timer>(main.Value, "tmrConfirim");
+                check.Stop();
+                giris.Disposed += (s, e) => check.Start();
+            }
             giris.Show();
             Ui.Field<RadTextBox>(giris, "txtEndPoint").Text = address;
             Ui.Field<RadTextBox>(giris, "txtKullaniciAdi").Text = user;
