@@ -4,7 +4,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Threading;
 
 namespace Syrotec.Server
 {
@@ -14,33 +13,11 @@ namespace Syrotec.Server
         public static HttpListener Start(string dataFolder, Uri baseAddress)
         {
             string klasor = Path.Combine(dataFolder, "update");
-            var listener = new HttpListener();
-            // the services hold the port on every address; the file prefix joins their listener
-            listener.Prefixes.Add("http://*:" + baseAddress.Port + "/update/");
-            listener.Start();
-            new Thread(() =>
+            return Sayfa.Sun(baseAddress, "update", "text/plain", istek =>
             {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext istek;
-                    try { istek = listener.GetContext(); }
-                    catch (Exception) { return; }
-                    string dosya = Path.Combine(klasor, Path.GetFileName(istek.Request.Url.AbsolutePath));
-                    using (var cevap = istek.Response)
-                    {
-                        if (!File.Exists(dosya))
-                        {
-                            cevap.StatusCode = 404;
-                            continue;
-                        }
-                        byte[] icerik = File.ReadAllBytes(dosya);
-                        cevap.ContentType = "text/plain";
-                        cevap.ContentLength64 = icerik.Length;
-                        cevap.OutputStream.Write(icerik, 0, icerik.Length);
-                    }
-                }
-            }) { IsBackground = true }.Start();
-            return listener;
+                string dosya = Path.Combine(klasor, Path.GetFileName(istek.Url.AbsolutePath));
+                return File.Exists(dosya) ? File.ReadAllBytes(dosya) : null;
+            });
         }
     }
 }

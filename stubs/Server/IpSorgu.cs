@@ -4,7 +4,6 @@
 using System;
 using System.Net;
 using System.Text;
-using System.Threading;
 
 namespace Syrotec.Server
 {
@@ -13,28 +12,8 @@ namespace Syrotec.Server
         /// <summary>Answers <paramref name="baseAddress"/>ip/ with the caller's address until the process ends.</summary>
         public static HttpListener Start(Uri baseAddress)
         {
-            var listener = new HttpListener();
-            // the services hold the port on every address; the page's prefix joins their listener
-            listener.Prefixes.Add("http://*:" + baseAddress.Port + "/ip/");
-            listener.Start();
-            new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext istek;
-                    try { istek = listener.GetContext(); }
-                    catch (Exception) { return; }
-                    byte[] icerik = Encoding.ASCII.GetBytes("<html><head><title>Current IP Check</title></head><body>Current IP Address: "
-                        + istek.Request.RemoteEndPoint.Address + "</body></html>");
-                    using (var cevap = istek.Response)
-                    {
-                        cevap.ContentType = "text/html";
-                        cevap.ContentLength64 = icerik.Length;
-                        cevap.OutputStream.Write(icerik, 0, icerik.Length);
-                    }
-                }
-            }) { IsBackground = true }.Start();
-            return listener;
+            return Sayfa.Sun(baseAddress, "ip", "text/html", istek => Encoding.ASCII.GetBytes(
+                "<html><head><title>Current IP Check</title></head><body>Current IP Address: " + istek.RemoteEndPoint.Address + "</body></html>"));
         }
     }
 }
