@@ -137,12 +137,6 @@ namespace Syrotec.Server
                 .OrderByDescending(p => p.TanzimTarihi).ToList();
             var tahsilatlar = Store.Get<CariHareketlerSurregate>("CariHareketlerSurregate")
                 .Where(c => c.MusID == MusID && c.Alacak > 0).OrderByDescending(c => c.IslemTarihi).ToList();
-            var gorusmeler = GorusmeTablosu.Where(g => g.MusteriID == MusID).OrderByDescending(g => g.Gzamani)
-                .Select(g => new CariHareketlerSurregate
-                {
-                    CariID = g.GorusmeID, MusID = g.MusteriID, MusteriAdi = g.MusteriAdi, IslemTarihi = g.Gzamani,
-                    Tip = g.Gsekli, Aciklama = g.Aciklama, Aciklama2 = g.GorusulenKisi,
-                }).ToList();
             return new AnalizSyrotec
             {
                 PoliceSayisi = policeler.Count(p => p.isPolice || p.PoliceTipi == 0),
@@ -153,7 +147,7 @@ namespace Syrotec.Server
                 HasarListesi = new List<CariHareketlerSurregate>(),
                 TahsilatSayisi = tahsilatlar.Count.ToString(),
                 TahsilatListesi = tahsilatlar,
-                GorusmeListesi = gorusmeler,
+                GorusmeListesi = PoliceGorusmeListele(kullaniciAdi, sifre, MusID),
                 KisiListesi = KisiTablosu.Where(k => k.MusID == MusID),
                 KKListesi = KartTablosu.Where(k => k.MusID == MusID),
             };

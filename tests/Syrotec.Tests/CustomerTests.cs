@@ -228,8 +228,62 @@ namespace Syrotec.Tests
                 a => a.KisiListesi.Count > 0 && a.GorusmeListesi.Count > 0);
             Assert.Equal("Eşi", Assert.Single(analiz.KisiListesi).Yakinligi);
             var gorusulen = Assert.Single(analiz.GorusmeListesi);
-            Assert.Equal("Ayşe Hanım", gorusulen.Aciklama2);
+            Assert.Equal("Ayşe Hanım", gorusulen.GorusulenKisi);
             Assert.Equal("Kasko yenileme konuşuldu", gorusulen.Aciklama);
+        }
+
+        [Fact]
+        public void CustomerCardSavesACustomerInTheFirstDistrictAndAddsAContactToIt()
+        {
+            string tc = YeniTc();
+            List<string> kayit = null;
+            frmMusteriKarti kart = null;
+            Ui.Run(() =>
+            {
+                kart = KartAc();
+                Ui.Field<RadDropDownList>(kart, "drpKimlikTipi").SelectedIndex = 0;
+                Ui.Field<RadTextBox>(kart, "txtTcno").Text = tc;
+                Ui.Field<RadTextBox>(kart, "txtAdi").Text = "Can";
+                Ui.Field<RadTextBox>(kart, "txtSoyadi").Text = "Çankayalı";
+                // Ankara's only district, the first of its list
+                Ui.Field<RadDropDownList>(kart, "drpIl").SelectedValue = "06";
+                var ilce = Ui.Field<RadDropDownList>(kart, "drpIlce");
+                ilce.SelectedValue = "3";
+                Assert.Equal(0, ilce.SelectedIndex);
+                var musId = Ui.Field<RadLabel>(kart, "lblMusID");
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(kart, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => musId.Text != "");
+                });
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, kayit);
+            var musteri = Kayitli(tc);
+            Assert.Equal("ÇANKAYA", musteri.Ilce);
+
+            // Kişi Ekle on the card just saved
+            Ui.Post(() => Ui.Call(kart, "btnKisiEkle_Click"));
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => Acik<Formlar.frmKisi>() != null);
+                var kisi = Acik<Formlar.frmKisi>();
+                Ui.Field<Control>(kisi, "txtKisiAdi").Text = "Ece Çankayalı";
+                Ui.Field<Control>(kisi, "txtTCVergiNo").Text = YeniTc();
+                Ui.Field<RadTextBox>(kisi, "txtYakinlik").Text = "Kızı";
+                Ui.Field<RadButton>(kisi, "btnKaydet").PerformClick();
+            });
+            var kisiler = Ui.Field<RadGridView>(kart, "dgvKisiListesi");
+            Assert.True(Ui.Poll(() => kisiler.Rows.Count == 1));
+            string listelenen = null;
+            Ui.Run(() =>
+            {
+                listelenen = (string)kisiler.Rows[0].Cells["KisiAdi"].Value;
+                kart.Close();
+            });
+            Assert.Equal("Ece Çankayalı", listelenen);
+            var analiz = Bekle(() => Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID),
+                a => a.KisiListesi.Count > 0);
+            Assert.Equal("Kızı", Assert.Single(analiz.KisiListesi).Yakinligi);
         }
 
         [Fact]

@@ -526,7 +526,7 @@ namespace Syrotec.Musteri
                 return;
             }
 
-            if (drpIl.SelectedIndex == 0 || drpIlce.SelectedIndex == 0)
+            if (drpIl.SelectedIndex == 0 || drpIlce.SelectedIndex == -1)
             {
                 mesajkutusu(4, "İl veya ilçe bilgisi hatalıdır!");
                 return;
@@ -2138,6 +2138,9 @@ namespace Syrotec.Musteri
             frmKisi.ShowDialog();
             if (frmKisi.onay)
             {
+                if (analiz.KisiListesi == null)
+                    analiz.KisiListesi = new List<KisilerSurregate>();
+
                 analiz.KisiListesi.Add(frmKisi.kisi);
                 dgvKisiListesi.DataSource = null;
                 dgvKisiListesi.DataSource = analiz.KisiListesi;

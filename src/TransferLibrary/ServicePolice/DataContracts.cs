@@ -109,7 +109,7 @@ namespace TransferLibrary.ServicePolice {
         public decimal GecmisTahsilatToplami { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<CariHareketlerSurregate> GorusmeListesi { get; set; }
+        public System.Collections.Generic.List<GorusmeSurregate> GorusmeListesi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<CariHareketlerSurregate> HasarListesi { get; set; }
