@@ -246,7 +246,7 @@ namespace Syrotec.Tests
                 Ui.Field<RadTextBox>(kart, "txtAdi").Text = "Can";
                 Ui.Field<RadTextBox>(kart, "txtSoyadi").Text = "Çankayalı";
                 // Ankara's only district, the first of its list
-                Ui.Field<RadDropDownList>(kart, "drpIl").SelectedValue = "06";
+                Ui.Field<RadDropDownList>(kart, "drpIl").SelectedValue = "6";
                 var ilce = Ui.Field<RadDropDownList>(kart, "drpIlce");
                 ilce.SelectedValue = "3";
                 Assert.Equal(0, ilce.SelectedIndex);
