@@ -11,14 +11,15 @@ namespace Syrotec.Server
         private Table<HesapPlaniSurregate> Hesaplar { get { return Store.Get<HesapPlaniSurregate>("HesapPlaniSurregate"); } }
 
         /// <summary>
-        /// The chart of accounts. Every caller filters the rows it wants itself (isTahsilat,
-        /// isOdeme, isMutabakat ...), and the number the callers pass does not match one flag
-        /// (3 is read for collections by one screen and for reconciliations by another), so all
-        /// stored accounts are given.
+        /// The chart of accounts. With id 1 (the budget screen, which adds a header row for each
+        /// main account itself) only the accounts that take entries, no main accounts. The other
+        /// numbers the callers pass do not match one flag (3 is read for collections by one screen
+        /// and for reconciliations by another; each caller filters the rows it wants itself), so
+        /// they give all stored accounts.
         /// </summary>
         public List<HesapPlaniSurregate> HesapPlani(string kullaniciAdi, string sifre, int id, string Empty)
         {
-            return Hesaplar.Where().OrderBy(h => h.Hesap).ToList();
+            return Hesaplar.Where(h => id != 1 || !h.isAnaHesap).OrderBy(h => h.Hesap).ToList();
         }
 
         public HesapPlaniSurregate HesapPlaniGetir(string kullaniciAdi, string sifre, int HesapID)

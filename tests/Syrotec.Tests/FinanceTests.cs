@@ -108,6 +108,40 @@ namespace Syrotec.Tests
             if (handler != null) Ui.Call(owner, handler, grid, EventArgs.Empty);
         }
 
+        /// <summary>Makes a grid row current as a click on it does: a mouse press on the row in the WinForms grid that shows it.</summary>
+        private static void Click(object owner, string gridName, Func<GridViewRowInfo, bool> which)
+        {
+            var grid = Ui.Field<RadGridView>(owner, gridName);
+            var view = Ui.Field<DataGridView>(grid, "view");
+            int i = grid.ChildRows.ToList().FindIndex(r => which(r));
+            var cell = i < 0 ? System.Drawing.Rectangle.Empty : view.GetCellDisplayRectangle(0, i, false);
+            if (cell.IsEmpty) throw new InvalidOperationException(gridName + ": row not shown");
+            var press = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 4, cell.Y + cell.Height / 2, 0);
+            foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { press });
+        }
+
+        /// <summary>Job 26: with one customer listed, its installments show without a click (the grid makes the first row current).</summary>
+        [Fact]
+        public void CollectionWithOneListedCustomerShowsItsInstallments()
+        {
+            Policy("7100006", "Tek Musteri Deneme", Tuple.Create(DateTime.Today, 300m), Tuple.Create(DateTime.Today.AddMonths(1), 300m));
+            int customers = 0, rows = 0;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                form.radTextBox1.Text = "Tek Musteri Deneme";
+                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 2);
+                customers = Ui.Field<RadGridView>(form, "radGridViewTahsilat").Rows.Count;
+                rows = taksitler.Rows.Count;
+                form.Close();
+            });
+            Assert.Equal(1, customers);
+            Assert.Equal(2, rows);
+        }
+
         /// <summary>Job 26 with 34 and 36: a customer pays the first installment in cash; the pool shows it closed and the cash ledger sums it.</summary>
         [Fact]
         public void CollectingAnInstallmentClosesItInThePoolAndPostsTheCashLedger()
@@ -363,6 +397,43 @@ namespace Syrotec.Tests
             Assert.Equal(900m, Client().ButceListesi(U, P, kasa, 2017).Where(b => b.ButceAdi == "Kira 7").Sum(b => b.ButceTutar));
         }
 
+        /// <summary>Job 31 through the screen's own buttons: each main account listed once, the fixed-size window holding its
+        /// buttons and amount, the account picked with a click, and the budget saved.</summary>
+        [Fact]
+        public void BudgetIsEnteredThroughTheScreensOwnButtons()
+        {
+            int kasa = Account("100.01");
+            List<string> shown = null, cut = null;
+            int heads = 0;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmButce>("btnButceGirisi_Click");
+                var hesaplar = Ui.Field<RadGridView>(form, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
+                heads = hesaplar.Rows.Count(r => (string)r.Cells["Hesap"].Value == "100");
+                // the window pins its size: a window manager keeps it within its maximum size
+                var window = new System.Drawing.Rectangle(System.Drawing.Point.Empty, form.MaximumSize - (form.Size - form.ClientSize));
+                cut = new[] { "btnYeni", "btnKaydet", "btnDagit", "txtTutar" }.Where(n => !window.Contains(Ui.Field<Control>(form, n).Bounds)).ToList();
+                Ui.Field<RadButton>(form, "btnYeni").PerformClick();
+                Ui.Field<RadTextBox>(form, "txtButceAdi").Text = "Kira 8";
+                Click(form, "radGridViewHesap", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 600m;
+                Ui.Field<RadSpinEditor>(form, "txtButceVadesi").Value = 2;
+                Ui.Field<RadButton>(form, "btnDagit").PerformClick();
+                shown = Boxes(() =>
+                {
+                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => Client().ButceListesi(U, P, kasa, 2017).Any(b => b.ButceAdi == "Kira 8"));
+                    Ui.WaitUntil(() => false, 1);
+                });
+                form.Close();
+            });
+            Assert.Equal(1, heads);
+            Assert.Empty(cut);
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Assert.Equal(600m, Client().ButceListesi(U, P, kasa, 2017).Where(b => b.ButceAdi == "Kira 8").Sum(b => b.ButceTutar));
+        }
+
         /// <summary>Job 32: the finance overview lists the day's entries of the chart's accounts.</summary>
         [Fact]
         public void FinanceOverviewListsTheDaysEntries()
@@ -412,6 +483,7 @@ namespace Syrotec.Tests
         {
             int kasa = Account("100.01");
             var p = Policy("7100004", "Geri Odeme Deneme", Tuple.Create(DateTime.Today, -200m));
+            var other = Policy("7100005", "Geri Odeme Deneme Iki", Tuple.Create(DateTime.Today, -50m));
             Finans.frmIade form = null;
             int rows = 0;
             List<string> shown = null;
@@ -423,11 +495,13 @@ namespace Syrotec.Tests
                 form.radTextBox1.Text = "Geri Odeme Deneme";
                 Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
                 var musteriler = Ui.Field<RadGridView>(form, "radGridViewOdeme");
-                Ui.WaitUntil(() => musteriler.Rows.Count > 0);
-                Select(form, "radGridViewOdeme", "radGridViewTahsilat_SelectionChanged", r => (int)r.Cells["MusID"].Value == p.MusID);
+                Ui.WaitUntil(() => musteriler.Rows.Count == 2);
+                // to the other refund customer and back, as clicks do
+                Click(form, "radGridViewOdeme", r => (int)r.Cells["MusID"].Value == other.MusID);
+                Click(form, "radGridViewOdeme", r => (int)r.Cells["MusID"].Value == p.MusID);
                 var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
                 Ui.WaitUntil(() => taksitler.Rows.Count == 1);
-                rows = taksitler.Rows.Count;
+                rows = taksitler.Rows.Count(r => ((TahsilatSurregate)r.DataBoundItem).PolID == p.PolId);
             });
             Assert.Equal(1, rows);
             Ui.Run(() =>

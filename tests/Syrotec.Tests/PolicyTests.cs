@@ -369,9 +369,10 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
                 listed = screen.havuz.Any(h => h.PoliceNo == no);
                 screen.havuz.First(h => h.PoliceNo == no).secim = true;
-                before = screen.havuz;
                 Ui.Call(screen, "btnOnayla_Click");
-                Ui.WaitUntil(() => screen.havuz != before);
+                // the pool listed again after the commit: without the committed number (the tab's own first list
+                // call may still answer late, with it)
+                Ui.WaitUntil(() => !screen.havuz.Any(h => h.PoliceNo == no));
                 after = screen.havuz;
                 CloseTab(screen);
             });

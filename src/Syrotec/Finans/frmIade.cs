@@ -206,7 +206,7 @@ namespace Syrotec.Finans
             txtAciklama.Text = string.Empty;
             kart1.Text = "0000"; kart2.Text = "0000"; kart3.Text = "0000"; kart4.Text = "0000";
             txtGv.Text = "000"; txtKartIsim.Text = ""; txtAy.Value = 1; txtYil.Value = 2020;
-            taksit.Clear();
+            taksit = new List<TransferLibrary.ServicePolice.TahsilatSurregate>();
             radPanel3.Controls.Clear();
         }
 

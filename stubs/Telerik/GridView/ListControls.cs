@@ -226,7 +226,8 @@ namespace Telerik.WinControls.UI
                 r.X += r.Height + 4;
                 r.Width -= r.Height + 4;
             }
-            TextRenderer.DrawText(e.Graphics, el.Text ?? item.Text, el.Font ?? Box.Font, r, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            if (HtmlText.IsMarkup(el.Text)) HtmlText.Draw(e.Graphics, el.Text, el.Font ?? Box.Font, fore, r, ContentAlignment.MiddleLeft);
+            else TextRenderer.DrawText(e.Graphics, el.Text ?? item.Text, el.Font ?? Box.Font, r, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
         }
     }
 
@@ -468,6 +469,9 @@ namespace Telerik.WinControls.UI
             View.MouseUp += delegate(object s, MouseEventArgs e) { OnMouseUp(e); };
             View.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
             View.Resize += delegate { FitSingleColumn(); };
+            View.DrawColumnHeader += delegate(object s, DrawListViewColumnHeaderEventArgs e) { e.DrawDefault = true; };
+            View.DrawItem += View_DrawItem;
+            View.DrawSubItem += View_DrawSubItem;
             listViewElement.Owner = this;
             RootElement.Children.Add(listViewElement);
             // the element of the current view (list or icons) sits under the list view element
@@ -627,6 +631,7 @@ namespace Telerik.WinControls.UI
                 images.Images.Clear();
                 images.ImageSize = new Size(Math.Max(16, Math.Min(64, ItemSize.Height > 4 ? ItemSize.Height - 4 : 16)), Math.Max(16, Math.Min(64, ItemSize.Height > 4 ? ItemSize.Height - 4 : 16)));
                 bool details = viewType == ListViewType.DetailsView && columns.Count > 0;
+                bool markup = false;
                 if (details)
                     foreach (ListViewDetailColumn c in columns.Where(c => c.Visible)) View.Columns.Add(c.Name, c.HeaderText, (int)Math.Max(20, c.Width));
                 else
@@ -641,7 +646,8 @@ namespace Telerik.WinControls.UI
                         li = new ListViewItem(Convert.ToString(item[shown[0].Name]));
                         foreach (ListViewDetailColumn c in shown.Skip(1)) li.SubItems.Add(Convert.ToString(item[c.Name]));
                     }
-                    else li = new ListViewItem(visual.ShownText());
+                    else li = new ListViewItem(HtmlText.Plain(visual.ShownText()));
+                    markup |= !details && HtmlText.IsMarkup(visual.ShownText());
                     RadElement el = visual;
                     if (!el.ForeColor.IsEmpty) li.ForeColor = el.ForeColor;
                     else if (!item.ForeColor.IsEmpty) li.ForeColor = item.ForeColor;
@@ -658,6 +664,7 @@ namespace Telerik.WinControls.UI
                     li.Tag = item;
                     View.Items.Add(li);
                 }
+                View.OwnerDraw = markup;
             }
             finally
             {

@@ -26,6 +26,7 @@ namespace Telerik.WinControls.UI
         private List<GridViewRowInfo> shownRows = new List<GridViewRowInfo>();
         private readonly Dictionary<GridViewRowInfo, GridRowElement> rowElements = new Dictionary<GridViewRowInfo, GridRowElement>();
         private GridViewRowInfo currentRow;
+        private GridViewRowInfo selectionRow;
         private GridViewColumnChooser columnChooser;
         private int initLevel;
         private bool syncing;
@@ -301,6 +302,20 @@ namespace Telerik.WinControls.UI
             if (moveView) MoveViewToCurrent();
             CurrentRowChangedEventHandler h = CurrentRowChanged;
             if (h != null) h(this, new CurrentRowChangedEventArgs(old, row));
+            if (moveView) OnSelectionChanged();
+        }
+
+        /// <summary>
+        /// Raised once per change of the current row, as the suite does (also when binding makes the first
+        /// row current); a click or key moves the WinForms grid's selection in several steps, so that
+        /// change is raised once the grid has selected the new current row.
+        /// </summary>
+        private void OnSelectionChanged()
+        {
+            if (selectionRow == currentRow) return;
+            selectionRow = currentRow;
+            EventHandler h = SelectionChanged;
+            if (h != null) h(this, EventArgs.Empty);
         }
 
         private void MoveViewToCurrent()
@@ -333,9 +348,8 @@ namespace Telerik.WinControls.UI
 
         private void View_SelectionChanged(object sender, EventArgs e)
         {
-            if (syncing) return;
-            EventHandler h = SelectionChanged;
-            if (h != null) h(this, e);
+            if (syncing || (currentRow != null && !IsRowSelected(currentRow))) return;
+            OnSelectionChanged();
         }
 
         internal void EnsureRowVisible(GridViewRowInfo row)
