@@ -264,6 +264,24 @@ namespace Telerik.WinControls.UI
                 r.Width -= images.ImageSize.Width + 4;
             }
             HtmlText.Draw(e.Graphics, text, e.Item.Font, selected ? SystemColors.HighlightText : e.Item.ForeColor, r, ContentAlignment.MiddleLeft);
+            // the visual item's own elements that carry a text (a count badge) are drawn at their alignment, over the item
+            foreach (RadElement child in visualItems[(ListViewDataItem)e.Item.Tag].Children)
+            {
+                if (string.IsNullOrEmpty(child.Text) || child.Visibility != ElementVisibility.Visible) continue;
+                Font font = child.Font ?? e.Item.Font;
+                Size size = TextRenderer.MeasureText(child.Text, font);
+                size = new Size(Math.Max(size.Width, child.MinSize.Width) + child.Padding.Horizontal, size.Height + child.Padding.Vertical);
+                int x = e.Bounds.Left, y = e.Bounds.Top;
+                if ((child.Alignment & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0) x = e.Bounds.Right - size.Width;
+                else if ((child.Alignment & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0) x += (e.Bounds.Width - size.Width) / 2;
+                if ((child.Alignment & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0) y = e.Bounds.Bottom - size.Height;
+                else if ((child.Alignment & (ContentAlignment.MiddleLeft | ContentAlignment.MiddleCenter | ContentAlignment.MiddleRight)) != 0) y += (e.Bounds.Height - size.Height) / 2;
+                Rectangle box = new Rectangle(new Point(x, y), size);
+                if (!child.BackColor.IsEmpty)
+                    using (SolidBrush b = new SolidBrush(child.BackColor)) e.Graphics.FillRectangle(b, box);
+                TextRenderer.DrawText(e.Graphics, child.Text, font, box, child.ForeColor.IsEmpty ? e.Item.ForeColor : child.ForeColor,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
         }
     }
 }
