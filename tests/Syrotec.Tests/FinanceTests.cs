@@ -86,19 +86,6 @@ namespace Syrotec.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        private static T OpenTab<T>(string handler) where T : UserControl
-        {
-            Ui.Call(Session.Main, handler);
-            return (T)tanimlama.aktifFormlar.Last(f => f is T);
-        }
-
-        private static void CloseTab(UserControl screen)
-        {
-            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
-            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
-            if (page != null) pages.Remove(page);
-        }
-
         private static void Select(object owner, string gridName, string handler, Func<GridViewRowInfo, bool> which)
         {
             var grid = Ui.Field<RadGridView>(owner, gridName);
@@ -187,18 +174,18 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
             Ui.Run(() =>
             {
-                var pool = OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
+                var pool = Session.OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
                 Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
                 var first = pool.tahsilat.First(t => t.PolID == p.PolId && t.Tarih == DateTime.Today);
                 poolBalance = first.Bakiye;
                 poolTaken = first.AlinanTutar;
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             Assert.Equal(0m, poolBalance);
             Assert.Equal(600m, poolTaken);
             Ui.Run(() =>
             {
-                var ledger = OpenTab<Finans.uHesapDefteri>("btnHesapDefteri_Click");
+                var ledger = Session.OpenTab<Finans.uHesapDefteri>("btnHesapDefteri_Click");
                 var hesaplar = Ui.Field<RadGridView>(ledger, "radGridViewHesap");
                 Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
                 Select(ledger, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
@@ -214,7 +201,7 @@ namespace Syrotec.Tests
                     }
                     before = (decimal)r.Cells["Bakiye"].Value;
                 }
-                CloseTab(ledger);
+                Session.CloseTab(ledger);
             });
             Assert.Equal(600m, ledgerDebit);
             Assert.Equal(600m, ledgerBalance);
@@ -291,12 +278,12 @@ namespace Syrotec.Tests
             decimal balance = -1;
             Ui.Run(() =>
             {
-                var pool = OpenTab<Finans.uIadeHavuzu>("btnIadeHavuzu_Click");
+                var pool = Session.OpenTab<Finans.uIadeHavuzu>("btnIadeHavuzu_Click");
                 var iade = typeof(Finans.uIadeHavuzu).GetField("iade", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
                 Ui.WaitUntil(() => ((List<TahsilatSurregate>)iade.GetValue(pool)).Exists(t => t.PolID == p.PolId));
                 var row = ((List<TahsilatSurregate>)iade.GetValue(pool)).FirstOrDefault(t => t.PolID == p.PolId);
                 balance = row == null ? -1 : row.Bakiye;
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             Assert.Equal(300m, balance);
         }
@@ -349,12 +336,12 @@ namespace Syrotec.Tests
             bool rowShown = false;
             Ui.Run(() =>
             {
-                var book = OpenTab<Finans.uKasaDefteri>("btnKasaDefteri_Click");
+                var book = Session.OpenTab<Finans.uKasaDefteri>("btnKasaDefteri_Click");
                 var grid = Ui.Field<RadGridView>(book, "radGridViewKasa");
                 Ui.WaitUntil(() => grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Kasa defteri 7"));
                 rowShown = grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Kasa defteri 7");
                 shownBalance = Ui.Field<RadLabel>(book, "lblKasaMevcudu").Text;
-                CloseTab(book);
+                Session.CloseTab(book);
             });
             Assert.True(rowShown);
             Assert.Equal(string.Format("{0:0.00}", expected), shownBalance);
@@ -386,11 +373,11 @@ namespace Syrotec.Tests
                     Ui.WaitUntil(() => false, 1);
                 });
                 form.Close();
-                var table = OpenTab<Finans.uButce>("btnButceEkrani_Click");
+                var table = Session.OpenTab<Finans.uButce>("btnButceEkrani_Click");
                 var pivot = Ui.Field<RadPivotGrid>(table, "radPivotGrid1");
                 Ui.WaitUntil(() => pivot.PivotGridElement.DataSource != null);
                 lines = ((IEnumerable<ButceSurregate>)pivot.PivotGridElement.DataSource).Count(b => b.ButceAdi == "Kira 7");
-                CloseTab(table);
+                Session.CloseTab(table);
             });
             Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
             Assert.Equal(3, lines);
@@ -445,11 +432,11 @@ namespace Syrotec.Tests
             int rows = 0;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Finans.uFinansEkrani>("btnFinansEkrani_Click");
+                var screen = Session.OpenTab<Finans.uFinansEkrani>("btnFinansEkrani_Click");
                 var grid = Ui.Field<RadGridView>(screen, "gridGrid1");
                 Ui.WaitUntil(() => grid.Rows.Any(r => (string)r.Cells["Aciklama"].Value == "Finans ekranı 7"));
                 rows = grid.Rows.Count(r => (string)r.Cells["Aciklama"].Value == "Finans ekranı 7");
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(2, rows);
         }
@@ -463,7 +450,7 @@ namespace Syrotec.Tests
             decimal before = -1, after = -1;
             Ui.Run(() =>
             {
-                var pool = OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
+                var pool = Session.OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
                 Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
                 var row = pool.tahsilat.First(t => t.PolID == p.PolId);
                 before = row.Bakiye;
@@ -471,7 +458,7 @@ namespace Syrotec.Tests
                 Ui.Call(pool, "btnTaksitKapat_Click");
                 Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId && t.Bakiye == 0));
                 after = pool.tahsilat.First(t => t.PolID == p.PolId).Bakiye;
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             Assert.Equal(450m, before);
             Assert.Equal(0m, after);
@@ -619,7 +606,7 @@ namespace Syrotec.Tests
             string owed = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Finans.uSirketMutabakatEkrani>("btnSirketMutabakatEkrani_Click");
+                var screen = Session.OpenTab<Finans.uSirketMutabakatEkrani>("btnSirketMutabakatEkrani_Click");
                 var drp = Ui.Field<RadDropDownList>(screen, "drpKaynak");
                 Assert.True(Ui.WaitUntil(() => drp.Items.Count > 0));
                 drp.SelectedValue = s.SirketSifre;
@@ -629,7 +616,7 @@ namespace Syrotec.Tests
                 listed = police.Rows.Any(r => (string)r.Cells["PoliceNo"].Value == "7200002");
                 owed = Ui.Field<RadLabel>(screen, "lblTaksit").Text;
                 Ui.Call(screen, "lblTaksit_Click");
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.True(listed);
             Assert.Equal(string.Format("{0:0.00}", -Client().SirketMutabakat(U, P, DateTime.Today.AddDays(1 - DateTime.Today.Day), DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1), s.HesapID, new PoliceFiltreSurregate { SirketKodu = s.SirketKodu, AcenteNo = s.AcenteKodu }).taksit.Sum(t => t.Bakiye1TL)), owed);
@@ -657,13 +644,13 @@ namespace Syrotec.Tests
             string shownTotal = null;
             Ui.Run(() =>
             {
-                var pool = OpenTab<Finans.uOdemeHavuzu>("btnOdemeHavuzu_Click");
+                var pool = Session.OpenTab<Finans.uOdemeHavuzu>("btnOdemeHavuzu_Click");
                 Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
                 var row = pool.tahsilat.FirstOrDefault(t => t.PolID == p.PolId);
                 balance = row == null ? -1 : row.Bakiye;
                 total = pool.tahsilat.Sum(t => t.Bakiye);
                 shownTotal = Ui.Field<RadLabel>(pool, "lblTahsilatToplami").Text;
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             Assert.Equal(510m, balance);
             Assert.Equal(total.ToString(), shownTotal);
@@ -679,7 +666,7 @@ namespace Syrotec.Tests
             DateTime charged = default(DateTime);
             Ui.Run(() =>
             {
-                var screen = OpenTab<Finans.uMailOrder>("BtnMailOrder_Click");
+                var screen = Session.OpenTab<Finans.uMailOrder>("BtnMailOrder_Click");
                 var drp = Ui.Field<RadDropDownList>(screen, "drpHesapSecimi");
                 Assert.True(Ui.WaitUntil(() => screen.mailorder.Exists(m => m.PoliceNo == "7300002") && drp.Items.Count > 0));
                 screen.mailorder.First(m => m.PoliceNo == "7300002").secim = true;
@@ -690,7 +677,7 @@ namespace Syrotec.Tests
                     Ui.WaitUntil(() => screen.mailorder.Exists(m => m.PoliceNo == "7300002" && m.TahsilTarih != default(DateTime) && !m.secim));
                 });
                 charged = screen.mailorder.First(m => m.PoliceNo == "7300002").TahsilTarih;
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Empty(shown);
             Assert.Equal(DateTime.Today, charged.Date);
@@ -705,10 +692,10 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Finans.uMailOrder>("BtnMailOrder_Click");
+                var screen = Session.OpenTab<Finans.uMailOrder>("BtnMailOrder_Click");
                 foreach (var m in screen.mailorder) m.secim = false;
                 shown = Ui.MessageBoxes(() => Ui.Call(screen, "BtnOnayla_Click"));
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
         }
@@ -724,13 +711,13 @@ namespace Syrotec.Tests
             string shownTotal = null;
             Ui.Run(() =>
             {
-                var book = OpenTab<Finans.uCekDefteri>("btnCekDefteri_Click");
+                var book = Session.OpenTab<Finans.uCekDefteri>("btnCekDefteri_Click");
                 Ui.Call(book, "btnListele_Click");
                 Ui.WaitUntil(() => book.cekler.Exists(c => c.SeriNo == "CK-7300003"));
                 listed = book.cekler.Exists(c => c.SeriNo == "CK-7300003" && c.Durum == 0);
                 total = book.cekler.Sum(c => c.Tutar);
                 shownTotal = Ui.Field<RadLabel>(book, "lblTahsilatToplami").Text;
-                CloseTab(book);
+                Session.CloseTab(book);
             });
             Assert.True(listed);
             Assert.Equal(total.ToString(), shownTotal);
@@ -742,7 +729,7 @@ namespace Syrotec.Tests
             object report = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var screen = Session.OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
                 var tree = Ui.Field<RadTreeView>(screen, "radTreeView1");
                 tree.SelectedNode = tree.Nodes.SelectMany(n => n.Nodes).First(n => (n.Tag as string) == tag);
                 Ui.Field<RadDateTimePicker>(screen, "Tarih1").Value = DateTime.Today.AddYears(-1);
@@ -752,7 +739,7 @@ namespace Syrotec.Tests
                 Ui.Field<RadButton>(screen, "btnListele").PerformClick();
                 Ui.WaitUntil(() => viewer.ReportSource != null && viewer.Content != null);
                 report = viewer.ReportSource == null ? null : viewer.ReportSource.GetReport();
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             return report;
         }

@@ -32,19 +32,6 @@ namespace Syrotec.Tests
             return Path.GetFullPath(Path.Combine(new[] { bin, "..", "..", "..", "data" }.Concat(yol).ToArray()));
         }
 
-        private static T OpenTab<T>(string handler) where T : UserControl
-        {
-            Ui.Call(Session.Main, handler);
-            return (T)tanimlama.aktifFormlar.Last(f => f is T);
-        }
-
-        private static void CloseTab(UserControl screen)
-        {
-            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
-            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
-            if (page != null) pages.Remove(page);
-        }
-
         /// <summary>
         /// Presses a screen's template button: a desktop's opener shows the file; where there is none, Mono runs the
         /// file itself and is refused (access denied), while a file that is not there is "not found" (2).
@@ -67,12 +54,12 @@ namespace Syrotec.Tests
             {
                 Ui.Run(() =>
                 {
-                    var policeScreen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                    var policeScreen = Session.OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
                     police = TemplateFound(policeScreen);
-                    CloseTab(policeScreen);
-                    var musteriScreen = OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
+                    Session.CloseTab(policeScreen);
+                    var musteriScreen = Session.OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
                     musteri = TemplateFound(musteriScreen);
-                    CloseTab(musteriScreen);
+                    Session.CloseTab(musteriScreen);
                 });
             }
             finally { Environment.CurrentDirectory = before; }
@@ -96,14 +83,14 @@ namespace Syrotec.Tests
             string count = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
+                var screen = Session.OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
                 Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = file;
                 Ui.Field<RadButton>(screen, "btnTransfer").PerformClick();
                 var label = Ui.Field<RadLabel>(screen, "lblPoliceAdedi");
                 // the label shows the number of customers the server stored
                 Ui.WaitUntil(() => label.Text == "2");
                 count = label.Text;
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             File.Delete(file);
             Assert.Equal(12, headings.Length);
@@ -130,7 +117,7 @@ namespace Syrotec.Tests
             DateTime first = DateTime.MinValue, last = DateTime.MinValue;
             Ui.Run(() =>
             {
-                var pool = OpenTab<Police.uPoliceServisi>("btnPoliceHavuzu_Click");
+                var pool = Session.OpenTab<Police.uPoliceServisi>("btnPoliceHavuzu_Click");
                 // the pool's buttons are enabled once its list is loaded
                 Assert.True(Ui.WaitUntil(() => pool.btnFendeto.Enabled));
                 pool.btnFendeto.PerformClick();
@@ -139,7 +126,7 @@ namespace Syrotec.Tests
                 last = Ui.Field<RadDateTimePicker>(window, "endDatePicker").Value;
                 counters = RunImport(window, Veri("files", "fendeto-police.csv"));
                 window.Close();
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             var stored = Client().PoliceListesi(K, S, new PoliceFiltreSurregate { Arama = "FD-4100", PoliceTipi = -1 });
             // the window's dates: the first and the last day of this month

@@ -152,7 +152,7 @@ namespace Syrotec.Tests
                 pool.radTextBox1.Text = no + "X";
                 Ui.Call(pool, "radTextBox1_KeyDown", pool.radTextBox1, new KeyEventArgs(Keys.Enter));
                 Ui.WaitUntil(() => { rows = pool.police; return rows != before && !Ui.Field<Control>(pool, "yukleniyor").Visible && rows.All(p => p.PoliceNo.StartsWith(no)); });
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             Assert.Single(rows);
             Assert.Equal(no + "X", rows[0].PoliceNo);
@@ -204,21 +204,9 @@ namespace Syrotec.Tests
                 form.Close();
             });
             Ui.Poll(() => Open<Police.frmPolice>() == null);
-            Ui.Run(() => CloseTab(pool));
+            Ui.Run(() => Session.CloseTab(pool));
             Assert.Equal(no, policeNo);
             Assert.Equal(1200m, brut);
-        }
-            private static T OpenTab<T>(string handler) where T : UserControl
-        {
-            Ui.Call(Session.Main, handler);
-            return (T)tanimlama.aktifFormlar.Last(f => f is T);
-        }
-
-        private static void CloseTab(UserControl screen)
-        {
-            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
-            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
-            if (page != null) pages.Remove(page);
         }
 
         private static T Stored<T>(Func<T> call)
@@ -236,13 +224,13 @@ namespace Syrotec.Tests
             List<HedefSurregate> rows = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
+                var screen = Session.OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
                 Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSirket").Items.Count > 0);
                 Ui.Field<RadDropDownList>(screen, "drpKaynak").SelectedIndex = 0;
                 Ui.Field<RadMaskedEditBox>(screen, "txtHedefPrim").Value = prim;
                 Ui.Call(screen, "btnKaydet_Click");
                 Ui.WaitUntil(() => { rows = Ui.Field<List<HedefSurregate>>(screen, "hedef"); return rows != null && rows.Any(h => h.Prim == prim); });
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             var row = rows.Single(h => h.Prim == prim);
             Assert.Equal(tanimlama.acenteler[0].AcenteID, row.AcenteID);
@@ -256,11 +244,11 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
+                var screen = Session.OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
                 Ui.Field<RadDropDownList>(screen, "drpKaynak").SelectedIndex = -1;
                 Ui.Field<RadMaskedEditBox>(screen, "txtHedefPrim").Value = 5000m;
                 shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnKaydet_Click"); Ui.WaitUntil(() => false, 1); });
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(new[] { "Tüm seçimlerin yapılması gerekmektedir!" }, shown);
         }
@@ -273,7 +261,7 @@ namespace Syrotec.Tests
             List<PoliceSurrogate> rows = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uPotansiyelHavuzu>("btnPotansiyelEkle_Click");
+                var screen = Session.OpenTab<Police.uPotansiyelHavuzu>("btnPotansiyelEkle_Click");
                 Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").Items.Count > 0 && Ui.Field<RadDropDownList>(screen, "drpSatisKaynagi").Items.Count > 0);
                 Ui.WaitUntil(() => Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
                 Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").SelectedIndex = 0;
@@ -288,7 +276,7 @@ namespace Syrotec.Tests
                 screen.radTextBox1.Text = no;
                 screen.havuzDoldur();
                 Ui.WaitUntil(() => { rows = Ui.Field<List<PoliceSurrogate>>(screen, "policeler"); return rows != null && rows.Any(p => p.PoliceNo == no); });
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             var row = rows.Single(p => p.PoliceNo == no);
             Assert.Equal("34ABC12", row.Plaka);
@@ -311,13 +299,13 @@ namespace Syrotec.Tests
             List<ServiceTeklif.TramerSurregate> after = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
+                var screen = Session.OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
                 Ui.WaitUntil(() => screen.tramerlist.Any(t => t.Police_No == no));
                 screen.tramerlist.Single(t => t.Police_No == no).secim = true;
                 Ui.Call(screen, "btnKaydet_Click");
                 Ui.WaitUntil(() => screen.tramerlist.All(t => t.Police_No != no) && Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
                 after = screen.tramerlist;
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
@@ -335,10 +323,10 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
+                var screen = Session.OpenTab<Police.uTramerHavuzu>("btnTramer_Click");
                 screen.tramerlist.ForEach(t => t.secim = false);
                 shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnKaydet_Click"); Ui.WaitUntil(() => false, 1); });
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
         }
@@ -354,7 +342,7 @@ namespace Syrotec.Tests
             List<PoliceSurrogate> left = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uPoliceKontrol>("btnPoliceKontrol_Click");
+                var screen = Session.OpenTab<Police.uPoliceKontrol>("btnPoliceKontrol_Click");
                 // the insurer's list as a download leaves it: the saved policy and one the agency does not have
                 var indirilen = new List<PoliceSurrogate>
                 {
@@ -364,7 +352,7 @@ namespace Syrotec.Tests
                 typeof(Police.uPoliceKontrol).GetField("havuz", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(screen, indirilen);
                 Ui.Call(screen, "havuzDoldur", false);
                 Ui.WaitUntil(() => { left = Ui.Field<List<PoliceSurrogate>>(screen, "havuz"); return left != indirilen; });
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(new[] { no + "Y" }, left.Select(p => p.PoliceNo));
         }
@@ -378,7 +366,7 @@ namespace Syrotec.Tests
             List<PoliceSurrogate> inRange = null, outOfRange = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                var screen = Session.OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
                 Func<DateTime, DateTime, List<PoliceSurrogate>> list = (from, to) =>
                 {
                     Ui.Field<RadDateTimePicker>(screen, "tarih1").Value = from;
@@ -390,7 +378,7 @@ namespace Syrotec.Tests
                 };
                 inRange = list(stored.BitisTarihi.AddDays(-3), stored.BitisTarihi.AddDays(3));
                 outOfRange = list(stored.BitisTarihi.AddDays(1), stored.BitisTarihi.AddDays(30));
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Contains(inRange, p => p.PoliceNo == no);
             Assert.DoesNotContain(outOfRange, p => p.PoliceNo == no);
@@ -412,7 +400,7 @@ namespace Syrotec.Tests
             List<PoliceSurrogate> after = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                var screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
                 screen.radTextBox1.Text = no;
                 var before = screen.havuz;
                 screen.havuzDoldur();
@@ -424,7 +412,7 @@ namespace Syrotec.Tests
                 // call may still answer late, with it)
                 Ui.WaitUntil(() => !screen.havuz.Any(h => h.PoliceNo == no));
                 after = screen.havuz;
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
@@ -441,10 +429,10 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                var screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
                 screen.havuz.ForEach(h => h.secim = false);
                 shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnOnayla_Click"); Ui.WaitUntil(() => false, 1); });
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(new[] { "Önce seçim yapmalısınız!" }, shown);
         }
@@ -458,7 +446,7 @@ namespace Syrotec.Tests
             Police.uPoliceHavuzu screen = null;
             Ui.Run(() =>
             {
-                screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
                 Ui.Post(() => Ui.Call(screen, "btnPoliceKontrol_Click"));
             });
             string okunan = null, kontrol = null;
@@ -473,7 +461,7 @@ namespace Syrotec.Tests
                 kontrol = Ui.Field<RadLabel>(dialog, "lblKontrolPolice").Text;
                 dialog.Close();
             });
-            Ui.Run(() => CloseTab(screen));
+            Ui.Run(() => Session.CloseTab(screen));
             System.IO.File.Delete(dosya);
             Assert.Equal("2", okunan);
             Assert.Equal("1", kontrol);
@@ -492,13 +480,13 @@ namespace Syrotec.Tests
             List<PoliceSurrogate> staged = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                var screen = Session.OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
                 Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = dosya;
                 Ui.Call(screen, "btnTransfer_Click");
                 Ui.WaitUntil(() => (staged = Client().PoliceHavuzListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                     new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Count == 2);
                 Ui.WaitUntil(() => !Ui.Field<Control>(screen, "yukleniyor").Visible);
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             System.IO.File.Delete(dosya);
             Assert.Equal(new[] { no + "A", no + "B" }, staged.Select(p => p.PoliceNo).OrderBy(p => p));
@@ -512,10 +500,10 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
+                var screen = Session.OpenTab<Police.uExcelVeriTransferServisi>("btnDistanVeriTransferi_Click");
                 Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = null;
                 shown = Ui.MessageBoxes(() => { Ui.Call(screen, "btnTransfer_Click"); Ui.WaitUntil(() => false, 1); });
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(new[] { "Dosya seçimi yapmalısınız!" }, shown);
         }
@@ -600,7 +588,7 @@ namespace Syrotec.Tests
             };
             Ui.Run(() =>
             {
-                screen = OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                screen = Session.OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
                 Ui.Field<RadDateTimePicker>(screen, "tarih1").Value = tanzim.AddYears(1).AddDays(-1);
                 Ui.Field<RadDateTimePicker>(screen, "tarih2").Value = tanzim.AddYears(1).AddDays(1);
                 list();
@@ -622,7 +610,7 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 rows = list();
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             var a = rows.Single(p => p.PoliceNo == no + "A");
             var b = rows.Single(p => p.PoliceNo == no + "B");
@@ -646,7 +634,7 @@ namespace Syrotec.Tests
             Police.uPoliceHavuzu screen = null;
             Ui.Run(() =>
             {
-                screen = OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
                 Ui.Post(() => Ui.Call(screen, "btnPoliceKontrol_Click"));
             });
             Police.frmPoliceKontrol dialog = null;
@@ -672,7 +660,7 @@ namespace Syrotec.Tests
             var rescanned = press("btnIptalTara");
             Ui.Run(() => dialog.Close());
             Ui.Poll(() => Open<Police.frmPoliceKontrol>() == null);
-            Ui.Run(() => CloseTab(screen));
+            Ui.Run(() => Session.CloseTab(screen));
             Assert.Equal(new[] { "1", "1" }, scanned);
             Assert.Equal(new[] { "1", "1" }, closed);
             Assert.Equal(new[] { "1", "0" }, rescanned);

@@ -61,19 +61,6 @@ namespace Syrotec.Tests
             Assert.True(saved.PolId > 0, saved.HataLog);
         }
 
-        private static T OpenTab<T>(string handler) where T : UserControl
-        {
-            Ui.Call(Session.Main, handler);
-            return (T)tanimlama.aktifFormlar.Last(f => f is T);
-        }
-
-        private static void CloseTab(UserControl screen)
-        {
-            var pages = Ui.Field<RadPageView>(Session.Main, "radPageView1").Pages;
-            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
-            if (page != null) pages.Remove(page);
-        }
-
         [Fact]
         public void PolicyAnalysisByInsurerShowsEachInsurersYearTotal()
         {
@@ -82,7 +69,7 @@ namespace Syrotec.Tests
             string count = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Syrotec.Rapor.uPoliceAnaliz2>("btnPoliceAnalizi_Click");
+                var screen = Session.OpenTab<Syrotec.Rapor.uPoliceAnaliz2>("btnPoliceAnalizi_Click");
                 screen.drpYil.Text = Year.ToString();
                 Ui.Field<RadDropDownList>(screen, "drpSablon").SelectedIndex = 0;
                 var grid = Ui.Field<RadGridView>(screen, "radGridViewPolice");
@@ -91,7 +78,7 @@ namespace Syrotec.Tests
                 foreach (var r in grid.Rows)
                     rows.Add(r.Cells["SirketAdi"].Value + "=" + Convert.ToDecimal(r.Cells["Toplam"].Value).ToString("0.##") + "/" + Convert.ToDecimal(r.Cells["Mart"].Value).ToString("0.##"));
                 count = Ui.Field<RadLabel>(screen, "lblPoliceAdedi").Text;
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(new[] { "Allianz Sigorta=2500/0", "Anadolu Sigorta=1000/1000" }, rows);
             Assert.Equal("2", count);
@@ -106,7 +93,7 @@ namespace Syrotec.Tests
             object newBusiness = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
+                var screen = Session.OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
                 // the screen asks for the current month as it loads: let that answer land first
                 var first = Ui.Field<object>(screen, "analizListesi");
                 Ui.WaitUntil(() => !ReferenceEquals(Ui.Field<object>(screen, "analizListesi"), first));
@@ -119,7 +106,7 @@ namespace Syrotec.Tests
                 ratio = Ui.Field<RadLabel>(screen, "lblAdet").Text;
                 rows = Ui.Field<RadGridView>(screen, "rgvAnaliz").Rows.Count;
                 newBusiness = Ui.Field<RadGridView>(screen, "rgvAnaliz").Rows.Single(r => (string)r.Cells["BransAdi"].Value == "GENEL TOPLAM").Cells["Prim_Yeni"].Value;
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             Assert.Equal(3500m.ToString("n2"), total);
             Assert.Contains(string.Format("%{0:n2}", 0.4m), ratio);
@@ -136,7 +123,7 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var screen = Session.OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
                 var tree = Ui.Field<RadTreeView>(screen, "radTreeView1");
                 var node = tree.Nodes.SelectMany(n => n.Nodes).First(n => n.Text == "Poliçe Listesi");
                 tree.SelectedNode = node;
@@ -151,7 +138,7 @@ namespace Syrotec.Tests
                 content = viewer.Content;
                 var report = viewer.ReportSource.GetReport();
                 sums = new[] { "istoplamlist1", "istoplamlist2", "istoplamlist3" }.Select(n => Ui.Field<Telerik.Reporting.TextBox>(report, n).Value).ToArray();
-                CloseTab(screen);
+                Session.CloseTab(screen);
             });
             messages = shown;
             totals = sums;
@@ -196,7 +183,7 @@ namespace Syrotec.Tests
             List<string> shown = null;
             Ui.Run(() =>
             {
-                var screen = OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var screen = Session.OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
                 var tree = Ui.Field<RadTreeView>(screen, "radTreeView1");
                 tree.SelectedNode = tree.Nodes.SelectMany(n => n.Nodes).First(n => n.Text == kind);
                 foreach (var name in new[] { "Tarih1", "Vade1" }) Ui.Field<RadDateTimePicker>(screen, name).Value = from;
@@ -212,7 +199,7 @@ namespace Syrotec.Tests
                     });
                     content = viewer.Content;
                 }
-                finally { CloseTab(screen); }
+                finally { Session.CloseTab(screen); }
             });
             messages = shown;
             return content;
@@ -327,7 +314,7 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => viewer.Content != null);
                 content = viewer.Content;
                 preview.Close();
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).ToList();
             Assert.Single(rows, r => r.Contains(Musteri));
@@ -357,7 +344,7 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => viewer.Content != null);
                 content = viewer.Content;
                 preview.Close();
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
         }
@@ -381,7 +368,7 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => viewer.Content != null);
                 content = viewer.Content;
                 preview.Close();
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9001"));
         }
@@ -490,7 +477,7 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => viewer.Content != null);
                 content = viewer.Content;
                 preview.Close();
-                CloseTab(pool);
+                Session.CloseTab(pool);
             });
             var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();
             Assert.Single(rows, r => r.Contains("R-9001"));

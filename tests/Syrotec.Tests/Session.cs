@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
@@ -16,6 +17,21 @@ namespace Syrotec.Tests
 
         /// <summary>The main window, once its start-up lists are loaded.</summary>
         public static AnaMenu Main => main.Value;
+
+        /// <summary>Opens a screen in a tab of the main window through the main window's handler, as its menu entry does.</summary>
+        public static T OpenTab<T>(string handler) where T : UserControl
+        {
+            Ui.Call(Main, handler);
+            return (T)tanimlama.aktifFormlar.Last(f => f is T);
+        }
+
+        /// <summary>Closes the main window's tab that holds the screen.</summary>
+        public static void CloseTab(UserControl screen)
+        {
+            var pages = Ui.Field<RadPageView>(Main, "radPageView1").Pages;
+            var page = pages.FirstOrDefault(p => p.Controls.Contains(screen));
+            if (page != null) pages.Remove(page);
+        }
 
         /// <summary>
         /// Opens the login window as Program.Main does. A login after the session's own stands for another program's:
