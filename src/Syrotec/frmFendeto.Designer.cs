@@ -5,8 +5,9 @@ using Telerik.WinControls.UI;
 namespace Syrotec
 {
     // The tree holds the fields and handlers of this form but not its designer piece. This piece
-    // only creates the declared controls, stacks them and wires the handlers the class holds; the
-    // start button's text is set by the Load handler from AktarimTipi.
+    // only creates the declared controls, stacks them (the file and the two dates with their captions)
+    // and wires the handlers the class holds; the start button's text is set by the Load handler from
+    // AktarimTipi.
     public partial class frmFendeto
     {
         private void InitializeComponent()
@@ -32,6 +33,9 @@ namespace Syrotec
             this.radPanel4 = new RadPanel();
             this.progressBar = new RadProgressBar();
             this.startButton = new RadButton();
+            Label lblDosya = new Label();
+            Label lblBaslangic = new Label();
+            Label lblBitis = new Label();
             this.SuspendLayout();
             // 
             // titleBar
@@ -43,27 +47,40 @@ namespace Syrotec
             // radPanel1
             // 
             this.radPanel1.Controls.Add(this.fileBrowseEditor);
+            this.radPanel1.Controls.Add(lblDosya);
             this.radPanel1.Dock = DockStyle.Top;
             this.radPanel1.Name = "radPanel1";
             this.radPanel1.Padding = new Padding(10, 5, 10, 5);
             this.radPanel1.Size = new Size(420, 34);
             this.fileBrowseEditor.Dock = DockStyle.Fill;
             this.fileBrowseEditor.Name = "fileBrowseEditor";
+            lblDosya.Dock = DockStyle.Left;
+            lblDosya.Text = "Dosya";
+            lblDosya.Width = 110;
+            lblDosya.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // datePanel
             // 
-            this.datePanel.Controls.Add(this.endDatePicker);
+            this.datePanel.Controls.Add(lblBaslangic);
             this.datePanel.Controls.Add(this.startDatePicker);
+            this.datePanel.Controls.Add(lblBitis);
+            this.datePanel.Controls.Add(this.endDatePicker);
             this.datePanel.Dock = DockStyle.Top;
             this.datePanel.Name = "datePanel";
             this.datePanel.Padding = new Padding(10, 5, 10, 5);
-            this.datePanel.Size = new Size(420, 32);
-            this.startDatePicker.Dock = DockStyle.Left;
+            this.datePanel.Size = new Size(420, 62);
+            lblBaslangic.AutoSize = true;
+            lblBaslangic.Location = new Point(10, 9);
+            lblBaslangic.Text = "Başlangıç Tarihi";
+            this.startDatePicker.Location = new Point(120, 5);
             this.startDatePicker.Name = "startDatePicker";
-            this.startDatePicker.Size = new Size(195, 22);
-            this.endDatePicker.Dock = DockStyle.Right;
+            this.startDatePicker.Size = new Size(290, 22);
+            lblBitis.AutoSize = true;
+            lblBitis.Location = new Point(10, 37);
+            lblBitis.Text = "Bitiş Tarihi";
+            this.endDatePicker.Location = new Point(120, 33);
             this.endDatePicker.Name = "endDatePicker";
-            this.endDatePicker.Size = new Size(195, 22);
+            this.endDatePicker.Size = new Size(290, 22);
             // 
             // counters: read, transferred, saved
             // 
@@ -89,7 +106,7 @@ namespace Syrotec
             // 
             // frmFendeto
             // 
-            this.ClientSize = new Size(420, 220);
+            this.ClientSize = new Size(420, 250);
             this.Controls.Add(this.radPanel4);
             this.Controls.Add(this.radPanel5);
             this.Controls.Add(this.radPanel2);
