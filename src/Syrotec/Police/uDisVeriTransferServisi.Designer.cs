@@ -8,7 +8,8 @@ namespace Syrotec.Police
     // only creates the controls the code uses, places them and wires the handlers the class holds.
     // The source list holds exactly the texts that working() compares against; the grid shows the
     // read policies (columns generated from the bound list). Controls the code never touches
-    // (radDropDownList1, radChartView1, radButton1/2, radPanel6) are not created.
+    // (radDropDownList1, radChartView1, radButton1/2, radPanel6) are not created. The source list and the
+    // file box carry captions (Kaynak, Dosya).
     public sealed partial class uDisVeriTransferServisi
     {
         private void InitializeComponent()
@@ -30,6 +31,8 @@ namespace Syrotec.Police
             this.btn_Kaydet = new RadButton();
             this.radPanel5 = new RadPanel();
             this.rg_Listing = new RadGridView();
+            Label lblKaynak = new Label();
+            Label lblDosya = new Label();
             this.SuspendLayout();
             // 
             // radPanel1: source, file, cancel and progress
@@ -37,7 +40,17 @@ namespace Syrotec.Police
             this.radPanel1.Controls.Add(this.prb_Status);
             this.radPanel1.Controls.Add(this.lbl_Iptal);
             this.radPanel1.Controls.Add(this.btn_dosya);
+            this.radPanel1.Controls.Add(lblDosya);
             this.radPanel1.Controls.Add(this.txt_sirketSecim);
+            this.radPanel1.Controls.Add(lblKaynak);
+            lblKaynak.Dock = DockStyle.Left;
+            lblKaynak.Text = "Kaynak";
+            lblKaynak.Width = 70;
+            lblKaynak.TextAlign = ContentAlignment.MiddleLeft;
+            lblDosya.Dock = DockStyle.Left;
+            lblDosya.Text = "Dosya";
+            lblDosya.Width = 60;
+            lblDosya.TextAlign = ContentAlignment.MiddleCenter;
             this.radPanel1.Dock = DockStyle.Top;
             this.radPanel1.Name = "radPanel1";
             this.radPanel1.Padding = new Padding(5);
