@@ -4,7 +4,8 @@
 // name: policy, offer, endorsement -> collections, customer). It wires the handlers the class holds to
 // the events their names give; the context menu's items act on the policy grid, as their code reads it.
 // The check boxes start checked (a search then fills every page until the user's choice is saved).
-// Captions only where the name gives them.
+// Captions as the code names each kind (its registry values and comments: Police, Teklif, Zeyilname,
+// Musteri) and as the menu items' handlers open (policy, ledger, customer card).
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -39,6 +40,7 @@ public sealed partial class PoliceRecordsForm
         this.openPolicyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.openLedgerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.openCustomerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        Label searchLabel = new Label();
         this.SuspendLayout();
         this.titleBar.Name = "titleBar";
         this.titleBar.Dock = DockStyle.Top;
@@ -48,6 +50,7 @@ public sealed partial class PoliceRecordsForm
         this.filterGroupBox.Name = "filterGroupBox";
         this.filterGroupBox.Dock = DockStyle.Top;
         this.filterGroupBox.Height = 50;
+        this.filterGroupBox.Text = "Aranacak Kayıtlar";
         FlowLayoutPanel checks = new FlowLayoutPanel();
         checks.Dock = DockStyle.Fill;
         foreach (Telerik.WinControls.UI.RadCheckBox box in new[] { this.policeCheckBox, this.offerCheckBox, this.endorsementCheckBox, this.customerCheckBox })
@@ -57,9 +60,13 @@ public sealed partial class PoliceRecordsForm
             checks.Controls.Add(box);
         }
         this.policeCheckBox.Name = "policeCheckBox";
+        this.policeCheckBox.Text = "Poliçe";
         this.offerCheckBox.Name = "offerCheckBox";
+        this.offerCheckBox.Text = "Teklif";
         this.endorsementCheckBox.Name = "endorsementCheckBox";
+        this.endorsementCheckBox.Text = "Zeyilname";
         this.customerCheckBox.Name = "customerCheckBox";
+        this.customerCheckBox.Text = "Müşteri";
         this.filterGroupBox.Controls.Add(checks);
         this.searchPanel.Name = "searchPanel";
         this.searchPanel.Dock = DockStyle.Top;
@@ -72,16 +79,28 @@ public sealed partial class PoliceRecordsForm
         this.busyButton.Visible = false;
         this.searchPanel.Controls.Add(this.searchBox);
         this.searchPanel.Controls.Add(this.busyButton);
+        searchLabel.Text = "Ara";
+        searchLabel.Dock = DockStyle.Left;
+        searchLabel.Width = 40;
+        searchLabel.TextAlign = ContentAlignment.MiddleLeft;
+        this.searchPanel.Controls.Add(searchLabel);
         this.openPolicyMenuItem.Name = "openPolicyMenuItem";
+        this.openPolicyMenuItem.Text = "Poliçe";
         this.openLedgerMenuItem.Name = "openLedgerMenuItem";
+        this.openLedgerMenuItem.Text = "Cari Defter";
         this.openCustomerMenuItem.Name = "openCustomerMenuItem";
+        this.openCustomerMenuItem.Text = "Müşteri Kartı";
         this.gridContextMenu.Items.AddRange(new ToolStripItem[] { this.openPolicyMenuItem, this.openLedgerMenuItem, this.openCustomerMenuItem });
         this.resultsPageView.Name = "resultsPageView";
         this.resultsPageView.Dock = DockStyle.Fill;
         this.policePage.Name = "policePage";
+        this.policePage.Text = "Poliçe";
         this.offerPage.Name = "offerPage";
+        this.offerPage.Text = "Teklif";
         this.endorsementPage.Name = "endorsementPage";
+        this.endorsementPage.Text = "Zeyilname";
         this.customerPage.Name = "customerPage";
+        this.customerPage.Text = "Müşteri";
         this.policeGrid.Name = "policeGrid";
         this.secondaryGrid.Name = "secondaryGrid";
         this.collectionGrid.Name = "collectionGrid";
