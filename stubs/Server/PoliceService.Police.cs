@@ -150,6 +150,7 @@ namespace Syrotec.Server
         {
             Tamamla(havuz);
             havuz.isPolice = false;
+            havuz.isAktif = havuz.BrutPrim >= 0;
             havuz.HataLog = null;
             if (havuz.PolId > 0 && Havuz.First(q => q.PolId == havuz.PolId) != null)
                 Havuz.Put(havuz, q => q.PolId == havuz.PolId);

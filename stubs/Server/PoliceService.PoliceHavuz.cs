@@ -56,6 +56,7 @@ namespace Syrotec.Server
                 if (h.PerID == 0 && personel != null) h.PerID = personel.PerID;
                 if (h.AcenteID == 0 && personel != null) h.AcenteID = personel.AcenteID;
                 h.PolId = 0; h.isPolice = false;
+                h.isAktif = h.BrutPrim >= 0; // the pool commits it with Durum 0 (active) unless a cancellation
                 Havuz.Add(h, q => q.PolId, (q, id) => q.PolId = id);
                 eklenen.Add(h);
             }

@@ -420,6 +420,7 @@ namespace Syrotec.Tests
             Assert.DoesNotContain(after, h => h.PoliceNo == no);
             Assert.NotNull(stored);
             Assert.Equal(900m, stored.BrutPrim);
+            Assert.Equal(0, stored.Durum); // active, not İptal
         }
 
         [Fact]
