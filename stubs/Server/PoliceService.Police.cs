@@ -45,11 +45,17 @@ namespace Syrotec.Server
             if (p.AcenteID == 0) p.AcenteID = 1;
         }
 
-        /// <summary>The customer card of a policy: the one given by MusID, else the one with the same id number, else a new card.</summary>
+        /// <summary>
+        /// The customer card of a policy: the one given by MusID, else the one with the same id number, else a new card
+        /// (a policy given with no card, as the Excel import sends it: from its policyholder's fields, else its insured's).
+        /// </summary>
         private int MusteriBul(PoliceSurrogate p)
         {
-            var m = p.Musteri;
-            if (p.MusID > 0 || m == null) return p.MusID;
+            if (p.MusID > 0) return p.MusID;
+            bool ettiren = !string.IsNullOrEmpty(p.SigortaEttirenTCVergi) || !string.IsNullOrEmpty(p.SigortaEttirenAdi);
+            var m = p.Musteri ?? new PoliceMusteriSurregate { AcenteID = p.AcenteID, MusteriTipi = 1,
+                Adi = ettiren ? p.SigortaEttirenAdi : p.SigortaliAdi, Soyadi = ettiren ? p.SigortaEttirenSoyadi : p.SigortaliSoyadi,
+                TC = ettiren ? p.SigortaEttirenTCVergi : p.TCVergiNo };
             if (m.MusID > 0) return m.MusID;
             string tc = string.IsNullOrEmpty(m.TC) ? p.SigortaEttirenTCVergi : m.TC;
             var var_ = string.IsNullOrEmpty(tc) ? null : Musteriler.First(q => q.TC == tc);
