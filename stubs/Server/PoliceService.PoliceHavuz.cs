@@ -165,10 +165,13 @@ namespace Syrotec.Server
 
         public List<PoliceSurrogate> PotansiyelListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
         {
-            // the prospect pool sends no policy type (prospects carry no premium): all types
+            // the prospect pool sends no policy type (prospects carry no premium): all types; its range is on the end date
             var f = Kopya(filtre ?? new PoliceFiltreSurregate());
-            f.PoliceTipi = -1;
-            return Potansiyeller.Where(p => Filtre(p, f)).OrderByDescending(p => p.TanzimTarihi).ToList();
+            DateTime t1 = f.Tarih1, t2 = f.Tarih2;
+            f.PoliceTipi = -1; f.Tarih1 = DateTime.MinValue; f.Tarih2 = DateTime.MinValue;
+            return Potansiyeller.Where(p => Filtre(p, f) && (!string.IsNullOrWhiteSpace(f.Arama) || t2 < t1 || t2 == DateTime.MinValue
+                    || (p.BitisTarihi.Date >= t1.Date && p.BitisTarihi.Date <= t2.Date)))
+                .OrderByDescending(p => p.TanzimTarihi).ToList();
         }
 
         public bool PotansiyelPoliceKaydet(string kullaniciAdi, string sifre, PoliceSurrogate police)
