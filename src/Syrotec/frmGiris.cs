@@ -471,21 +471,23 @@ namespace Syrotec
             }
 
             tanimlama.isYonetici = (tanimlama.KisiselBilgiler.isAdmin || tanimlama.KisiselBilgiler.isYonetici);
-            using (AnaMenu menu = new AnaMenu())
+            // The main window is shown modeless: under Mono a window on the modal stack takes back the activation
+            // of the windows it opens, and Application.Exit inside its loop would leave Application.Run waiting.
+            AnaMenu menu = new AnaMenu();
+            tanimlama.girisIzni = true;
+            bool AcildiMi = false;
+            foreach (Form frm in System.Windows.Forms.Application.OpenForms)
             {
-                tanimlama.girisIzni = true;
-                bool AcildiMi = false;
-                foreach (Form frm in System.Windows.Forms.Application.OpenForms)
+                if (frm.Name == "AnaMenu")
                 {
-                    if (frm.Name == "AnaMenu")
-                    {
-                        AcildiMi = true;
-                        frm.Activate();
-                    }
+                    AcildiMi = true;
+                    frm.Activate();
                 }
-                if (!AcildiMi)
-                    menu.ShowDialog(this);
             }
+            if (!AcildiMi)
+                menu.Show();
+            else
+                menu.Dispose();
         }
 
         private void btnGonder_Click(object sender, EventArgs e)
