@@ -104,6 +104,9 @@ namespace Syrotec.Tests
                 seededCity = tanimlama.iller.Exists(i => i.IlAdi == "İSTANBUL");
             });
             Assert.True(menu.Visible);
+            // not a modal dialog of the hidden login window: under a window manager Mono hands the activation of the
+            // windows it opens back to a window on its modal stack, and typed keys go to the main window
+            Assert.False(menu.Modal);
             Assert.Equal(1, perId);
             Assert.Equal(1, agencies);
             Assert.Equal(3, insurers);

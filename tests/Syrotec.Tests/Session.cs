@@ -55,7 +55,7 @@ namespace Syrotec.Tests
 
         private static AnaMenu Login()
         {
-            // the login opens the main window modally from the answer's handler: the click is posted, not waited on
+            // the login opens the main window from the answer's handler: the click is posted, not waited on
             Ui.Run(() => { });
             Ui.Post(() => Ui.Field<RadButton>(OpenLogin(Server.Address, ServerFixture.User, ServerFixture.Password), "btnGonder").PerformClick());
             AnaMenu menu = null;
