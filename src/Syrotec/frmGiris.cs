@@ -474,20 +474,22 @@ namespace Syrotec
             // The main window is shown modeless: under Mono a window on the modal stack takes back the activation
             // of the windows it opens, and Application.Exit inside its loop would leave Application.Run waiting.
             AnaMenu menu = new AnaMenu();
-            tanimlama.girisIzni = true;
-            bool AcildiMi = false;
-            foreach (Form frm in System.Windows.Forms.Application.OpenForms)
             {
-                if (frm.Name == "AnaMenu")
+                tanimlama.girisIzni = true;
+                bool AcildiMi = false;
+                foreach (Form frm in System.Windows.Forms.Application.OpenForms)
                 {
-                    AcildiMi = true;
-                    frm.Activate();
+                    if (frm.Name == "AnaMenu")
+                    {
+                        AcildiMi = true;
+                        frm.Activate();
+                    }
                 }
+                if (!AcildiMi)
+                    menu.Show();
+                else
+                    menu.Dispose();
             }
-            if (!AcildiMi)
-                menu.Show();
-            else
-                menu.Dispose();
         }
 
         private void btnGonder_Click(object sender, EventArgs e)
