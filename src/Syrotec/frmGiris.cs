@@ -471,7 +471,9 @@ namespace Syrotec
             }
 
             tanimlama.isYonetici = (tanimlama.KisiselBilgiler.isAdmin || tanimlama.KisiselBilgiler.isYonetici);
-            using (AnaMenu menu = new AnaMenu())
+            // The main window is shown modeless: under Mono a window on the modal stack takes back the activation
+            // of the windows it opens, and Application.Exit inside its loop would leave Application.Run waiting.
+            AnaMenu menu = new AnaMenu();
             {
                 tanimlama.girisIzni = true;
                 bool AcildiMi = false;
@@ -484,7 +486,9 @@ namespace Syrotec
                     }
                 }
                 if (!AcildiMi)
-                    menu.ShowDialog(this);
+                    menu.Show();
+                else
+                    menu.Dispose();
             }
         }
 
