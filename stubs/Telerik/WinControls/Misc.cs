@@ -301,7 +301,10 @@ namespace Telerik.WinControls.UI
         }
 
         public RadPopupEditorElement PopupEditorElement { get { return popupEditorElement; } }
-        public Control AssociatedControl { get; set; }
+        private Control associatedControl;
+
+        /// <summary>The suite takes the container into its popup: it does not show where the designer put it.</summary>
+        public Control AssociatedControl { get { return associatedControl; } set { associatedControl = value; if (value != null) value.Visible = false; } }
         public bool ShowTextBox { get; set; }
         public SizingMode DropDownSizingMode { get; set; }
 
@@ -328,6 +331,7 @@ namespace Telerik.WinControls.UI
             // the popup shows its control whole, at the size the caller last gave it (Mono's host leaves the control
             // where the designer put it and sizes the popup to nothing)
             AssociatedControl.Location = Point.Empty;
+            AssociatedControl.Visible = true;
             dropDown.Items[0].Size = AssociatedControl.Size;
             dropDown.Show(this, new Point(0, Height));
             EventHandler handler = PopupOpened;

@@ -214,10 +214,11 @@ namespace Telerik.WinControls.UI
 
     public partial class RadLabel
     {
-        /// <summary>A marked-up text is drawn as the suite shows it.</summary>
+        /// <summary>A marked-up text is drawn as the suite shows it; so is a text whose first line is higher than the box
+        /// (a big figure): Mono's label then draws nothing, the suite draws it clipped to the box.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (!HtmlText.IsMarkup(Text)) { base.OnPaint(e); return; }
+            if (!HtmlText.IsMarkup(Text) && TextRenderer.MeasureText(Text.Split('\n')[0], Font).Height <= ClientSize.Height - Padding.Vertical) { base.OnPaint(e); return; }
             Rectangle r = ClientRectangle;
             r = new Rectangle(r.Left + Padding.Left, r.Top + Padding.Top, r.Width - Padding.Horizontal, r.Height - Padding.Vertical);
             HtmlText.Draw(e.Graphics, Text, Font, Enabled ? ForeColor : SystemColors.GrayText, r, TextAlign);
