@@ -290,11 +290,11 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void DepartmentIsAddedAndAnEmptyNameGivesTheCodesMessage()
+        public void DepartmentsAreAddedOneUnderTheOtherAndAnEmptyNameGivesTheCodesMessage()
         {
             var form = Open<Tanimlar.frmDepartman>("btnDepartman_Click");
-            string name = Unique("Departman ");
-            List<string> empty = null, saved = null;
+            string name = Unique("Departman "), second = name + " Alt";
+            List<string> empty = null, saved = null, savedSecond = null;
             Ui.Run(() =>
             {
                 Click(form, "btnYeni");
@@ -308,9 +308,28 @@ namespace Syrotec.Tests
                 });
                 form.Close();
             });
+            // opened again with one department stored (its tree binds with the members set after its DataSource),
+            // a second one under the first
+            form = Open<Tanimlar.frmDepartman>("btnDepartman_Click");
+            Ui.Run(() =>
+            {
+                var tree = Ui.Field<RadTreeView>(form, "treeDepartman");
+                Assert.True(Ui.WaitUntil(() => tree.Nodes.Any(n => n.Text == name)));
+                tree.SelectedNode = tree.Nodes.First(n => n.Text == name);
+                Click(form, "btnYeni");
+                Ui.Field<RadTextBox>(form, "txtDepartmanAdi").Text = second;
+                savedSecond = Messages(() =>
+                {
+                    Click(form, "btnKaydet");
+                    Ui.WaitUntil(() => tree.Nodes.Any(n => n.Text == name && n.Nodes.Any(c => c.Text == second)));
+                });
+                form.Close();
+            });
             Assert.Equal(new[] { "Ekleme yapmak için \n departman adını yazınız" }, empty);
             Assert.Equal(new[] { "Departman kaydedildi." }, saved);
-            Assert.Contains(Personel().DepartmanListesiAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre), d => d.DepartmanAdi == name);
+            Assert.Equal(new[] { "Departman kaydedildi." }, savedSecond);
+            var stored = Personel().DepartmanListesiAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
+            Assert.Equal(stored.Single(d => d.DepartmanAdi == name).DepartmanId, stored.Single(d => d.DepartmanAdi == second).ParentId);
         }
 
         [Fact]

@@ -973,10 +973,11 @@ namespace Telerik.WinControls.UI
         public bool AllowRemove { get; set; }
         public ToggleMode ToggleMode { get; set; }
         public object Filter { get; set; }
-        public string DisplayMember { get; set; }
-        public string ValueMember { get; set; }
-        public string ParentMember { get; set; }
-        public string ChildMember { get; set; }
+        private string displayMember, valueMember, parentMember, childMember;
+        public string DisplayMember { get { return displayMember; } set { displayMember = value; if (dataSource != null) Rebind(); } }
+        public string ValueMember { get { return valueMember; } set { valueMember = value; if (dataSource != null) Rebind(); } }
+        public string ParentMember { get { return parentMember; } set { parentMember = value; if (dataSource != null) Rebind(); } }
+        public string ChildMember { get { return childMember; } set { childMember = value; if (dataSource != null) Rebind(); } }
         public string CheckedMember { get; set; }
 
         public override bool AllowDrop { get { return tree.AllowDrop; } set { tree.AllowDrop = value; base.AllowDrop = value; } }
