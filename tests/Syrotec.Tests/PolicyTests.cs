@@ -173,7 +173,7 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void SavedPolicyOpenedFromThePolicyPoolShowsItsFields()
+        public void SavedPolicyOpenedFromThePolicyPoolShowsItsFieldsAndIsSavedAgain()
         {
             string no = "P15E-" + DateTime.Now.Ticks % 100000000;
             SavePolicy(no, "34567890124");
@@ -194,6 +194,7 @@ namespace Syrotec.Tests
             });
             string policeNo = null;
             decimal brut = 0;
+            List<string> shown = null;
             Ui.Run(() =>
             {
                 Police.frmPolice form = null;
@@ -201,12 +202,19 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
                 policeNo = Ui.Field<RadTextBox>(form, "txtPoliceNo").Text;
                 brut = Convert.ToDecimal(Ui.Field<RadMaskedEditBox>(form, "txtBrutPrim").Value);
+                // saved with no İl chosen, it is saved again as it was opened
+                Ui.Field<RadTextBox>(form, "txtAciklama").Text = "ikinci kayıt";
+                shown = Boxes(() => { Ui.Field<RadButton>(form, "btnKaydet").PerformClick(); Ui.WaitUntil(() => false, 3); });
                 form.Close();
             });
             Ui.Poll(() => Open<Police.frmPolice>() == null);
             Ui.Run(() => Session.CloseTab(pool));
             Assert.Equal(no, policeNo);
             Assert.Equal(1200m, brut);
+            Assert.Contains("Kayıt Başarılı", shown);
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
+            Assert.Equal("ikinci kayıt", stored.Aciklama);
         }
 
         private static T Stored<T>(Func<T> call)

@@ -573,7 +573,7 @@ namespace Syrotec.Police
                         police.SigortaliUnvan = txtSigortaliAdi.Text + (txtSigortaliSoyadi.Text == "" ? "" : " " + txtSigortaliSoyadi.Text);
                         police.SigortaliIlAdi = txtSigortaliIl.SelectedIndex == 0 ? "" : txtSigortaliIl.Text;
                         police.SigortaliIlceAdi = txtSigortaliIlce.SelectedIndex == -1 ? "" : txtSigortaliIlce.Text;
-                        police.SigortaliIlKodu = txtSigortaliIl.SelectedIndex == 0 ? "0" : txtSigortaliIl.SelectedValue.ToString();
+                        police.SigortaliIlKodu = txtSigortaliIl.SelectedIndex <= 0 ? "0" : txtSigortaliIl.SelectedValue.ToString();
                         police.SigortaliIlceKodu = txtSigortaliIlce.SelectedIndex == -1 ? "0" : txtSigortaliIlce.SelectedValue.ToString();
                         police.SigortaliEPosta = txtEPosta.Text;
                         police.SigortaliTelefon = txtCep.Text;
@@ -586,7 +586,7 @@ namespace Syrotec.Police
                     police.SigortaEttirenisTC = drpKimlikTipi1.SelectedIndex == 0 ? true : false;
                     police.SigortaEttirenIlAdi = txtSEttirenIl.SelectedIndex == 0 ? "" : txtSEttirenIl.Text;
                     police.SigortaEttirenIlceAdi = txtSEttirenIlce.SelectedIndex == -1 ? "" : txtSEttirenIlce.Text;
-                    police.SigortaEttirenIlKodu = txtSEttirenIl.SelectedIndex == 0 ? "0" : txtSEttirenIl.SelectedValue.ToString(); 
+                    police.SigortaEttirenIlKodu = txtSEttirenIl.SelectedIndex <= 0 ? "0" : txtSEttirenIl.SelectedValue.ToString(); 
                     police.SigortaEttirenIlceKodu = txtSEttirenIlce.SelectedIndex == -1 ? "0" : txtSEttirenIlce.SelectedValue.ToString();
                     police.Ay = (int)txtAy.Value;
                     police.Yil = (int)txtYil.Value;
