@@ -109,10 +109,13 @@ namespace Telerik.WinControls.UI
             set { dataSource = value; Rebind(); }
         }
 
-        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; Rebind(); } }
-        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Rebind(); } }
+        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; Rebind(true); } }
+        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Rebind(true); } }
 
-        private void Rebind()
+        private bool keepingSelection;
+
+        /// <summary>Builds the items from the DataSource; a member set on a bound list keeps its selection, raising no change, as the suite does.</summary>
+        private void Rebind(bool keepSelection = false)
         {
             IEnumerable source = GridDataAccess.AsEnumerable(dataSource);
             if (source == null)
@@ -120,6 +123,7 @@ namespace Telerik.WinControls.UI
                 if (dataSource == null && items.Any(i => i.DataBoundItem != null)) items.Clear();
                 return;
             }
+            int selected = Box.SelectedIndex;
             Box.BeginUpdate();
             items.Clear();
             foreach (object o in source)
@@ -132,7 +136,10 @@ namespace Telerik.WinControls.UI
                 items.Add(item);
             }
             Box.EndUpdate();
-            if (items.Count > 0 && Box.SelectedIndex < 0) Box.SelectedIndex = 0;
+            keepingSelection = keepSelection && selected >= 0 && selected < items.Count;
+            if (keepingSelection) Box.SelectedIndex = selected;
+            else if (items.Count > 0 && Box.SelectedIndex < 0) Box.SelectedIndex = 0;
+            keepingSelection = false;
         }
 
         public int SelectedIndex
@@ -192,6 +199,7 @@ namespace Telerik.WinControls.UI
             foreach (RadListDataItem i in items) i.Selected = false;
             RadListDataItem sel = SelectedItem;
             if (sel != null) sel.Selected = true;
+            if (keepingSelection) return;
             PositionChangedEventHandler h = SelectedIndexChanged;
             if (h != null) h(this, new PositionChangedEventArgs(Box.SelectedIndex));
             EventHandler v = SelectedValueChanged;
