@@ -272,7 +272,7 @@ namespace Syrotec.Police
                         havuz.SigortaliUnvan = txtSigortaliAdi.Text + (txtSigortaliSoyadi.Text == "" ? "" : " " + txtSigortaliSoyadi.Text);
                         havuz.SigortaliIlAdi = txtSigortaliIl.SelectedIndex == 0 ? "" : txtSigortaliIl.Text;
                         havuz.SigortaliIlceAdi = txtSigortaliIlce.SelectedIndex == -1 ? "" : txtSigortaliIlce.Text;
-                        havuz.SigortaliIlKodu = txtSigortaliIl.SelectedIndex == 0 ? "0" : txtSigortaliIl.SelectedValue.ToString();
+                        havuz.SigortaliIlKodu = txtSigortaliIl.SelectedIndex <= 0 ? "0" : txtSigortaliIl.SelectedValue.ToString();
                         havuz.SigortaliIlceKodu = txtSigortaliIlce.SelectedIndex == -1 ? "0" : txtSigortaliIlce.SelectedValue.ToString();
                         havuz.SigortaliEPosta = txtEPosta.Text;
                         havuz.SigortaliTelefon = txtCep.Text;
@@ -285,7 +285,7 @@ namespace Syrotec.Police
                     havuz.SigortaEttirenisTC = drpKimlikTipi1.SelectedIndex == 0 ? true : false;
                     havuz.SigortaEttirenIlAdi = txtSEttirenIl.SelectedIndex == 0 ? "" : txtSEttirenIl.Text;
                     havuz.SigortaEttirenIlceAdi = txtSEttirenIlce.SelectedIndex == -1 ? "" : txtSEttirenIlce.Text;
-                    havuz.SigortaEttirenIlKodu = txtSEttirenIl.SelectedIndex == 0 ? "0" : txtSEttirenIl.SelectedValue.ToString();
+                    havuz.SigortaEttirenIlKodu = txtSEttirenIl.SelectedIndex <= 0 ? "0" : txtSEttirenIl.SelectedValue.ToString();
                     havuz.SigortaEttirenIlceKodu = txtSEttirenIlce.SelectedIndex == -1 ? "0" : txtSEttirenIlce.SelectedValue.ToString();
                     havuz.SigortaEttirenAdresi = txtSEttirenAdres.Text;
                     havuz.SigortaEttirenEPosta = txtSEttirenEPosta.Text;
