@@ -129,6 +129,8 @@ namespace Syrotec.Tanimlar
         /// </summary>
         private void GenelYetkiler()
         {
+            // the rows are added once: each rights answer comes here, and the shared list keeps them
+            if (tanimlama.yetkiler.Exists(q => q.Menu == "HizliIslemPaneli")) return;
             tanimlama.yetkiler.Add(new YetkiSurregate { YetkiAdi = "Yenileme Bilgisi", Menu = "HizliIslemPaneli", Form = "Yenileme", UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
             tanimlama.yetkiler.Add(new YetkiSurregate { YetkiAdi = "Hasar Bilgisi", Menu = "HizliIslemPaneli", Form = "Hasar", UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
             tanimlama.yetkiler.Add(new YetkiSurregate { YetkiAdi = "Üretim Bilgisi", Menu = "HizliIslemPaneli", Form = "Uretim", UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
