@@ -135,6 +135,8 @@ namespace TransferLibrary
                     if (bit.HasValue && p.TanzimTarihi.Date > bit.Value) continue;
                     if (!string.IsNullOrEmpty(acenteKodu) && !string.IsNullOrEmpty(p.AcenteNo) && p.AcenteNo.Trim() != acenteKodu.Trim()) continue;
                     IsOkunan++;
+                    // a portal gives the premium in TL as well: the gross premium at the policy's rate
+                    if (p.BrutPrimTL == 0) p.BrutPrimTL = string.IsNullOrEmpty(p.DovizTipi) || p.DovizTipi == "TL" ? p.BrutPrim : Math.Round(p.BrutPrim * (decimal)p.Kur, 2);
                     barDurum.Durum++;
                     bool listede = kontrol != null && kontrol.Any(k => k.PoliceNo == p.PoliceNo && k.ZeyilNo == p.ZeyilNo);
                     if (isKosullu && !listede) continue;

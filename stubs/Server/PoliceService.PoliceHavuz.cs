@@ -15,8 +15,14 @@ namespace Syrotec.Server
 
         private bool KayitliMi(PoliceSurrogate h)
         {
+            return KayitliPolice(h) != null;
+        }
+
+        /// <summary>The stored policy of a record: same insurer, number, renewal and endorsement.</summary>
+        private PoliceSurrogate KayitliPolice(PoliceSurrogate h)
+        {
             return Policeler.First(q => q.SirketKodu == h.SirketKodu && q.PoliceNo == h.PoliceNo
-                && (q.YenilemeNo ?? "") == (h.YenilemeNo ?? "") && (q.ZeyilNo ?? "") == (h.ZeyilNo ?? "")) != null;
+                && (q.YenilemeNo ?? "") == (h.YenilemeNo ?? "") && (q.ZeyilNo ?? "") == (h.ZeyilNo ?? ""));
         }
 
         /// <summary>The staged records matching the filter.</summary>
@@ -80,10 +86,20 @@ namespace Syrotec.Server
             return sonuc;
         }
 
-        /// <summary>The policy check: the given records that are not stored as policies.</summary>
+        /// <summary>
+        /// The policy check: each given record (the insurer's premium in BrutPrimTL) with the agency's premium of the
+        /// stored policy in BrutPrim, marked secim; a record not stored as a policy comes back unmarked, with 0.
+        /// </summary>
         public List<PoliceSurrogate> HavuzPoliceKontrol(string kullaniciAdi, string sifre, List<PoliceSurrogate> havuz)
         {
-            return (havuz ?? new List<PoliceSurrogate>()).Where(h => !KayitliMi(h)).ToList();
+            var sonuc = havuz ?? new List<PoliceSurrogate>();
+            foreach (var h in sonuc)
+            {
+                var p = KayitliPolice(h);
+                h.secim = p != null;
+                h.BrutPrim = p == null ? 0 : p.BrutPrim;
+            }
+            return sonuc;
         }
 
         /// <summary>

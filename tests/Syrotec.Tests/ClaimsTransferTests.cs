@@ -320,18 +320,41 @@ namespace Syrotec.Tests
         public void PolicyCheckRunsForASeededInsurer()
         {
             Hazirla();
+            // a portal file of two policies the agency has stored with the same premiums
+            string dosya = Path.Combine(Path.GetTempPath(), "kontrol-" + Guid.NewGuid().ToString("N") + ".json");
+            string[] kayitli = { "AZK-" + DateTime.Now.Ticks % 100000000, "AZK-" + (DateTime.Now.Ticks % 100000000 + 1) };
+            File.WriteAllText(dosya, "[" + string.Join(",", kayitli.Select((no, i) => "{\"SirketKodu\": \"045\", \"PoliceNo\": \"" + no
+                + "\", \"ZeyilNo\": \"0\", \"YenilemeNo\": \"0\", \"TanzimTarihi\": \"2025-03-12T00:00:00\", \"BrutPrim\": " + (700 + i * 200) + ", \"DovizTipi\": \"TL\"}")) + "]");
+            for (int i = 0; i < 2; i++)
+                Assert.True(Servis().PoliceKaydet(K, S, new PoliceSurrogate { SirketKodu = "045", SirketAdi = "Allianz Sigorta", PoliceNo = kayitli[i], ZeyilNo = "0", YenilemeNo = "0",
+                    TanzimTarihi = new DateTime(2025, 3, 12), BaslangicTarihi = new DateTime(2025, 3, 12), BitisTarihi = new DateTime(2026, 3, 12), BrutPrim = 700 + i * 200, DovizTipi = "TL", AcenteID = 1,
+                    SigortaEttirenAdi = "Kontrol", SigortaEttirenSoyadi = kayitli[i], Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>() }).PolId > 0);
             string adet = null;
-            List<PoliceSurrogate> liste = null;
+            string[] eksik = null, tamam = null, toplamlar = null;
+            List<PoliceSurrogate> liste = null, kayitliListe = null;
             Ui.Run(() =>
             {
                 var ekran = Ac<uPoliceKontrol>("btnPoliceKontrol_Click");
+                Func<string[]> rakamlar = () => new[] { "lblSirketPoliceToplami", "lblAcentePoliceAdedi", "lblAcentePoliceToplami" }.Select(n => Ui.Field<RadLabel>(ekran, n).Text).ToArray();
                 Indir(ekran, SeedAllianz, Mart, MartSonu);
                 adet = Ui.Field<RadLabel>(ekran, "lblSirketPoliceAdedi").Text;
                 liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                eksik = rakamlar();
+                Indir(ekran, SeedAllianz, Mart, MartSonu, dosya);
+                kayitliListe = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                tamam = rakamlar();
+                toplamlar = new[] { string.Format("{0:C}", 1100m), string.Format("{0:C}", 0m), string.Format("{0:C}", 1600m) };
                 Kapat(ekran);
             });
+            File.Delete(dosya);
             Assert.Equal("2", adet);
             Assert.Equal(new[] { "AZ-8800101/0", "AZ-8800102/1" }, liste.Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
+            // the seeded list's policies are not stored: the insurer's TL total (1250 - 150) beside none of the agency's
+            Assert.All(liste, p => Assert.False(p.secim));
+            Assert.Equal(new[] { toplamlar[0], "0", toplamlar[1] }, eksik);
+            // the stored ones: both counted, the agency total equal to the insurer's
+            Assert.All(kayitliListe, p => Assert.True(p.secim));
+            Assert.Equal(new[] { toplamlar[2], "2", toplamlar[2] }, tamam);
         }
 
         /// <summary>

@@ -332,7 +332,7 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void PolicyCheckKeepsOnlyTheDownloadedPoliciesNotYetStored()
+        public void PolicyCheckMarksTheDownloadedPoliciesStoredWithTheAgencysPremium()
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             string no = "P21A-" + DateTime.Now.Ticks % 100000000;
@@ -354,7 +354,8 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => { left = Ui.Field<List<PoliceSurrogate>>(screen, "havuz"); return left != indirilen; });
                 Session.CloseTab(screen);
             });
-            Assert.Equal(new[] { no + "Y" }, left.Select(p => p.PoliceNo));
+            // the stored one marked with the agency's premium, the other unmarked with none
+            Assert.Equal(new[] { no + "/True/1200", no + "Y/False/0" }, left.Select(p => p.PoliceNo + "/" + p.secim + "/" + p.BrutPrim.ToString("0")));
         }
             [Fact]
         public void RenewalsPoolListsASavedPolicyByItsEndDate()
