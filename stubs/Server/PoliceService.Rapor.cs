@@ -179,9 +179,10 @@ namespace Syrotec.Server
                 && Secili(f.Temsilciler, p.TemsilciID) && (f.MusID <= 0 || p.MusID == f.MusID)).ToList();
         }
 
-        /// <summary>Fills the report amounts of a policy from its plans: payable premium, collected, commission, collection account.</summary>
+        /// <summary>A copy of a policy with its report amounts from its plans: payable premium, collected, commission, collection account.</summary>
         private PoliceSurrogate RaporSatiri(PoliceSurrogate p, bool tl)
         {
+            p = Kopya(p);
             var plan = Store.Get<TaksitlerSurregate>("TaksitlerSurregate").Where(t => t.PolID == p.PolId && !t.isSirket);
             decimal kur = tl && p.Kur > 0 && !string.IsNullOrEmpty(p.DovizTipi) && p.DovizTipi != "TL" ? (decimal)p.Kur : 1m;
             p.OdenecekPrim = p.BrutPrim * kur;

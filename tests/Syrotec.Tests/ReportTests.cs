@@ -349,11 +349,18 @@ namespace Syrotec.Tests
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
         }
 
-        /// <summary>The policy service list's print button previews the policies it lists.</summary>
+        /// <summary>
+        /// The policy service list's print button previews the policies it lists; after a policy list report its
+        /// totals are still those of a fresh session (the pool's list carries no report amounts): the report left
+        /// the stored policies as they were.
+        /// </summary>
         [Fact]
         public void PolicyListPrintPreviewsTheListedPolicies()
         {
             Assert.True(seeded.Value);
+            List<string> messages;
+            string[] reportTotals, totals = null;
+            PolicyListReport(new DateTime(Year, 1, 1), new DateTime(Year, 12, 31), out messages, out reportTotals);
             Telerik.Reporting.Processing.ReportContent content = null;
             Ui.Run(() =>
             {
@@ -367,10 +374,13 @@ namespace Syrotec.Tests
                 var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
                 Ui.WaitUntil(() => viewer.Content != null);
                 content = viewer.Content;
+                totals = new[] { "istoplamlist1", "istoplamlist2", "istoplamlist3" }.Select(n => Ui.Field<Telerik.Reporting.TextBox>(viewer.ReportSource.GetReport(), n).Value).ToArray();
                 preview.Close();
                 Session.CloseTab(pool);
             });
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9001"));
+            Assert.Equal(new[] { 3500m, 400m, 450m }, reportTotals.Select(decimal.Parse).ToArray());
+            Assert.Equal(new[] { 0m, 0m, 0m }, totals.Select(decimal.Parse).ToArray());
         }
 
         /// <summary>A source agency's reconciliation of a month: its policy and open installment; another month shows neither.</summary>
