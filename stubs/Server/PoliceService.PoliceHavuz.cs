@@ -189,6 +189,7 @@ namespace Syrotec.Server
         public bool PotansiyelPoliceKaydet(string kullaniciAdi, string sifre, PoliceSurrogate police)
         {
             Tamamla(police);
+            police.AcenteAdi = KaynakAdi(police.AcenteID);
             if (police.PolId > 0 && Potansiyeller.First(q => q.PolId == police.PolId) != null)
                 Potansiyeller.Put(police, q => q.PolId == police.PolId);
             else
@@ -198,7 +199,8 @@ namespace Syrotec.Server
 
         public List<HedefSurregate> HedefListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
         {
-            return Hedefler.Where(h => filtre == null || filtre.Yil == 0 || h.Yil == filtre.Yil).OrderBy(h => h.Yil).ThenBy(h => h.Ay).ToList();
+            return Hedefler.Where(h => filtre == null || filtre.Yil == 0 || h.Yil == filtre.Yil).OrderBy(h => h.Yil).ThenBy(h => h.Ay)
+                .Select(h => { h = Kopya(h); h.AcenteAdi = KaynakAdi(h.AcenteID); return h; }).ToList();
         }
 
         /// <summary>Adds a target, or replaces the one for the same representative, period, insurer and branch.</summary>

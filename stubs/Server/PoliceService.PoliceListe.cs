@@ -55,7 +55,14 @@ namespace Syrotec.Server
         public List<PoliceSurrogate> PoliceListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate Filtre_)
         {
             return Policeler.Where(p => Filtre(p, Filtre_)).OrderByDescending(p => p.TanzimTarihi)
-                .Select(p => PoliceOku(p.PolId)).ToList();
+                .Select(p => { p = PoliceOku(p.PolId); p.AcenteAdi = KaynakAdi(p.AcenteID); return p; }).ToList();
+        }
+
+        /// <summary>The name of a record's source (agency), which the pools' Kaynak column shows.</summary>
+        private string KaynakAdi(int acenteID)
+        {
+            var a = Store.Get<Syrotec.ServicePersonel.AcenteSurregate>("acente").First(x => x.AcenteID == acenteID);
+            return a == null ? "" : a.AcenteAdi;
         }
 
         /// <summary>Deletes the given policies with their plans and attachments; returns how many were deleted.</summary>

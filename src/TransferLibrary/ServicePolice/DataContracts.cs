@@ -771,6 +771,9 @@ namespace TransferLibrary.ServicePolice {
     public partial class HedefSurregate {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AcenteAdi { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public int AcenteID { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
