@@ -320,14 +320,14 @@ namespace Syrotec.Tests
         public void PolicyCheckRunsForASeededInsurer()
         {
             Hazirla();
-            // a portal file of two policies the agency has stored with the same premiums
+            // a portal file of two policies the agency has stored with the same premiums (a month the other tests leave empty)
             string dosya = Path.Combine(Path.GetTempPath(), "kontrol-" + Guid.NewGuid().ToString("N") + ".json");
             string[] kayitli = { "AZK-" + DateTime.Now.Ticks % 100000000, "AZK-" + (DateTime.Now.Ticks % 100000000 + 1) };
             File.WriteAllText(dosya, "[" + string.Join(",", kayitli.Select((no, i) => "{\"SirketKodu\": \"045\", \"PoliceNo\": \"" + no
-                + "\", \"ZeyilNo\": \"0\", \"YenilemeNo\": \"0\", \"TanzimTarihi\": \"2025-03-12T00:00:00\", \"BrutPrim\": " + (700 + i * 200) + ", \"DovizTipi\": \"TL\"}")) + "]");
+                + "\", \"ZeyilNo\": \"0\", \"YenilemeNo\": \"0\", \"TanzimTarihi\": \"2025-01-12T00:00:00\", \"BrutPrim\": " + (700 + i * 200) + ", \"DovizTipi\": \"TL\"}")) + "]");
             for (int i = 0; i < 2; i++)
                 Assert.True(Servis().PoliceKaydet(K, S, new PoliceSurrogate { SirketKodu = "045", SirketAdi = "Allianz Sigorta", PoliceNo = kayitli[i], ZeyilNo = "0", YenilemeNo = "0",
-                    TanzimTarihi = new DateTime(2025, 3, 12), BaslangicTarihi = new DateTime(2025, 3, 12), BitisTarihi = new DateTime(2026, 3, 12), BrutPrim = 700 + i * 200, DovizTipi = "TL", AcenteID = 1,
+                    TanzimTarihi = new DateTime(2025, 1, 12), BaslangicTarihi = new DateTime(2025, 1, 12), BitisTarihi = new DateTime(2026, 1, 12), BrutPrim = 700 + i * 200, DovizTipi = "TL", AcenteID = 1,
                     SigortaEttirenAdi = "Kontrol", SigortaEttirenSoyadi = kayitli[i], Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>() }).PolId > 0);
             string adet = null;
             string[] eksik = null, tamam = null, toplamlar = null;
@@ -340,7 +340,7 @@ namespace Syrotec.Tests
                 adet = Ui.Field<RadLabel>(ekran, "lblSirketPoliceAdedi").Text;
                 liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 eksik = rakamlar();
-                Indir(ekran, SeedAllianz, Mart, MartSonu, dosya);
+                Indir(ekran, SeedAllianz, new DateTime(2025, 1, 1), new DateTime(2025, 1, 31), dosya);
                 kayitliListe = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 tamam = rakamlar();
                 toplamlar = new[] { string.Format("{0:C}", 1100m), string.Format("{0:C}", 0m), string.Format("{0:C}", 1600m) };
