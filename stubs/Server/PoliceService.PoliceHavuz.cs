@@ -187,13 +187,12 @@ namespace Syrotec.Server
             f.PoliceTipi = -1; f.Tarih1 = DateTime.MinValue; f.Tarih2 = DateTime.MinValue;
             return Potansiyeller.Where(p => Filtre(p, f) && (!string.IsNullOrWhiteSpace(f.Arama) || t2 < t1 || t2 == DateTime.MinValue
                     || (p.BitisTarihi.Date >= t1.Date && p.BitisTarihi.Date <= t2.Date)))
-                .OrderByDescending(p => p.TanzimTarihi).ToList();
+                .OrderByDescending(p => p.TanzimTarihi).Select(p => { p = Kopya(p); p.AcenteAdi = KaynakAdi(p.AcenteID); return p; }).ToList();
         }
 
         public bool PotansiyelPoliceKaydet(string kullaniciAdi, string sifre, PoliceSurrogate police)
         {
             Tamamla(police);
-            police.AcenteAdi = KaynakAdi(police.AcenteID);
             if (police.PolId > 0 && Potansiyeller.First(q => q.PolId == police.PolId) != null)
                 Potansiyeller.Put(police, q => q.PolId == police.PolId);
             else
