@@ -34,9 +34,7 @@ namespace Syrotec.Server
 
         private string AcenteAdi(PoliceSurrogate p)
         {
-            if (!string.IsNullOrEmpty(p.AcenteAdi)) return p.AcenteAdi;
-            var a = Store.Get<Syrotec.ServicePersonel.AcenteSurregate>("acente").First(x => x.AcenteID == p.AcenteID);
-            return a == null ? "" : a.AcenteAdi;
+            return string.IsNullOrEmpty(p.AcenteAdi) ? KaynakAdi(p.AcenteID) : p.AcenteAdi;
         }
 
         private string TemsilciAdi(PoliceSurrogate p)
