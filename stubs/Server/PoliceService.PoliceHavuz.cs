@@ -206,10 +206,10 @@ namespace Syrotec.Server
                 .Select(h => { h = Kopya(h); h.AcenteAdi = KaynakAdi(h.AcenteID); return h; }).ToList();
         }
 
-        /// <summary>Adds a target, or replaces the one for the same representative, period, insurer and branch.</summary>
+        /// <summary>Adds a target, or replaces the one for the same source, representative, period, insurer and branch.</summary>
         public bool HedefEkle(string kullaniciAdi, string sifre, HedefSurregate hedef)
         {
-            Hedefler.Put(hedef, h => h.TemsilciID == hedef.TemsilciID && h.Yil == hedef.Yil && h.Ay == hedef.Ay && h.SirketKodu == hedef.SirketKodu && h.BransNo == hedef.BransNo);
+            Hedefler.Put(hedef, h => h.AcenteID == hedef.AcenteID && h.TemsilciID == hedef.TemsilciID && h.Yil == hedef.Yil && h.Ay == hedef.Ay && h.SirketKodu == hedef.SirketKodu && h.BransNo == hedef.BransNo);
             return true;
         }
 
@@ -217,7 +217,7 @@ namespace Syrotec.Server
         {
             int n = 0;
             foreach (var x in hedefListesi ?? new List<HedefSurregate>())
-                n += Hedefler.Remove(h => h.TemsilciID == x.TemsilciID && h.Yil == x.Yil && h.Ay == x.Ay && h.SirketKodu == x.SirketKodu && h.BransNo == x.BransNo);
+                n += Hedefler.Remove(h => h.AcenteID == x.AcenteID && h.TemsilciID == x.TemsilciID && h.Yil == x.Yil && h.Ay == x.Ay && h.SirketKodu == x.SirketKodu && h.BransNo == x.BransNo);
             return n > 0;
         }
 
