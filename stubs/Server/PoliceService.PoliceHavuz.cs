@@ -203,7 +203,13 @@ namespace Syrotec.Server
         public List<HedefSurregate> HedefListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate filtre)
         {
             return Hedefler.Where(h => filtre == null || filtre.Yil == 0 || h.Yil == filtre.Yil).OrderBy(h => h.Yil).ThenBy(h => h.Ay)
-                .Select(h => { h = Kopya(h); h.AcenteAdi = KaynakAdi(h.AcenteID); return h; }).ToList();
+                .Select(h =>
+                {
+                    h = Kopya(h); h.AcenteAdi = KaynakAdi(h.AcenteID); h.TemsilciAdi = TemsilciAdi(new PoliceSurrogate { TemsilciID = h.TemsilciID });
+                    var s = Store.Get<PoliceSirketlerSurragate>("sirket").First(q => q.SirketKodu == h.SirketKodu);
+                    h.SirketAdi = s == null ? "" : s.SirketAdi;
+                    return h;
+                }).ToList();
         }
 
         /// <summary>Adds a target, or replaces the one for the same source, representative, period, insurer and branch.</summary>

@@ -230,19 +230,25 @@ namespace Syrotec.Tests
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             decimal prim = 100000 + DateTime.Now.Ticks % 100000;
             List<HedefSurregate> rows = null;
+            object[] hucreler = null;
             Ui.Run(() =>
             {
                 var screen = Session.OpenTab<Police.uHedefHavuzu>("btnHedef_Click");
-                Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSirket").Items.Count > 0);
+                Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSirket").Items.Count > 0 && Ui.Field<List<Syrotec.ServicePersonel.PersonelSurragate>>(screen, "temslci").Count > 0);
+                Ui.Field<RadDropDownList>(screen, "drpSirket").SelectedIndex = 1;
                 Ui.Field<RadDropDownList>(screen, "drpKaynak").SelectedIndex = 0;
+                Ui.Field<RadDropDownList>(screen, "drpTemsilci").SelectedIndex = 0;
                 Ui.Field<RadMaskedEditBox>(screen, "txtHedefPrim").Value = prim;
                 Ui.Call(screen, "btnKaydet_Click");
                 Ui.WaitUntil(() => { rows = Ui.Field<List<HedefSurregate>>(screen, "hedef"); return rows != null && rows.Any(h => h.Prim == prim); });
+                var satir = Ui.Field<RadGridView>(screen, "radGridViewHedef").Rows.First(r => ((HedefSurregate)r.DataBoundItem).Prim == prim);
+                hucreler = new[] { satir.Cells["SirketAdi"].Value, satir.Cells["TemsilciAdi"].Value };
                 Session.CloseTab(screen);
             });
             var row = rows.Single(h => h.Prim == prim);
             Assert.Equal(tanimlama.acenteler[0].AcenteID, row.AcenteID);
             Assert.Equal(DateTime.Now.Month, row.Ay);
+            Assert.Equal(new object[] { "Allianz Sigorta", "Yönetici" }, hucreler);
         }
 
         [Fact]

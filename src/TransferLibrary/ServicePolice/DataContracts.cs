@@ -798,7 +798,13 @@ namespace TransferLibrary.ServicePolice {
         public decimal Prim { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SirketAdi { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string SirketKodu { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TemsilciAdi { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int TemsilciID { get; set; }
