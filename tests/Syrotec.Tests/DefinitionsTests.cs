@@ -360,6 +360,55 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void EachRightsGroupShowsItsOwnFlagsAndAnUnchangedSaveKeepsThem()
+        {
+            var form = Open<Tanimlar.frmYetkiler>("btnYetkiler_Click");
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            string a = Unique("Satis "), b = a + "B", first = null;
+            // a: "Hasar Bilgisi" (Genel Yetkiler) and the first Poliçe right viewable, nothing else; b: the other way round
+            Func<string, string, string> want = (group, adi) => (adi == "Hasar Bilgisi" || adi == first) == (group == a) ? (group == a ? "G" : "GKS") : "";
+            Func<string, string, bool> shows = (grid, group) => Ui.Field<RadGridView>(form, grid).Rows.Select(r => (YetkiSurregate)r.DataBoundItem)
+                .All(y => (y.Goruntuleme ? "G" : "") + (y.Kaydetme ? "K" : "") + (y.Silme ? "S" : "") == want(group, y.YetkiAdi));
+            RadListControl list = null;
+            Ui.Run(() =>
+            {
+                list = Ui.Field<RadListControl>(form, "lstYetkiGrubu");
+                var police = Ui.Field<RadGridView>(form, "grdPolice");
+                Assert.True(Ui.WaitUntil(() => list.Items.Count > 0 && police.Rows.Count > 0));
+                first = (string)police.Rows[0].Cells["YetkiAdi"].Value;
+                foreach (string group in new[] { a, b })
+                {
+                    Click(form, "btnYeni");
+                    Ui.Field<RadTextBox>(form, "txtYetkiGrubu").Text = group;
+                    // after Yeni the Poliçe tab lists every right, the Genel Yetkiler rows too
+                    foreach (var row in police.Rows)
+                        foreach (string c in new[] { "Goruntuleme", "Kaydetme", "Silme" })
+                            row.Cells[c].Value = want(group, (string)row.Cells["YetkiAdi"].Value).IndexOf(c[0]) >= 0;
+                    // the reload after the save answers the first group twice
+                    Messages(() => { Click(form, "btnKaydet"); Ui.WaitUntil(() => list.Items.Any(i => i.Text == group) && police.DataSource != tanimlama.yetkiler); });
+                    Ui.WaitUntil(() => false, 1);
+                }
+                // each group, in either order, shows its own flags
+                foreach (string group in new[] { a, b, a })
+                {
+                    list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == group));
+                    Assert.True(Ui.WaitUntil(() => shows("grdGenel", group) && shows("grdPolice", group)), group);
+                }
+            });
+            Func<List<string>> stored = () => Personel().YetkiGrubuListesi(k, s).Where(g => g.YetkiGrubu == a || g.YetkiGrubu == b)
+                .SelectMany(g => Personel().YetkiListesiAl(k, s, g.YetkiGrubuID)).Select(y => y.YetkiGrubu + y.Menu + y.YetkiAdi + y.Goruntuleme + y.Kaydetme + y.Silme).OrderBy(x => x).ToList();
+            var before = stored();
+            Ui.Run(() =>
+            {
+                // KAYDET with a selected and nothing changed
+                Assert.Equal(new[] { "Kayıt Başarılı" }, Messages(() => { Click(form, "btnKaydet"); Ui.WaitUntil(() => list.SelectedIndex == 0 && !shows("grdPolice", a)); }));
+                Ui.WaitUntil(() => false, 1);
+                form.Close();
+            });
+            Assert.Equal(before, stored());
+        }
+
+        [Fact]
         public void UpdateNotesShowTheNewestEntry()
         {
             string file = System.IO.Path.Combine(Application.StartupPath, "guncelleme.json");

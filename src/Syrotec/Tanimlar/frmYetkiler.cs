@@ -87,16 +87,13 @@ namespace Syrotec.Tanimlar
             GenelYetkiler();
             foreach (var y in tanimlama.yetkiler)
             {
-                // An entry is matched on both YetkiAdi and YetkiGrubuID. Entries with no match
-                // keep whatever flags they already had, so the grids only reflect the server for
-                // names it returned.
-                var yetki = YetkilerList.Find(q => q.YetkiAdi == y.YetkiAdi && q.YetkiGrubuID == y.YetkiGrubuID);
-                if (yetki != null)
-                {
-                    y.Goruntuleme = yetki.Goruntuleme;
-                    y.Kaydetme = yetki.Kaydetme;
-                    y.Silme = yetki.Silme;
-                }
+                // The answer holds only the selected group's rows, so an entry is matched on its
+                // Menu and YetkiAdi (the shared entries carry the logged-in user's group, or 0).
+                // An entry the group has not stored shows unticked.
+                var yetki = YetkilerList.Find(q => q.YetkiAdi == y.YetkiAdi && q.Menu == y.Menu);
+                y.Goruntuleme = yetki != null && yetki.Goruntuleme;
+                y.Kaydetme = yetki != null && yetki.Kaydetme;
+                y.Silme = yetki != null && yetki.Silme;
             }
 
             // DataSource is cleared before rebinding so the grid rebuilds its rows from the new
