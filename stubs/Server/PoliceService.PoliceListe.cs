@@ -51,11 +51,11 @@ namespace Syrotec.Server
             return true;
         }
 
-        /// <summary>The policy pool: stored policies matching the filter, newest issue first, with their plans.</summary>
+        /// <summary>The policy pool: stored policies matching the filter, newest issue first, with their plans and report amounts (its print totals them).</summary>
         public List<PoliceSurrogate> PoliceListesi(string kullaniciAdi, string sifre, PoliceFiltreSurregate Filtre_)
         {
             return Policeler.Where(p => Filtre(p, Filtre_)).OrderByDescending(p => p.TanzimTarihi)
-                .Select(p => { p = PoliceOku(p.PolId); p.AcenteAdi = KaynakAdi(p.AcenteID); return p; }).ToList();
+                .Select(p => { p = RaporSatiri(PoliceOku(p.PolId), false); p.AcenteAdi = KaynakAdi(p.AcenteID); return p; }).ToList();
         }
 
         /// <summary>The name of a record's source (agency), which the pools' Kaynak column shows.</summary>

@@ -350,9 +350,8 @@ namespace Syrotec.Tests
         }
 
         /// <summary>
-        /// The policy service list's print button previews the policies it lists; after a policy list report its
-        /// totals are still those of a fresh session (the pool's list carries no report amounts): the report left
-        /// the stored policies as they were.
+        /// The policy service list's print button previews the policies it lists with their totals (payable premium,
+        /// collected, commission) of the listed policy alone, after a policy list report of both.
         /// </summary>
         [Fact]
         public void PolicyListPrintPreviewsTheListedPolicies()
@@ -380,7 +379,7 @@ namespace Syrotec.Tests
             });
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9001"));
             Assert.Equal(new[] { 3500m, 400m, 450m }, reportTotals.Select(decimal.Parse).ToArray());
-            Assert.Equal(new[] { 0m, 0m, 0m }, totals.Select(decimal.Parse).ToArray());
+            Assert.Equal(new[] { 1000m, 400m, 150m }, totals.Select(decimal.Parse).ToArray());
         }
 
         /// <summary>A source agency's reconciliation of a month: its policy and open installment; another month shows neither.</summary>
