@@ -177,7 +177,10 @@ namespace Syrotec.Server
                 && Secili(f.Temsilciler, p.TemsilciID) && (f.MusID <= 0 || p.MusID == f.MusID)).ToList();
         }
 
-        /// <summary>A copy of a policy with its report amounts from its plans: payable premium, collected, commission, collection account.</summary>
+        /// <summary>
+        /// A copy of a policy with its report amounts from its plans: payable premium, collected, commission, collection account;
+        /// for the source list (approved: Police*, else Teklif*) the premium, commission, commission on what was collected, and the source's split.
+        /// </summary>
         private PoliceSurrogate RaporSatiri(PoliceSurrogate p, bool tl)
         {
             p = Kopya(p);
@@ -186,6 +189,10 @@ namespace Syrotec.Server
             p.OdenecekPrim = p.BrutPrim * kur;
             p.OdenenPrim = plan.Sum(t => t.AlinanTutar) * kur;
             p.KomisyonTutari = (p.KomisyonTL != 0 && kur != 1m ? p.KomisyonTL : p.Komisyon * kur);
+            p.PoliceToplamPrim = p.TeklifToplamPrim = p.OdenecekPrim;
+            p.PoliceToplamKomisyon = p.TeklifToplamKomisyon = p.KomisyonTutari;
+            p.PoliceHasilatKomisyon = p.TeklifHasilatKomisyon = p.OdenecekPrim == 0 ? 0 : Math.Round(p.KomisyonTutari * p.OdenenPrim / p.OdenecekPrim, 2);
+            p.CokluKomisyon = (p.DKomisyonTL != 0 && kur != 1m ? p.DKomisyonTL : p.DKomisyon * kur);
             // the account the policy is collected to (chart of accounts, "HesapPlaniSurregate"); none: one group
             var hesap = p.TahsilatHesapID > 0 ? Store.Get<HesapPlaniSurregate>("HesapPlaniSurregate").First(h => h.HesapPlaniID == p.TahsilatHesapID) : null;
             p.Hesap = hesap == null ? "" : hesap.HesapAdi;

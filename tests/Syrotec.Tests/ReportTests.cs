@@ -226,6 +226,9 @@ namespace Syrotec.Tests
             var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();
             Assert.Single(rows, r => r.Contains("R-9001"));
             Assert.Single(rows, r => r.Contains("R-9002"));
+            // the source list's totals: premium, commission, commission on R-9001's collected 400 of 1000, split commission
+            if (kind == "Kaynak Poliçe Listesi")
+                Assert.Equal(new[] { 3500m, 450m, 60m, 0m }, new[] { 1, 2, 3, 5 }.Select(i => decimal.Parse(content.Blocks.Last(b => b.IsTable).Rows[0][i])));
         }
 
         /// <summary>A range with no data gives each kind an empty preview, not an error.</summary>
