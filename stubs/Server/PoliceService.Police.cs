@@ -27,9 +27,23 @@ namespace Syrotec.Server
             return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(x));
         }
 
-        /// <summary>Fills what the server adds to a record it is given: insurer id, record date, period.</summary>
+        /// <summary>
+        /// Fills what the server adds to a record it is given: insurer id, record date, period; and, where empty, what
+        /// the policy form fills itself (an imported or downloaded record comes without): the insured's and the
+        /// policyholder's titles from name and surname, the TL amounts (as they are in TL or with no currency, else at the rate).
+        /// </summary>
         private void Tamamla(PoliceSurrogate p)
         {
+            string unvan = ((p.SigortaliAdi ?? "") + " " + (p.SigortaliSoyadi ?? "")).Trim();
+            if (string.IsNullOrEmpty(p.SigortaliUnvan) && unvan != "") p.SigortaliUnvan = unvan;
+            unvan = ((p.SigortaEttirenAdi ?? "") + " " + (p.SigortaEttirenSoyadi ?? "")).Trim();
+            if (string.IsNullOrEmpty(p.SigortaEttirenUnvan) && unvan != "") p.SigortaEttirenUnvan = unvan;
+            Func<decimal, decimal, decimal> tl = (v, x) => v != 0 ? v : string.IsNullOrEmpty(p.DovizTipi) || p.DovizTipi == "TL" ? x
+                : Math.Round(Convert.ToDecimal((float)x * p.Kur), 2);
+            p.NetPrimTL = tl(p.NetPrimTL, p.NetPrim); p.BrutPrimTL = tl(p.BrutPrimTL, p.BrutPrim); p.KomisyonTL = tl(p.KomisyonTL, p.Komisyon);
+            p.DKomisyonTL = tl(p.DKomisyonTL, p.DKomisyon); p.AKomisyonTL = tl(p.AKomisyonTL, p.AKomisyon);
+            p.GiderVergisiTL = tl(p.GiderVergisiTL, p.GiderVergisi); p.YSVTL = tl(p.YSVTL, p.YSV);
+            p.TrafikGelistirmeFonuTL = tl(p.TrafikGelistirmeFonuTL, p.TrafikGelistirmeFonu); p.GuvenceHesapPayiTL = tl(p.GuvenceHesapPayiTL, p.GuvenceHesapPayi);
             if (p.SirketID == 0)
             {
                 var s = Store.Get<PoliceSirketlerSurragate>("sirket").First(q => q.SirketKodu == p.SirketKodu || q.SirketAdi == p.SirketAdi);

@@ -2274,6 +2274,9 @@ namespace TransferLibrary.ServicePolice {
         public string SigortaEttirenTelefon { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SigortaEttirenUnvan { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool SigortaEttirenisTC { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
