@@ -401,11 +401,12 @@ namespace Syrotec.Tests
             Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
             {
                 new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
-                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Zeynep", SigortaEttirenSoyadi = "Kaya",
-                    SigortaEttirenTCVergi = "78901234567", isTC = true, BrutPrim = 900m, NetPrim = 750m, BrutPrimTL = 900m, NetPrimTL = 750m, DovizTipi = "TL", Kur = 1,
+                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Murat", SigortaEttirenSoyadi = "Kaya",
+                    SigortaEttirenTCVergi = "78901234568", isTC = true, BrutPrim = 900m, NetPrim = 750m, BrutPrimTL = 900m, DovizTipi = "TL", Kur = 1,
                     TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
             }));
             bool listed = false;
+            string name = null, production = null, rowsNet = null;
             List<PoliceSurrogate> after = null;
             Ui.Run(() =>
             {
@@ -415,6 +416,10 @@ namespace Syrotec.Tests
                 screen.havuzDoldur();
                 Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
                 listed = screen.havuz.Any(h => h.PoliceNo == no);
+                // the row's insured and the pool's net production, as the form would have filled them
+                name = (string)Ui.Field<RadGridView>(screen, "radGridViewHavuz").Rows.First(r => (string)r.Cells["PoliceNo"].Value == no).Cells["SigortaliUnvan"].Value;
+                production = Ui.Field<RadLabel>(screen, "lblPrimUretimi").Text;
+                rowsNet = String.Format("{0:C}", screen.havuz.Sum(h => h.NetPrim));
                 screen.havuz.First(h => h.PoliceNo == no).secim = true;
                 Ui.Call(screen, "btnOnayla_Click");
                 // the pool listed again after the commit: without the committed number (the tab's own first list
@@ -430,6 +435,10 @@ namespace Syrotec.Tests
             Assert.NotNull(stored);
             Assert.Equal(900m, stored.BrutPrim);
             Assert.Equal(0, stored.Durum); // active, not İptal
+            Assert.Equal("Zeynep Kaya", name);
+            Assert.Equal(rowsNet, production);
+            // the head office is the agency's own portfolio: the card is the policyholder's, not the agency's
+            Assert.Equal("Murat Kaya", Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId)).Musteri.MusteriAdi);
         }
 
         [Fact]
