@@ -2280,6 +2280,9 @@ namespace TransferLibrary.ServicePolice {
         public string SigortaEttirenTelefon { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SigortaEttirenUnvan { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool SigortaEttirenisTC { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
