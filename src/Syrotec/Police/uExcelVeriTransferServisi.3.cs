@@ -9,7 +9,8 @@ namespace Syrotec.Police
     // The two readers btnTransfer_Click starts on their own thread; no piece held them. They read the chosen
     // workbook (its template is Dokuman/PoliceSablon.xlsx) in one plain documented layout:
     // first sheet, row 1 holds PoliceSurrogate property names (PoliceNo, ZeyilNo, YenilemeNo, SirketKodu,
-    // BransNo, TanzimTarihi, BaslangicTarihi, BitisTarihi, NetPrim, BrutPrim, Komisyon, TCVergiNo, SigortaliAdi, ...),
+    // BransNo, TanzimTarihi, BaslangicTarihi, BitisTarihi, NetPrim, BrutPrim, Komisyon, TCVergiNo, SigortaliAdi, ...,
+    // SigortaEttirenAdi: the policyholder, whose customer card a committed pool record gets),
     // every further row one policy; unknown columns are ignored. The insurer chosen in drpSirket fills an empty
     // SirketKodu. Then the records go to the grid and to the service (policeDoldur / havuzDoldur).
     public partial class uExcelVeriTransferServisi
