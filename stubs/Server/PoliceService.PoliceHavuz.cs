@@ -147,7 +147,7 @@ namespace Syrotec.Server
             f.Tarih1 = DateTime.MinValue; f.Tarih2 = DateTime.MinValue; f.PoliceTipi = -1;
             return Policeler.Where(p => Filtre(p, f) && p.BrutPrim >= 0
                     && (t2 < t1 || t2 == DateTime.MinValue || (p.BitisTarihi.Date >= t1.Date && p.BitisTarihi.Date <= t2.Date)))
-                .OrderBy(p => p.BitisTarihi).ToList();
+                .OrderBy(p => p.BitisTarihi).Select(p => { p = Kopya(p); p.AcenteAdi = KaynakAdi(p.AcenteID); return p; }).ToList();
         }
 
         /// <summary>Gives the given policies' renewals to the representative (id), where the pool reads it (YenilemeTemsilciID).</summary>
