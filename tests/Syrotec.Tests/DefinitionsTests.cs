@@ -362,6 +362,9 @@ namespace Syrotec.Tests
         [Fact]
         public void EachRightsGroupShowsItsOwnFlagsAndAnUnchangedSaveKeepsThem()
         {
+            // the shared rights are also the session's: the groups shown leave them as they were
+            Func<List<string>> oturum = () => tanimlama.yetkiler.Select(y => y.Form + y.Goruntuleme + y.Kaydetme + y.Silme).ToList();
+            var session = oturum();
             var form = Open<Tanimlar.frmYetkiler>("btnYetkiler_Click");
             string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
             string a = Unique("Satis "), b = a + "B", first = null;
@@ -403,9 +406,12 @@ namespace Syrotec.Tests
                 // KAYDET with a selected and nothing changed
                 Assert.Equal(new[] { "Kayıt Başarılı" }, Messages(() => { Click(form, "btnKaydet"); Ui.WaitUntil(() => list.SelectedIndex == 0 && !shows("grdPolice", a)); }));
                 Ui.WaitUntil(() => false, 1);
+                list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == b));
+                Assert.True(Ui.WaitUntil(() => shows("grdPolice", b)));
                 form.Close();
             });
             Assert.Equal(before, stored());
+            Assert.Equal(session, oturum());
         }
 
         [Fact]

@@ -19,9 +19,31 @@ namespace Syrotec.Tanimlar
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The shared entries are also the session's rights (tanimlama.YetkiAl), and showing a group puts
+        /// its flags on them: the flags they had on opening are kept here and put back on closing.
+        /// </summary>
+        List<bool[]> oturum;
+
         private void frmAyarlar_Load(object sender, EventArgs e)
         {
+            oturum = tanimlama.yetkiler.Select(y => new[] { y.Goruntuleme, y.Kaydetme, y.Silme }).ToList();
             YetkiGrubuListesi();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (oturum != null)
+            {
+                tanimlama.yetkiler.RemoveRange(oturum.Count, tanimlama.yetkiler.Count - oturum.Count);
+                for (int i = 0; i < oturum.Count; i++)
+                {
+                    tanimlama.yetkiler[i].Goruntuleme = oturum[i][0];
+                    tanimlama.yetkiler[i].Kaydetme = oturum[i][1];
+                    tanimlama.yetkiler[i].Silme = oturum[i][2];
+                }
+            }
+            base.OnFormClosed(e);
         }
 
         /// <summary>
