@@ -918,6 +918,8 @@ namespace Telerik.WinControls.UI
             dropDown.Items.Add(host);
             dropDown.Closed += delegate { BeginInvoke(new MethodInvoker(dropDown.Dispose)); };
             dropDown.Show(this, new Point(0, Height));
+            // Mono's host puts the list below its own box, out of sight: the list fills the popup
+            box.Location = Point.Empty;
             box.Focus();
         }
 
