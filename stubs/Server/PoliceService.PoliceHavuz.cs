@@ -205,7 +205,7 @@ namespace Syrotec.Server
             return Hedefler.Where(h => filtre == null || filtre.Yil == 0 || h.Yil == filtre.Yil).OrderBy(h => h.Yil).ThenBy(h => h.Ay)
                 .Select(h =>
                 {
-                    h = Kopya(h); h.AcenteAdi = KaynakAdi(h.AcenteID); h.TemsilciAdi = TemsilciAdi(new PoliceSurrogate { TemsilciID = h.TemsilciID });
+                    h = Kopya(h); h.AcenteAdi = KaynakAdi(h.AcenteID); h.TemsilciAdi = TemsilciAdi(h.TemsilciID);
                     var s = Store.Get<PoliceSirketlerSurragate>("sirket").First(q => q.SirketKodu == h.SirketKodu);
                     h.SirketAdi = s == null ? "" : s.SirketAdi;
                     return h;

@@ -37,9 +37,9 @@ namespace Syrotec.Server
             return string.IsNullOrEmpty(p.AcenteAdi) ? KaynakAdi(p.AcenteID) : p.AcenteAdi;
         }
 
-        private string TemsilciAdi(PoliceSurrogate p)
+        private string TemsilciAdi(int temsilciID)
         {
-            var per = Store.Get<Syrotec.ServicePersonel.PersonelSurragate>("personel").First(x => x.PerID == p.TemsilciID);
+            var per = Store.Get<Syrotec.ServicePersonel.PersonelSurragate>("personel").First(x => x.PerID == temsilciID);
             return per == null ? "" : per.PerAdi;
         }
 
@@ -102,7 +102,7 @@ namespace Syrotec.Server
         /// <summary>By representative.</summary>
         public AnalizPolice PoliceAnalizTemsilci(string kullaniciAdi, string sifre, int id)
         {
-            return Analiz(id, false, p => new[] { TemsilciAdi(p), "", "" });
+            return Analiz(id, false, p => new[] { TemsilciAdi(p.TemsilciID), "", "" });
         }
 
         /// <summary>
