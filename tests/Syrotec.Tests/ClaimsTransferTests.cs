@@ -19,7 +19,7 @@ namespace Syrotec.Tests
     /// <summary>
     /// Claims and transfers (jobs 19, 20, 21a, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
     /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
-    /// (104) for claims and collections, Allianz and Eureko (002) for policies, the seeded Allianz for the policy
+    /// (104) for claims and collections, Allianz, Eureko (002) and Doğa for policies, the seeded Allianz for the policy
     /// check; an exported pool file (data/files/dis-veri-havuz.csv, the importer's documented delimited format)
     /// for job 20.
     /// </summary>
@@ -292,8 +292,8 @@ namespace Syrotec.Tests
         public void PoliciesDownloadedFromTwoInsurersLandInTheTransferPool()
         {
             Hazirla();
-            string allianz = null, eureko = null, kaydedilen = null;
-            List<PoliceSurrogate> allianzListesi = null, eurekoListesi = null;
+            string allianz = null, eureko = null, doga = null, kaydedilen = null, dogaOkunan = null, dogaKaydedilen = null;
+            List<PoliceSurrogate> allianzListesi = null, eurekoListesi = null, dogaListesi = null;
             Ui.Run(() =>
             {
                 var ekran = Ac<uTransferServisi>("btnTransfer_Click");
@@ -303,10 +303,15 @@ namespace Syrotec.Tests
                 allianzListesi = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 eureko = Indir(ekran, Eureko, Mart, MartSonu, Veri("files", "eureko-portal-mart.json"));
                 eurekoListesi = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                doga = Indir(ekran, Doga, Mart, MartSonu);
+                dogaOkunan = Ui.Field<RadLabel>(ekran, "lblPoliceAdedi").Text;
+                dogaKaydedilen = Ui.Field<RadLabel>(ekran, "lblKaydedilenAdedi").Text;
+                dogaListesi = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 Kapat(ekran);
             });
             var az = Servis().HavuzKontrol(K, S, Mart, MartSonu, "045", "45045");
             var eu = Servis().HavuzKontrol(K, S, Mart, MartSonu, "002", "20002");
+            var dg = Servis().HavuzKontrol(K, S, Mart, MartSonu, "104", "10410");
             Assert.Equal("2", kaydedilen);
             Assert.Contains("2 poliçe transfer havuzuna kaydedildi", allianz);
             Assert.Contains("1 poliçe transfer havuzuna kaydedildi", eureko);
@@ -314,6 +319,11 @@ namespace Syrotec.Tests
             Assert.Contains(eu, p => p.PoliceNo == "EU-800301");
             Assert.Equal(new[] { "AZ-8800101/0", "AZ-8800102/1" }, allianzListesi.Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
             Assert.Equal(new[] { "EU-800301" }, eurekoListesi.Select(p => p.PoliceNo));
+            // Doğa's portal file holds a third policy issued in April, left out of the range
+            Assert.Contains("2 poliçe transfer havuzuna kaydedildi", doga);
+            Assert.Equal(new[] { "2", "2" }, new[] { dogaOkunan, dogaKaydedilen });
+            Assert.Equal(new[] { "DG-1300101", "DG-1300102" }, dg.Where(p => p.PoliceNo.StartsWith("DG-13")).Select(p => p.PoliceNo).OrderBy(p => p));
+            Assert.Equal(new[] { "DG-1300101", "DG-1300102" }, dogaListesi.Select(p => p.PoliceNo).OrderBy(p => p));
         }
 
         [Fact]

@@ -175,8 +175,7 @@ namespace Syrotec.Police
                 doga.t2 = this.tarih2.Value;
                 if (eDialog.Value != null)
                     doga.Klasor = eDialog.Value;
-                doga.transfer();
-                havuz = doga.police;
+                havuz = doga.dogaTransfer();
                 doga.barDurum.Durum++;
                 havuzDoldur(doga.isDisAcente);
             }
