@@ -15,7 +15,8 @@
 // A read raises its last progress report before it marks the run finished (dur): as a portal's connector,
 // it finishes once it has returned its records, which the screens list when the call returns.
 // Portal logins, cookies, captchas and e-mail requests are not available: those calls say so in log and
-// return false / nothing.
+// return false / nothing (a login step that a screen follows with its download lets the run go on to it:
+// GirisYok, used by tAnadolu).
 // Where a screen hands over the program's login, what was read is saved through the program's own service
 // (transfer pool, claims, collection pool); a portal download with the insurer's password empty stops with a message.
 using System;
@@ -442,9 +443,19 @@ namespace TransferLibrary
         /// <summary>A portal step that the stand-in can't do: says so in log, ends the run, returns false.</summary>
         protected bool Yok(string islem)
         {
-            log = (string.IsNullOrEmpty(SirketAdi) ? GetType().Name : SirketAdi) + ": " + islem + " yapılamıyor, sigorta şirketinin portalına bağlanılamıyor.";
+            GirisYok(islem);
             dur = true;
             barDurum.Durum++;
+            return false;
+        }
+
+        /// <summary>
+        /// A portal login/session step that the stand-in can't do, where the screen goes on to the download
+        /// (read from the folder): says so in log only, the run goes on; returns false.
+        /// </summary>
+        protected bool GirisYok(string islem)
+        {
+            log = (string.IsNullOrEmpty(SirketAdi) ? GetType().Name : SirketAdi) + ": " + islem + " yapılamıyor, sigorta şirketinin portalına bağlanılamıyor.";
             return false;
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for the TransferLibrary connector of this insurer (its portal can't be had): what the portal
 // would return is read from InsurerDataFolder/tAnadolu (or the file/folder the user picked); portal logins,
-// captchas and e-mail requests report that they are not available (see SirketTransferi). Called members only.
+// captchas and e-mail requests report that they are not available (see SirketTransferi); the session check and
+// login (CookieKontrol, loginYeniGiris) say so in log and let the screen go on to its download. Called members only.
 using System;
 using System.Collections.Generic;
 using TBLibrary;
@@ -53,7 +54,7 @@ namespace TransferLibrary
 
         public bool CookieKontrol()
         {
-            return Yok("Portal oturumu");
+            return GirisYok("Portal oturumu");
         }
 
         /// <summary>The portal mails the policies on request: not available.</summary>
@@ -65,7 +66,8 @@ namespace TransferLibrary
 
         public List<CookieBilgisi> loginYeniGiris()
         {
-            return OturumYok("Portal girişi");
+            GirisYok("Portal girişi");
+            return new List<CookieBilgisi>();
         }
 
         public List<PoliceSurrogate> PoliceGuncelle(List<PoliceSurrogate> policeler, bool isPdf)

@@ -418,6 +418,31 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void SeededAnadoluWithNoFileDownloadsPoliciesAndCollectionsPastItsPortalLogin()
+        {
+            Hazirla();
+            // the seeded Anadolu (no portal login stored): June, a month the other tests leave empty
+            const int SeedAnadolu = 1;
+            DateTime haziran = new DateTime(2025, 6, 1), haziranSonu = new DateTime(2025, 6, 30);
+            List<PoliceSurrogate> liste = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uTransferServisi>("btnTransfer_Click");
+                Indir(ekran, SeedAnadolu, haziran, haziranSonu);
+                liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                Kapat(ekran);
+                var tahsilatEkrani = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
+                Indir(tahsilatEkrani, SeedAnadolu, haziran, haziranSonu);
+                Kapat(tahsilatEkrani);
+            });
+            var havuz = Servis().HavuzKontrol(K, S, haziran, haziranSonu, "007", "10001");
+            var tahsilatlar = Servis().TahsilatHavuzuListesi(K, S, haziran, haziranSonu, new PoliceFiltreSurregate { Durum = 0 });
+            Assert.Equal(new[] { "AN-7700601", "AN-7700602" }, liste.Select(p => p.PoliceNo).OrderBy(p => p));
+            Assert.Equal(new[] { "AN-7700601", "AN-7700602" }, havuz.Select(p => p.PoliceNo).OrderBy(p => p));
+            Assert.Equal(new[] { "AN-7700601/2100", "AN-7700602/3200" }, tahsilatlar.Select(t => t.PoliceNo + "/" + t.Tutar.ToString("0")).OrderBy(t => t));
+        }
+
+        [Fact]
         public void CollectionTransferPoolConfirmsClosesAndDeletes()
         {
             Hazirla();
