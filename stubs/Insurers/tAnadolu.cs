@@ -29,7 +29,7 @@ namespace TransferLibrary
         public DateTime t1;
         public DateTime t2;
 
-        List<TahsilatHavuzuSurregate> tahsilatlar = new List<TahsilatHavuzuSurregate>();
+        List<TahsilatHavuzuSurregate> tahsilatlar;
 
         public void anadoluTahsilatTransfer()
         {
@@ -43,7 +43,8 @@ namespace TransferLibrary
 
         public List<PoliceSurrogate> anadoluXmlAl()
         {
-            return oku();
+            havuz = oku();
+            return havuz;
         }
 
         public void asosWSTransfer()
@@ -80,8 +81,10 @@ namespace TransferLibrary
             return oku();
         }
 
+        /// <summary>What anadoluTahsilatTransfer read; without that call, the collections of the chosen file are read here.</summary>
         public List<TahsilatHavuzuSurregate> tahsilattransfer()
         {
+            if (tahsilatlar == null) tahsilatlar = TahsilatlariOku(Ilk(Dosya, Klasor), t1, t2);
             return tahsilatlar;
         }
 

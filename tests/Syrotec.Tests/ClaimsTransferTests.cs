@@ -404,6 +404,31 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void AnadoluFilesChosenAreListedOnThePolicyAndCollectionScreens()
+        {
+            Hazirla();
+            // the seeded Anadolu (1), files of three records each: two in June (a month the other tests leave empty), one in July
+            DateTime haziran = new DateTime(2025, 6, 1), haziranSonu = new DateTime(2025, 6, 30);
+            List<PoliceSurrogate> policeler = null;
+            List<TahsilatHavuzuSurregate> tahsilatlar = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uTransferServisi>("btnTransfer_Click");
+                Indir(ekran, 1, haziran, haziranSonu, Veri("files", "anadolu-policeler.json"));
+                policeler = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                Kapat(ekran);
+                var tahsilat = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
+                Indir(tahsilat, 1, haziran, haziranSonu, Veri("files", "anadolu-tahsilatlar.json"));
+                tahsilatlar = Satirlar<TahsilatHavuzuSurregate>(tahsilat, "radGridViewTahsilat");
+                Kapat(tahsilat);
+            });
+            var beklenen = new[] { "AN-600101", "AN-600102" };
+            Assert.Equal(beklenen, policeler.Select(p => p.PoliceNo).OrderBy(p => p));
+            Assert.Equal(beklenen, tahsilatlar.Select(t => t.PoliceNo).OrderBy(t => t));
+            Assert.Equal(beklenen, Servis().TahsilatHavuzuListesi(K, S, haziran, haziranSonu, new PoliceFiltreSurregate { Durum = 0 }).Select(t => t.PoliceNo).OrderBy(t => t));
+        }
+
+        [Fact]
         public void CollectionsDownloadedFromTwoInsurersLandInTheCollectionTransferPool()
         {
             Hazirla();
