@@ -215,12 +215,19 @@ namespace Syrotec.Tests
         {
             Assert.True(seeded.Value);
             List<string> messages;
-            // the source policy list is of the chosen sources: the head office, which the two policies are of
+            // the source policy list is of the chosen sources: the head office, which the two policies are of,
+            // and their two insurers, ticked before the screen opens as a pool's filters leave them; the boxes show them
             var merkez = tanimlama.acenteler.First(a => a.AcenteID == 1);
-            Action<Syrotec.Rapor.uRapor> choose = s => merkez.secim = kind == "Kaynak Poliçe Listesi";
+            var sirketler = tanimlama.sirketler.Where(q => q.SirketKodu == "007" || q.SirketKodu == "045").ToList();
+            foreach (var sirket in sirketler) sirket.secim = kind == "Kaynak Poliçe Listesi";
+            merkez.secim = kind == "Kaynak Poliçe Listesi";
+            string[] boxes = null;
+            Action<Syrotec.Rapor.uRapor> choose = s => boxes = new[] { "drpKaynak", "drpSirket" }.Select(n => Ui.Field<RadCheckedDropDownList>(s, n).Text).ToArray();
             Telerik.Reporting.Processing.ReportContent content;
             try { content = Report(kind, new DateTime(y1, m1, 1), new DateTime(y2, m2, 28), out messages, choose); }
-            finally { merkez.secim = false; }
+            finally { merkez.secim = false; foreach (var sirket in sirketler) sirket.secim = false; }
+            if (kind == "Kaynak Poliçe Listesi")
+                Assert.Equal(new[] { "Merkez Acente", string.Join("; ", sirketler.Select(q => q.SirketAdi)) }, boxes);
             Assert.Empty(messages);
             Assert.NotNull(content);
             var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).Select(r => string.Join(",", r)).ToList();

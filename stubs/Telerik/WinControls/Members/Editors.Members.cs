@@ -823,6 +823,13 @@ namespace Telerik.WinControls.UI
             ShowCheckedText();
         }
 
+        /// <summary>The combo box sets its text to the selected item's (none: blank); the box keeps showing the checked items.</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            ShowCheckedText();
+        }
+
         /// <summary>Shows the texts of the checked items in the box.</summary>
         private void ShowCheckedText()
         {
