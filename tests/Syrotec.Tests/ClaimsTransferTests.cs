@@ -20,12 +20,12 @@ namespace Syrotec.Tests
     /// Claims and transfers (jobs 19, 20, 21a, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
     /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
     /// (104) for claims and collections, Allianz, Eureko (002) and Doğa for policies, the seeded Allianz for the policy
-    /// check; an exported pool file (data/files/dis-veri-havuz.csv, the importer's documented delimited format)
+    /// check, the seeded Anadolu (007) for policies and collections with and without a chosen file; an exported pool file (data/files/dis-veri-havuz.csv, the importer's documented delimited format)
     /// for job 20.
     /// </summary>
     public class ClaimsTransferTests
     {
-        private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 20, SeedAllianz = 2;
+        private const int Allianz = 45, AllianzSifresiz = 46, Doga = 104, Eureko = 20, SeedAllianz = 2, SeedAnadolu = 1;
         private static readonly DateTime Mart = new DateTime(2025, 3, 1), MartSonu = new DateTime(2025, 3, 31), NisanSonu = new DateTime(2025, 4, 30);
         private static bool hazir;
         private static List<string> hasarLoglari, tahsilatLoglari;
@@ -417,25 +417,25 @@ namespace Syrotec.Tests
         public void AnadoluFilesChosenAreListedOnThePolicyAndCollectionScreens()
         {
             Hazirla();
-            // the seeded Anadolu (1), files of three records each: two in June (a month the other tests leave empty), one in July
-            DateTime haziran = new DateTime(2025, 6, 1), haziranSonu = new DateTime(2025, 6, 30);
+            // the seeded Anadolu, files of three records each: two in August (a month the other tests leave empty), one in September
+            DateTime agustos = new DateTime(2025, 8, 1), agustosSonu = new DateTime(2025, 8, 31);
             List<PoliceSurrogate> policeler = null;
             List<TahsilatHavuzuSurregate> tahsilatlar = null;
             Ui.Run(() =>
             {
                 var ekran = Ac<uTransferServisi>("btnTransfer_Click");
-                Indir(ekran, 1, haziran, haziranSonu, Veri("files", "anadolu-policeler.json"));
+                Indir(ekran, SeedAnadolu, agustos, agustosSonu, Veri("files", "anadolu-policeler.json"));
                 policeler = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 Kapat(ekran);
                 var tahsilat = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
-                Indir(tahsilat, 1, haziran, haziranSonu, Veri("files", "anadolu-tahsilatlar.json"));
+                Indir(tahsilat, SeedAnadolu, agustos, agustosSonu, Veri("files", "anadolu-tahsilatlar.json"));
                 tahsilatlar = Satirlar<TahsilatHavuzuSurregate>(tahsilat, "radGridViewTahsilat");
                 Kapat(tahsilat);
             });
             var beklenen = new[] { "AN-600101", "AN-600102" };
             Assert.Equal(beklenen, policeler.Select(p => p.PoliceNo).OrderBy(p => p));
             Assert.Equal(beklenen, tahsilatlar.Select(t => t.PoliceNo).OrderBy(t => t));
-            Assert.Equal(beklenen, Servis().TahsilatHavuzuListesi(K, S, haziran, haziranSonu, new PoliceFiltreSurregate { Durum = 0 }).Select(t => t.PoliceNo).OrderBy(t => t));
+            Assert.Equal(beklenen, Servis().TahsilatHavuzuListesi(K, S, agustos, agustosSonu, new PoliceFiltreSurregate { Durum = 0 }).Select(t => t.PoliceNo).OrderBy(t => t));
         }
 
         [Fact]
@@ -457,7 +457,6 @@ namespace Syrotec.Tests
         {
             Hazirla();
             // the seeded Anadolu (no portal login stored): June, a month the other tests leave empty
-            const int SeedAnadolu = 1;
             DateTime haziran = new DateTime(2025, 6, 1), haziranSonu = new DateTime(2025, 6, 30);
             List<PoliceSurrogate> liste = null;
             Ui.Run(() =>
