@@ -20,8 +20,8 @@ namespace Syrotec.Tests
     /// Claims and transfers (jobs 19, 20, 21a, 35, 37, 38, 48) from their AnaMenu entries. The insurers' portals are read
     /// from tests/Syrotec.Tests/data/insurers (the InsurerDataFolder setting of this run): Allianz (045) and Doğa
     /// (104) for claims and collections, Allianz, Eureko (002) and Doğa for policies, the seeded Allianz for the policy
-    /// check, the seeded Anadolu (007) for policies and collections with and without a chosen file; an exported pool file (data/files/dis-veri-havuz.csv, the importer's documented delimited format)
-    /// for job 20.
+    /// check, the seeded Anadolu (007) for policies and collections with and without a chosen file; an exported pool
+    /// file (data/files/dis-veri-havuz.csv, the importer's documented delimited format) for job 20.
     /// </summary>
     public class ClaimsTransferTests
     {
