@@ -76,7 +76,7 @@ namespace Syrotec.Server
                 TaksitID = t.TaksitID, PolID = t.PolID, MusID = p.MusID, Tarih = t.Tarih,
                 Tutar = isaret * t.Tutar, AlinanTutar = isaret * alinan, Bakiye = isaret * (t.Tutar - alinan),
                 PoliceNo = p.PoliceNo, ZeyilNo = p.ZeyilNo, SirketKodu = p.SirketKodu, SirketAdi = p.SirketAdi,
-                AcenteNo = p.AcenteNo, Plaka = p.Plaka, UrunKodu = p.UrunKodu,
+                AcenteNo = p.AcenteNo, AcenteID = p.AcenteID, Plaka = p.Plaka, UrunKodu = p.UrunKodu,
                 SigortaliUnvan = !string.IsNullOrEmpty(p.SigortaliUnvan) ? p.SigortaliUnvan : ((p.SigortaliAdi ?? "") + " " + (p.SigortaliSoyadi ?? "")).Trim(),
                 Gun = (int)(DateTime.Today - t.Tarih.Date).TotalDays,
             };

@@ -441,18 +441,21 @@ namespace Syrotec.Tests
             Assert.Equal(2, rows);
         }
 
-        /// <summary>Job 34: installments ticked in the collection pool and closed there show no balance after the reload.</summary>
+        /// <summary>Job 34: installments ticked in the collection pool and closed there show no balance after the reload; a row names its source.</summary>
         [Fact]
         public void ClosingAnInstallmentInTheCollectionPoolLeavesNoBalance()
         {
             var menu = Session.Main;
             var p = Policy("7100003", "Havuz Deneme", Tuple.Create(DateTime.Today, 450m));
             decimal before = -1, after = -1;
+            string kaynak = null;
             Ui.Run(() =>
             {
                 var pool = Session.OpenTab<Finans.uTahsilatHavuzu>("lblTahsilatToplami_Click");
                 Ui.WaitUntil(() => pool.tahsilat.Exists(t => t.PolID == p.PolId));
                 var row = pool.tahsilat.First(t => t.PolID == p.PolId);
+                var cell = Ui.Field<RadGridView>(pool, "radGridViewTahsilat").Rows.First(r => r.DataBoundItem == row).Cells["AcenteID"];
+                kaynak = cell.ColumnInfo.FormatValue(cell.Value);
                 before = row.Bakiye;
                 row.secim = true;
                 Ui.Call(pool, "btnTaksitKapat_Click");
@@ -460,6 +463,7 @@ namespace Syrotec.Tests
                 after = pool.tahsilat.First(t => t.PolID == p.PolId).Bakiye;
                 Session.CloseTab(pool);
             });
+            Assert.Equal("Merkez Acente", kaynak);
             Assert.Equal(450m, before);
             Assert.Equal(0m, after);
         }

@@ -2625,6 +2625,8 @@ namespace TransferLibrary.ServicePolice {
         public decimal Tutar { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal TutarAcente { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int AcenteID { get; set; }
         
     }
     
