@@ -83,10 +83,10 @@ namespace TransferLibrary
             return oku();
         }
 
-        /// <summary>What anadoluTahsilatTransfer read; without that call, the collections of the chosen file are read here.</summary>
+        /// <summary>What anadoluTahsilatTransfer read; without that call, it is made here (the chosen file's collections).</summary>
         public List<TahsilatHavuzuSurregate> tahsilattransfer()
         {
-            if (tahsilatlar == null) tahsilatlar = TahsilatlariOku(Ilk(Dosya, Klasor), t1, t2);
+            if (tahsilatlar == null) anadoluTahsilatTransfer();
             return tahsilatlar;
         }
 
