@@ -38,9 +38,14 @@ public sealed partial class AccountCardForm : ShapedForm
 
     private void ServiceClientHesaplariGetirCompleted(object sender, HesapKartiListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            ShowMessage(1, string.Empty);
+            return;
+        }
         accountCards = e.Result;
         grdHesaplar.DataSource = null;
-        grdHesaplar.DataSource = accountCards.Where(s => s.HesapTipi == 0).ToList();
+        grdHesaplar.DataSource = accountCards.Where(s => s.HesapTipi == 1).ToList();
     }
 
     private void SaveButtonClick(object sender, EventArgs e)
@@ -50,7 +55,7 @@ public sealed partial class AccountCardForm : ShapedForm
             ShowMessage(4, "Lütfen hesapta görünecek adı giriniz!");
             return;
         }
-        if (txtCardNoBir.Text == "0000" | txtCardNoDort.Text == "0000" | txtCardSahibi.Text == string.Empty)
+        if (txtCardNoBir.Text == "0000" | txtCardNoDort.Text == "0000" | txtCardSahibi.Text == string.Empty | (txtCardNoBir.Text + txtCardNoIki.Text + txtCardNoUc.Text + txtCardNoDort.Text).Length < 16)
         {
             ShowMessage(4, "Lütfen kredi karti numarasını ve kart sahibini giriniz!");
             return;
@@ -85,6 +90,11 @@ public sealed partial class AccountCardForm : ShapedForm
 
     private void ServiceClient_HesapKartiKaydetCompleted(object sender, HesapKartiKaydetCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            ShowMessage(1, string.Empty);
+            return;
+        }
         if (e.Result)
         {
             grpTanimlar.Enabled = false;
@@ -186,6 +196,11 @@ public sealed partial class AccountCardForm : ShapedForm
 
     private void ServiceClient_HesapKartiSilCompleted(object sender, HesapKartiSilCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            ShowMessage(1, string.Empty);
+            return;
+        }
         var result = e.Result;
         if (result[0])
         {
