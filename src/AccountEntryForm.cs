@@ -113,6 +113,7 @@ public sealed class AccountEntryForm : ShapedForm
 		// A new reference for each voucher keeps the lines of separate vouchers apart.
 		this.transactionReference = Guid.NewGuid().ToString();
 		this.transactions = new List<CariHareketlerSurregate>();
+		this.installments = new List<TaksitlerSurregate>();
 		this.entriesGrid.DataSource = null;
 		this.documentTypeDropDown.SelectedIndex = 0;
 		this.transactionDatePicker.ReadOnly = false;
@@ -123,9 +124,6 @@ public sealed class AccountEntryForm : ShapedForm
 
 	private void onKaydetClicked(object h, EventArgs p)
 	{
-		this.NewButton.Enabled = true;
-		this.saveButton.Enabled = false;
-		this.cancelButton.Enabled = false;
 		this.SavedSearchText = this.searchTextBox.Text;
 		// With a customer, the voucher needs a non-zero credit or debit total. Without one, no
 		// balancing line is added, and the credit total must already be zero.
@@ -138,7 +136,7 @@ public sealed class AccountEntryForm : ShapedForm
 			}
 			// d is summed before the balancing line is added, so that line is never counted in its
 			// own amount.
-			decimal d = this.transactions.Sum((CariHareketlerSurregate k) => k.Borc);
+			decimal d = this.transactions.Sum((CariHareketlerSurregate k) => k.Borc) - this.transactions.Sum((CariHareketlerSurregate k) => k.Alacak);
 			// Maps the document type position to IslemTipi: Primler 3, Tahsilat 4, Tediye 8, Diğer
 			// 10. Any other position, including -1, keeps 3.
 			int num = 3;
@@ -158,8 +156,8 @@ public sealed class AccountEntryForm : ShapedForm
 			{
 				num = 10;
 			}
-			// Adds the balancing customer line. d is the total of the debit lines, and when it is
-			// positive it is posted as a credit to CustomerId. For example, debit lines of 150 and
+			// Adds the balancing customer line. d is the debit total minus the credit total. When it is
+			// positive it is posted as a credit to CustomerId, and when negative as a debit. For example, debit lines of 150 and
 			// 50 give d = 200, so the customer line gets Alacak 200. The line carries no account,
 			// account code or policy. It takes its dates, currency and rate from the form fields,
 			// which are locked once a line exists.
@@ -195,6 +193,9 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 		// The save call is asynchronous. The entered lines, the balancing line and any instalment
 		// plan are sent together in one request.
+		this.NewButton.Enabled = true;
+		this.saveButton.Enabled = false;
+		this.cancelButton.Enabled = false;
 		PoliceServiceClient policeServiceClient = new PoliceServiceClient(AppData.vb(), AppData.PoliceEndpoint);
 		policeServiceClient.HesapIslemKaydetCompleted += new EventHandler<HesapIslemKaydetCompletedEventArgs>(this.HesapIslemKaydetCompleted);
 		policeServiceClient.HesapIslemKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, this.transactions, this.installments);
@@ -202,15 +203,24 @@ public sealed class AccountEntryForm : ShapedForm
 
 	/// <summary>
 	/// Only a positive result counts as saved. It then shows the success popup and starts a fresh
-	/// voucher through the New button. Any other result leaves the form as it is.
+	/// voucher through the New button. A failed call or any other result drops the balancing line,
+	/// enables saving again and shows a message.
 	/// </summary>
 	private void HesapIslemKaydetCompleted(object h, HesapIslemKaydetCompletedEventArgs p)
 	{
-		if (p.Result > 0)
+		if (p.Error == null && !p.Cancelled && p.Result > 0)
 		{
 			this.IsSaved = true;
 			this.KomutBilgiGoster(0, string.Empty);
 			this.NewButton.PerformClick();
+		}
+		else
+		{
+			this.transactions.RemoveAll((CariHareketlerSurregate k) => k.HesapKodu == string.Empty);
+			this.NewButton.Enabled = false;
+			this.saveButton.Enabled = true;
+			this.cancelButton.Enabled = true;
+			this.KomutBilgiGoster(4, "Kayıt işlemi tamamlanamadı.");
 		}
 	}
 
@@ -302,21 +312,28 @@ public sealed class AccountEntryForm : ShapedForm
 	/// Replaces the account list with the service result. It then adds one summary row for each
 	/// cached AppData account. That row's balance is the sum of every plan row whose Hesap is a
 	/// prefix of the account's code. For example, for code "1201", rows "12" (40) and "120" (60)
-	/// give 100. The loop runs over AppData.Accounts, not this.accounts, so the rows added here do
+	/// give 100. The sums read a copy of the service result, so the rows added here do
 	/// not affect later sums.
 	/// </summary>
 	private void HesapPlani2Completed(object h, HesapPlani2CompletedEventArgs p)
 	{
+		if (p.Error != null || p.Cancelled)
+		{
+			this.loadingButton.Visible = false;
+			this.resultsGroupBox.Enabled = true;
+			return;
+		}
 		this.accounts = p.Result;
+		List<HesapPlaniSurregate> planRows = new List<HesapPlaniSurregate>(this.accounts);
 		using (List<AppData.Hesap>.Enumerator enumerator = AppData.Accounts.GetEnumerator())
 		{
 			while (enumerator.MoveNext())
 			{
 				AppData.Hesap _hesap;
 				_hesap = enumerator.Current;
-				if (this.accounts.Exists((HesapPlaniSurregate k) => k.Hesap == _hesap.HesapKodu.Substring(0, k.Hesap.Length)))
+				if (planRows.Exists((HesapPlaniSurregate k) => _hesap.HesapKodu.StartsWith(k.Hesap, StringComparison.Ordinal)))
 				{
-					decimal d = this.accounts.Where((HesapPlaniSurregate k) => k.Hesap == _hesap.HesapKodu.Substring(0, k.Hesap.Length)).Sum((HesapPlaniSurregate k) => k.Bakiye);
+					decimal d = planRows.Where((HesapPlaniSurregate k) => _hesap.HesapKodu.StartsWith(k.Hesap, StringComparison.Ordinal)).Sum((HesapPlaniSurregate k) => k.Bakiye);
 					this.accounts.Add(new HesapPlaniSurregate
 					{
 						AnaHesap = _hesap.HesapKodu,
