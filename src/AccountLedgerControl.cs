@@ -94,13 +94,11 @@ public sealed class AccountLedgerControl : UserControl
         if (AppData.Accounts.Count == 0) AppData.Accounts = AppData.rqt();
 
 
-        // The date is built as a "day.month.year" string and parsed with the current culture, so
-        // this only works where that culture reads day first with dots. The day is always "01"
-        // here.
-        startDatePicker.Value = DateTime.Parse("01." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString()); // kesin "1" olacak
-        // DaysInMonth gives the last day, so a 30-day month yields "30.<month>.<year>". This
-        // follows the same culture rule as the start date.
-        endDatePicker.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month) + "." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
+        // The date is built from the current year and month, independent of the culture. The
+        // day is always 1 here.
+        startDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1); // kesin "1" olacak
+        // DaysInMonth gives the last day, so a 30-day month yields day 30 of that month.
+        endDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
         LoadAccounts();
     }
 
@@ -174,6 +172,7 @@ public sealed class AccountLedgerControl : UserControl
 
     void Service_HesapDefteriCompleted(object sender, TransferLibrary.ServicePolice.HesapDefteriCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled) return;
         ledger = e.Result;
         // The running balance restarts with every fresh result set.
         runningBalance = 0;
