@@ -124,6 +124,13 @@ public sealed class frmHesapPlani : ShapedForm
 
 	private void OnAccountPlanLoaded(object sender, HesapPlaniCompletedEventArgs e)
 	{
+		// A failed call hides the overlay and unlocks the edit box, leaving the list as it is.
+		if (e.Error != null)
+		{
+			loadingButton.Visible = false;
+			accountGroupBox.Enabled = true;
+			return;
+		}
 		// The service result replaces the list outright. Each cached account is then appended as a
 		// parent row with an empty HesapKodu and isAnaHesap set, so parent rows exist only in this
 		// form's list.
@@ -146,7 +153,10 @@ public sealed class frmHesapPlani : ShapedForm
 		select t;
 		// This restores the row remembered in SaveButton_Click, so the selection survives a reload
 		// after saving. It stays null until the first save.
-		accountGrid.CurrentRow = lastCurrentRow;
+		if (lastCurrentRow != null)
+		{
+			accountGrid.CurrentRow = lastCurrentRow;
+		}
 		loadingButton.Visible = false;
 		accountGroupBox.Enabled = true;
 	}
@@ -231,7 +241,7 @@ public sealed class frmHesapPlani : ShapedForm
 
 	private void OnAccountSaved(object sender, HesapPlaniKaydetCompletedEventArgs e)
 	{
-		if (e.Result)
+		if (e.Error == null && e.Result)
 		{
 			accountGroupBox.Enabled = false;
 			newButton.Enabled = true;
@@ -358,11 +368,11 @@ public sealed class frmHesapPlani : ShapedForm
 			var gridViewDataRowInfo = e.CurrentRow as GridViewDataRowInfo;
 			if (gridViewDataRowInfo != null)
 			{
-				// An account is matched by HesapKodu. If nothing matches, the fields are filled
-				// from the row's cells with all flags cleared.
+				// An account is matched by HesapKodu, and a parent row also by Hesap. If nothing
+				// matches, the fields are filled from the row's cells with all flags cleared.
 				CurrentAccount = Accounts.Find(delegate (HesapPlaniSurregate t)
 				{
-					return t.HesapKodu == gridViewDataRowInfo.Cells["HesapKodu"].Value.ToString();
+					return t.HesapKodu == gridViewDataRowInfo.Cells["HesapKodu"].Value.ToString() && (!t.isAnaHesap || t.Hesap == Convert.ToString(gridViewDataRowInfo.Cells["Hesap"].Value));
 				});
 				if (CurrentAccount != null)
 				{
@@ -447,7 +457,7 @@ public sealed class frmHesapPlani : ShapedForm
 
 	private void OnAccountDeleted(object sender, HesapPlaniSilCompletedEventArgs e)
 	{
-		int result = e.Result;
+		int result = (e.Error == null) ? e.Result : 0;
 		// 1 means deleted, 2 means the account still has accounts under it, and any other value is
 		// a failed delete.
 		if (result == 1)
