@@ -79,6 +79,17 @@ public sealed class AccountPlanForm2 : ShapedForm
 
     void OnHesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            RadMessageBox.Show(e.Error.Message);
+            return;
+        }
+
+        if (e.Cancelled)
+        {
+            return;
+        }
+
         accountRows = e.Result;
 
         // Adds one header row for each main account in AppData.Accounts whose code appears as
@@ -196,9 +207,9 @@ public sealed class AccountPlanForm2 : ShapedForm
                 {
                     e.Row.Cells[k].Style.Reset();
                 }
-
-                accountGrid.EndUpdate(false);
             }
+
+            accountGrid.EndUpdate(false);
         }
     }
     
