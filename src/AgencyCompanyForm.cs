@@ -254,7 +254,7 @@ public sealed partial class AgencyCompanyForm : ShapedForm
         
         // sirketKodu is seeded from the first catalogue entry. SirketGoster replaces it when the
         // user picks a company.
-        sirketKodu = tumSirketler.First().SirketKodu;
+        sirketKodu = tumSirketler.Count > 0 ? tumSirketler.First().SirketKodu : string.Empty;
 
     }
 
@@ -673,7 +673,7 @@ public sealed partial class AgencyCompanyForm : ShapedForm
             // A firm that is not shared gets a fresh GUID as its verification code.
             disfirma.DogrulamaKodu = Guid.NewGuid().ToString();
             disfirma.FirmaAdi = rtxtFirmaAdi.Text;
-            disfirma.KomisyonDagilimi = rdgHesapKodu.Tag == string.Empty ? 0 : int.Parse(rdgHesapKodu.Tag.ToString());
+            disfirma.KomisyonDagilimi = rcmbKomisyonDagilimi.SelectedValue == null ? 0 : int.Parse(rcmbKomisyonDagilimi.SelectedValue.ToString());
             disfirma.isAktif = true;
             disfirma.isOnay = false;
             // disFirmaId is -1 after NewFirmButton and the selected firm's id after an edit. The
@@ -714,7 +714,7 @@ public sealed partial class AgencyCompanyForm : ShapedForm
                 DisFirmaSurregate sur = new DisFirmaSurregate();
                 sur.DogrulamaKodu = rtxtDogrulamaKodu.Text;
                 sur.FirmaAdi = rtxtFirmaAdi.Text;
-                sur.KomisyonDagilimi = rdgHesapKodu.Tag == string.Empty ? 0 : int.Parse(rdgHesapKodu.Tag.ToString());
+                sur.KomisyonDagilimi = rcmbKomisyonDagilimi.SelectedValue == null ? 0 : int.Parse(rcmbKomisyonDagilimi.SelectedValue.ToString());
                 // The active flag of a shared firm comes from the share record, not from the form.
                 sur.isAktif = paylasimsurragate.isAktif;
                 sur.isOnay = true;
@@ -835,9 +835,10 @@ public sealed partial class AgencyCompanyForm : ShapedForm
             }
             else
             {
-                // The staff request runs asynchronously. The checks below use the personeller list
-                // from the last completed load.
-                SirketPersonelleriAl();
+                // The staff list is loaded synchronously here, so the checks below use the current
+                // personeller list.
+                TeklifServiceClient personelClient = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                personeller = personelClient.SirketPersonelBilgileriAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 0);
                 int sirketId = Int32.Parse(lblTHsSirketKodu.Text);
 
                 // When the company has staff and the user answers Yes, staff and company deletions
@@ -1225,6 +1226,7 @@ public sealed partial class AgencyCompanyForm : ShapedForm
         int r = e.Result;
         if (r == 1)
         {
+            DisFirmaListesiAl();
             MesajGoster(2, string.Empty);
             return;
         }
