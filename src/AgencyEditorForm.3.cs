@@ -13,9 +13,8 @@ public partial class AgencyEditorForm : RadForm
 	}
 	private bool MatchesProvince(IlIlceSurregate h)
 	{
-		// This throws NullReferenceException when no province is selected, because SelectedValue
-		// is then null.
-		return h.IlKodu == cityDropDown.SelectedValue.ToString();
+		// When no province is selected, SelectedValue is null and is compared as an empty string.
+		return h.IlKodu == Convert.ToString(cityDropDown.SelectedValue);
 	}
 	private bool MatchesAgencyName(AcenteSurregate h)
 	{
