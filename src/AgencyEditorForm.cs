@@ -222,6 +222,7 @@ public sealed partial class AgencyEditorForm : RadForm
         // Only the second verification option needs a phone number. The text is checked before the
         // parentheses and spaces are removed, so those characters count towards the 11.
         if (birthDateBox.Text.Length < 11 && managerRadio.IsChecked) { MessageBox.Show("Mobil Uygulama için Cep Telefonu Girmelisiniz"); loginEmailBox.Focus(); return; }
+        int portValue; if (!string.IsNullOrEmpty(personnelNameBox.Text) && !int.TryParse(personnelNameBox.Text, out portValue)) { MessageBox.Show("Geçerli Bir Port Numarası Girmelisiniz"); personnelNameBox.Focus(); return; }
         // "0" is the marker that ValidateSlotLimits writes for a new record. Any other value is
         // read as an existing PerID.
         if (personIdLabel.Text == "0")
@@ -245,8 +246,8 @@ public sealed partial class AgencyEditorForm : RadForm
                 t.EPosta = mailAddressBox.Text;
                 t.EpostaSifresi = mailPasswordBox.Text;
                 t.MailHosting = mailHostBox.Text;
-                // An empty port box is saved as 0. Any other non-numeric text throws a
-                // FormatException here, and nothing catches it in this method.
+                // An empty port box is saved as 0. Other non-numeric text is rejected
+                // earlier in this method.
                 t.Port = Convert.ToInt32(string.IsNullOrEmpty(personnelNameBox.Text) ? "0" : personnelNameBox.Text);
                 t.isKomisyon = commissionCheck.Checked;
                 t.isDelete = false;
