@@ -185,7 +185,7 @@ public sealed class rAcenteListesi : Telerik.Reporting.Report
         // 
         // objectDataSource
         // 
-        this.objectDataSource.DataMember = "CargoHS2Login";
+        this.objectDataSource.DataMember = "";
         this.objectDataSource.Name = "amu";
         // 
         // titleTextBox
