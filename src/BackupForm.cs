@@ -67,10 +67,17 @@ public sealed partial class BackupForm:ShapedForm {
     }
 
     /// <summary>
-    /// Runs when the list request finishes. e.Result is read without checking e.Error, so a failed
-    /// call throws here instead of showing an empty list.
+    /// Runs when the list request finishes. A failed call is reported in a status popup and the
+    /// current list is left as it is.
     /// </summary>
     private void Client_YedekListesiCompleted(object sender, YedekListesiCompletedEventArgs e) {
+        if(e.Error != null) {
+            this.ShowStatus(4, e.Error.Message);
+            return;
+        }
+        if(e.Cancelled) {
+            return;
+        }
         this.Backups = e.Result;
         this.backupGrid.MasterTemplate.BeginUpdate();
         // Clearing DataSource first makes the grid rebind even when the same list instance is
@@ -89,7 +96,7 @@ public sealed partial class BackupForm:ShapedForm {
     }
 
     private void Client_YedekEkleCompleted(object sender, YedekEkleCompletedEventArgs e) {
-        if(e.Result) {
+        if(e.Error == null && !e.Cancelled && e.Result) {
             // The list is reloaded before the popup opens. The popup is modal, so the reload
             // request goes out first and its result can arrive while the popup is still showing.
             this.LoadBackups();
