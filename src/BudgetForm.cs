@@ -168,6 +168,14 @@ public sealed class BudgetForm : ShapedForm
         // stay in their post-save state and the rows remain.
         client.ButceEkleCompleted += delegate (object s, ButceEkleCompletedEventArgs e2)
         {
+            if (e2.Error != null || e2.Cancelled)
+            {
+                newButton.Enabled = false;
+                saveButton.Enabled = true;
+                cancelButton.Enabled = true;
+                ShowStatus(4, e2.Error != null ? e2.Error.Message : string.Empty);
+                return;
+            }
             if ((e2.Result))
             {
                 ShowStatus(0, string.Empty);
@@ -454,30 +462,28 @@ public sealed class BudgetForm : ShapedForm
                 // instalment index. The day comes from the payment-day editor (1..31), not from
                 // the start date.
                 budgetItem.VadeTarihi = startDatePicker.Value.AddMonths(index);
-                // Day and month are zero-padded to two digits to form a "dd/MM/yyyy"-shaped
-                // string. Parsing that string depends on the current culture's date order, and it
-                // throws if the day does not exist in that month, such as 31 in a 30-day month.
-                string dayText = paymentDaySpinEditor.Value.ToString().Length != 1 ? paymentDaySpinEditor.Value.ToString() : "0" + paymentDaySpinEditor.Value.ToString();
-                string monthText = budgetItem.VadeTarihi.Month.ToString().Length != 1 ? budgetItem.VadeTarihi.Month.ToString() : "0" + budgetItem.VadeTarihi.Month.ToString();
-                string yearText = budgetItem.VadeTarihi.Year.ToString();
-                DateTime dueDate = DateTime.Parse(dayText + "/" + monthText + "/" + yearText);
+                // The due date is built from the numbers, with the day capped at the month's last
+                // day, such as 31 becoming 30 in a 30-day month.
+                DateTime dueDate = new DateTime(budgetItem.VadeTarihi.Year, budgetItem.VadeTarihi.Month, Math.Min((int)paymentDaySpinEditor.Value, DateTime.DaysInMonth(budgetItem.VadeTarihi.Year, budgetItem.VadeTarihi.Month)));
                 // The weekday is checked on the date built from the chosen payment day. A Saturday
                 // moves the day forward by 2 and a Sunday by 1, so the payment falls on Monday.
                 if (dueDate.DayOfWeek == DayOfWeek.Saturday)
                 {
-                    budgetItem.ButceOdemeGun = dueDate.Day + 2;
+                    dueDate = dueDate.AddDays(2);
+                    budgetItem.ButceOdemeGun = dueDate.Day;
                 }
                 else if (dueDate.DayOfWeek == DayOfWeek.Sunday)
                 {
-                    budgetItem.ButceOdemeGun = dueDate.Day + 1;
+                    dueDate = dueDate.AddDays(1);
+                    budgetItem.ButceOdemeGun = dueDate.Day;
                 }
                 else
                 {
-                    budgetItem.ButceOdemeGun = (int)paymentDaySpinEditor.Value;
+                    budgetItem.ButceOdemeGun = dueDate.Day;
                 }
-                // The due date is rebuilt from the weekend-adjusted day in the same month and
-                // year. Day numbers pushed past the month's end fail to parse here.
-                budgetItem.VadeTarihi = DateTime.Parse((budgetItem.ButceOdemeGun.ToString().Length != 1 ? budgetItem.ButceOdemeGun.ToString() : "0" + budgetItem.ButceOdemeGun.ToString()) + "/" + monthText + "/" + yearText);
+                // The due date takes the weekend-adjusted date, which may fall in the following
+                // month when the Monday is past the month's end.
+                budgetItem.VadeTarihi = dueDate;
             }
             // Each instalment is the amount divided by the count and rounded to a whole unit with
             // decimal's default to-even rounding. For example, 1000 over 3 gives 333 per row, so
