@@ -50,8 +50,12 @@ public sealed class BudgetPivotControl : UserControl
 
 	private void Service_ButceListesiCompleted(object sender, ServicePolice.ButceListesiCompletedEventArgs e)
 	{
-		// e.Result throws if the call failed or was cancelled, so an error in the service surfaces
-		// here rather than at the call.
+		// e.Result throws if the call failed or was cancelled, so those cases leave the grid empty
+		// instead of reading it.
+		if (e.Error != null || e.Cancelled)
+		{
+			return;
+		}
 		List<ServicePolice.ButceSurregate> list = e.Result;
 
 		// Each load adds these descriptions again, so a second call stacks duplicate column, row
@@ -66,9 +70,9 @@ public sealed class BudgetPivotControl : UserControl
 
 		//summary fields
 		Telerik.WinControls.UI.AggregateDescriptionsCollection _AggregateDescriptions = radPivotGrid1.PivotGridElement.AggregateDescriptions;
-		// Min, not the default Sum, means a cell with several Tutar rows shows the smallest one:
-		// rows of 100 and 40 show 40.
-		_AggregateDescriptions.Add(new Telerik.Pivot.Core.PropertyAggregateDescription() { PropertyName = "Tutar", CustomName = "Tutar", AggregateFunction = Telerik.Pivot.Core.Aggregates.AggregateFunctions.Min });
+		// Sum means a cell with several Tutar rows shows their total:
+		// rows of 100 and 40 show 140.
+		_AggregateDescriptions.Add(new Telerik.Pivot.Core.PropertyAggregateDescription() { PropertyName = "Tutar", CustomName = "Tutar", AggregateFunction = Telerik.Pivot.Core.Aggregates.AggregateFunctions.Sum });
 		_AggregateDescriptions.Add(new Telerik.Pivot.Core.PropertyAggregateDescription() { PropertyName = "Gerceklesen", CustomName = "Gerçekleşen" });
 
 		radPivotGrid1.AggregatesPosition = Telerik.Pivot.Core.PivotAxis.Columns;
