@@ -112,11 +112,12 @@ public sealed class CashLedgerControl : System.Windows.Forms.UserControl
         }
     }
     /// <summary>
-    /// Runs when the async call completes; e.Result throws if the service call failed, since this
-    /// handler has no try block.
+    /// Runs when the async call completes; a failed or cancelled call leaves the grid and labels
+    /// as they were.
     /// </summary>
     void pc_KasaDefteriCompleted(object sender, KasaDefteriCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled) return;
         CariDefterSurregate gelen = e.Result;
         // Nulling DataSource before rebinding drops the old rows and summaries, so a day with no
         // entries does not show the previous day's lines.
