@@ -40,6 +40,8 @@ public sealed class CategoryForm : ShapedForm
     {
         // The search box filters this shared list, so it must be replaced before the filter is
         // used again.
+        if (e.Error != null)
+            return;
         AppData.PolicyCategories = e.Result;
         categoryList.DataSource = AppData.PolicyCategories;
 
@@ -100,7 +102,7 @@ public sealed class CategoryForm : ShapedForm
         currentCategory.KategoriAdi = nameTextBox.Text;
         // The colour is stored as a packed ARGB int; ShowSelectedCategory turns it back with
         // Color.FromArgb.
-        currentCategory.Renk = colorBox.ColorDialog.SelectedColor.ToArgb();
+        currentCategory.Renk = colorBox.Value.ToArgb();
         TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
         client.KategoriKaydetCompleted += new EventHandler<TransferLibrary.ServicePolice.KategoriKaydetCompletedEventArgs>(OnCategorySaved);
         client.KategoriKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, currentCategory);
@@ -109,7 +111,7 @@ public sealed class CategoryForm : ShapedForm
     {
         // The list is reloaded only when the service returns a positive result; otherwise the list
         // and the edit fields stay as they are.
-        if (e.Result > 0)
+        if (e.Error == null && e.Result > 0)
             LoadCategories();
     }
 
@@ -137,7 +139,7 @@ public sealed class CategoryForm : ShapedForm
     {
         // The buttons and the panel are reset only when the delete succeeded; on failure the form
         // stays as it was.
-        if (e.Result)
+        if (e.Error == null && e.Result)
         {
             LoadCategories();
             saveButton.Enabled = false;
