@@ -744,6 +744,7 @@ public sealed class CheckListControl : UserControl
         gridViewTextBoxColumn6.Name = StringResolver.jur(-1422757298);
         gridViewTextBoxColumn6.ReadOnly = true;
         gridViewTextBoxColumn6.Width = 129;
+        gridViewTextBoxColumn7.FieldName = "SairTakipNo";
         gridViewTextBoxColumn7.HeaderText = StringResolver.jur(-1422785065);
         gridViewTextBoxColumn7.IsVisible = false;
         gridViewTextBoxColumn7.Name = "Column12";
