@@ -30,7 +30,8 @@ public sealed partial class ChequePaymentForm : ShapedForm
 				// its full Tutar instead.
 				if (Convert.ToDecimal(totalAmountBox.Text) > decimal.Zero)
 				{
-					e.Row.Cells["VeresiyeKapatmaTutari"].Value = Convert.ToDecimal(totalAmountBox.Text) - payments.Sum(item => item.VeresiyeKapatmaTutari) > (decimal)e.Row.Cells["Tutar"].Value ? (decimal)e.Row.Cells["Tutar"].Value : Convert.ToDecimal(totalAmountBox.Text) - payments.Sum(item => item.VeresiyeKapatmaTutari);
+					decimal remaining = Convert.ToDecimal(totalAmountBox.Text) - payments.Sum(item => item.VeresiyeKapatmaTutari) + (decimal)e.Row.Cells["VeresiyeKapatmaTutari"].Value;
+					e.Row.Cells["VeresiyeKapatmaTutari"].Value = remaining > (decimal)e.Row.Cells["Tutar"].Value ? (decimal)e.Row.Cells["Tutar"].Value : remaining;
 				}
 				else
 				{
@@ -373,9 +374,14 @@ public sealed partial class ChequePaymentForm : ShapedForm
 				// The call is asynchronous, so the grid is filled later in OnPaymentListLoaded.
 				client.SirketOdemeListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value, endDatePicker.Value, dueStartDatePicker.Value, dueEndDatePicker.Value, filter);
 			}
+			else
+			{
+				chequeButton.Visible = false;
+			}
 		}
 		catch
 		{
+			chequeButton.Visible = false;
 		}
 		// The dates and currency index are written in a separate block. They are remembered even
 		// when the search itself failed.
@@ -395,6 +401,11 @@ public sealed partial class ChequePaymentForm : ShapedForm
 
 	void OnPaymentListLoaded(object sender, SirketOdemeListesiCompletedEventArgs e)
     {
+		if (e.Error != null || e.Cancelled)
+		{
+			chequeButton.Visible = false;
+			return;
+		}
 		payments = e.Result;
 		paymentGrid.MasterTemplate.BeginUpdate();
 		// The source is set to null first so the grid rebinds even when the same list object comes
