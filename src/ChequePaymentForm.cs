@@ -156,6 +156,10 @@ public sealed partial class ChequePaymentForm : ShapedForm
     {
         // Replaces the portfolio and rebinds; clearing the data source first forces the grid to
         // pick up the new list.
+        if (e.Error != null || e.Cancelled)
+        {
+            return;
+        }
         this.chequePortfolio = e.Result;
         this.chequeGrid.MasterTemplate.BeginUpdate();
         this.chequeGrid.DataSource = null;
@@ -378,15 +382,15 @@ public sealed partial class ChequePaymentForm : ShapedForm
             // zero or positive; a negative distribution moves the amount to the credit side
             // instead, so exactly one of Borc and Alacak is non-zero per entry.
             c.Borc = dagitilan < 0 ? 0 : birimtutarKasa;
-            // Foreign-currency amounts are converted through float, so the TL value can pick up
-            // float rounding; unlike the credit side this value is not rounded to two decimals.
-            c.BorcTL = dagitilan < 0 ? 0 : currencyList.Text == "TL" ? birimtutarKasa : Convert.ToDecimal(((float)birimtutarKasa * float.Parse(exchangeRateBox.Text)));
+            // Foreign-currency amounts are converted in decimal; unlike the credit side this
+            // value is not rounded to two decimals.
+            c.BorcTL = dagitilan < 0 ? 0 : currencyList.Text == "TL" ? birimtutarKasa : birimtutarKasa * decimal.Parse(exchangeRateBox.Text);
             c.BelgeNo = polMi ? policeNo : string.Empty;
             c.BelgeTarihi = entryDatePicker.Value;
-            // Zero distribution falls through both tests, so this entry gets the amount as both
-            // debit and credit.
-            c.Alacak = dagitilan > 0 ? 0 : Math.Abs(birimtutarKasa);
-            c.AlacakTL = dagitilan > 0 ? 0 : currencyList.Text == "TL" ? c.Alacak : Math.Round(Convert.ToDecimal(((float)c.Alacak * float.Parse(exchangeRateBox.Text))), 2);
+            // Zero distribution is treated as debit, so this entry gets the amount on the debit
+            // side only.
+            c.Alacak = dagitilan >= 0 ? 0 : Math.Abs(birimtutarKasa);
+            c.AlacakTL = dagitilan >= 0 ? 0 : currencyList.Text == "TL" ? c.Alacak : Math.Round(Convert.ToDecimal(((float)c.Alacak * float.Parse(exchangeRateBox.Text))), 2);
             c.Doviz = currencyList.Text;
             c.IslemTarihi = entryDatePicker.Value;
             // Entry type index 2 maps to transaction type 7; every other selection maps to 2.
@@ -416,8 +420,8 @@ public sealed partial class ChequePaymentForm : ShapedForm
                 c.AlacakTL = dagitilan < 0 ? 0 : currencyList.Text == "TL" ? c.Alacak : Math.Round(Convert.ToDecimal(((float)c.Alacak * float.Parse(exchangeRateBox.Text))), 2);
                 c.BelgeNo = polMi ? policeNo : string.Empty;
                 c.BelgeTarihi = entryDatePicker.Value;
-                c.Borc = dagitilan > 0 ? 0 : Math.Abs(birimtutarKasa);
-                c.BorcTL = dagitilan > 0 ? 0 : currencyList.Text == "TL" ? c.Borc : Math.Round(Convert.ToDecimal(((float)c.Borc * float.Parse(exchangeRateBox.Text))), 2);
+                c.Borc = dagitilan >= 0 ? 0 : Math.Abs(birimtutarKasa);
+                c.BorcTL = dagitilan >= 0 ? 0 : currencyList.Text == "TL" ? c.Borc : Math.Round(Convert.ToDecimal(((float)c.Borc * float.Parse(exchangeRateBox.Text))), 2);
                 c.Doviz = currencyList.Text;
                 c.IslemTarihi = entryDatePicker.Value;
                 c.IslemTipi = entryTypeList.SelectedIndex == 2 ? 7 : 2;
@@ -464,7 +468,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
     {
         // The service signals success with a positive result; zero or negative is treated as
         // failure.
-        if (e.Result > 0)
+        if (e.Error == null && !e.Cancelled && e.Result > 0)
         {
             paymentCompleted = true;
             ShowPaymentDialog(0, string.Empty);
