@@ -160,6 +160,13 @@ public sealed partial class CollectionPoolForm : UserControl
     {
         // PoolItems is replaced by the service result. Approve, update and remove later send only
         // the secim-checked entries of this list, so they act on what the grid currently shows.
+        if (e.Error != null || e.Cancelled)
+        {
+            this.loadWait.Visible = false;
+            this.rpnlFilter.Enabled = true;
+            this.radPanel3.Enabled = true;
+            return;
+        }
         PoolItems = e.Result;
 
         this.gridTahsilat.MasterTemplate.BeginUpdate();
@@ -174,8 +181,8 @@ public sealed partial class CollectionPoolForm : UserControl
         lbAdet.Text = PoolItems.Count().ToString();
         lblTutar.Text = PoolItems.Sum(x => x.Tutar).ToString();
 
-        // The overlay and panels are restored only here, after the data is shown. A failed listing
-        // never reaches this point.
+        // The overlay and panels are restored here, after the data is shown. A failed listing
+        // restores them above without touching the grid.
         this.loadWait.Visible = false;
         this.rpnlFilter.Enabled = true;
         this.radPanel3.Enabled = true;
