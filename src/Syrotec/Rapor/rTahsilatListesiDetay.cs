@@ -1053,7 +1053,7 @@ namespace Syrotec.Rapor
             // 
             // collectionDataSource
             // 
-            this.collectionDataSource.DataMember = "Rows";
+            this.collectionDataSource.DataMember = "";
             this.collectionDataSource.Name = "ObjectDataSource1";
             // 
             // reportHeader
