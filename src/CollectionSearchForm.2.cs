@@ -296,8 +296,9 @@ public sealed partial class CollectionSearchForm : ShapedForm
                 if (Convert.ToDecimal(amountBox.Text) > 0)
                 {
                     // The row is set to what is left of the amount, capped at the row total. The
-                    // sum here still contains this row's edited value.
-                    e.Row.Cells[StringResolver.jur(-1422759371)].Value = Convert.ToDecimal(amountBox.Text) - collectionItems.Sum(item => item.Tutar) > Convert.ToDecimal(e.Row.Cells[StringResolver.jur(-1422756134)].Value) ? Convert.ToDecimal(e.Row.Cells[StringResolver.jur(-1422756134)].Value) : Convert.ToDecimal(amountBox.Text) - collectionItems.Sum(item => item.Tutar);
+                    // sum still contains this row's edited value, so that value is taken out first.
+                    decimal othersPaid = collectionItems.Sum(item => item.Tutar) - Convert.ToDecimal(e.Row.Cells[StringResolver.jur(-1422759371)].Value);
+                    e.Row.Cells[StringResolver.jur(-1422759371)].Value = Convert.ToDecimal(amountBox.Text) - othersPaid > Convert.ToDecimal(e.Row.Cells[StringResolver.jur(-1422756134)].Value) ? Convert.ToDecimal(e.Row.Cells[StringResolver.jur(-1422756134)].Value) : Convert.ToDecimal(amountBox.Text) - othersPaid;
                 }
                 else
                 {
@@ -333,7 +334,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
             decimal rowTotal;
             foreach (GridViewRowInfo row in policyGrid.ChildRows)
             {
-                // Once the amount is used up, later rows keep their current paid value and only
+                // Once the amount is used up, later rows are set to a paid value of zero and
                 // their remaining value is recomputed.
                 if (Convert.ToDecimal(amountBox.Value) > allocated)
                 {
@@ -349,6 +350,8 @@ public sealed partial class CollectionSearchForm : ShapedForm
                     // what it was given.
                     allocated = allocated + (decimal)row.Cells[StringResolver.jur(-1422759371)].Value;
                 }
+                else
+                    row.Cells[StringResolver.jur(-1422759371)].Value = 0m;
 
                 row.Cells[StringResolver.jur(-1422759383)].Value = (decimal)row.Cells[StringResolver.jur(-1422756134)].Value - (decimal)row.Cells[StringResolver.jur(-1422759371)].Value;
             }
