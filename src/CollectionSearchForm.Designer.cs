@@ -99,6 +99,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
             if (virtualPos & !singlePolicy)
             {
                 ShowMessageDialog(4, StringResolver.jur(-1422758184));
+                saveButton.Enabled = true;
                 return;
             }
             if (virtualPos & singlePolicy)
@@ -109,6 +110,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
                 if (company != null && company.HesapID == 0)
                 {
                     ShowMessageDialog(4, StringResolver.jur(-1422756567));
+                    saveButton.Enabled = true;
                     return;
                 }
             }
@@ -408,6 +410,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
         catch
         {
             ShowMessageDialog(1, string.Empty);
+            saveButton.Enabled = true;
         }
     }
 
@@ -415,7 +418,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
     {
         return paymentTypeList.Text == StringResolver.jur(-1422754709)
             ? amount
-            : Math.Round(Convert.ToDecimal((float)amount * float.Parse(installmentBox.Text)), 2);
+            : Math.Round(amount * decimal.Parse(installmentBox.Text), 2);
     }
 
     private void OnPaymentCompleted(object sender, PoliceTahsilatCompletedEventArgs e)
