@@ -137,9 +137,9 @@ public sealed partial class CollectionSearchForm : Telerik.WinControls.UI.Shaped
     client.PoliceSirketListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
   }
   void OnCompaniesLoaded(object sender, TransferLibrary.ServicePolice.PoliceSirketListesiCompletedEventArgs e) {
-    // e.Result is read without checking e.Error. A failed call raises an exception here instead of
-    // leaving an empty list.
-    companies = e.Result;
+    // e.Result is read only when the call succeeded; a failed call leaves the list as it was.
+    if (e.Error == null && !e.Cancelled)
+      companies = e.Result;
   }
   void LoadChartAccounts() {
     TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient("WSHttpBinding_IPoliceService", AppData.PoliceEndpoint);
@@ -149,11 +149,12 @@ public sealed partial class CollectionSearchForm : Telerik.WinControls.UI.Shaped
     client.HesapPlaniAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 3, string.Empty);
   }
   /// <summary>
-  /// chartAccounts is replaced by the service result before anything else runs, so a failed call
-  /// throws here before any settings are read.
+  /// chartAccounts is replaced by the service result before anything else runs; a failed call
+  /// keeps the current list so the settings and binding below still run.
   /// </summary>
   void OnChartAccountsLoaded(object sender, TransferLibrary.ServicePolice.HesapPlaniCompletedEventArgs e) {
-    this.chartAccounts = e.Result;
+    if (e.Error == null && !e.Cancelled)
+      this.chartAccounts = e.Result;
     try {
       // Settings are looked up by fixed ID in AppData.AppSettings; when no setting has this ID,
       // paymentSettingOne stays 0 and accountPrefix stays empty, which leaves the cash account box
