@@ -124,9 +124,12 @@ public sealed class CustomerInfoRowElement : Telerik.WinControls.UI.GridVisualEl
 
     private void UpdateRenewalStatus(object sender, EventArgs e)
     {
-        // CurrentRow is cast with "as", so a non-data row gives null here and the cell lookup
-        // below would throw.
+        // CurrentRow is cast with "as", so a non-data row gives null here and nothing is sent.
         GridViewDataRowInfo t = GridViewElement.GridControl.CurrentRow as GridViewDataRowInfo;
+        if (t == null)
+        {
+            return;
+        }
         // A new client is created on every call and no reference to it is kept after the async
         // call starts.
         PoliceServiceClient client = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
