@@ -40,14 +40,18 @@ public sealed class CustomerLookupForm : ShapedForm
     {
         try
         {
-            // Find returns null when no card matches; the name label then keeps the previous
-            // caller's name. Any exception, such as an empty phone text, is swallowed.
+            // Find returns null when no card matches; the name label is then cleared.
+            // Any exception, such as an empty phone text, is swallowed.
             selectedCustomer = AppData.CustomerCards.Find(MatchesPhone);
 
 
             if (selectedCustomer != null)
             {
                 CustomerNameLabel.Text = selectedCustomer.MusteriAdi;
+            }
+            else
+            {
+                CustomerNameLabel.Text = string.Empty;
             }
         }
         catch { }
