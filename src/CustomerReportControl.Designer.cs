@@ -385,6 +385,11 @@ public sealed class CustomerReportControl : UserControl
 
     private void MusteriSil_Completed(object sender, MusteriSilCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            MessageBox.Show("İşlem Gerçekleştirilemedi, Lütfen Yardım Masasına Başvurun");
+            return;
+        }
         int result = e.Result;
         if (result == 1)
         {
