@@ -53,6 +53,7 @@ public sealed partial class CustomerUploadForm : UserControl {
             prBrb.Visible = false;
             rptbl.Visible = true;
             rptbl.Text = string.Empty;
+            mnTamam.Enabled = true;
             MessageBox.Show("Lütfen Bir Control Txt Dosyası Giriniz");
         }
         else {
@@ -154,6 +155,7 @@ public sealed partial class CustomerUploadForm : UserControl {
     /// issued.
     /// </summary>
     private void radButton1_Click(object sender, EventArgs e) {
+        mnTamam.Enabled = true;
         mnTamam.Image = Resources2.addup;
         mnTamam.Tag = "BAŞLAT";
         radButton1.Visible = false;
