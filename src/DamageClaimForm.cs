@@ -209,7 +209,7 @@ public sealed partial class DamageClaimForm : ShapedForm
     {
         List<DamageClaimForm.comboItem> list = new List<DamageClaimForm.comboItem>();
         
-        // The first entry has an empty value. int.Parse at save time throws on this entry, so a
+        // The first entry has an empty value. Saving is refused on this entry, so a
         // status must be picked before saving.
         list.Add(new DamageClaimForm.comboItem() { deger = "", Name = StringResolver.Resolve(-1422770431) });
         list.Add(new DamageClaimForm.comboItem() { deger = StringResolver.Resolve(-1422773635), Name = StringResolver.Resolve(-1422749452) });
@@ -285,6 +285,11 @@ public sealed partial class DamageClaimForm : ShapedForm
     {
         // The claim from the service replaces the current object completely, so values set on
         // Claim before loading are discarded.
+        if (e.Error != null || e.Cancelled)
+        {
+            this.ShowStatus(1, string.Empty);
+            return;
+        }
         this.Claim = e.Result;
         this.ShowClaim();
     }
@@ -412,8 +417,8 @@ public sealed partial class DamageClaimForm : ShapedForm
         this.expertMailTextBox.Text = string.Empty;
         this.pendingAmountBox.Value = 0;
         this.paidAmountBox.Value = 0;
-        // The status is cleared, so saving a new claim without choosing a status fails at the
-        // int.Parse at line 431.
+        // The status is cleared, so saving a new claim without choosing a status is refused
+        // at the start of saveButton_Click.
         this.statusDropDown.SelectedIndex = -1;
     }
 
@@ -421,6 +426,12 @@ public sealed partial class DamageClaimForm : ShapedForm
     {
         // The panels are locked and the buttons reset before the fields are read and the service
         // is called. A failure later in this method therefore still leaves the form in view mode.
+        int selectedStatus;
+        if (this.statusDropDown.SelectedValue == null || !int.TryParse(this.statusDropDown.SelectedValue.ToString(), out selectedStatus))
+        {
+            this.ShowStatus(1, string.Empty);
+            return;
+        }
         this.radGroupBox1.Enabled = false;
         this.radGroupBox2.Enabled = false;
         this.radGroupBox3.Enabled = false;
@@ -467,9 +478,9 @@ public sealed partial class DamageClaimForm : ShapedForm
         this.Claim.IhbarEden = this.reporterTextBox.Text;
         this.Claim.Brans = this.branchDropDown.Text;
         this.Claim.BransNo = this.branchDropDown.SelectedIndex;
-        // This line has no try around it, so a status list with nothing selected throws here,
-        // after the panels have already been disabled above. The same holds for the company at 415
-        // and the damage cause at 435.
+        // This line has no try around it; the status was checked at the start of this method.
+        // The company at 415 and the damage cause at 435 still throw here when nothing is
+        // selected, after the panels have already been disabled above.
         this.Claim.Durum = int.Parse(this.statusDropDown.SelectedValue.ToString());
         this.Claim.MuallakTutar = Convert.ToDecimal(this.pendingAmountBox.Value);
         this.Claim.OdenenTutar = Convert.ToDecimal(this.paidAmountBox.Value);
@@ -493,6 +504,11 @@ public sealed partial class DamageClaimForm : ShapedForm
     {
         // A result of 0 counts as success. Any other value shows the failure popup and leaves
         // IsSaved unchanged, so a caller reading IsSaved sees only successful saves.
+        if (e.Error != null || e.Cancelled)
+        {
+            this.ShowStatus(1, string.Empty);
+            return;
+        }
         if (e.Result == 0)
         {
             this.IsSaved = true;
