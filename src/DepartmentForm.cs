@@ -74,7 +74,7 @@ public sealed partial class DepartmentForm : Telerik.WinControls.UI.ShapedForm
     {
         // A notice and a reload come only with a positive result; otherwise the tree stays as it
         // was, with no message.
-        if (e.Result > 0)
+        if (e.Error == null && !e.Cancelled && e.Result > 0)
         {
             Uyari(4, "Departman başarıyla eklendi.");
             DepartmanAl();
@@ -95,7 +95,7 @@ public sealed partial class DepartmentForm : Telerik.WinControls.UI.ShapedForm
 
     void client_DepartmanKaydetCompleted(object sender, DepartmanKaydetCompletedEventArgs e)
     {
-        if (e.Result > 0)
+        if (e.Error == null && !e.Cancelled && e.Result > 0)
         {
             Uyari(4, "Departman başarıyla kaydedildi.");
             DepartmanAl();
@@ -117,7 +117,7 @@ public sealed partial class DepartmentForm : Telerik.WinControls.UI.ShapedForm
     void client_DepartmanSilCompleted(object sender, DepartmanSilCompletedEventArgs e)
     {
         // The tree reloads only when the service reports true.
-        if (e.Result)
+        if (e.Error == null && !e.Cancelled && e.Result)
         {
             Uyari(4, "Departman başarıyla silindi.");
             DepartmanAl();
@@ -144,6 +144,9 @@ public sealed partial class DepartmentForm : Telerik.WinControls.UI.ShapedForm
 
     void butonDegistir_Click(object sender, EventArgs e)
     {
+        departman = new DepartmanSurregate();
+        if (treeView1.SelectedNode != null)
+            departman.DepartmanId = int.Parse(treeView1.SelectedNode.Value.ToString());
         AddButton.Enabled = false;
         butonDegistir.Enabled = false;
         butonKaydet.Enabled = true;
