@@ -126,7 +126,7 @@ public sealed class DepartmentManagerForm : RadForm
     {
         // The form closes only when the service reports success. On failure it stays open without
         // a message.
-        if (e.Result)
+        if (e.Error == null && e.Result)
         {
             Close();
         }
@@ -166,7 +166,7 @@ public sealed class DepartmentManagerForm : RadForm
     {
         // A positive result counts as success and reloads the tree. Zero or less leaves the tree
         // unchanged and shows nothing.
-        if (e.Result > 0)
+        if (e.Error == null && e.Result > 0)
         {
             departman.Text = @"Yeni Departman Eklendi.";
             DepartmanGrid();
@@ -199,7 +199,7 @@ public sealed class DepartmentManagerForm : RadForm
     private void DepartmanKaydet(object sender, DepartmanKaydetCompletedEventArgs e)
     {
         // Same rule as for adding: only a positive result shows the message and reloads.
-        if (e.Result > 0)
+        if (e.Error == null && e.Result > 0)
         {
             departman.Text = "Departman düzenlendi.";
             DepartmanGrid();
@@ -229,7 +229,7 @@ public sealed class DepartmentManagerForm : RadForm
     private void DepartmanSil(object sender, DepartmanSilCompletedEventArgs e)
     {
         // The tree is reloaded only when the service confirms the delete.
-        if (e.Result)
+        if (e.Error == null && e.Result)
         {
             departman.Text = @"Departman silindi.";
             DepartmanGrid();
@@ -252,6 +252,10 @@ public sealed class DepartmentManagerForm : RadForm
     {
         // The drop target becomes the new parent, and the currently selected node is sent as the
         // moved department.
+        if (e.TargetNode == null)
+        {
+            return;
+        }
         var parentId = int.Parse(e.TargetNode.Value.ToString());
         ParentKaydet(parentId);
     }
@@ -271,7 +275,7 @@ public sealed class DepartmentManagerForm : RadForm
     private void DepartmanChildKaydet(object sender, DepartmanChildKaydetCompletedEventArgs e)
     {
         // The tree is rebuilt from the service only after the new parent is saved.
-        if (e.Result)
+        if (e.Error == null && e.Result)
         {
             DepartmanGrid();
         }
@@ -375,7 +379,7 @@ public sealed class DepartmentManagerForm : RadForm
         btnDepartmanEkle.TabIndex = 18;
         btnDepartmanEkle.Text = "Düzelt";
         btnDepartmanEkle.ThemeName = "TelerikMetro";
-        btnDepartmanEkle.Click += new EventHandler(BtnSil_Click);
+        btnDepartmanEkle.Click += new EventHandler(BtnDepartmanDüzelt_Click);
         // 
         // btnSil
         // 
@@ -385,7 +389,7 @@ public sealed class DepartmentManagerForm : RadForm
         btnSil.TabIndex = 15;
         btnSil.Text = "D.Sil";
         btnSil.ThemeName = "TelerikMetro";
-        btnSil.Click += new EventHandler(BtnDepartmanDüzelt_Click);
+        btnSil.Click += new EventHandler(BtnSil_Click);
         // 
         // lblDepartman
         // 
@@ -418,8 +422,8 @@ public sealed class DepartmentManagerForm : RadForm
         tvMain.ToggleMode = ToggleMode.SingleClick;
         tvMain.DragEnded += TvMainDragEnded;
         tvMain.SelectedNodeChanged += TvMainSelectedNodeChanged;
-        tvMain.DragDrop += TvMainDragDrop;
-        tvMain.DragEnter += TvMainDragEnter;
+        tvMain.DragDrop += TvMainDragEnter;
+        tvMain.DragEnter += TvMainDragDrop;
         // 
         // DepartmentManagerForm
         // 
