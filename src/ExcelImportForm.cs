@@ -36,7 +36,16 @@ public sealed partial class ExcelImportForm : UserControl
             MessageBox.Show("Musteri Excel Listesi Boş Olamaz");
             return;
         }
-        tabloOku();
+        try
+        {
+            tabloOku();
+        }
+        catch (Exception)
+        {
+            radButton1.Enabled = true;
+            radProgressBar1.Visible = false;
+            MessageBox.Show("Excel Dosyasi Okunamadi");
+        }
     }
 
     private void tabloOku()
@@ -164,8 +173,10 @@ public sealed partial class ExcelImportForm : UserControl
             }
         }
 
-        // The workbook is closed, but the Application instance itself is not quit here.
+        // The workbook is closed and the Application instance is quit and released here.
         worKbooK.Close();
+        excel.Quit();
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
         kayitla();
     }
 
