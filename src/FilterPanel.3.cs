@@ -169,7 +169,12 @@ public sealed partial class FilterPanel : UserControl
         PolicyFilter.BransNo = -1;
         PolicyFilter.AcenteID = CustomerDropDown.SelectedValue == null ? 0 : int.Parse(CustomerDropDown.SelectedValue.ToString());
 
-        int hesapid = AppData.Agencies.Where(IsMatch).FirstOrDefault().MusID;
+        var agency = AppData.Agencies.Where(IsMatch).FirstOrDefault();
+        if (agency == null)
+        {
+            return;
+        }
+        int hesapid = agency.MusID;
 
         string ay;
         ay = (MonthDropDown.SelectedIndex + 1) >= 10 ? (MonthDropDown.SelectedIndex + 1).ToString() : "0" + (MonthDropDown.SelectedIndex + 1).ToString();
