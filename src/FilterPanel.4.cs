@@ -48,7 +48,7 @@ public sealed partial class FilterPanel : UserControl
             v.UpdateReportData();
             this.reportViewer.RefreshReport();
         }
-        catch (Exception h) { h.ToString(); }
+        catch (Exception h) { MessageBox.Show((h.InnerException ?? h).Message); }
     }
     void RequestGeneralLedger()
     {
@@ -111,7 +111,7 @@ public sealed partial class FilterPanel : UserControl
             v.BindReportData();
             this.reportViewer.RefreshReport();
         }
-        catch { }
+        catch (Exception h) { MessageBox.Show((h.InnerException ?? h).Message); }
     }
     void RequestProfitLoss()
     {
@@ -163,7 +163,7 @@ public sealed partial class FilterPanel : UserControl
             v.RefreshTotals();
             this.reportViewer.RefreshReport();
         }
-        catch { }
+        catch (Exception h) { MessageBox.Show((h.InnerException ?? h).Message); }
     }
     private void ClearReportHistory(object sender, EventArgs e)
     {
