@@ -18,15 +18,15 @@ public sealed partial class FilterPanel : UserControl
 
   private bool IsMatch(PoliceSirketlerSurragate h)
   {
-    // Both the displayed text and the selected value must match. The cast throws when nothing is
+    // Both the displayed text and the selected value must match. Nothing matches when nothing is
     // selected or the value is not an int.
     return h.SirketAdi == CustomerDropDown.Text &&
-           h.SirketSifre == (int)CustomerDropDown.SelectedValue;
+           CustomerDropDown.SelectedValue is int sirketSifre && h.SirketSifre == sirketSifre;
   }
 
   private bool IsMatch(CariHareketlerSurregate h)
   {
-    // This throws when no item is selected.
-    return h.Doviz == InsurerDropDown.SelectedItem.Text;
+    // Every movement matches when no item is selected.
+    return InsurerDropDown.SelectedItem == null || h.Doviz == InsurerDropDown.SelectedItem.Text;
   }
 }
