@@ -249,6 +249,10 @@ public sealed partial class FilterPanel : System.Windows.Forms.UserControl
     /// </summary>
     private void OnAccountPlanLoaded(object sender, HesapPlaniCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            return;
+        }
         AccountPlanItems = e.Result;
         CustomerDropDown.DataSource = AccountPlanItems;
         CustomerDropDown.DisplayMember = "MasterHesapIDInNameWithMasterHesapCodeInCode";
@@ -306,6 +310,10 @@ public sealed partial class FilterPanel : System.Windows.Forms.UserControl
     /// </summary>
     private void OnCustomerListLoaded(object sender, CariMusteriListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            return;
+        }
         List<CariMusteriSurregate> customers = e.Result;
         // The list filter depends on the report node that is currently selected. The Tag strings
         // come from the Add…Nodes methods, so a renamed Tag must also change here.
