@@ -158,6 +158,11 @@ public sealed class GoalManagerControl : System.Windows.Forms.UserControl
 
     private void OnGoalListCompleted(object sender, HedefListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            return;
+        }
+
         this.goals = e.Result;
         // The count total uses "n0" and the premium total uses "c2". Both follow the current
         // culture, so 1234.5 appears with that culture's separators and currency sign. An empty
@@ -188,6 +193,11 @@ public sealed class GoalManagerControl : System.Windows.Forms.UserControl
 
     private void OnCompaniesCompleted(object sender, SirketBilgileriAlCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            return;
+        }
+
         this.companies = e.Result;
         this.companyDropDown.DataSource = this.companies;
         this.companyDropDown.DisplayMember = "Ad";
