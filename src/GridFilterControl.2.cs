@@ -195,23 +195,23 @@ public sealed partial class GridFilterControl : UserControl
                 }
                 else
                 {
-                    // The amount passes through float before it is rounded to 2 places. Example:
+                    // The amount is multiplied by the rate in decimal and rounded to 2 places. Example:
                     // NetPrim 1000 at Kur 32.5 gives NetPrimTL 32500.00.
-                    Rms.NetPrimTL = Math.Round(Convert.ToDecimal((float)Rms.NetPrim * Rms.Kur), 2);
+                    Rms.NetPrimTL = Math.Round(Rms.NetPrim * Convert.ToDecimal(Rms.Kur), 2);
 
-                    Rms.BrutPrimTL = Math.Round(Convert.ToDecimal((float)Rms.BrutPrim * Rms.Kur), 2);
+                    Rms.BrutPrimTL = Math.Round(Rms.BrutPrim * Convert.ToDecimal(Rms.Kur), 2);
 
-                    Rms.KomisyonTL = Math.Round(Convert.ToDecimal((float)Rms.Komisyon * Rms.Kur), 2);
+                    Rms.KomisyonTL = Math.Round(Rms.Komisyon * Convert.ToDecimal(Rms.Kur), 2);
 
-                    Rms.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)Rms.GiderVergisi * Rms.Kur), 2);
+                    Rms.GiderVergisiTL = Math.Round(Rms.GiderVergisi * Convert.ToDecimal(Rms.Kur), 2);
 
-                    Rms.YSVTL = Math.Round(Convert.ToDecimal((float)Rms.YSV * Rms.Kur), 2);
+                    Rms.YSVTL = Math.Round(Rms.YSV * Convert.ToDecimal(Rms.Kur), 2);
 
-                    Rms.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)Rms.TrafikGelistirmeFonu * Rms.Kur), 2);
+                    Rms.TrafikGelistirmeFonuTL = Math.Round(Rms.TrafikGelistirmeFonu * Convert.ToDecimal(Rms.Kur), 2);
 
-                    Rms.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)Rms.GuvenceHesapPayi * Rms.Kur), 2);
+                    Rms.GuvenceHesapPayiTL = Math.Round(Rms.GuvenceHesapPayi * Convert.ToDecimal(Rms.Kur), 2);
 
-                    Rms.AKomisyonTL = Math.Round(Convert.ToDecimal((float)Rms.AKomisyon * Rms.Kur), 2);
+                    Rms.AKomisyonTL = Math.Round(Rms.AKomisyon * Convert.ToDecimal(Rms.Kur), 2);
                 }
                 #endregion
 
@@ -327,7 +327,7 @@ public sealed partial class GridFilterControl : UserControl
 
                 Rms.SigortaliIlAdi = PolP.SigortaliIlAdi;
 
-                Rms.SigortaliIlceAdi = PolP.SigortaEttirenIlceAdi;
+                Rms.SigortaliIlceAdi = PolP.SigortaliIlceAdi;
 
                 Rms.SigortaliDogumTarihi = PolP.SigortaliDogumTarihi;
 
@@ -600,7 +600,7 @@ public sealed partial class GridFilterControl : UserControl
 
                                 // Example: DKomisyon 50 in USD at Kur 32.5 gives DKomisyonTL
                                 // 1625.00.
-                                Rms.DKomisyonTL = Rms.DovizTipi == "TRY" ? Rms.DKomisyon : Math.Round(Convert.ToDecimal((float)Rms.DKomisyon * Rms.Kur), 2);
+                                Rms.DKomisyonTL = Rms.DovizTipi == "TRY" ? Rms.DKomisyon : Math.Round(Rms.DKomisyon * Convert.ToDecimal(Rms.Kur), 2);
 
                                 Rms.KomisyonDagilimi = true;
                             }
@@ -802,8 +802,8 @@ public sealed partial class GridFilterControl : UserControl
 
     #region Medota İşleme
     /// <summary>
-    /// Runs once per batch when the service call completes. Any exception, including a failed call
-    /// surfacing through Result, is swallowed after put has already been decremented.
+    /// Runs once per batch when the service call completes. A failed call is reported and treated as
+    /// an empty batch; any other exception is swallowed after put has already been decremented.
     /// </summary>
     private void OnPoliceSaveCompleted(object sb, PoliceEkleSPCompletedEventArgs mb)
     {
@@ -813,7 +813,16 @@ public sealed partial class GridFilterControl : UserControl
 
             List<PoliceSurrogate> df;
 
-            df = mb.Result;
+            if (mb.Error != null || mb.Cancelled)
+            {
+                MessageBox.Show("POLİÇE AKTARIMI SIRASINDA HATA OLUŞTU.");
+
+                df = new List<PoliceSurrogate>();
+            }
+            else
+            {
+                df = mb.Result;
+            }
             if (duplicateWarningShown == false)
             {
                 // The duplicate message is matched by its exact text. Any change to that wording
