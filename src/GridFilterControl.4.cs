@@ -67,10 +67,21 @@ public sealed partial class GridFilterControl : UserControl
     {
         // The pool is reloaded only when the service reports a result above zero. Otherwise the
         // grid keeps its current rows.
-        if (e.Result > 0)
+        try
         {
-            RefreshPolicyPool();
+            if (e.Result > 0)
+            {
+                RefreshPolicyPool();
+                return;
+            }
         }
+        catch { }
+        loadingButton.Visible = false;
+        editButton.Enabled = true;
+        filterPanel.Enabled = true;
+        buttonPanel.Enabled = true;
+        clearButton.Enabled = true;
+        cancelButton.Enabled = true;
     }
     void OnSearchKeyDown(object sender, KeyEventArgs e)
     {
@@ -119,17 +130,17 @@ public sealed partial class GridFilterControl : UserControl
                     // If the dialog is closed without confirming, the policy's stored rate is used
                     // for the conversion.
                     if (kur1.IsConfirmed) { st.PoolPolicy.Kur = kur1.SelectedAmount; }
-                    // Each amount is multiplied by the rate as a float, converted to decimal and
-                    // rounded to 2 places. For example, 100 at a rate of 30.5 gives 3050.00.
-                    st.PoolPolicy.NetPrim = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.NetPrim * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.BrutPrim = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.BrutPrim * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.Komisyon = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.Komisyon * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.AKomisyon = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.AKomisyon * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.GiderVergisi = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.GiderVergisi * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.YSV = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.YSV * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.TrafikGelistirmeFonu = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.TrafikGelistirmeFonu * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.GuvenceHesapPayi = Math.Round(Convert.ToDecimal((float)st.PoolPolicy.GuvenceHesapPayi * st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.AKomisyonTL = st.PoolPolicy.Komisyon;
+                    // Each amount is multiplied by the rate as a decimal and rounded to 2 places.
+                    // For example, 100 at a rate of 30.5 gives 3050.00.
+                    st.PoolPolicy.NetPrim = Math.Round(Convert.ToDecimal(st.PoolPolicy.NetPrim) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.BrutPrim = Math.Round(Convert.ToDecimal(st.PoolPolicy.BrutPrim) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.Komisyon = Math.Round(Convert.ToDecimal(st.PoolPolicy.Komisyon) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.AKomisyon = Math.Round(Convert.ToDecimal(st.PoolPolicy.AKomisyon) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.GiderVergisi = Math.Round(Convert.ToDecimal(st.PoolPolicy.GiderVergisi) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.YSV = Math.Round(Convert.ToDecimal(st.PoolPolicy.YSV) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.TrafikGelistirmeFonu = Math.Round(Convert.ToDecimal(st.PoolPolicy.TrafikGelistirmeFonu) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.GuvenceHesapPayi = Math.Round(Convert.ToDecimal(st.PoolPolicy.GuvenceHesapPayi) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
+                    st.PoolPolicy.AKomisyonTL = st.PoolPolicy.AKomisyon;
                     st.PoolPolicy.NetPrimTL = st.PoolPolicy.NetPrim;
                     st.PoolPolicy.BrutPrimTL = st.PoolPolicy.BrutPrim;
                     st.PoolPolicy.KomisyonTL = st.PoolPolicy.Komisyon;
