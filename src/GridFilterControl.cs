@@ -290,8 +290,15 @@ public sealed partial class GridFilterControl : UserControl
          LoadCommissionList();
          LoadOtherCompanyCommissions();
       }
-      catch
+      catch (Exception ex)
       {
+         MessageBox.Show(ex.Message);
+         this.loadingButton.Visible = false;
+         this.filterPanel.Enabled = true;
+         this.buttonPanel.Enabled = true;
+         this.editButton.Enabled = true;
+         this.cancelButton.Enabled = true;
+         this.clearButton.Enabled = true;
       }
    }
    private void LoadCommissionList()
@@ -357,7 +364,7 @@ public sealed partial class GridFilterControl : UserControl
    private void OnPolicyPoolUpdated(object sender, TransferLibrary.ServicePolice.HavuzPoliceGuncelleCompletedEventArgs e)
    {
       // Only a true result reloads the pool; a false or failed update leaves the grid as it is.
-      if (e.Result)
+      if (e.Error == null && !e.Cancelled && e.Result)
          RefreshPolicyPool();
    }
    public static string CleanText(string text)
@@ -405,16 +412,23 @@ public sealed partial class GridFilterControl : UserControl
    {
       try
       {
-         // Reading e.Result throws when the delete call failed, which skips the refresh, so the
-         // loading overlay stays up and the panels stay disabled.
+         // Reading e.Result throws when the delete call failed, which skips the refresh; the
+         // catch then shows the error and hides the loading overlay.
          var result = e.Result;
          this.resetCheckBox.Checked = false;
          // Reloads from the server instead of removing rows locally, so the grid, count and total
          // show what the service holds after the delete.
          this.RefreshPolicyPool();
       }
-      catch
+      catch (Exception ex)
       {
+         MessageBox.Show(ex.Message);
+         this.loadingButton.Visible = false;
+         this.filterPanel.Enabled = true;
+         this.buttonPanel.Enabled = true;
+         this.editButton.Enabled = true;
+         this.cancelButton.Enabled = true;
+         this.clearButton.Enabled = true;
       }
    }
 }
