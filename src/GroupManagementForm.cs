@@ -60,6 +60,11 @@ public sealed partial class GroupManagementForm : ShapedForm
 
     private void OnGroupListLoaded(object sender, GrupListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            ShowStatus(3, string.Empty);
+            return;
+        }
         // The group list is stored in AppData as well as bound here, so txtSearch_TextChanged and
         // ShowSelectedGroup filter this same list.
         AppData.PolicyGroups = e.Result;
@@ -121,6 +126,11 @@ public sealed partial class GroupManagementForm : ShapedForm
 
     private void OnGroupSaved(object sender, GrupKaydetCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            ShowStatus(3, string.Empty);
+            return;
+        }
         // The group list is reloaded only when the service returns a positive result; otherwise
         // the list is left as it was.
         if (e.Result > 0)
