@@ -53,7 +53,7 @@ public sealed partial class frmTaksitEkrani : Telerik.WinControls.UI.ShapedForm
     {
         // Only a true result marks the closing completed and closes the form; any other result
         // shows the status popup and leaves the form open for another try.
-        if (e.Result)
+        if (e.Error == null && !e.Cancelled && e.Result)
         {
             IsCompleted = true;                
             this.Close();
@@ -106,6 +106,11 @@ public sealed partial class frmTaksitEkrani : Telerik.WinControls.UI.ShapedForm
     }
     private void OnClosingLoaded(object sender, TransferLibrary.ServicePolice.TaksitKapamaCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            this.ShowPopup(1, string.Empty);
+            return;
+        }
         closingResult = e.Result;
         // The source is cleared before it is set again so that rebinding to a fresh result object
         // rebuilds the rows.
@@ -244,9 +249,10 @@ public sealed partial class frmTaksitEkrani : Telerik.WinControls.UI.ShapedForm
             // ",50" under a comma culture.
             distributedLabel.Text = String.Format("{0:#.00} ₺", Toplam);
         }
-        catch
+        catch (System.Exception ex)
         {
-
+            saveButton.Enabled = false;
+            this.ShowPopup(4, ex.Message);
         }
     }
 
@@ -255,7 +261,7 @@ public sealed partial class frmTaksitEkrani : Telerik.WinControls.UI.ShapedForm
         // Walks Rows rather than ChildRows, so installments hidden by a filter are reset as well.
         foreach (Telerik.WinControls.UI.GridViewRowInfo rw in this.installmentGrid.Rows)
         {
-            rw.Cells["DagitilacakToplam"].Value = 0;
+            rw.Cells["DagitilacakToplam"].Value = 0m;
             rw.Cells[StringResolver.Resolve(-1422759383)].Value = (decimal)rw.Cells[StringResolver.Resolve(-1422756134)].Value;
         }
         clearButton.Enabled = false;
