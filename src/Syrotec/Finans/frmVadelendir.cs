@@ -35,6 +35,7 @@ public sealed class frmVadelendir : ShapedForm
 		// The result arrives through the Completed event, not inside this handler.
 		PoliceServiceClient policeServiceClient = new PoliceServiceClient(StringResolver.jur(-1422770469), tanimlama.epPolice);
 		policeServiceClient.CariHareketKaydetCompleted += PoliceServiceClient_CariHareketKaydetCompleted;
+		saveButton.Enabled = false;
 		policeServiceClient.CariHareketKaydetAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, GeneratedMovements);
 	}
 
@@ -42,7 +43,7 @@ public sealed class frmVadelendir : ShapedForm
 	{
 		// Only a positive result counts as success. Zero or a negative value shows the failure
 		// status and leaves the form open.
-		if (e.Result > 0)
+		if (e.Error == null && !e.Cancelled && e.Result > 0)
 		{
 			ShowStatus(0, string.Empty);
 			onay = true;
@@ -50,6 +51,7 @@ public sealed class frmVadelendir : ShapedForm
 		}
 		else
 		{
+			saveButton.Enabled = true;
 			ShowStatus(1, string.Empty);
 		}
 	}
