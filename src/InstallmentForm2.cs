@@ -83,6 +83,10 @@ public sealed class InstallmentForm2 : ShapedForm
     /// </summary>
     private void RequestOnMusteriTaksitListesiCompleted(object sender, MusteriTaksitListesiCompletedEventArgs args)
     {
+        if (args.Error != null)
+        {
+            return;
+        }
         LTaksitler = args.Result;
         // Clearing DataSource first forces the grid to rebind even when the new query produces the
         // same rows.
@@ -216,7 +220,7 @@ public sealed class InstallmentForm2 : ShapedForm
                 {
                     if ((decimal)e.Row.Cells["TaksitTutar"].Value > 0)
                     {
-                        e.Row.Cells["KalanTutar"].Value = (decimal)e.Row.Cells["TaksitTutar"].Value;
+                        e.Row.Cells["KalanTutar"].Value = 0m;
                         e.Row.Cells["KapananTutar"].Value = (decimal)e.Row.Cells["TaksitTutar"].Value;
                     }
                     else
@@ -264,7 +268,7 @@ public sealed class InstallmentForm2 : ShapedForm
                 {
                     if ((decimal)e.Row.Cells["TaksitTutar"].Value > 0)
                     {
-                        e.Row.Cells["OdenenTutar"].Value = (decimal)e.Row.Cells["TaksitTutar"].Value;
+                        e.Row.Cells["OdenenTutar"].Value = 0m;
                         e.Row.Cells["KapananTutar"].Value = (decimal)e.Row.Cells["TaksitTutar"].Value;
                     }
                     else
@@ -293,7 +297,7 @@ public sealed class InstallmentForm2 : ShapedForm
     {
         // A positive result marks the form as saved for the caller. Either way the modal status
         // popup is shown, with status 0 for success and 1 for failure.
-        if (args.Result > 0)
+        if (args.Error == null && args.Result > 0)
         {
             IsSaved = true;
             Bekle(0, string.Empty);
@@ -342,9 +346,8 @@ public sealed class InstallmentForm2 : ShapedForm
                     }
 
                     odenecekTutar += (decimal)rw.Cells["KapananTutar"].Value;
-                    // This subtracts the running total odenecekTutar, not just this row's closed
-                    // amount.
-                    odenecektOlusanTaksit -= odenecekTutar;
+                    // This subtracts this row's closed amount.
+                    odenecektOlusanTaksit -= (decimal)rw.Cells["KapananTutar"].Value;
                 }
                 // KalanTutar is recomputed for every row, including rows skipped above, so it
                 // always equals TaksitTutar minus KapananTutar.
