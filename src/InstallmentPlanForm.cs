@@ -127,10 +127,10 @@ public sealed class InstallmentPlanForm : ShapedForm
         {
             Fark = TotalAmount - Convert.ToDecimal(txtTutar.Value);
             // Fark becomes the amount of each installment after the first, cut to two decimals as
-            // text, and kalan is what those installments add up to. Example: total 1000, first
-            // payment 100, 4 installments gives Fark 900 / 3 = 300.00 and kalan 900.00.
+            // text, and kalan is what those installments add up to plus the first payment. Example:
+            // total 1000, first payment 100, 4 installments gives Fark 900 / 3 = 300.00 and kalan 1000.00.
             Fark = (decimal)(txtTaksit.Value == 1 ? Convert.ToDecimal(string.Format("{0:f2}", Fark)) : Convert.ToDecimal(string.Format("{0:f2}", (Fark / ((decimal)(txtTaksit.Value - 1))))));
-            kalan = (decimal)(txtTaksit.Value == 1 ? Convert.ToDecimal(string.Format("{0:f2}", Fark)) : Convert.ToDecimal(string.Format("{0:f2}", (Fark * ((decimal)(txtTaksit.Value - 1))))));
+            kalan = (decimal)(txtTaksit.Value == 1 ? Convert.ToDecimal(string.Format("{0:f2}", Fark)) : Convert.ToDecimal(string.Format("{0:f2}", (Fark * ((decimal)(txtTaksit.Value - 1)))))) + Convert.ToDecimal(txtTutar.Value);
         }
         else
         {
@@ -146,13 +146,14 @@ public sealed class InstallmentPlanForm : ShapedForm
 
         // This runs once for each installment in txtTaksit, which is bounded between 1 and 200.
         // The count i starts at 1 so it can serve as TaksitNo.
+        var first = originalInstallments.FirstOrDefault() ?? new TransferLibrary.ServicePolice.TaksitlerSurregate();
         for(int i = 1; i < (decimal)(txtTaksit.Value + 1); i++)
         {
             TransferLibrary.ServicePolice.TaksitlerSurregate st = new TransferLibrary.ServicePolice.TaksitlerSurregate();
-            // Policy, customer and card fields are copied from the first original row, so
-            // originalInstallments must hold at least one entry here.
-            st.isPolice=originalInstallments.First().isPolice;
-            st.PolID = originalInstallments.First().PolID;
+            // Policy, customer and card fields are copied from the first original row, or left
+            // at their defaults when originalInstallments is empty.
+            st.isPolice=first.isPolice;
+            st.PolID = first.PolID;
             st.TaksitNo = (int)i;
             // The first installment falls on the picked date and each next one a month later.
             // AddMonths clamps to the month's end, so a start on the 31st lands on the 28th, 29th
@@ -169,12 +170,12 @@ public sealed class InstallmentPlanForm : ShapedForm
             st.Bakiye = (decimal)(IsCorporate == true ? st.Tutar - st.OdenenTutar : st.Tutar - st.AlinanTutar);
             st.Ay = st.Tarih.Month;
             st.Yil = st.Tarih.Year;
-            st.MusID = originalInstallments.First().MusID;
+            st.MusID = first.MusID;
             st.isSirket = (bool)IsCorporate;
-            st.KKAdi = originalInstallments.First().KKAdi;
-            st.KKNo = originalInstallments.First().KKNo;
-            st.KKSK = originalInstallments.First().KKSK;
-            st.KKGv = originalInstallments.First().KKGv;
+            st.KKAdi = first.KKAdi;
+            st.KKNo = first.KKNo;
+            st.KKSK = first.KKSK;
+            st.KKGv = first.KKGv;
             st.Aciklama = i.ToString() + ".Taksit";
 
             installments.Add(st);
@@ -189,9 +190,9 @@ public sealed class InstallmentPlanForm : ShapedForm
             if (chcYuvarla.Checked == true)
             {
                 // Tb is taken from the first row before the leftover is added, so its balance is
-                // the open amount plus the leftover. The Corporate flag picks whether OdenenTutar
-                // or AlinanTutar counts as the part already settled.
-                decimal Tb = (decimal)(IsCorporate == false ? (installments.First().Tutar - installments.First().AlinanTutar + Convert.ToDecimal(txtODtutar.Value) - kalan) : (installments.First().Tutar - installments.First().OdenenTutar + Convert.ToDecimal(txtODtutar.Value) - kalan));
+                // the open amount plus the leftover, or zero for prepaid plans. The Corporate flag picks
+                // whether OdenenTutar or AlinanTutar counts as the part already settled.
+                decimal Tb = (decimal)(IsPrepaid == true ? 0 : (IsCorporate == false ? (installments.First().Tutar - installments.First().AlinanTutar + Convert.ToDecimal(txtODtutar.Value) - kalan) : (installments.First().Tutar - installments.First().OdenenTutar + Convert.ToDecimal(txtODtutar.Value) - kalan)));
                 if (Convert.ToDecimal(txtODtutar.Value) > 0)
                 {
                     if (Convert.ToDecimal(txtODtutar.Value) - kalan > 0)
@@ -235,9 +236,8 @@ public sealed class InstallmentPlanForm : ShapedForm
                         installments.Last().Tutar += Convert.ToDecimal(txtODtutar.Value) - kalan;
                         installments.Last().AlinanTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
                         installments.Last().OdenenTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
-                        // The last row's balance is worked out again from its adjusted amount and
-                        // added to the value it already had.
-                        installments.Last().Bakiye += (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
+                        // The last row's balance is worked out again from its adjusted amount.
+                        installments.Last().Bakiye = (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
 
                     }
                     else if (Convert.ToDecimal(txtODtutar.Value) - kalan < 0)
@@ -245,7 +245,7 @@ public sealed class InstallmentPlanForm : ShapedForm
                         installments.Last().Tutar += Convert.ToDecimal(txtODtutar.Value) - kalan;
                         installments.Last().AlinanTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
                         installments.Last().OdenenTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
-                        installments.Last().Bakiye += (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
+                        installments.Last().Bakiye = (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
                     }
                 }
                 else if (Convert.ToDecimal(txtODtutar.Value) - kalan < 0)
@@ -253,14 +253,14 @@ public sealed class InstallmentPlanForm : ShapedForm
                     installments.Last().Tutar += Convert.ToDecimal(txtODtutar.Value) - kalan;
                     installments.Last().AlinanTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
                     installments.Last().OdenenTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
-                    installments.Last().Bakiye += (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
+                    installments.Last().Bakiye = (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
                 }
                 else if (Convert.ToDecimal(txtODtutar.Value) - kalan > 0)
                 {
                     installments.Last().Tutar += Convert.ToDecimal(txtODtutar.Value) - kalan;
                     installments.Last().AlinanTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
                     installments.Last().OdenenTutar += (decimal)(IsPrepaid == true ? Convert.ToDecimal(txtODtutar.Value) - kalan : 0);
-                    installments.Last().Bakiye += (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
+                    installments.Last().Bakiye = (decimal)(IsCorporate == true ? installments.Last().Tutar - installments.Last().OdenenTutar : installments.Last().Tutar - installments.Last().AlinanTutar);
                 }
             }
         }
@@ -324,6 +324,8 @@ public sealed class InstallmentPlanForm : ShapedForm
                     ts.Tutar = t.Tutar;
                     ts.AlinanTutar = t.AlinanTutar;
                     ts.OdenenTutar = t.OdenenTutar;
+                    ts.Bakiye = t.Bakiye;
+                    ts.Komisyon = t.Komisyon;
                     ts.Ay = t.Tarih.Month;
                     ts.Yil = t.Tarih.Year;
                     ts.MusID = t.MusID;
