@@ -65,13 +65,19 @@ public sealed class uFinansEkrani : UserControl
     }
 
     /// <summary>
-    /// Errors and cancellations are dropped silently, leaving the previous rows on screen. A null
-    /// result does the same.
+    /// Errors and cancellations clear the grid, and an error message is shown. A null result
+    /// leaves the previous rows on screen.
     /// </summary>
     private void parayenile(object sender, FinansEkraniCompletedEventArgs e)
     {
         if (e.Error != null || e.Cancelled)
         {
+            gridGrid1.DataSource = null;
+            if (e.Error != null)
+            {
+                RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
+                RadMessageBox.Show(this, e.Error.Message, StringResolver.jur(-1422766024), MessageBoxButtons.OK, RadMessageIcon.Error);
+            }
             return;
         }
         CariDefterSurregate sonuc = e.Result;
@@ -112,8 +118,8 @@ public sealed class uFinansEkrani : UserControl
         
     }
     /// <summary>
-    /// This exports to Excel. Only IOException is caught here, so other export failures propagate
-    /// to the click handler.
+    /// This exports to Excel. Only IOException and UnauthorizedAccessException are caught here, so
+    /// other export failures propagate to the click handler.
     /// </summary>
     private void Yazdır(string fileName,ref bool sor)
     {
@@ -133,6 +139,11 @@ public sealed class uFinansEkrani : UserControl
             {
                 sor = true;
             }
+        }
+        catch (UnauthorizedAccessException ex)
+        {
+            RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
+            RadMessageBox.Show(this, ex.Message, StringResolver.jur(-1422766024), MessageBoxButtons.OK, RadMessageIcon.Error);
         }
         catch (IOException ex)
         {
@@ -160,6 +171,11 @@ public sealed class uFinansEkrani : UserControl
             {
                 sor = true;
             }
+        }
+        catch (UnauthorizedAccessException ex)
+        {
+            RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
+            RadMessageBox.Show(this, ex.Message, StringResolver.jur(-1422766024), MessageBoxButtons.OK, RadMessageIcon.Error);
         }
         catch (IOException ex)
         {
@@ -230,6 +246,11 @@ public sealed class uFinansEkrani : UserControl
                 sor = true;
             }
         }
+        catch (UnauthorizedAccessException ex)
+        {
+            RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
+            RadMessageBox.Show(this, ex.Message, StringResolver.jur(-1422766024), MessageBoxButtons.OK, RadMessageIcon.Error);
+        }
         catch (IOException ex)
         {
             RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
@@ -251,6 +272,11 @@ public sealed class uFinansEkrani : UserControl
             {
                 sor = true;
             }
+        }
+        catch (UnauthorizedAccessException ex)
+        {
+            RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
+            RadMessageBox.Show(this, ex.Message, StringResolver.jur(-1422766024), MessageBoxButtons.OK, RadMessageIcon.Error);
         }
         catch (IOException ex)
         {
@@ -392,11 +418,15 @@ public sealed class uFinansEkrani : UserControl
     #endregion
 
     /// <summary>
-    /// This deletes the current row by its HAREKETNO. It assumes that a row is selected and that
-    /// its value is not null; otherwise this throws.
+    /// This deletes the current row by its HAREKETNO. It does nothing when no row is selected or
+    /// its value is null.
     /// </summary>
     private void seçiliSatırıSilToolStripMenuItem1_Click(object sender, EventArgs e)
     {
+        if (gridGrid1.CurrentRow == null || gridGrid1.CurrentRow.Cells["HAREKETNO"].Value == null)
+        {
+            return;
+        }
         if (MessageBox.Show(StringResolver.jur(-1422765647), StringResolver.jur(-1422764512), MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
         {
             string id = gridGrid1.CurrentRow.Cells["HAREKETNO"].Value.ToString();
