@@ -165,9 +165,9 @@ public sealed class ListItemDragController : IDisposable
         {
             int targetIndex = this.targetList.Items.IndexOf(this.targetItem);
             int sourceIndex = this.sourceList.Items.IndexOf(this.draggedItem);
-            // Drop positions assume every item has the same height and count from the first item,
-            // so item 3 with height 20 spans 60 to 80 and its middle is 70.
-            int itemTop = this.targetItem.VisualItem.Bounds.Height * targetIndex;
+            // Drop positions take the item's top edge from its bounds in the target control, so the
+            // scroll offset is included and the middle is halfway down the item.
+            int itemTop = this.targetItem.VisualItem.ControlBoundingRectangle.Top;
             int itemMiddle = itemTop + this.targetItem.VisualItem.Bounds.Height / 2;
             // The same item in the same position is a no-op and must return before RemoveAt.
             if (this.sourceList == this.targetList && sourceIndex == targetIndex)
@@ -179,8 +179,7 @@ public sealed class ListItemDragController : IDisposable
             // the same-list branches below adjust targetIndex.
             this.sourceList.Items.RemoveAt(sourceIndex);
             Point dropPoint = default(Point);
-            dropPoint.X = h.X;
-            dropPoint.Y = h.Y;
+            dropPoint = this.targetList.PointToClient(this.sourceList.PointToScreen(new Point(h.X, h.Y)));
             if (dropPoint.Y <= itemMiddle && dropPoint.Y > itemTop)
             {
                 if (this.sourceList == this.targetList)
@@ -531,9 +530,9 @@ public sealed class ListItemDragController : IDisposable
         if (visualItem != null)
         {
             bounds = visualItem.Bounds;
-            // The same uniform-height assumption as DropItem gives the item's top in target client
-            // coordinates.
-            itemTop = bounds.Height * this.targetList.Items.IndexOf(this.targetItem);
+            // As in DropItem, the item's top comes from its bounds in the target control, so the
+            // scroll offset is included.
+            itemTop = visualItem.ControlBoundingRectangle.Top;
             int topEdge =
                 itemTop; // Gets the location of the vertical position in the DropTarget control that refers to the top-most edge of the element (being moused over) that lies in that location.
             bounds = visualItem.Bounds;

@@ -50,6 +50,9 @@ namespace Telerik.WinControls
         /// <summary>Where the element is drawn in its control.</summary>
         public Rectangle Bounds { get; internal set; }
 
+        /// <summary>The element's rectangle in its control's client coordinates (here the same as Bounds).</summary>
+        public Rectangle ControlBoundingRectangle { get { return Bounds; } }
+
         /// <summary>A picture of the element at its size: the background brush, then its text.</summary>
         public Bitmap GetAsBitmap(Brush background, float angle, SizeF scale)
         {
