@@ -58,9 +58,9 @@ public sealed class LoginForm2 : RadForm
     private void personelTramerComplete(object sender,
         ServicePersonel.personelTramerCompletedEventArgs e)
     {
-        // Reading e.Result throws if the call faulted, so a network error surfaces here rather
-        // than as the message below.
-        if (e.Result)
+        // Reading e.Result throws if the call faulted, so the error is checked first and a network
+        // error is reported by the message below.
+        if (e.Error == null && !e.Cancelled && e.Result)
         {
             var surragate = new ServicePersonel.CrmKullaniciKayitSurregate();
             var psClient = new ServicePersonel.PersonelServiceClient(
