@@ -31,8 +31,8 @@ public sealed partial class MailOrderPaymentControl : UserControl
     {
         // The range defaults to the whole current month. For February of a leap year, the end day
         // comes from DaysInMonth as 29.
-        StartDatePicker.Value = DateTime.Parse("01/" + DateTime.Now.Month.ToString() + "/" + DateTime.Now.Year.ToString());
-        EndDatePicker.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + "/" + DateTime.Now.Month.ToString() + "/" + DateTime.Now.Year.ToString());
+        StartDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+        EndDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
         dateTimePicker3.Value = DateTime.Now;
         // Both service calls start here without waiting for each other. The combo and the grid
         // fill in whichever order the replies arrive.
@@ -65,6 +65,11 @@ public sealed partial class MailOrderPaymentControl : UserControl
 
     private void EntegrasyonListesi(object sender, HesapPlaniCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            MessageBox.Show(e.Error.Message);
+            return;
+        }
         hesaps = e.Result;
         // Clearing DataSource first forces the combo to rebind even if the same list reference
         // came back.
@@ -98,6 +103,14 @@ public sealed partial class MailOrderPaymentControl : UserControl
 
     private void ListeGetir(object sender, MailOrderListesiCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            radBtnKapat.Visible = false;
+            panel1.Enabled = true;
+            panel14.Enabled = true;
+            MessageBox.Show(e.Error.Message);
+            return;
+        }
         MailOrders = e.Result;
 
         // BeginUpdate/EndUpdate keep the grid from redrawing between clearing and rebinding.
@@ -525,6 +538,11 @@ public sealed partial class MailOrderPaymentControl : UserControl
         radBtnKapat.Visible = false;
         panel14.Enabled = true;
         radButton5.Enabled = true;
+        if (e.Error != null)
+        {
+            MessageBox.Show(e.Error.Message);
+            return;
+        }
         LoadMailOrders();
     }
 }
