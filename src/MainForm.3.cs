@@ -91,9 +91,8 @@ public sealed partial class MainForm : RadForm
                 {
                     // With auto-show on, every note whose date is today or earlier opens in its
                     // own NoteForm, so ten overdue notes open ten windows. A note with no date
-                    // throws here; the catch then stops the rest of the pop-ups, while the list
-                    // stays bound.
-                    foreach (NotSurregate item in Notices.Where(p => p.GunuFatirla.Value.Date <= System.DateTime.Now.Date))
+                    // is skipped.
+                    foreach (NotSurregate item in Notices.Where(p => p.GunuFatirla.HasValue && p.GunuFatirla.Value.Date <= System.DateTime.Now.Date))
                     {
                         new NoteForm() { currentNote = Notices.Where(p => p == item).FirstOrDefault() }.Show(this);
                     }
