@@ -72,7 +72,7 @@ public sealed partial class MainForm : Telerik.WinControls.UI.RadForm
 
         Telerik.WinControls.UI.RadDropDownButton rHav = new Telerik.WinControls.UI.RadDropDownButton();
         rHav.Name = (tus as Telerik.WinControls.UI.RadMenuItem).Name;
-        AddPageTab((tus as Telerik.WinControls.UI.RadMenuItem).Text, AppData.OpenScreens.Find(bas => bas.Name == tus as System.String), rHav);
+        AddPageTab((tus as Telerik.WinControls.UI.RadMenuItem).Text, AppData.OpenScreens.Find(bas => bas.Name == PagesList.Find(x => x.Text == (tus as Telerik.WinControls.UI.RadMenuItem).Text).Name), rHav);
     }
 
 
@@ -268,7 +268,7 @@ public sealed partial class MainForm : Telerik.WinControls.UI.RadForm
                         float toYenilemeOran = AppData.AgencyAnalysis.YenilemeDurum == null ? 0 : AppData.AgencyAnalysis.YenilemeDurum.Sum(x => x.PoliceSayisi);
                         if (rDeger > 0)
                         {
-                            LabelChartFooter.Text = string.Format("%{0:n0}'2020-09-25'dan \u00F6nce", rDeger / toYenilemeOran);
+                            LabelChartFooter.Text = string.Format("%{0:n0}'2020-09-25'dan \u00F6nce", rDeger / toYenilemeOran * 100);
                             LabelChartFooter.Image = Resources2.mini_up;
                         }
                         else
@@ -282,10 +282,10 @@ public sealed partial class MainForm : Telerik.WinControls.UI.RadForm
                 catch { }
 
                 {
-                    LabelStatus1.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now).ToUpper();
-                    LabelStatus2.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now).ToUpper();
-                    LabelStatus3.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now).ToUpper();
-                    LabelInfoA.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now).ToUpper();
+                    LabelStatus1.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now.Day, System.DateTime.Now.Month, System.DateTime.Now.Year).ToUpper();
+                    LabelStatus2.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now.Day, System.DateTime.Now.Month, System.DateTime.Now.Year).ToUpper();
+                    LabelStatus3.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now.Day, System.DateTime.Now.Month, System.DateTime.Now.Year).ToUpper();
+                    LabelInfoA.Text = string.Format("{0:d0}.{1:d0}.{2:d0}", System.DateTime.Now.Day, System.DateTime.Now.Month, System.DateTime.Now.Year).ToUpper();
 
                     LabelProgressTitle.Text = CurrentYear.ToString();
                     LabelChartTitle.Text = CurrentYear.ToString();
