@@ -155,10 +155,14 @@ public sealed class NoteForm : ShapedForm
 
     private void client_NotSilCompleted(object sender, TransferLibrary.ServicePolice.NotSilCompletedEventArgs e)
     {
-        if (e.Result)
+        if (e.Error == null && !e.Cancelled && e.Result)
         {
             NoteDeleted = true;
             this.Close();
+        }
+        else
+        {
+            notSiliniyor = false;
         }
     }
 
