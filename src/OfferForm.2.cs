@@ -257,8 +257,8 @@ public sealed partial class OfferForm : ShapedForm
     }
     private void UploadButton_Click(object sender, EventArgs e)
     {
-        // Both buttons stay disabled after every outcome here, including the validation returns
-        // and the failure message.
+        // Both buttons are disabled while the upload runs and are enabled again when validation
+        // fails or the call fails.
         UploadButton.Enabled = false;
         CloseButton.Enabled = false;
 
@@ -267,6 +267,8 @@ public sealed partial class OfferForm : ShapedForm
             if (buy.Tag.ToString() == string.Empty)
             {
                 MessageBox.Show("Şirket Kodu Eksik.");
+                UploadButton.Enabled = true;
+                CloseButton.Enabled = true;
                 return;
             }
 
@@ -274,12 +276,16 @@ public sealed partial class OfferForm : ShapedForm
             if (PolicyNoBox.Text == string.Empty)
             {
                 MessageBox.Show("Poliçe Numarası Eksik.");
+                UploadButton.Enabled = true;
+                CloseButton.Enabled = true;
                 return;
             }
 
             if (PolicyHolderBox.Text == string.Empty)
             {
                 MessageBox.Show("Acente No Eksik.");
+                UploadButton.Enabled = true;
+                CloseButton.Enabled = true;
                 return;
             }
 
@@ -310,11 +316,18 @@ public sealed partial class OfferForm : ShapedForm
         catch
         {
             MessageBox.Show("Ekleme işleminde hata oluştu. Lütfen tekrar deneyin.");
+            UploadButton.Enabled = true;
+            CloseButton.Enabled = true;
         }
     }
 
     private void OnPoliceFetchCompleted(object sender, PoliceYakalaCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            MessageBox.Show("Poliçe Bilgisi Okunamadı");
+            return;
+        }
         int Sonuc = e.Result;
 
         // Result 1 means accepted and closes the form, 2 means the policy could not be read, and
