@@ -162,7 +162,7 @@ public sealed class OpenCollectionSearchForm : ShapedForm
 
     private void Ssc_AcikTahsilatListesiCompleted(object sender, AcikTahsilatListesiCompletedEventArgs e)
     {
-        collectionItems = e.Result;
+        collectionItems = (e.Error == null && !e.Cancelled) ? e.Result : new List<MusteriTahsilatSurregate>();
         grdMusteri.MasterTemplate.BeginUpdate();
         // Setting the source to null first makes the grid rebuild its rows even when the new
         // result is the same list.
@@ -326,6 +326,7 @@ public sealed class OpenCollectionSearchForm : ShapedForm
         this.grdMusteri.ShowGroupPanel = false;
         this.grdMusteri.Size = new System.Drawing.Size(441, 427);
         this.grdMusteri.TabIndex = 450;
+        this.grdMusteri.Click += new EventHandler(this.grdMusteri_Click);
         this.grdMusteri.ThemeName = StringResolver.jur(-1422778280);
         // 
         // searchPanel
