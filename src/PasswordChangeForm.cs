@@ -123,12 +123,19 @@ public sealed partial class PasswordChangeForm : RadForm
 
     private void PersonelBilgisiAl_Completed(object sender, PersonelBilgisiAlCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            return;
+        }
         AppData.CurrentPersonel = e.Result;
     }
 
     private void PersonelBilgisiSifreKaydet_Completed(object sender, PersonelBilgisiSifreKaydetCompletedEventArgs e)
     {
-
+        if (e.Error != null)
+        {
+            MessageBox.Show(StringResolver.Resolve(-1422897766));
+        }
     }
 
     private static string ComputeHash(string text, HashAlgorithm algorithm)
