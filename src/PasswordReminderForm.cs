@@ -78,7 +78,7 @@ public sealed class PasswordReminderForm : RadForm
         try
         {
             // Reading Result rethrows any error from the service call, so a failed call lands in
-            // the catch below and exits the application.
+            // the catch below and is reported to the user.
             isTrue = e.Result;
 
             if (isTrue)
@@ -98,9 +98,8 @@ public sealed class PasswordReminderForm : RadForm
         }
         catch
         {
-            // Any failure while handling the reply ends the application rather than leaving the
-            // form open.
-            Application.Exit();
+            // Any failure while handling the reply is reported and the form stays open for a retry.
+            MessageBox.Show("İşlem sırasında bir hata oluştu, lütfen tekrar deneyin!");
 
         }
     }
