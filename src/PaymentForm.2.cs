@@ -33,8 +33,9 @@ public sealed partial class PaymentForm : ShapedForm
             // When no positive amount was entered, it takes the full row total.
             if (Convert.ToDecimal(amountBox.Text) - collectionRows.Sum(item => item.Tahsilat) < 0)
             {
+                decimal leftover = Convert.ToDecimal(amountBox.Text) - collectionRows.Sum(item => item.Tahsilat) + (decimal)e.Row.Cells[StringResolver.Resolve(-1422759371)].Value;
                 if (Convert.ToDecimal(amountBox.Text) > 0)
-                    e.Row.Cells[StringResolver.Resolve(-1422759371)].Value = Convert.ToDecimal(amountBox.Text) - collectionRows.Sum(item => item.Tahsilat) > (decimal)e.Row.Cells[StringResolver.Resolve(-1422756134)].Value ? (decimal)e.Row.Cells[StringResolver.Resolve(-1422756134)].Value : Convert.ToDecimal(amountBox.Text) - collectionRows.Sum(item => item.Tahsilat);
+                    e.Row.Cells[StringResolver.Resolve(-1422759371)].Value = leftover > (decimal)e.Row.Cells[StringResolver.Resolve(-1422756134)].Value ? (decimal)e.Row.Cells[StringResolver.Resolve(-1422756134)].Value : leftover;
                 else
                     e.Row.Cells[StringResolver.Resolve(-1422759371)].Value = (decimal)e.Row.Cells[StringResolver.Resolve(-1422756134)].Value;
 
@@ -136,8 +137,9 @@ public sealed partial class PaymentForm : ShapedForm
             correction = correction * -1;
             foreach (GridViewRowInfo row in policyGrid.ChildRows)
             {
-                // Once the amount is used up, a row's payment cell is left as it was. Its
-                // remainder is still recomputed below.
+                // Once the amount is used up, a row's payment cell is set to zero, except a row
+                // the partial-payment pass above has just reset (its remainder is still
+                // negative). Its remainder is still recomputed below.
                 if (Convert.ToDecimal(amountBox.Value) + correction > allocated)
                 {
                     rowTotal = (decimal)row.Cells[StringResolver.Resolve(-1422756134)].Value;
@@ -148,6 +150,8 @@ public sealed partial class PaymentForm : ShapedForm
 
                     allocated += (decimal)row.Cells[StringResolver.Resolve(-1422759371)].Value;
                 }
+                else if (!partialPaymentCheckBox.Checked || (decimal)row.Cells[StringResolver.Resolve(-1422759383)].Value >= 0)
+                    row.Cells[StringResolver.Resolve(-1422759371)].Value = 0m;
                 row.Cells[StringResolver.Resolve(-1422759383)].Value = (decimal)row.Cells[StringResolver.Resolve(-1422756134)].Value - (decimal)row.Cells[StringResolver.Resolve(-1422759371)].Value;
 
             }
@@ -244,8 +248,8 @@ public sealed partial class PaymentForm : ShapedForm
 
     /// <summary>
     /// The search runs asynchronously, and LoadCollectionRows hides the loading panel when the
-    /// results arrive. If starting the call throws, the exception is swallowed and the panel stays
-    /// visible.
+    /// results arrive. If starting the call throws, the exception is swallowed and the panel is
+    /// hidden.
     /// </summary>
     void SearchCollections(object sender, EventArgs e)
     {
@@ -266,7 +270,7 @@ public sealed partial class PaymentForm : ShapedForm
             client.KaynakTahsilatListesiCompleted += LoadCollectionRows;
             client.KaynakTahsilatListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, filter);
         }
-        catch { }
+        catch { loadingPanel.Visible = false; }
         // The filter values are stored in the current user's registry separately, so they are
         // saved even when the search fails to start.
         try
@@ -287,6 +291,11 @@ public sealed partial class PaymentForm : ShapedForm
     /// </summary>
     void LoadCollectionRows(object sender, ServicePolice.KaynakTahsilatListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            loadingPanel.Visible = false;
+            return;
+        }
         collectionRows = e.Result;
         policyGrid.MasterTemplate.BeginUpdate();
         policyGrid.DataSource = null;
