@@ -7,9 +7,9 @@ public sealed partial class PaymentForm : ShapedForm
 {
     private bool MatchesFirstAgency(TransferLibrary.ServicePolice.PoliceSirketlerSurragate agency)
     {
-        // FirstOrDefault yields null when no collection row matches, so the AcenteNo access then
-        // throws.
-        return agency.AcenteKodu == collectionRows.Where(item => item.PoliceNo == agency.PoliceNo & item.ZeyilNo == agency.PoliceZeyilNo).FirstOrDefault().AcenteNo;
+        // FirstOrDefault yields null when no collection row matches, so the AcenteNo access is
+        // null-conditional.
+        return agency.AcenteKodu == collectionRows.Where(item => item.PoliceNo == agency.PoliceNo & item.ZeyilNo == agency.PoliceZeyilNo).FirstOrDefault()?.AcenteNo;
     }
 
     /// <summary>
@@ -23,8 +23,8 @@ public sealed partial class PaymentForm : ShapedForm
 
     private bool MatchesCardNumber(AppData.Kart card)
     {
-        // Substring(0, 2) throws when the second box holds fewer than two characters.
-        return card.KartNo == cardNumberBox.Text + cardPart2Box.Text.Substring(0, 2);
+        // Substring(0, 2) needs two characters in the second box; with fewer, no card matches.
+        return cardPart2Box.Text.Length >= 2 && card.KartNo == cardNumberBox.Text + cardPart2Box.Text.Substring(0, 2);
     }
 
     private bool MatchesSearchText(TransferLibrary.ServicePolice.TahsilatSurregate row)
