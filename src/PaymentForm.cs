@@ -180,6 +180,11 @@ public sealed partial class PaymentForm : ShapedForm
 
     private void BindAccountPlans(object sender, HesapPlaniCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            ShowInputDialog(1, string.Empty);
+            return;
+        }
         accountPlans = e.Result;
         // A placeholder with ID 0 is appended and marked as a collection account, so it survives
         // the filter below and is selected by default.
@@ -302,9 +307,10 @@ public sealed partial class PaymentForm : ShapedForm
 
         try
         {
-            // The customer movements are rebuilt on every save. The card, cheque and mail order
-            // parts of the same payment object are not cleared here.
+            // The customer movements are rebuilt and the card part is cleared on every save. The
+            // cheque and mail order parts of the same payment object are not cleared here.
             payment.cari = new List<CariHareketlerSurregate>();
+            payment.kart = null;
             CariHareketlerSurregate _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1 = new CariHareketlerSurregate();
             List<TaksitlerSurregate> taksitRosset = new List<TaksitlerSurregate>();
 
@@ -327,6 +333,7 @@ public sealed partial class PaymentForm : ShapedForm
             if (accountDropDown.SelectedValue.ToString() == "24" & !hh)
             {
                 ShowInputDialog(4, "<Sanal Pos>ekranından sadece tek Musteri alabilir.");
+                EnterEditMode(sender, e);
                 return;
             }
 
@@ -339,6 +346,7 @@ public sealed partial class PaymentForm : ShapedForm
                 if (tt != null && tt.HesapID == 0)
                 {
                     ShowInputDialog(4, "<Sigorta Şirket Hesabı> seçmeniz lazım.");
+                    EnterEditMode(sender, e);
                     return;
                 }
             }
@@ -401,13 +409,13 @@ public sealed partial class PaymentForm : ShapedForm
                 // A non-negative total is booked as credit and a negative one as debit. A zero
                 // total yields a movement with both sides zero and type 7.
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak = item.Tutar < 0 ? decimal.Zero : Math.Abs(item.Tutar);
-                // Non-TL amounts are converted with the typed rate, through float, and rounded to
+                // Non-TL amounts are converted with the typed rate in decimal and rounded to
                 // 2 places. Example: 150 at rate 32.5 gives 4875.00.
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = item.Tutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(Convert.ToDecimal((float)_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * float.Parse(exchangeRateBox.Text)), 2);
+                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = item.Tutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeNo = hh ? PoliceNo : string.Empty;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeTarihi = documentDatePicker.Value;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc = item.Tutar > 0 ? decimal.Zero : Math.Abs(item.Tutar);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = item.Tutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(Convert.ToDecimal((float)_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * float.Parse(exchangeRateBox.Text)), 2);
+                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = item.Tutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * decimal.Parse(exchangeRateBox.Text), 2);
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Doviz = currencyDropDown.Text;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTarihi = documentDatePicker.Value;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTipi = (item.Tutar > 0) ? 1 : 7;
@@ -561,7 +569,7 @@ public sealed partial class PaymentForm : ShapedForm
     {
         // The service reports success with a positive result. Zero or a negative result is shown
         // as a failure and leaves the form open.
-        if (e.Result > 0)
+        if (e.Error == null && e.Result > 0)
         {
             IsSaved = true;
             ShowInputDialog(0, string.Empty);
