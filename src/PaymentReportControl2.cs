@@ -89,13 +89,12 @@ public sealed class PaymentReportControl2 : UserControl {
 
     private void PaymentReportControl_Load(object sender, EventArgs e)
     {
-        // The first day of the current month is built as "01.M.yyyy" text and parsed with the
-        // current culture, so it only reads correctly where that culture puts the day before the
-        // month. In November 2016 this gives "01.11.2016".
-        startDatePicker.Value = DateTime.Parse("01." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
-        // The last day of the month comes from DaysInMonth and uses the same day.month.year text.
-        // In November 2016 this gives "30.11.2016", and in February 2016 it gives "29.2.2016".
-        endDatePicker.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + "." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
+        // The first day of the current month is built from the current year and month, so it does
+        // not depend on the culture. In November 2016 this gives 1 November 2016.
+        startDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+        // The last day of the month comes from DaysInMonth.
+        // In November 2016 this gives 30 November 2016, and in February 2016 it gives 29 February 2016.
+        endDatePicker.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
 
         BindBranches();
         BindAgencyTypes();
@@ -208,6 +207,13 @@ public sealed class PaymentReportControl2 : UserControl {
         }
     }
     private void Client_TahsilatListesiCompleted(object sender, TahsilatListesiCompletedEventArgs e) {
+        if (e.Error != null || e.Cancelled)
+        {
+            this.loadingButton.Visible = false;
+            this.filterPanel.Enabled = true;
+            this.exportPanel.Enabled = true;
+            return;
+        }
         // The event-based WCF completion is raised on the UI thread that started the call, so the
         // grid and labels can be set here directly.
         payments = e.Result;
@@ -591,7 +597,7 @@ public sealed class PaymentReportControl2 : UserControl {
     {
         // When the result is above zero, LoadPayments keeps the overlay up until the fresh list
         // arrives. In every other case the controls are released right here.
-        if (e.Result > 0)
+        if (e.Error == null && !e.Cancelled && e.Result > 0)
         {
             LoadPayments();
             return;
