@@ -132,6 +132,7 @@ public sealed class PersonEntryForm : ShapedForm
     /// </summary>
     private void CityDropDownList_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
     {
+        districtDropDownList.DataSource = null;
         districtDropDownList.Items.Clear();
         if (cityDropDownList.Text != "")
         {
@@ -186,7 +187,7 @@ public sealed class PersonEntryForm : ShapedForm
             // number like 170 round-trips as "170".
             this.heightSpinEditor.Value = this.Person.Boy == null ? 0 : int.Parse(this.Person.Boy);
             this.mobileMaskedEditBox.Text = this.Person.Cep;
-            this.genderDropDownList.Text = this.Person.Cinsiyet;
+            this.genderDropDownList.Text = this.Person.Cinsiyet == "E" ? "Erkek" : this.Person.Cinsiyet == "K" ? "Kadın" : this.Person.Cinsiyet;
             this.birthDatePicker.Value = Person.DogumTarihi;
             this.emailTextBox.Text = this.Person.EPosta;
             this.cityDropDownList.SelectedValue = this.Person.IlKodu;
