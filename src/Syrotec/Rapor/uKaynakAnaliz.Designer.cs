@@ -345,7 +345,7 @@ partial class uKaynakAnaliz
         gridViewDecimalColumn4.Width = 60;
         gridViewDecimalColumn5.FieldName = "Prim_Paylasimli";
         gridViewDecimalColumn5.FormatString = "{0:n2}";
-        gridViewDecimalColumn5.HeaderText = "Prim_Proaktif";
+        gridViewDecimalColumn5.HeaderText = "Prim_Paylasimli";
         gridViewDecimalColumn5.MaxWidth = 140;
         gridViewDecimalColumn5.MinWidth = 80;
         gridViewDecimalColumn5.Name = "Prim_Paylasimli";
@@ -368,7 +368,7 @@ partial class uKaynakAnaliz
         gridViewCheckBoxColumn1.Width = 60;
         gridViewDecimalColumn7.FieldName = "Prim_Tazelenen";
         gridViewDecimalColumn7.FormatString = "{0:n2}";
-        gridViewDecimalColumn7.HeaderText = "Prim_Proaktif";
+        gridViewDecimalColumn7.HeaderText = "Prim_Tazelenen";
         gridViewDecimalColumn7.MaxWidth = 140;
         gridViewDecimalColumn7.MinWidth = 80;
         gridViewDecimalColumn7.Name = "Prim_Tazelenen";
