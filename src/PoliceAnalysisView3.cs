@@ -110,42 +110,49 @@ public sealed class PoliceAnalysisView3 : UserControl
                 sideToolPanel.Enabled = true;
             } 
         }
-        catch { }
+        catch (Exception ex)
+        {
+            imgLoading.Visible = false;
+            metroUstPanel.Enabled = true;
+            sideToolPanel.Enabled = true;
+            RadMessageBox.Show(this, ex.Message, "Hata", MessageBoxButtons.OK, RadMessageIcon.Error);
+        }
     }
 
     void policassv_PoliceAnalizTemsilciCompleted(object sender, PoliceAnalizTemsilciCompletedEventArgs e)
     {
-        policassv_PoliceAnalizBransCompleted(e.Result);
+        policassv_PoliceAnalizBransCompleted(e.Error == null && !e.Cancelled ? e.Result : null);
     }
 
     void policassv_PoliceAnalizKaynakSirketBransCompleted(object sender, PoliceAnalizKaynakSirketBransCompletedEventArgs e)
     {
-        policassv_PoliceAnalizBransCompleted(e.Result);
+        policassv_PoliceAnalizBransCompleted(e.Error == null && !e.Cancelled ? e.Result : null);
     }
 
     void policassv_PoliceAnalizSirketBransCompleted(object sender, PoliceAnalizSirketBransCompletedEventArgs e)
     {
-        policassv_PoliceAnalizBransCompleted(e.Result);
+        policassv_PoliceAnalizBransCompleted(e.Error == null && !e.Cancelled ? e.Result : null);
     }
 
     void policassv_PoliceAnalizHepsiCompleted(object sender, PoliceAnalizHepsiCompletedEventArgs e)
     {
-        policassv_PoliceAnalizBransCompleted(e.Result);
+        policassv_PoliceAnalizBransCompleted(e.Error == null && !e.Cancelled ? e.Result : null);
     }
 
     void policassv_PoliceAnalizBransCompleted(object sender, PoliceAnalizBransCompletedEventArgs e)
     {
-        policassv_PoliceAnalizBransCompleted(e.Result);
+        policassv_PoliceAnalizBransCompleted(e.Error == null && !e.Cancelled ? e.Result : null);
     }
 
     void policassv_PoliceAnaliz2Completed(object sender, PoliceAnaliz2CompletedEventArgs e)
     {
-        policassv_PoliceAnalizBransCompleted(e.Result);
+        policassv_PoliceAnalizBransCompleted(e.Error == null && !e.Cancelled ? e.Result : null);
     }
 
     /// <summary>
     /// Every completion handler ends here. The loading overlay is hidden and the panels are
-    /// re-enabled after the try block, so this happens even when e.Result or binding throws.
+    /// re-enabled after the try block, so this happens even when the call failed and e is null, or
+    /// binding throws.
     /// </summary>
     void policassv_PoliceAnalizBransCompleted(AnalizPolice e)
     {
@@ -443,21 +450,21 @@ public sealed class PoliceAnalysisView3 : UserControl
             e.CellElement.Padding = new Padding(0, 0, 2, 0);
             e.CellElement.Font = new Font(new FontFamily("Tahoma"), 8, FontStyle.Bold);
             // For type 2, each summary cell is overwritten with a formatted sum over the police
-            // list instead of the grid's own aggregate. Every row's netkom must be at least 7
+            // list instead of the grid's own aggregate. Every row's netkom must be at least 6
             // characters long, or Substring throws.
-            if (e.CellElement.RowInfo.Cells["brut"].Value != string.Empty & analysisTypeDropDown.SelectedIndex==2) e.CellElement.RowInfo.Cells["brut"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.brut));
-            if (e.CellElement.RowInfo.Cells["net"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["net"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.net));
-            if (e.CellElement.RowInfo.Cells["plnNet"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnNet"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.plnNet));
-            if (e.CellElement.RowInfo.Cells["komisyon"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["komisyon"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.komisyon));
-            if (e.CellElement.RowInfo.Cells["plnkom"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnkom"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.plnkom));
-            if (e.CellElement.RowInfo.Cells["stopaj"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["stopaj"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.stopaj));
-            if (e.CellElement.RowInfo.Cells["plnstopaj"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnstopaj"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.plnstopaj));
-            if (e.CellElement.RowInfo.Cells["gvsk"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["gvsk"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.gvsk));
-            if (e.CellElement.RowInfo.Cells["plngvsk"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plngvsk"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.plngvsk));
-            if (e.CellElement.RowInfo.Cells["vergi"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["vergi"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.vergi));
-            if (e.CellElement.RowInfo.Cells["plnvergi"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnvergi"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.plnvergi));
-            if (e.CellElement.RowInfo.Cells["pbrut"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["pbrut"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.pbrut));
-            if (e.CellElement.RowInfo.Cells["plnbrut"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnbrut"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 7) != "Toplam").Sum(a => a.plnbrut));
+            if (e.CellElement.RowInfo.Cells["brut"].Value != string.Empty & analysisTypeDropDown.SelectedIndex==2) e.CellElement.RowInfo.Cells["brut"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.brut));
+            if (e.CellElement.RowInfo.Cells["net"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["net"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.net));
+            if (e.CellElement.RowInfo.Cells["plnNet"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnNet"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.plnNet));
+            if (e.CellElement.RowInfo.Cells["komisyon"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["komisyon"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.komisyon));
+            if (e.CellElement.RowInfo.Cells["plnkom"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnkom"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.plnkom));
+            if (e.CellElement.RowInfo.Cells["stopaj"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["stopaj"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.stopaj));
+            if (e.CellElement.RowInfo.Cells["plnstopaj"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnstopaj"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.plnstopaj));
+            if (e.CellElement.RowInfo.Cells["gvsk"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["gvsk"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.gvsk));
+            if (e.CellElement.RowInfo.Cells["plngvsk"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plngvsk"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.plngvsk));
+            if (e.CellElement.RowInfo.Cells["vergi"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["vergi"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.vergi));
+            if (e.CellElement.RowInfo.Cells["plnvergi"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnvergi"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.plnvergi));
+            if (e.CellElement.RowInfo.Cells["pbrut"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["pbrut"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.pbrut));
+            if (e.CellElement.RowInfo.Cells["plnbrut"].Value != string.Empty & analysisTypeDropDown.SelectedIndex == 2) e.CellElement.RowInfo.Cells["plnbrut"].Value = string.Format("{0:n}", police.Where(a => a.netkom.Substring(0, 6) != "Toplam").Sum(a => a.plnbrut));
 
             if (e.CellElement.ColumnInfo.Name == "plnbrut")
             {
