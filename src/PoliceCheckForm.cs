@@ -167,16 +167,23 @@ public sealed partial class PoliceCheckForm : ShapedForm
 
     /// <summary>
     /// The result list is read positionally: index 0 is the total and index 1 the found count.
-    /// Unlike the other handlers there is no try, so a failed call or a list shorter than two
-    /// throws here and the controls stay disabled.
+    /// A failed call or a list shorter than two is reported to the user and the controls are
+    /// re-enabled.
     /// </summary>
     private void ServicePolice_IptalPoliceKontrolCompleted(object sender, ServicePolice.IptalPoliceKontrolCompletedEventArgs e)
     {
-        List<int> Rakams = e.Result;
-        radLabel8.Text = Rakams[0].ToString();
-        radLabel5.Text = Rakams[1].ToString();
-        // Set only from a completed count; it stays false until a call finds at least one record.
-        this.HasPoliceRecords = Rakams[1] > 0;
+        try
+        {
+            List<int> Rakams = e.Result;
+            radLabel8.Text = Rakams[0].ToString();
+            radLabel5.Text = Rakams[1].ToString();
+            // Set only from a completed count; it stays false until a call finds at least one record.
+            this.HasPoliceRecords = Rakams[1] > 0;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(this, (ex.InnerException ?? ex).Message);
+        }
         this.radWaitingBar1.Visible = false;
         this.radWaitingBar1.StopWaiting();
         this.radButton1.Enabled = true;
@@ -186,11 +193,11 @@ public sealed partial class PoliceCheckForm : ShapedForm
 
     private void MetroTabletDragCollection_Load(object sender, System.EventArgs e)
     {
-        // Builds the first and last day of the current month as day.month.year text, so
-        // DateTime.Parse depends on the current culture reading that order. With DaysInMonth, a
-        // 2024 February gives "01.2.2024" and "29.2.2024".
-        radDateTimePicker3.Value = DateTime.Parse("01." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
-        radDateTimePicker1.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month) + "." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
+        // Sets the first and last day of the current month. With DaysInMonth, a 2024 February
+        // gives the 1st and the 29th.
+        DateTime now = DateTime.Now;
+        radDateTimePicker3.Value = new DateTime(now.Year, now.Month, 1);
+        radDateTimePicker1.Value = new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month));
     }
 
     /// <summary>
@@ -219,15 +226,22 @@ public sealed partial class PoliceCheckForm : ShapedForm
     }
 
     /// <summary>
-    /// Same positional reading of the result and the same lack of a try as the first
+    /// Same positional reading of the result and the same error handling as the first
     /// cancelled-policy handler.
     /// </summary>
     private void ServicePolice_IptalPoliceKontrol2Completed(object sender, ServicePolice.IptalPoliceKontrol2CompletedEventArgs e)
     {
-        List<int> Rakams = e.Result;
-        radLabel8.Text = Rakams[0].ToString();
-        radLabel5.Text = Rakams[1].ToString();
-        this.HasPoliceRecords = Rakams[1] > 0;
+        try
+        {
+            List<int> Rakams = e.Result;
+            radLabel8.Text = Rakams[0].ToString();
+            radLabel5.Text = Rakams[1].ToString();
+            this.HasPoliceRecords = Rakams[1] > 0;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(this, (ex.InnerException ?? ex).Message);
+        }
         this.radWaitingBar1.Visible = false;
         this.radWaitingBar1.StopWaiting();
         this.radButton1.Enabled = true;
@@ -285,9 +299,10 @@ public sealed partial class PoliceCheckForm : ShapedForm
             int Rakam = e.Result;
             radLabel5.Text = Rakam.ToString();
         }
-        catch
+        catch (Exception ex)
         {
-
+            radLabel5.Text = string.Empty;
+            MessageBox.Show(this, (ex.InnerException ?? ex).Message);
         }
         this.radWaitingBar1.Visible = false;
         this.radWaitingBar1.StopWaiting();
