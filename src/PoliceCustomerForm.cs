@@ -489,7 +489,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
             lblTahsilat.Text = analiz.TahsilatSayisi.ToString();
             lblPekHasar.Text = "Pek Paho : % " + string.Format("{0:0.00}", analiz.HasarPrim);
             if (analiz.YenilemeListesi != null)
-                lblYenilenmeyenPoliceSayisi.Text = analiz.YenilemeListesi.FindIndex(MusteriVarMi).ToString();
+                lblYenilenmeyenPoliceSayisi.Text = analiz.YenilemeListesi.FindAll(MusteriVarMi).Count.ToString();
 
             gridConn.DataSource = null;
             gridConn.DataSource = analiz.GorusmeListesi;
@@ -511,6 +511,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
             gridHasarlar.DataSource = analiz.HasarListesi;
             gridHasarlar.ClearSelection();
 
+            if (analiz.KKListesi != null)
             foreach (TransferLibrary.ServicePolice.PoliceKrediKartiSurregate pks in analiz.KKListesi)
             {
                 pks.KartNo = AppData.Decrypt(pks.KartNo, AppData.EncodedDefaultSetting);
@@ -523,7 +524,8 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
                     pks.Banka = kart.BankaAdi;
                 }
 
-                pks.KartNo = pks.KartNo.Substring(0, 4) + " " + pks.KartNo.Substring(4, 4) + " " + pks.KartNo.Substring(8, 4) + " " + pks.KartNo.Substring(12, 4);
+                if (pks.KartNo != null && pks.KartNo.Length >= 16)
+                    pks.KartNo = pks.KartNo.Substring(0, 4) + " " + pks.KartNo.Substring(4, 4) + " " + pks.KartNo.Substring(8, 4) + " " + pks.KartNo.Substring(12, 4);
             }
 
             grdKKartlari.DataSource = null;
@@ -1317,7 +1319,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         bool sonuc = ak.mernisSorgula();
         if (ak.dur && ak.log != string.Empty)
         {
-            UyariVer(UyariDikkat, ak.log);
+            btMernisSorgula.Invoke(new Action(() => UyariVer(UyariDikkat, ak.log)));
         }
 
         if (sonuc)
@@ -1615,7 +1617,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
     private string AdresiDuzelt(string val)
     {
-        string result = string.Empty;
+        string result = val;
 
         if (val == StringResolver.Get(-1422753519))
             result = StringResolver.Get(-1422753440);
@@ -1630,8 +1632,8 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
             string[] ads;
             ads = axa.MusteriAdi.Split(' ');
 
-            txtAdi.Text = ads[0];
-            txtYetkili.Text = ads[1];
+            txtAdi.Text = ads.Length > 1 ? string.Join(" ", ads, 0, ads.Length - 1) : ads[0];
+            txtYetkili.Text = ads.Length > 1 ? ads[ads.Length - 1] : string.Empty;
         }
         else
         {
@@ -1871,7 +1873,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
                 cmbIl.SelectedValue = il;
 
-                var soriginalIlceKodu = AppData.Districts.FirstOrDefault(I => I.IlKodu == il && I.AxaIlceKodu == axa.SbmIlceKodu).IlceKodu;
+                var soriginalIlceKodu = AppData.Districts.Where(I => I.IlKodu == il && I.KoruIlce == axa.SbmIlceKodu).Select(I => I.IlceKodu).FirstOrDefault();
 
                 cmbIlce.SelectedValue = soriginalIlceKodu;
 
@@ -1903,7 +1905,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
                 }
             }
 
-            cmbCinsiyet.SelectedIndex = axa.Cinsiyet == "E" ? 1 : 0;
+            cmbCinsiyet.SelectedIndex = axa.Cinsiyet == "E" ? 0 : 1;
 
             if (axa.IlKodu != null)
             {
