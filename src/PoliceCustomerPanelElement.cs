@@ -211,13 +211,17 @@ public sealed class PoliceCustomerPanelElement : GridVisualElement, IGridView
     private void BtnKaydet_Click(object sender, EventArgs e)
     {
         GridViewDataRowInfo poliserow = GridViewElement.GridControl.CurrentRow as GridViewDataRowInfo;
+        if (poliserow == null || poliserow.Cells["PoliceID"].Value == null || ddlPoliceTipi.SelectedIndex < 0)
+        {
+            return;
+        }
         // A new client is created and subscribed on every click. The call returns at once and its
         // result arrives in the completed handler.
         PoliceServiceClient wcfPolice = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
         wcfPolice.YenilemeDurumGuncelleCompleted += WcfPolice_YenilemeDurumGuncelleCompleted;
         // Sends the status dropdown's SelectedIndex as the new renewal status, so the order of the
         // items added to ddlPoliceTipi decides which value the service receives. The PoliceID cell
-        // is parsed from its string form, and a missing current row or cell value throws here.
+        // is parsed from its string form; a missing current row, cell value or status skips the call.
         wcfPolice.YenilemeDurumGuncelleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, int.Parse(poliserow.Cells["PoliceID"].Value.ToString()),ddlPoliceTipi.SelectedIndex);
     }
 
@@ -289,6 +293,7 @@ public sealed class PoliceCustomerPanelElement : GridVisualElement, IGridView
             // its first item unless the row's status enables it below.
             ddlKasko.Enabled = false;
             ddlKasko.SelectedIndex = 0;
+            ddlPoliceTipi.SelectedIndex = -1;
             // The grid status strings differ from the dropdown texts: "YenilemeReddedildi" is
             // written without a space, and "Odeme" selects no status at all and enables the
             // renewal count dropdown instead. A null YenilemeDurum value throws on ToString.
