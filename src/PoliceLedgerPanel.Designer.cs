@@ -230,9 +230,15 @@ public sealed partial class PoliceLedgerPanel : UserControl
                 mymodel.CariDefterCompleted += Mymodel_CariDefterCompleted;
                 mymodel.CariDefterAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value, endDatePicker.Value, filtrex);
             }
+            else
+            {
+                YuklemeBitti();
+            }
         }
         catch
-        { }
+        {
+            YuklemeBitti();
+        }
     }
 
     private void Mymodel_CariDefterCompleted(object sender, CariDefterCompletedEventArgs e)
@@ -243,7 +249,16 @@ public sealed partial class PoliceLedgerPanel : UserControl
             BakiyeTutar();
         }
         catch
-        { }
+        {
+            YuklemeBitti();
+        }
+    }
+
+    private void YuklemeBitti()
+    {
+        btnYedekoku.Visible = false;
+        panelMasa.Enabled = true;
+        radPanel3.Enabled = true;
     }
 
     private void BakiyeTutar()
@@ -271,6 +286,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
             bool tryGroup = false;
             if (musid > 0 && this.dataDoviz.Text != "Hepsi")
             {
+                this.groupCari.GroupNames.Clear();
                 this.groupCari.GroupNames.AddRange(new SortDescriptor[] {
                 this.sortCari});
                 this.sortCari.PropertyName = "CariUnvan";
@@ -286,6 +302,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
             if (dataDoviz.Text == "Hepsi")
             {
+                this.groupMusteri.GroupNames.Clear();
                 this.groupMusteri.GroupNames.AddRange(new SortDescriptor[] { this.sortMusteri });
                 this.sortMusteri.PropertyName = "doviz";
                 this.dataRapor.MasterTemplate.GroupDescriptors.AddRange(new GroupDescriptor[] {
@@ -1047,7 +1064,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
         if (!acik)
         {
             TransactionEntryForm islemForm = new TransactionEntryForm();
-            islemForm.IsSwapped = Convert.ToDecimal(labelTutar.Text) > 0;
+            islemForm.IsSwapped = labelTutar.Text != string.Empty && Convert.ToDecimal(labelTutar.Text) > 0;
             islemForm.CustomerRows = cariCollection;
             islemForm.SelectedPartyId = AracPlaka;
             islemForm.ShowDialog(this);
@@ -1099,6 +1116,10 @@ public sealed partial class PoliceLedgerPanel : UserControl
                 {
                     this.dataRapor.DataSource = cariDefter.cari.FindAll(FilterSonuc);
                 }
+            }
+            else
+            {
+                this.dataRapor.DataSource = cariDefter.cari;
             }
         }
         catch
@@ -1227,6 +1248,10 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
     private void labelTutar_Click(object sender, EventArgs e)
     {
+        if (labelTutar.Text == string.Empty)
+        {
+            return;
+        }
         InstallmentForm2 tahsez = new InstallmentForm2();
         if (this.dataPlaka.Text.IndexOf("Acentelerim") > 0)
         {
@@ -1258,6 +1283,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
     {
         try
         {
+            EskiMaliyet = 0;
             if (int.Parse(e.Row.Cells["PolID"].Value.ToString()) > 0)
             {
                 PoliceDetayCS.Enabled = true;
