@@ -33,6 +33,7 @@ public sealed partial class PoliceListControl : UserControl
       switch (AppData.LastMessage) {
          case "A":
             SirketlerSurragate sbmCompany = AppData.ActiveOfferCompanies.Where(d => d.kod == "A").FirstOrDefault();
+            sbmClient = null;
             if (sbmCompany.isAktif) {
                if (sbmCompany.isShare)
                {
@@ -114,6 +115,7 @@ public sealed partial class PoliceListControl : UserControl
          switch (AppData.LastMessage)
          {
             case "A":
+               if (sbmClient == null) break;
                sbmClient.loginOlYeni();
                if (sbmClient.islogin)
                {
@@ -276,9 +278,13 @@ public sealed partial class PoliceListControl : UserControl
          }
          refreshButton.Invoke(new Action(ShowLoadedState));
       }
-      catch
+      catch (ThreadAbortException)
       {
-
+      }
+      catch (Exception ex)
+      {
+         refreshButton.Invoke(new Action(ShowLoadedState));
+         refreshButton.Invoke(new Action(() => MessageBox.Show(ex.Message)));
       }
    }
 
@@ -539,6 +545,10 @@ public sealed partial class PoliceListControl : UserControl
       }
    }
    void OnPlakaLoaded(object sender, TramerListesiPlaka2CompletedEventArgs e) {
+      if (e.Error != null) {
+         MessageBox.Show(e.Error.Message);
+         return;
+      }
       List<TramerSurregate> results = (List<TramerSurregate>)e.Result;
       if (results.Count() > 0) {
          detailGrid.DataSource = null;
