@@ -146,7 +146,14 @@ public sealed partial class PoliceListControl : UserControl
             loadState.policyClient = new PoliceServiceClient(StringResolver.Resolve(-1422770469), AppData.PoliceEndpoint);
             // Credentials are requested per insurer, using the group key and the first policy's
             // company code; a null result skips that insurer without touching its policies.
-            PoliceSirketlerSurragate company = loadState.policyClient.Tek_SifreAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, loadState.groupClosure.group.Key, loadState.groupClosure.group.FirstOrDefault().SirketKodu);
+            PoliceSirketlerSurragate company = null;
+            try
+            {
+                company = loadState.policyClient.Tek_SifreAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, loadState.groupClosure.group.Key, loadState.groupClosure.group.FirstOrDefault().SirketKodu);
+            }
+            catch
+            {
+            }
             if (company == null)
             {
                 continue;
