@@ -91,12 +91,13 @@ public sealed partial class PoliceListControl : UserControl
     private void StartRenewal(object sender, EventArgs e)
     #region YenilemeButon
     {
-        // CurrentRow must not be null here. The index is kept so the row position can be restored
-        // once the reload started on completion has finished.
+        // Without a current row or a selected representative nothing is sent. The index is kept so
+        // the row position can be restored once the reload started on completion has finished.
+        if (gridView.CurrentRow == null || representativeList.SelectedValue == null)
+            return;
         currentRowIndex = gridView.CurrentRow.Index;
         // Only policies whose YenilemeDurum is 0 are sent. The selected representative's value
-        // must parse as an integer, and with no selection this line throws before any call is
-        // made.
+        // must parse as an integer.
         List<int> _idList = Policies.Where(a => a.YenilemeDurum == 0).Select(a => a.ID).ToList();
         PoliceServiceClient _policeService = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
         _policeService.YenilemePoliceGuncelleCompleted += OnRenewalCompleted;
@@ -106,7 +107,7 @@ public sealed partial class PoliceListControl : UserControl
     {
         // The list is reloaded only when the service reports success. On a false result or a
         // failed call nothing is refreshed, and no error is shown here.
-        if (e.Result == true)
+        if (e.Error == null && !e.Cancelled && e.Result == true)
             StartRenewalSearch();
     }
     #endregion
@@ -239,7 +240,8 @@ public sealed partial class PoliceListControl : UserControl
     #region  YenilemeOranTarihClick
     {
         // The filter panel, the bottom panel and the search button stay disabled here. Re-enabling
-        // them is left to the reload that runs after a successful update.
+        // them is left to the reload after a successful update, or to the completion handler
+        // otherwise.
         busyButton.Visible = true;
         statusLabel.Text = @"Yenileme bilgileri yenileniyor lütfen bekleyiniz";
         filterPanel.Enabled =
@@ -271,8 +273,15 @@ public sealed partial class PoliceListControl : UserControl
 
     private void OnPoliceUpdateCompleted(object sender, PoliceGuncelleCompletedEventArgs e)
     {
-        if (e.Result == true)
+        if (e.Error == null && !e.Cancelled && e.Result == true)
             StartRenewalSearch();
+        else
+        {
+            busyButton.Visible = false;
+            filterPanel.Enabled =
+                bottomPanel.Enabled =
+                searchButton.Enabled = true;
+        }
     }
     #endregion
     #endregion
