@@ -45,6 +45,11 @@ public sealed class PoliceLogForm : ShapedForm
     }
     void client_PoliceLogListesiCompleted(object sender, PoliceLogListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            if (e.Error != null) MessageBox.Show(e.Error.Message);
+            return;
+        }
         policeLogs = e.Result;
         // Clearing the source first makes the grid rebind even when the same list instance is
         // assigned again.
