@@ -197,8 +197,11 @@ public sealed partial class PoliceRecordsForm : ShapedForm
     /// </summary>
     void Client_MusteriListesiCompleted(object sender, MusteriListesiCompletedEventArgs e)
     {
-        System.Collections.Generic.List<PoliceMusteriSurregate> Result = e.Result;
-        this.customerGrid.DataSource = Result;
+        if (e.Error == null && !e.Cancelled)
+        {
+            System.Collections.Generic.List<PoliceMusteriSurregate> Result = e.Result;
+            this.customerGrid.DataSource = Result;
+        }
         // Decrement after binding, so the button hides only once the last grid holds its data.
         this.searchThread--;
         if (this.searchThread == 0)
@@ -224,8 +227,11 @@ public sealed partial class PoliceRecordsForm : ShapedForm
 
     void Client_PoliceListesiCompleted(object sender, PoliceListesiCompletedEventArgs e)
     {
-        System.Collections.Generic.List<PoliceSurrogate> Result = e.Result;
-        this.policeGrid.DataSource = Result;
+        if (e.Error == null && !e.Cancelled)
+        {
+            System.Collections.Generic.List<PoliceSurrogate> Result = e.Result;
+            this.policeGrid.DataSource = Result;
+        }
         this.searchThread--;
         if (this.searchThread == 0)
         {
@@ -245,8 +251,11 @@ public sealed partial class PoliceRecordsForm : ShapedForm
 
     void Client_TahsilatListesi2Completed(object sender, TahsilatListesi2CompletedEventArgs e)
     {
-        System.Collections.Generic.List<TahsilatSurregate> Result = e.Result;
-        this.collectionGrid.DataSource = Result;
+        if (e.Error == null && !e.Cancelled)
+        {
+            System.Collections.Generic.List<TahsilatSurregate> Result = e.Result;
+            this.collectionGrid.DataSource = Result;
+        }
         this.searchThread--;
         if (this.searchThread == 0)
         {
