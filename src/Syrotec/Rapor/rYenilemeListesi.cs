@@ -263,11 +263,13 @@ public sealed class rYenilemeListesi : Telerik.Reporting.Report
         });
         policyTable.Location = new PointU(Unit.Cm(0), Unit.Cm(0));
         policyTable.Name = StringResolver.jur(-1422680733);
-        detailRowGroup.Groupings.Add(new Grouping(null));
+        TableGroup policyRowGroup = new TableGroup();
+        policyRowGroup.Groupings.Add(new Grouping(null));
         detailRowGroup.Name = StringResolver.jur(-1422680722);
         secondRowGroup.Name = StringResolver.jur(-1422683211);
-        policyTable.RowGroups.Add(detailRowGroup);
-        policyTable.RowGroups.Add(secondRowGroup);
+        policyRowGroup.ChildGroups.Add(detailRowGroup);
+        policyRowGroup.ChildGroups.Add(secondRowGroup);
+        policyTable.RowGroups.Add(policyRowGroup);
         policyTable.Size = new SizeU(Unit.Cm(33.713), Unit.Cm(1.7));
         policyTable.Style.BorderWidth.Default = Unit.Pixel(0);
         policyTable.StyleName = StringResolver.jur(-1422682332);
