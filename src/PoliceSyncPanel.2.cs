@@ -39,8 +39,8 @@ public sealed partial class PoliceSyncPanel : UserControl
 
     /// <summary>
     /// The completed event of a WCF async call is raised on the context that started it; reading
-    /// e.Result rethrows any service fault, which the empty catch swallows so the loading indicator
-    /// is still hidden.
+    /// e.Result rethrows any service fault, which the catch reports to the user; the loading
+    /// indicator is still hidden.
     /// </summary>
     private void OnPoolSent(object sender, HavuzEkleSPCompletedEventArgs e)
     {
@@ -51,8 +51,10 @@ public sealed partial class PoliceSyncPanel : UserControl
             // with Hata gives "3"; an empty result gives "0".
             this.countLabel.Text = result.Where((PoliceSurrogate police) => police.Hata != null).Count<PoliceSurrogate>().ToString();
         }
-        catch
+        catch (Exception ex)
         {
+            this.countLabel.Text = string.Empty;
+            MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
         }
         this.loadingButton.Visible = false;
     }
@@ -72,12 +74,13 @@ public sealed partial class PoliceSyncPanel : UserControl
         try
         {
             List<PoliceSurrogate> result = e.Result;
-            // Unlike the pool handler, this counts errors on the locally held pendingPolicies
-            // list, not on the returned result.
-            this.countLabel.Text = this.pendingPolicies.Where((PoliceSurrogate police) => police.Hata != null).Count<PoliceSurrogate>().ToString();
+            // Like the pool handler, this counts errors on the returned result.
+            this.countLabel.Text = result.Where((PoliceSurrogate police) => police.Hata != null).Count<PoliceSurrogate>().ToString();
         }
-        catch
+        catch (Exception ex)
         {
+            this.countLabel.Text = string.Empty;
+            MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
         }
         this.loadingButton.Visible = false;
     }
