@@ -87,6 +87,10 @@ public sealed partial class PoliceSyncPanel : System.Windows.Forms.UserControl
 
     private void BindCompanies(object h, Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs p)
     {
+        if (p.Error != null || p.Cancelled)
+        {
+            return;
+        }
         this.companies = p.Result;
         // The filter delegate is built once and kept in FilterCache.CompanyFilter, so later loads
         // reuse it.
