@@ -909,10 +909,9 @@ public sealed class rKaynakPoliceListesi : Telerik.Reporting.Report
         this.Name = StringResolver.jur(-1422686185);
         this.PageSettings.ContinuousPaper = false;
         this.PageSettings.Landscape = true;
-        // On landscape A4, 29.7 cm of paper minus 0.9 + 0.9 cm of side margins leaves 27.9 cm.
-        // That is narrower than the 28.14 cm report width, so the body can overflow onto an extra
-        // horizontal page.
-        this.PageSettings.Margins = new MarginsU(Unit.Cm(0.8999999761581421), Unit.Cm(0.8999999761581421), Unit.Cm(1.2000000476837158), Unit.Cm(0.800000011920929));
+        // On landscape A4, 29.7 cm of paper minus 0.75 + 0.75 cm of side margins leaves 28.2 cm.
+        // That holds the 28.14 cm report width, so the body stays on one horizontal page.
+        this.PageSettings.Margins = new MarginsU(Unit.Cm(0.75), Unit.Cm(0.75), Unit.Cm(1.2000000476837158), Unit.Cm(0.800000011920929));
         this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
         // This gives every text item two points of padding on the left and right, which narrows
         // the space for text in the small columns.
