@@ -248,10 +248,10 @@ public sealed partial class PoliceTransferForm : UserControl
 
         // The selected account's company code picks the downloader; a code with no branch starts
         // nothing and the screen stays in "Import" mode until the button is clicked again. If no
-        // account matches s_s, FirstOrDefault returns null and this line throws outside the try.
-        string s = digerler.Where(k => k.SirketSifre == s_s).FirstOrDefault().SirketKodu;
+        // account matches s_s, FirstOrDefault returns null and the lookup throws inside the try.
         try
         {
+            string s = digerler.Where(k => k.SirketSifre == s_s).FirstOrDefault().SirketKodu;
             if (s == "018")
             {
                 t_doga = new Thread(TransferDoga);
@@ -288,12 +288,12 @@ public sealed partial class PoliceTransferForm : UserControl
         Allianz.bitistarihi = bitisTarihi.Value.ToShortDateString();
 
         // The IP field is expected to hold "token@address"; without an '@', IndexOf returns -1 and
-        // Substring throws, ending the worker thread.
+        // the proxy is used.
         int p = allianz.IP.IndexOf("@");
 
         // A proxy is only skipped when the part before '@' equals this session's token; any other
         // prefix makes the downloader go through the proxy.
-        if (allianz.IP.Substring(0, p) == AppData.SessionToken)
+        if (p >= 0 && allianz.IP.Substring(0, p) == AppData.SessionToken)
         {
             Allianz.isProxy = false;
         }
@@ -370,9 +370,9 @@ public sealed partial class PoliceTransferForm : UserControl
         // downloader keeps its own default.
         if (doga.TransferAyar != null)
             Doga.isDisAcente = doga.isShare;
-        // Same "token@address" rule as for Allianz: no '@' throws here on the worker thread.
+        // Same "token@address" rule as for Allianz: no '@' means the proxy is used.
         int p = doga.IP.IndexOf("@");
-        if (doga.IP.Substring(0, p) == AppData.SessionToken)
+        if (p >= 0 && doga.IP.Substring(0, p) == AppData.SessionToken)
         {
             Doga.isProxy = false;
         }
@@ -567,7 +567,7 @@ public sealed partial class PoliceTransferForm : UserControl
     {
         try
         {
-            s_s = Int32.Parse(sirketcb.SelectedValue.ToString());
+            s_s = ((PoliceSirketlerSurragate)sirketcb.SelectedItem.DataBoundItem).SirketSifre;
         }
         catch { }
     }
