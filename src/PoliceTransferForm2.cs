@@ -110,6 +110,10 @@ public sealed partial class PoliceTransferForm2 : RadForm
     #region Logi
     private void radButton3_Click(object sender, EventArgs e)
     {
+        if (rdFirma.SelectedValue == null)
+        {
+            return;
+        }
         radButton7.Visible = true;
         radPanel1.Enabled = false;
 
@@ -567,6 +571,10 @@ public sealed partial class PoliceTransferForm2 : RadForm
     }
     private void Srv_PoliceEkAlCompleted(object sender, PoliceEkAlCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            return;
+        }
         byte[] policedosya = e.Result;
         string pathName = Path.GetTempPath();
 
