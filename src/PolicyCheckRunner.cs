@@ -18,14 +18,14 @@ public sealed class PolicyCheckRunner
         PoliceServiceClient client = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
 
         // One login is fetched per distinct pair of insurer code and renewal-type value, so an
-        // insurer appearing with two renewal types is looked up and checked twice.
+        // insurer appearing with two renewal types is looked up twice, once per renewal type.
         foreach (var group in policies.GroupBy(pp => new Pair<string, string>(pp.SigortaSirketKodu, pp.YenilemeTipiKayitlarindanGonder)))
         {
             PoliceSirketlerSurragate credentials = client.Tek_SifreAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, group.Key.GetSecond(), group.Key.GetFirst());
 
-            // Selects by insurer code alone, so every policy of that insurer goes to the checker,
-            // whatever its renewal type.
-            List<PoliceSurrogate> companyPolicies = policies.Where(v => v.SigortaSirketKodu == group.Key.GetFirst()).ToList();
+            // Selects by insurer code and renewal type, so only the policies that match these
+            // credentials go to the checker.
+            List<PoliceSurrogate> companyPolicies = policies.Where(v => v.SigortaSirketKodu == group.Key.GetFirst() && v.YenilemeTipiKayitlarindanGonder == group.Key.GetSecond()).ToList();
 
             string companyCode = group.Key.GetFirst();
 
