@@ -198,6 +198,12 @@ public sealed class PolicyClaimsControl : UserControl
 	{
 		try
 		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new Action(GetirHasarListesi));
+				return;
+			}
+
 			// A list request is made only when ClaimSearchText is empty. Otherwise the grid is
 			// left unchanged.
 			if (ClaimSearchText == string.Empty)
@@ -238,9 +244,9 @@ public sealed class PolicyClaimsControl : UserControl
 		// 25 do not.
 		rg_Data.AllowSearchRow = Claims.Count > 25;
 
-		lb_Adet2.Text = Claims.Count().ToString();
+		lb_Parca.Text = Claims.Count().ToString();
 		// The sum covers every loaded claim, not just the selected ones.
-		lb_Parca.Text = Claims.Sum(x => x.HasarTutari).ToString();
+		lb_Adet2.Text = Claims.Sum(x => x.HasarTutari).ToString();
 	}
 
 	void btn_HepsiniKaldirClick(object sender, System.EventArgs e)
@@ -268,16 +274,16 @@ public sealed class PolicyClaimsControl : UserControl
 
 	private void hasarlariSilindi(object sender, HasarSilCompletedEventArgs e)
 	{
-		// The controls are re-enabled and the list reloaded only when the server reports at least
-		// one deleted row. On zero, the wait overlay stays visible.
-		if (e.Result > 0)
-		{
-			btnBekleyin.Visible = false;
-			btn_AktarHasar.Enabled = true;
-			btn_HepsiniKaldir.Enabled = true;
-			panel7.Enabled = true;
-			panel2.Enabled = true;
+		// The controls are always re-enabled. The list is reloaded only when the server reports
+		// at least one deleted row.
+		btnBekleyin.Visible = false;
+		btn_AktarHasar.Enabled = true;
+		btn_HepsiniKaldir.Enabled = true;
+		panel7.Enabled = true;
+		panel2.Enabled = true;
 
+		if (e.Error == null && !e.Cancelled && e.Result > 0)
+		{
 			chk_TumunuSec.Checked = false;
 
 			GetirHasarListesi();
@@ -530,6 +536,7 @@ public sealed class PolicyClaimsControl : UserControl
 	{
 		try
 		{
+			sirketIDFiltre = sirketId;
 			if (sirketKodu == StringResolver.jur(-1422739051))
 			{
 				anadoluThread = new Thread(new ThreadStart(thrAnadolu));
@@ -1890,7 +1897,7 @@ public sealed class PolicyClaimsControl : UserControl
 		gridViewCheckBoxColumn1.Name = "secim";
 		gridViewCheckBoxColumn1.VisibleInColumnChooser = false;
 		gridViewCheckBoxColumn1.Width = 30;
-		gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+		gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
 		gridViewDateTimeColumn1.FieldName = "KazaTarihi";
 		gridViewDateTimeColumn1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 		gridViewDateTimeColumn1.FormatString = "{0:d}";
@@ -1901,7 +1908,7 @@ public sealed class PolicyClaimsControl : UserControl
 		gridViewDateTimeColumn1.ReadOnly = true;
 		gridViewDateTimeColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
 		gridViewDateTimeColumn1.Width = 80;
-		gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+		gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
 		gridViewDateTimeColumn2.FieldName = "AcilisTarihi";
 		gridViewDateTimeColumn2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 		gridViewDateTimeColumn2.FormatInfo = new System.Globalization.CultureInfo("tr-TR");
