@@ -200,6 +200,11 @@ public sealed partial class PolicyForm : ShapedForm
 
     private void OnPoolSaveCompleted(object sender, HavuzKaydetCompletedEventArgs e)
     {
+        if ((e.Error != null) || e.Cancelled)
+        {
+            this.ShowMessageDialog(1, string.Empty);
+            return;
+        }
         PoliceSurrogate result = e.Result;
         if (result.HataLog == StringResolver.Resolve(-1422692469))
         {
@@ -231,8 +236,9 @@ public sealed partial class PolicyForm : ShapedForm
                 this.ShowMessageDialog(4, this.Policy.HataLog);
             }
         }
-        catch
+        catch (Exception ex)
         {
+            this.ShowMessageDialog(4, ex.Message);
         }
     }
 
@@ -297,6 +303,11 @@ public sealed partial class PolicyForm : ShapedForm
 
     private void OnAttachmentDownloaded(object sender, EklerAlCompletedEventArgs e)
     {
+        if ((e.Error != null) || e.Cancelled)
+        {
+            this.ShowMessageDialog(4, (e.Error != null) ? e.Error.Message : string.Empty);
+            return;
+        }
         byte[] result = e.Result;
         string tempPath = Path.GetTempPath();
         string filePath = Path.Combine(tempPath, Path.GetFileName(this.downloadFileName));
