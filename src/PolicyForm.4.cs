@@ -93,8 +93,8 @@ public sealed partial class PolicyForm : ShapedForm
                             if (identityMode == 0)
                             {
                                 string[] axaAdSoyad = formState.MusteriAdi.Split(' ');
-                                cityName = axaAdSoyad[0];
-                                districtName = axaAdSoyad[1];
+                                cityName = string.Join(" ", axaAdSoyad, 0, Math.Max(axaAdSoyad.Length - 1, 1));
+                                districtName = axaAdSoyad.Length > 1 ? axaAdSoyad[axaAdSoyad.Length - 1] : string.Empty;
                             }
                             else
                             {
