@@ -47,7 +47,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                 {
                     if (Policy.SigortaliIlceAdi != null)
                     {
-                        insuredTypeDropDown.SelectedValue = districts.Find(MatchesInsuredDistrictName);
+                        int districtIndex = districts.FindIndex(MatchesInsuredDistrictName);
+                        if (districtIndex >= 0) { insuredTypeDropDown.SelectedIndex = districtIndex; }
                         if (insuredTypeDropDown.SelectedIndex == 0)
                         {
                             insuredTypeDropDown.Text = Policy.SigortaliIlceAdi;
@@ -395,20 +396,32 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                 }
                 else
                 {
-                    waitingBar.Visible = false;
-                    waitingBar.StopWaiting();
+                    HideWaitingBarFromWorker();
                 }
             }
             else
             {
-                waitingBar.Visible = false;
-                waitingBar.StopWaiting();
+                HideWaitingBarFromWorker();
             }
         }
         catch
         {
-            waitingBar.Visible = false;
-            waitingBar.StopWaiting();
+            HideWaitingBarFromWorker();
+        }
+    }
+
+    private void HideWaitingBarFromWorker()
+    {
+        try
+        {
+            waitingBar.Invoke((Action)delegate
+            {
+                waitingBar.Visible = false;
+                waitingBar.StopWaiting();
+            });
+        }
+        catch
+        {
         }
     }
 
