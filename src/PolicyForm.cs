@@ -444,7 +444,7 @@ public sealed partial class PolicyForm : ShapedForm
 	{
 		// When the result is null, the previous commission list is kept, so Commissions is never
 		// null here. It starts as an empty list.
-		if (p.Result != null)
+		if (p.Error == null && !p.Cancelled && p.Result != null)
 		{
 			Commissions = p.Result;
 		}
@@ -569,8 +569,12 @@ public sealed partial class PolicyForm : ShapedForm
 	}
 	private void OnInsurersLoaded(object h, Tramer_SirketleriAlCompletedEventArgs p)
 	{
-		// Result throws if the insurer call failed. There is no try here, so that exception
-		// reaches the async completion path.
+		// Result throws if the insurer call failed. A failed or cancelled call therefore leaves
+		// the menu and the offered insurers as they were.
+		if (p.Error != null || p.Cancelled)
+		{
+			return;
+		}
 		List<SirketlerSurragate> l = p.Result;
 		// The key is opened read-only, is never disposed, and may be missing. The null checks
 		// leave AppData.LastError unchanged when either the key or the value is absent.
