@@ -330,10 +330,10 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     // separately further down. For example, Tutar 1000 with Suretoplam 200 gives
                     // Borc 800 here and 200 in the virtual-account pair.
                     cS.Borc = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                    // A foreign-currency amount is converted to TL through float and then rounded
-                    // to 2 places. For example, 800 at rate 30.5 gives 24400.00. Because float is
-                    // used, large amounts can lose precision before the rounding.
-                    cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(Convert.ToDecimal((float)cS.Borc * float.Parse(rtbAktar.Text)), 2);
+                    // A foreign-currency amount is converted to TL in decimal and then rounded
+                    // to 2 places. For example, 800 at rate 30.5 gives 24400.00. Decimal keeps
+                    // large amounts exact before the rounding.
+                    cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                     cS.BelgeNo = birTaksit ? bf : string.Empty;
                     cS.BelgeTarihi = rdtBelgeTarihi.Value;
                     cS.Alacak = 0;
@@ -357,7 +357,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     cS = new CariHareketlerSurregate();
                     cS.Aciklama = odemekosulu;
                     cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                    decimal tutAlacak = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(Convert.ToDecimal((float)cS.Alacak * float.Parse(rtbAktar.Text)), 2);
+                    decimal tutAlacak = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                     cS.AlacakTL = tutAlacak;
                     cS.BelgeNo = birTaksit ? bf : string.Empty;
                     cS.BelgeTarihi = rdtBelgeTarihi.Value;
@@ -381,17 +381,21 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 }
                 else
                 {
-                    // senet numbers each movement as "n/count". Every movement still gets the full
-                    // Tutar minus Suretoplam, not that installment's share, so with 3 installments
-                    // the debit is posted three times.
+                    // senet numbers each movement as "n/count". Every movement gets that
+                    // installment's share of Tutar minus Suretoplam, and the last one takes what
+                    // is left after rounding.
                     senet = 1;
+                    decimal borcToplam = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
+                    decimal dagitilanToplam = ts.Sum(p => p.DagitilanTutar);
+                    decimal kalan = borcToplam;
                     foreach (TaksitlerSurregate item2 in ts)
                     {
                         item2.SanalPos = true;
                         item2.isSirket = true;
                         cS = new CariHareketlerSurregate();
                         cS.Aciklama = odemekosulu + " " + senet.ToString() + "/" + ts.Count().ToString() + " Tah.";
-                        cS.Borc = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
+                        cS.Borc = senet == ts.Count() ? kalan : Math.Round(borcToplam * item2.DagitilanTutar / dagitilanToplam, 2);
+                        kalan -= cS.Borc;
                         decimal tutBorc = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(Convert.ToDecimal((float)cS.Borc * float.Parse(rtbAktar.Text)), 2);
                         cS.BorcTL = tutBorc;
                         cS.BelgeNo = birTaksit ? bf : string.Empty;
@@ -458,9 +462,10 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     }
                     else
                     {
-                        // The refund still continues to PoliceIadesiAsync without the company
-                        // credit when the company is not configured.
+                        // The refund stops here without posting when the company is not
+                        // configured.
                         MsgGoster(1, "Sigorta Ayarları Girilmeli!");
+                        return;
                     }                            
                 }
             }
@@ -608,7 +613,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
     }
     private void OP_PoliceIadesiCompleted(object sender, PoliceIadesiCompletedEventArgs e)
     {
-        if(e.Result > 0)
+        if(e.Error == null && !e.Cancelled && e.Result > 0)
         {
             paymentCompleted = true;
             MsgGoster(0, string.Empty);
@@ -733,13 +738,13 @@ public sealed partial class PolicyPaymentForm : ShapedForm
             {
                 if(Convert.ToDecimal(rmeTutar.Text) > 0)
                 {
-                    if (Convert.ToDecimal(rmeTutar.Text) - TahsilatSurregates.Sum(p => p.Aktarilan) > (decimal)e.Row.Cells["Dagitilan"].Value)
+                    if ((decimal)e.Row.Cells["Aktarilan"].Value + Convert.ToDecimal(rmeTutar.Text) - TahsilatSurregates.Sum(p => p.Aktarilan) > (decimal)e.Row.Cells["Dagitilan"].Value)
                     {
                         e.Row.Cells["Aktarilan"].Value = (decimal)e.Row.Cells["Dagitilan"].Value;
                     }
                     else
                     {
-                        e.Row.Cells["Aktarilan"].Value = (Convert.ToDecimal(rmeTutar.Text) - TahsilatSurregates.Sum(p => p.Aktarilan));
+                        e.Row.Cells["Aktarilan"].Value = (decimal)e.Row.Cells["Aktarilan"].Value + (Convert.ToDecimal(rmeTutar.Text) - TahsilatSurregates.Sum(p => p.Aktarilan));
                     }                        
                 }
                 else
