@@ -67,6 +67,11 @@ public sealed partial class PolicyRenewalForm : ShapedForm
     {
         // The form closes only when the service returns true; otherwise it stays open with the
         // entries intact for another try.
+        if(e.Error != null)
+        {
+            MessageBox.Show(e.Error.Message);
+            return;
+        }
         if(e.Result)
         {
             this.Close();
