@@ -165,6 +165,7 @@ public sealed partial class PolicySearchForm : UserControl
     private void sigortaliIletisimAyarlariTamamlandi(object sender, Tramer_SirketleriAlCompletedEventArgs e)
     {
         // Only active companies go into the portal menu and the query lookups.
+        if (e.Error != null || e.Cancelled) return;
         AppData.ActiveOfferCompanies = e.Result.Where(c => c.isAktif).ToList();
         Microsoft.Win32.RegistryKey key;
         key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Internet Explorer\\Main\\WindowsSearch");
@@ -416,7 +417,7 @@ public sealed partial class PolicySearchForm : UserControl
                     // matches AppData.SessionToken. Any other IP sends the portal session through
                     // the proxy.
                     int offset = sirketsurrogate.IP.IndexOf("127");
-                    if (sirketsurrogate.IP.Substring(0, offset) == AppData.SessionToken)
+                    if (offset >= 0 && sirketsurrogate.IP.Substring(0, offset) == AppData.SessionToken)
                     {
                         trafikOturumu.isProxy = false;
                     }
@@ -497,7 +498,7 @@ public sealed partial class PolicySearchForm : UserControl
                     ky.koruSession.sifre = sirketBilgileri.Sifre;
                     ky.koruSession.proxy = sirketBilgileri.IP.Trim();
                     int offset = sirketBilgileri.IP.IndexOf("127");
-                    if (sirketBilgileri.IP.Substring(0, offset) == AppData.SessionToken)
+                    if (offset >= 0 && sirketBilgileri.IP.Substring(0, offset) == AppData.SessionToken)
                     {
                         ky.koruSession.isProxy = false;
                     }
@@ -569,7 +570,7 @@ public sealed partial class PolicySearchForm : UserControl
                     dg.dogaSession.proxy = sirketsurrogate.IP.Trim();
                     dg.dogaSession.acentekodu = sirketsurrogate.AcenteKodu;
                     int offset = sirketsurrogate.IP.IndexOf("127");
-                    if (sirketsurrogate.IP.Substring(0, offset) == AppData.SessionToken)
+                    if (offset >= 0 && sirketsurrogate.IP.Substring(0, offset) == AppData.SessionToken)
                     {
                         dg.dogaSession.isProxy = false;
                     }
