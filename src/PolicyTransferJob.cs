@@ -314,8 +314,8 @@ public sealed class PolicyTransferJob
 		// turning this check off keeps Windows Forms from throwing cross-thread exceptions for
 		// those calls.
 		Control.CheckForIllegalCrossThreadCalls = false;
-		// The transfer window is the three days before start-up and is fixed here; the timers
-		// never move it, so every later scheduled run reuses this same start and end.
+		// The transfer window starts as the three days before start-up; each scheduled pass
+		// moves it to the three days before that pass.
 		startDate = DateTime.Now.AddDays(-3.0);
 		endDate = DateTime.Now;
 		// Both ends are reformatted with the same format string and parsed back before
@@ -340,6 +340,10 @@ public sealed class PolicyTransferJob
 	{
 		// The list is replaced every time the call completes, but the first scheduled pass is
 		// triggered only once, guarded by companiesLoaded.
+		if (e.Error != null || e.Cancelled)
+		{
+			return;
+		}
 		companies = e.Result;
 		if (!companiesLoaded)
 		{
@@ -434,7 +438,13 @@ public sealed class PolicyTransferJob
 		// Marked online before any work starts; UpdateOnlineState only clears this flag once every
 		// running flag is false again.
 		AppData.IsOnline = true;
-		// The pool-control list is fetched synchronously on the timer's thread for the fixed
+		if (!companiesLoaded)
+		{
+			LoadCompanies();
+		}
+		startDate = DateTime.Now.AddDays(-3.0);
+		endDate = DateTime.Now;
+		// The pool-control list is fetched synchronously on the timer's thread for the current
 		// window, and every worker started in this pass filters it by company and agency code.
 		poolControls = policeClient.HavuzKontrolListesi(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDate, endDate);
 		// These two flags are declared outside the loops and are reassigned for every setting that
@@ -451,7 +461,7 @@ public sealed class PolicyTransferJob
 					{
 						// BaslangicSaati and BitisSaati are compared with the current whole hour;
 						// only settings passing this condition are examined for day and slot.
-						if (setting.BaslangicSaati <= DateTime.Now.Hour || setting.BitisSaati >= DateTime.Now.Hour)
+						if (setting.BaslangicSaati <= DateTime.Now.Hour && setting.BitisSaati >= DateTime.Now.Hour)
 						{
 							// Maps today's weekday to the matching per-day flag of the setting; a
 							// day whose flag is false blocks that setting for the whole day.
@@ -487,15 +497,15 @@ public sealed class PolicyTransferJob
 							// chain; a code that matches none of them is silently skipped.
 							if (sirketKodu == StringResolver.jur(-1422737738))
 							{
-								// ServisTanimi indexes a four-element running array, so it must be
-								// 0 to 3; any other value throws, and the catch below then skips
-								// the rest of this company's settings.
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !eurekoRunning[setting.ServisTanimi])
+								// Eureko has one worker, which releases slot 0, so every service
+								// index uses that slot.
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !eurekoRunning[0])
 								{
 									// The flag is set before the thread starts so that a second
 									// tick arriving while the worker runs sees it as busy and does
 									// not start another one.
-									eurekoRunning[setting.ServisTanimi] = true;
+									eurekoRunning[0] = true;
+									eurekoFile = string.Empty;
 									// The company id is passed to the worker through a shared
 									// field rather than a thread argument; a later start for the
 									// same insurer overwrites it, and the worker reads it when it
@@ -727,20 +737,23 @@ public sealed class PolicyTransferJob
 									dogaRunning[setting.ServisTanimi] = true;
 									dogaCompanyId = company.SirketSifre;
 									// Doga picks its worker by service index: 0 for policies, 2
-									// for claims. Both use the same dogaThread field and the same
-									// doga transfer object.
+									// for claims. Both use the same dogaThread field.
 									if (setting.ServisTanimi == 0)
 									{
 										dogaThread = new Thread(TransferDoga);
+										dogaThread.Start();
 									}
 									else if (setting.ServisTanimi == 2)
 									{
 										dogaThread = new Thread(TransferDogaClaims);
+										dogaThread.Start();
 									}
-									// If the index is neither 0 nor 2, dogaThread still holds
-									// whatever thread it held before, and Start is called on that
-									// object.
-									dogaThread.Start();
+									else
+									{
+										// Any other index has no worker, so its flag is released
+										// at once.
+										dogaRunning[setting.ServisTanimi] = false;
+									}
 								}
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737878))
@@ -801,12 +814,15 @@ public sealed class PolicyTransferJob
 			string sirketKodu = company.SirketKodu;
 			if (sirketKodu == StringResolver.jur(-1422737738))
 			{
-				// Clears only service index 0 before starting; any scheduled worker already
-				// running for this insurer is not stopped and keeps running alongside the new one.
-				eurekoRunning[0] = false;
-				// A non-empty file path switches the worker to file mode; it stays set in this
-				// field after the run, so later scheduled runs for this insurer also take the file
-				// branch.
+				// A worker already running for this insurer is left to finish, and no second one
+				// is started alongside it.
+				if (eurekoRunning[0])
+				{
+					return;
+				}
+				eurekoRunning[0] = true;
+				// A non-empty file path switches the worker to file mode; scheduled runs clear
+				// this field before they start.
 				eurekoFile = file;
 				eurekoCompanyId = company.SirketSifre;
 				eurekoThread = new Thread(TransferEureko);
@@ -2216,14 +2232,14 @@ public sealed class PolicyTransferJob
 	}
 
 	/// <summary>
-	/// Doga claims worker for service index 2. It shares the doga field with the policy worker, so
-	/// the two running together overwrite each other's transfer object.
+	/// Doga claims worker for service index 2. It uses its own transfer object, separate from the
+	/// policy worker's.
 	/// </summary>
 	private void TransferDogaClaims()
 	{
 		try
 		{
-			doga = new tDoga();
+			tDoga doga = new tDoga();
 			RegistryKey registryKey = null;
 			bool isFolder = false;
 			string folder = string.Empty;
