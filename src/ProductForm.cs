@@ -57,6 +57,11 @@ public sealed partial class ProductForm : RadForm
     private void sirketListesiYukle(object sender, Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs e)
     {
         // Callback from the web service. It fills the company list and then requests the products.
+        if (e.Error != null)
+        {
+            MessageBox.Show(e.Error.Message);
+            return;
+        }
         List<Syrotec.ServiceTeklif.SirketlerSurragate> _list = e.Result;
         this.companyList.DataSource = null;
         // Only companies with KomisyonTipiNo 2 are listed, sorted by name. Clearing DataSource
@@ -67,8 +72,8 @@ public sealed partial class ProductForm : RadForm
         // Setting the index raises SelectedIndexChanged, which also calls urunleriListele. Both
         // this and the next call request the product list.
         this.companyList.SelectedIndex = 0;
-        // This assumes the service returned at least one company; First() throws on an empty list.
-        selectedCompanyCode = _list.First().SirketKodu;
+        // This assumes at least one company is listed; First() throws on an empty list.
+        selectedCompanyCode = _list.Where(p => p.KomisyonTipiNo == 2).OrderBy(p => p.SirketAdi).First().SirketKodu;
         // Column 2 is the BransNo combo column, by the order of Columns.AddRange in the designer.
         // Reordering the columns breaks this cast.
         GridViewComboBoxColumn csk = (GridViewComboBoxColumn)productGrid.MasterTemplate.Columns[2];
@@ -120,6 +125,12 @@ public sealed partial class ProductForm : RadForm
     private void ekle(object sender, Syrotec.ServiceBB.UrunEkleCompletedEventArgs e)
     {
         // ProductAdded is set, and the grid reloaded, only when the service reports success.
+        if (e.Error != null)
+        {
+            MessageBox.Show(e.Error.Message);
+            initStyle(this, EventArgs.Empty);
+            return;
+        }
         if (e.Result)
         {
             ProductAdded = true;
