@@ -260,8 +260,9 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 			((System.Windows.Forms.Control)lblGenelToplam).Text = string.Format(StringResolver.Resolve(-1422757276), genelToplam);
 			((System.Windows.Forms.Control)btnMutabakat).Enabled = !mutabakat.Mutabakat;
 		}
-		catch
+		catch (System.Exception ex)
 		{
+			System.Windows.Forms.MessageBox.Show((ex.InnerException ?? ex).Message);
 		}
 		((System.Windows.Forms.Control)btnBekleMutabakat).Visible = false;
 		((System.Windows.Forms.Control)pnlMutabakat).Enabled = true;
@@ -298,7 +299,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 						// Komisyon.
 						item.AcenteID = 0;
 						item.AKomisyon = item.Komisyon;
-						item.AKomisyonTL = item.AKomisyonTL;
+						item.AKomisyonTL = item.KomisyonTL;
 						item.Komisyon = item.DKomisyon;
 						item.KomisyonTL = item.DKomisyonTL;
 					}
@@ -1012,10 +1013,9 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 			}
 			else
 			{
-				// The converted amount is computed in float and then turned back to decimal. An
-				// amount of 100 at rate 1.5 gives 150, though float precision limits large
-				// amounts.
-				tlkarsiligi = System.Convert.ToDecimal((float)miktar * float.Parse(((System.Windows.Forms.Control)tbKur).Text));
+				// The converted amount is computed in decimal. An amount of 100 at rate 1.5 gives
+				// 150.
+				tlkarsiligi = miktar * System.Convert.ToDecimal(((System.Windows.Forms.Control)tbKur).Text);
 			}
 			hareket.Aciklama = ((System.Windows.Forms.Control)tbAciklama).Text;
 			// The two radio buttons decide the side. With rdBorc checked, this entry gets Borc and
@@ -1208,8 +1208,9 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 			}
 			((ExcelWorksheetAccessor)workbook).Close(System.Type.Missing, System.Type.Missing, System.Type.Missing);
 		}
-		catch
+		catch (System.Exception ex)
 		{
+			System.Windows.Forms.MessageBox.Show(ex.Message);
 		}
 		((Telerik.WinControls.UI.GridViewTemplate)gridPoliceYakala.MasterTemplate).BeginUpdate();
 		gridPoliceYakala.DataSource = null;
@@ -1217,12 +1218,19 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		((Telerik.WinControls.UI.GridViewTemplate)gridPoliceYakala.MasterTemplate).EndUpdate();
 		((System.Windows.Forms.Control)lblOkunanSayisi).Text = policeList.Count.ToString();
 		// The service is called only when at least one number was read. Otherwise the controls
-		// disabled above stay disabled.
+		// disabled above are turned back on.
 		if (policeList.Count > 0)
 		{
 			TransferLibrary.ServicePolice.PoliceServiceClient serv = new TransferLibrary.ServicePolice.PoliceServiceClient(StringResolver.Resolve(-1422770469), AppData.PoliceEndpoint);
 			serv.PoliceYakalaCompleted += new System.EventHandler<TransferLibrary.ServicePolice.PoliceYakalaCompletedEventArgs>(PoliceYakala_Completed);
 			serv.PoliceYakalaAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, policeList);
+		}
+		else
+		{
+			((System.Windows.Forms.Control)btnTemizle).Enabled = true;
+			((System.Windows.Forms.Control)pnlProductionTop).Enabled = true;
+			((System.Windows.Forms.Control)gridPoliceYakala).Enabled = true;
+			((System.Windows.Forms.Control)btnBekleYakala).Visible = false;
 		}
 	}
 
