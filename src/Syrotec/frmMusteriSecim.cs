@@ -154,8 +154,12 @@ public sealed class frmMusteriSecim : ShapedForm
 
     private void OnCustomerListCompleted(object h, MusteriListesiCompletedEventArgs p)
     {
-        // Replaces the list that double-click lookups search; reading Result throws if the call
-        // failed.
+        // Replaces the list that double-click lookups search. Reading Result throws if the call
+        // failed, so a failed call leaves the list and the grid as they were.
+        if (p.Error != null || p.Cancelled)
+        {
+            return;
+        }
         customers = p.Result;
         // Clearing DataSource first makes the grid rebind even if the same list instance comes
         // back.
