@@ -72,9 +72,12 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
 
     private void OnCompaniesLoaded(object h, TransferLibrary.ServicePolice.PoliceSirketListesi2CompletedEventArgs p)
     {
-        // Runs when the asynchronous call completes and replaces the list outright. Reading
-        // p.Result throws if the call failed, and nothing here catches it.
-        this.companies = p.Result;
+        // Runs when the asynchronous call completes and replaces the list outright. If the call
+        // failed or was cancelled, the list is left as it was.
+        if (p.Error == null && !p.Cancelled)
+        {
+            this.companies = p.Result;
+        }
     }
 
     private void LoadAccountPlan()
@@ -88,11 +91,14 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
 
     private void OnAccountPlanLoaded(object h, TransferLibrary.ServicePolice.HesapPlaniCompletedEventArgs p)
     {
-        // Replaces the empty list made at construction, so code that reads accountPlan before this
-        // callback sees no accounts.
-        this.accountPlan = p.Result;
+        // Replaces the empty list made at construction when the call succeeded (a failed call keeps
+        // it), so code that reads accountPlan before this callback sees no accounts.
+        if (p.Error == null && !p.Cancelled)
+        {
+            this.accountPlan = p.Result;
+        }
         // Any failure while reading the setting is ignored, so the form stays usable with the
-        // defaults and accountPlan is already assigned.
+        // defaults and accountPlan as it stands.
         try
         {
             // Only the first settings entry whose type matches is used; if none matches, selection
