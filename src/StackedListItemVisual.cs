@@ -39,10 +39,10 @@ public sealed class StackedListItemVisual : SimpleListViewVisualItem
     {
         base.SynchronizeProperties();
 
-        // Clears both texts after the base sync fills them from the data item, so only the child
-        // elements show content and no label is drawn.
+        // Clears the item text after the base sync fills it from the data item and moves the data
+        // text to the child element, so only the child elements show content and no label is drawn.
         this.Text = string.Empty;
-        this.textElement.Text = string.Empty;
+        this.textElement.Text = this.Data.Text;
     }
 
     protected override Type ThemeEffectiveType
