@@ -404,10 +404,13 @@ namespace Syrotec
 
         private void OnCompanyAgenciesLoaded(object h, Syrotec.ServiceTeklif.SirketAcenteBilgileriAlCompletedEventArgs p)
         {
-            foreach (string item in p.Result.Select((Syrotec.ServiceTeklif.SirketlerSurragate s) => s.AcenteUnvan).Distinct()
-                .ToList())
+            if (p.Error == null && !p.Cancelled)
             {
-                companyTitles.Add(item);
+                foreach (string item in p.Result.Select((Syrotec.ServiceTeklif.SirketlerSurragate s) => s.AcenteUnvan).Distinct()
+                    .ToList())
+                {
+                    companyTitles.Add(item);
+                }
             }
             PersonelServiceClient personelServiceClient = new PersonelServiceClient("NetTcpBinding_PersonelService", AppData.BBEndpoint);
             personelServiceClient.AcenteListesiAlCompleted += OnAgenciesLoaded;
@@ -575,7 +578,7 @@ namespace Syrotec
                     }
                     else
                     {
-                        agencyIdLabel.Text = "1";
+                        agencyIdLabel.Text = ((AcenteSurregate)agencyList.Items[0].DataBoundItem).AcenteID.ToString();
                     }
                     ClearInputs();
                     ShowAgencyDetails();
