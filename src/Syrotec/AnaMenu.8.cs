@@ -312,6 +312,7 @@ namespace Syrotec
                 {
                     if (System.IO.File.Exists(file))
                     {
+                        polacente = "";
                         if (file.IndexOf(".pdf") > -1)
                         {
                             try
@@ -409,8 +410,8 @@ namespace Syrotec
                                     }
 
                                     // Runs after every line, including one whose parsing threw.
-                                    // The return ends the whole drop handler, so files after the
-                                    // first matched PDF are not processed.
+                                    // The break ends the scan of this file's lines, and the
+                                    // remaining dropped files are still processed.
                                     if (policeNo != "")
                                     {
                                         frmPolicePdf pdf = new frmPolicePdf();
@@ -419,7 +420,7 @@ namespace Syrotec
                                         policeNo = "";
                                         Zeyilno = "";
                                         Ekno = "";
-                                        return;
+                                        break;
                                     }
                                 }
                             }
@@ -429,11 +430,19 @@ namespace Syrotec
                             }
                         }
                         
-                        // ".Z0" files are loaded as XML too. A file that is not well-formed makes
-                        // XDocument.Load throw, and nothing here catches it.
+                        // ".Z0" files are loaded as XML too. A file that is not well-formed is
+                        // skipped and the next file is processed.
                         if (file.IndexOf(".xml") > -1 || file.IndexOf(".Z0") > -1)
                         {
-                            XDocument xmlDoc = XDocument.Load(file);
+                            XDocument xmlDoc;
+                            try
+                            {
+                                xmlDoc = XDocument.Load(file);
+                            }
+                            catch
+                            {
+                                continue;
+                            }
                             // The agency code is cut out of the serialized document text, not read
                             // through XML navigation. Each added offset equals the length of the
                             // opening tag searched for, so the substring starts right after '>'.
@@ -492,11 +501,11 @@ namespace Syrotec
                                 int pos2 = (xmlDoc.ToString().IndexOf("</ACENTE>", pos1));
                                 polacente = (xmlDoc.ToString().Substring(pos1, pos2 - pos1));
                             }
-                            else if (xmlDoc.ToString().IndexOf("<acente a=\"\" t=\"D\" >") > -1) //Turkiye Katilim
+                            else if (xmlDoc.ToString().IndexOf("<acente a=\"\" t=\"D\">") > -1) //Turkiye Katilim
                             {
-                                // 20 is the length of this opening tag as written, including the
+                                // 19 is the length of this opening tag as serialized, with no
                                 // space before '>'.
-                                int pos1 = xmlDoc.ToString().IndexOf("<acente a=\"\" t=\"D\" >") + 20;
+                                int pos1 = xmlDoc.ToString().IndexOf("<acente a=\"\" t=\"D\">") + 19;
                                 int pos2 = (xmlDoc.ToString().IndexOf("</acente>", pos1));
                                 polacente = (xmlDoc.ToString().Substring(pos1, pos2 - pos1));
                             }
@@ -507,9 +516,8 @@ namespace Syrotec
                                 polacente = (xmlDoc.ToString().Substring(pos1, pos2 - pos1));
                             }
 
-                            // When no tag matched, polacente keeps the value from an earlier file
-                            // of the same drop, and this file is sent under that earlier agency
-                            // code.
+                            // When no tag matched, polacente stays empty and this file is not
+                            // sent.
                             if (polacente != "")
                             {
                                 PoliceServiceClient polClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
@@ -523,8 +531,8 @@ namespace Syrotec
                                     // The confirmation is shown only when the agency code differs
                                     // from the previous transferred file. Files in a row with the
                                     // same code are sent without asking. If the user cancels,
-                                    // ePolackente is still updated, so the next file with that
-                                    // code is sent without a prompt.
+                                    // ePolackente is not updated, so the next file with that
+                                    // code is asked again.
                                     if (ePolackente != polacente)
                                     {
                                         DialogResult drs = MessageBox.Show(Kod.SirketAdi + " transfer dosyası aktarılacaktır. Devam edilsinmi?", "Transfer Servisi", MessageBoxButtons.OKCancel);
@@ -533,6 +541,8 @@ namespace Syrotec
                                             TransferServisi transfer = new TransferServisi();
                                             transfer.ManuelTransferBasla(Kod, file);
                                         }
+                                        else
+                                            continue;
                                     }
                                     else
                                     {
@@ -555,12 +565,12 @@ namespace Syrotec
                             Microsoft.Office.Interop.Excel.Worksheet xlWorksheet = xlWorkbook.Sheets[1];
                             Microsoft.Office.Interop.Excel.Range xlRange = xlWorksheet.UsedRange;
 
-                            for (int i = 1; i < xlRange.Columns.Count; i++)
+                            for (int i = 1; i <= xlRange.Columns.Count; i++)
                             {
                                 // Row 1 holds the headers. A header containing "Kaynak Poliçe
                                 // Listesi" carries the agency code as its first space-separated
                                 // word.
-                                string sehir = (xlRange.Cells[1, i]).Value.ToString();
+                                string sehir = Convert.ToString((object)(xlRange.Cells[1, i]).Value);
                                 if (sehir.IndexOf("Kaynak Poliçe Listesi") > -1)
                                 {
                                     string[] Arr = sehir.Split(' ');
@@ -600,6 +610,8 @@ namespace Syrotec
                                             TransferServisi transfer = new TransferServisi();
                                             transfer.ManuelTransferBasla(Kod, file);
                                         }
+                                        else
+                                            continue;
                                     }
                                     else
                                     {
