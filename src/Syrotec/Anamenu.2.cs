@@ -69,9 +69,9 @@ namespace Syrotec
                                 ctrShift = Keys.Alt;
                                 ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
-                            // The shortcut is added to the item's existing Shortcuts collection.
-                            // Only the branch for items with no saved shortcut clears that
-                            // collection.
+                            // The item's Shortcuts collection is cleared and the saved shortcut
+                            // is added, so only the current shortcut stays.
+                            radmn.Shortcuts.Clear();
                             radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
                             // The raw stored text, for example "Ctrl+F5", is shown as the hint, so
                             // the hint matches exactly what the user saved.
@@ -151,6 +151,7 @@ namespace Syrotec
                                 ctrShift = Keys.Alt;
                                 ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
+                            radmn.Shortcuts.Clear();
                             radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
@@ -211,6 +212,7 @@ namespace Syrotec
                                 ctrShift = Keys.Alt;
                                 ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
+                            radmn.Shortcuts.Clear();
                             radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
@@ -271,6 +273,7 @@ namespace Syrotec
                                 ctrShift = Keys.Alt;
                                 ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
+                            radmn.Shortcuts.Clear();
                             radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
@@ -331,6 +334,7 @@ namespace Syrotec
                                 ctrShift = Keys.Alt;
                                 ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
+                            radmn.Shortcuts.Clear();
                             radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
