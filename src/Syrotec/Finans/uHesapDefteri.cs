@@ -64,12 +64,10 @@ namespace Syrotec.Finans
             // The cached chart is fetched only once per process; later loads reuse it even if the
             // server side has changed.
             if (tanimlama.hesapplani.Count == 0) tanimlama.hesapplani = tanimlama.HesapPlaniAl();
-            // Builds the first day of the current month as "dd.MM.yyyy", so parsing depends on the
-            // current culture accepting that order.
-            tarih1.Value = DateTime.Parse("01." + System.DateTime.Now.Month.ToString() + "." + System.DateTime.Now.Year.ToString());
-            // Last day of the current month, e.g. 30 for November gives 30.11.yyyy; same culture
-            // dependence as above.
-            tarih2.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + "." + System.DateTime.Now.Month.ToString() + "." + System.DateTime.Now.Year.ToString());
+            // The first day of the current month, built from the numbers, whatever the culture.
+            tarih1.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            // Last day of the current month, e.g. 30 for November.
+            tarih2.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
             HesapListesi();
 
         }
@@ -148,6 +146,8 @@ namespace Syrotec.Finans
         private void ListeALClient_HesapDefteriCompleted(object sender, TransferLibrary.ServicePolice.HesapDefteriCompletedEventArgs e)
         {
 
+            // A failed call leaves the ledger as it was.
+            if (e.Error != null || e.Cancelled) return;
             // Replaces the whole ledger; print, search and reschedule all read cariekstre, not the
             // grid.
             cariekstre = e.Result;
