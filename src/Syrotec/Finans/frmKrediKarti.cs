@@ -47,6 +47,11 @@ namespace Syrotec.Finans
         }
         private void Client_HesapKartiListesiCompleted(object sender, TransferLibrary.ServicePolice.HesapKartiListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             kartlar = e.Result;
             radGridViewKart.DataSource = null;
             // Only records with HesapTipi == 1 are shown, which matches what Save writes.
@@ -63,8 +68,8 @@ namespace Syrotec.Finans
             }
 
             // "0000" is the designer default text of the masked boxes, so it stands for an
-            // untouched first or last group. The two middle groups are not checked.
-            if (kart1.Text == "0000" | kart4.Text == "0000" | txtKartIsim.Text == "")
+            // untouched first or last group. All four groups together must give 16 digits.
+            if (kart1.Text == "0000" | kart4.Text == "0000" | txtKartIsim.Text == "" | (kart1.Text + kart2.Text + kart3.Text + kart4.Text).Length < 16)
             {
                 mesajkutusu(4, "Kart Bilgileri eksiktir!");
                 return;
@@ -110,6 +115,11 @@ namespace Syrotec.Finans
         private void Client_HesapKartiKaydetCompleted(object sender, TransferLibrary.ServicePolice.HesapKartiKaydetCompletedEventArgs e)
         {
             // When the result is false, no message is shown and the form stays in edit mode.
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             bool sonuc = e.Result;
             if (sonuc)
             {
@@ -228,6 +238,11 @@ namespace Syrotec.Finans
             // The service answers with flags read by position: [0] means deleted, [1] shows
             // message 3, and [2] means the card has entries and cannot be deleted. The list must
             // hold at least three items when [0] is false.
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             List<bool> sonuc = e.Result;
             if (sonuc[0])
             {
