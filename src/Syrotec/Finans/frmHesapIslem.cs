@@ -64,6 +64,7 @@ namespace Syrotec.Finans
             // A new list is assigned rather than cleared, so a list handed to an earlier save call
             // is not emptied.
             cari = new List<CariHareketlerSurregate>();
+            taksit = new List<TaksitlerSurregate>();
             radGridViewCari.DataSource = null;
             drpIslem.SelectedIndex = 0;
             txtIslemTarihi.ReadOnly = false;
@@ -84,11 +85,6 @@ namespace Syrotec.Finans
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            // The buttons are reset before the save result arrives, so they do not reflect whether
-            // the save succeeded.
-            btnYeni.Enabled = true;
-            btnKaydet.Enabled = false;
-            btnVazgec.Enabled = false;
             NodeText = radTextBox1.Text;
 
             if (MusID > 0)
@@ -155,8 +151,12 @@ namespace Syrotec.Finans
                 }
             }
 
+            // The buttons are reset once the lines pass the checks, before the save result arrives.
             // The save runs asynchronously. The outcome is handled only in
             // cariClient_HesapIslemKaydetCompleted.
+            btnYeni.Enabled = true;
+            btnKaydet.Enabled = false;
+            btnVazgec.Enabled = false;
             PoliceServiceClient cariClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
             cariClient.HesapIslemKaydetCompleted += new EventHandler<HesapIslemKaydetCompletedEventArgs>(cariClient_HesapIslemKaydetCompleted);
             cariClient.HesapIslemKaydetAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cari, taksit);
@@ -164,16 +164,25 @@ namespace Syrotec.Finans
 
         /// <summary>
         /// A result above zero counts as success. It sets onay for the caller and starts a fresh
-        /// entry through btnYeni. Any other result leaves the lines in place.
+        /// entry through btnYeni. A failed call or any other result drops the offsetting line,
+        /// enables saving again and shows a message.
         /// </summary>
         void cariClient_HesapIslemKaydetCompleted(object sender, HesapIslemKaydetCompletedEventArgs e)
         {
-            int ix = e.Result;
+            int ix = e.Error == null && !e.Cancelled ? e.Result : 0;
             if (ix > 0)
             {
                 onay = true;
                 mesajkutusu(0, "");
                 btnYeni.PerformClick();
+            }
+            else
+            {
+                cari.RemoveAll(q => q.HesapKodu == "");
+                btnYeni.Enabled = false;
+                btnKaydet.Enabled = true;
+                btnVazgec.Enabled = true;
+                mesajkutusu(4, "Kayıt işlemi tamamlanamadı.");
             }
         }
 
@@ -262,6 +271,12 @@ namespace Syrotec.Finans
         /// </summary>
         private void Client_HesapPlani2Completed(object sender, HesapPlani2CompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                yukleniyor.Visible = false;
+                gGenel.Enabled = true;
+                return;
+            }
             hesapplani = e.Result;
 
             foreach (tanimlama.Hesap item in tanimlama.hesapplani)
