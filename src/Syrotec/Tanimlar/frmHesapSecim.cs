@@ -77,6 +77,11 @@ namespace Syrotec.Tanimlar
 
         private void Client_HesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                mesajkutusu(4, e.Error.Message);
+                return;
+            }
             // The service result replaces the list cleared in HesapPlaniListele. The heading rows
             // below are added to this same list, so they also count when a selection is looked up.
             hesapplani = e.Result;
@@ -203,8 +208,8 @@ namespace Syrotec.Tanimlar
                     {
                         e.Row.Cells[i].Style.Reset();
                     }
-                    this.radGridViewHesap.EndUpdate(false);
                 }
+                this.radGridViewHesap.EndUpdate(false);
             }
         }
 
