@@ -86,8 +86,8 @@ namespace Syrotec.Finans
         }
         void ListeALClient_KasaDefteriCompleted(object sender, KasaDefteriCompletedEventArgs e)
         {
-            // e.Result throws when the call failed; this handler has no try, so unlike the other
-            // callbacks the exception is not caught here.
+            // A failed or cancelled call leaves the grid and labels as they were.
+            if (e.Error != null || e.Cancelled) return;
             CariDefterSurregate Liste = e.Result;
             radGridViewKasa.DataSource = null;
 
