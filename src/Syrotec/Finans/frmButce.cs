@@ -152,6 +152,15 @@ namespace Syrotec.Finans
 
         void CariClient_ButceEkleCompleted(object sender, TransferLibrary.ServicePolice.ButceEkleCompletedEventArgs e)
         {
+            // A failed call enables saving again and shows the error message.
+            if (e.Error != null || e.Cancelled)
+            {
+                btnYeni.Enabled = false;
+                btnKaydet.Enabled = true;
+                btnVazgec.Enabled = true;
+                mesajkutusu(1, "");
+                return;
+            }
             bool sonuc = e.Result;
             // On success the form is reset through btnYeni, which also gives the next budget a new
             // reference. On a false result nothing is reset.
@@ -481,35 +490,26 @@ namespace Syrotec.Finans
                     }
                     else
                     {
-                        // Later instalments move the start date forward i months, then rebuild a
-                        // "dd.MM.yyyy" string from the payment day and that month and year.
-                        // Convert.ToDateTime parses this string with the current culture. A day
-                        // that does not exist in that month makes the parse throw.
+                        // Later instalments move the start date forward i months, then take the
+                        // payment day in that month and year, capped at the month's last day
+                        // (31 gives 30 in a 30-day month), whatever the culture.
                         bs.VadeTarihi = txtBaslangicTarihi.Value.AddMonths(i);
 
-                        string gun = (txtOdemeGunu.Value.ToString().Length == 1 ? "0" + txtOdemeGunu.Value.ToString() : txtOdemeGunu.Value.ToString());
-                        string ay = (bs.VadeTarihi.Month.ToString().Length == 1 ? "0" + bs.VadeTarihi.Month.ToString() : bs.VadeTarihi.Month.ToString());
-                        string yil = bs.VadeTarihi.Year.ToString();
-
-                        DateTime yeni = Convert.ToDateTime(gun + "." + ay + "." + yil);
+                        DateTime yeni = new DateTime(bs.VadeTarihi.Year, bs.VadeTarihi.Month, Math.Min((int)txtOdemeGunu.Value, DateTime.DaysInMonth(bs.VadeTarihi.Year, bs.VadeTarihi.Month)));
 
                         // The weekend shift uses the same rule as the first instalment: Saturday
-                        // +2 and Sunday +1. The day is then rebuilt into VadeTarihi, so Ay, Yil
-                        // and Hafta follow the shifted date.
+                        // +2 and Sunday +1. VadeTarihi takes the shifted date, which may fall in
+                        // the next month, so Ay, Yil and Hafta follow the shifted date.
                         if (yeni.DayOfWeek == DayOfWeek.Saturday)
                         {
-                            bs.ButceOdemeGun = yeni.Day + 2;
+                            yeni = yeni.AddDays(2);
                         }
                         else if (yeni.DayOfWeek == DayOfWeek.Sunday)
                         {
-                            bs.ButceOdemeGun = yeni.Day + 1;
+                            yeni = yeni.AddDays(1);
                         }
-                        else
-                        {
-                            bs.ButceOdemeGun = (int)txtOdemeGunu.Value;
-                        }
-                        bs.VadeTarihi = Convert.ToDateTime(
-                            (bs.ButceOdemeGun.ToString().Length == 1 ? "0" + bs.ButceOdemeGun.ToString() : bs.ButceOdemeGun.ToString()) + "." + ay + "." + yil);
+                        bs.ButceOdemeGun = yeni.Day;
+                        bs.VadeTarihi = yeni;
                     }
 
                     // Math.Round on a decimal with no digit count rounds to a whole number, and
