@@ -49,7 +49,9 @@ namespace Syrotec.Finans
           /// </summary>
           private void Client_ButceListesiCompleted(object sender, TransferLibrary.ServicePolice.ButceListesiCompletedEventArgs e)
           {
-               // Reading Result throws if the service call failed.
+               // Reading Result throws if the service call failed, so a failed call leaves the
+               // grid empty instead.
+               if (e.Error != null || e.Cancelled) return;
                List<TransferLibrary.ServicePolice.ButceSurregate> Liste = e.Result;
                // Descriptions are appended rather than replaced, so this handler must run only
                // once per control. The Load handler is its only caller here.
