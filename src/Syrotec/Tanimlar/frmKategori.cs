@@ -29,11 +29,12 @@ namespace Syrotec.Tanimlar
 
 
         /// <summary>
-        /// Reading e.Result throws if the service call failed, so nothing below runs on a failed
-        /// call.
+        /// A failed service call leaves the list as it was.
         /// </summary>
         private void Client_KategoriListesiCompleted(object sender, KategoriListesiCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             tanimlama.kategoriler = e.Result;
             lstKategori.DataSource = tanimlama.kategoriler;
             lstKategori.DisplayMember = "KategoriAdi";
@@ -71,7 +72,7 @@ namespace Syrotec.Tanimlar
             satir = lstKategori.SelectedIndex;
 
             kategori.KategoriAdi = txtKategoriAdi.Text;
-            kategori.Renk = Renk.ColorDialog.SelectedColor.ToArgb();
+            kategori.Renk = Renk.Value.ToArgb();
             PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
             client.KategoriKaydetCompleted += Client_KategoriKaydetCompleted;
             client.KategoriKaydetAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, kategori);
@@ -79,7 +80,7 @@ namespace Syrotec.Tanimlar
 
         private void Client_KategoriKaydetCompleted(object sender, KategoriKaydetCompletedEventArgs e)
         {
-            int KategoriID = e.Result;
+            int KategoriID = e.Error == null ? e.Result : 0;
             // The list is reloaded only when the service returns a positive ID; otherwise the
             // screen is left as it is, with no message.
             if (KategoriID > 0)
@@ -103,7 +104,7 @@ namespace Syrotec.Tanimlar
 
         private void Client_KategoriSilCompleted(object sender, KategoriSilCompletedEventArgs e)
         {
-            bool result = e.Result;
+            bool result = e.Error == null && e.Result;
             if (result)
             {
                 KategoriListesi();
