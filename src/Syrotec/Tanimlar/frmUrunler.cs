@@ -53,6 +53,11 @@ namespace Syrotec.Tanimlar
 
         private void ListeALClient_SirketListesiAlCompleted(object sender, ServiceTeklif.SirketListesiAlCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             var result = e.Result;
             // The entry with code "000" is dropped from the list, and the rest are ordered by name
             // for display.
@@ -64,7 +69,7 @@ namespace Syrotec.Tanimlar
             listsirket.DisplayMember = "SirketAdi";
             listsirket.ValueMember = "SirketKodu";
             listsirket.SelectedIndex = 0;
-            SirketKodu = result.First().SirketKodu;
+            SirketKodu = sirketler.First().SirketKodu;
 
             // Columns[2] is the BransNo combo column only because of the designer's column order.
             // Reordering the columns breaks this cast.
@@ -122,6 +127,12 @@ namespace Syrotec.Tanimlar
 
         private void UrunClient_UrunEkleCompleted(object sender, ServiceBB.UrunEkleCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                btnDuzenle_Click(this, EventArgs.Empty);
+                return;
+            }
             bool result = e.Result;
 
             // A false result changes nothing on screen. Only a success marks onay and reloads the
