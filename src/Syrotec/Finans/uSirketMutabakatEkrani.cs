@@ -250,8 +250,10 @@ namespace Syrotec.Finans
                 // yet reconciled. mSil_Click also reads this flag as "reconciliation open".
                 btnOnayla.Enabled =!mutabakat.Mutabakat;
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show((ex.InnerException ?? ex).Message);
+            }
             yukleniyor.Visible = false;
             radPanel2.Enabled = true;
             pnlRapor.Enabled = true;
@@ -985,14 +987,14 @@ namespace Syrotec.Finans
                     TransferLibrary.ServicePolice.CariHareketlerSurregate q = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
                     // The amount is taken as-is in foreign currency. It is converted to TL only
                     // when the rate text is not "1,0000", which is the masked editor's text for
-                    // rate 1. The conversion goes through float, so large amounts can lose
-                    // precision. For example, 100 at rate 32,5 gives 3250.
+                    // rate 1. The conversion is done in decimal. For example, 100 at rate 32,5
+                    // gives 3250.
                     decimal t = Convert.ToDecimal(txtTutar.Text);
                     decimal y = new decimal();
                     if (txtKur.Text=="1,0000")
                     y =t;
                     else
-                        y = Convert.ToDecimal((float)t * float.Parse((txtKur.Text)));
+                        y = t * Convert.ToDecimal(txtKur.Text);
 
                     
                     q.Aciklama = txtAciklama.Text;
@@ -1187,11 +1189,14 @@ namespace Syrotec.Finans
                     }
                     catch { }
                 }
-                // An error while opening or reading ends the loop silently. Whatever was read up
+                // An error while opening or reading ends the loop and is shown. Whatever was read up
                 // to that point is still sent for checking.
                 xlWorkBook2.Close(Type.Missing, Type.Missing, Type.Missing);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             radGridViewKontrol.MasterTemplate.BeginUpdate();
             radGridViewKontrol.DataSource = null;
             radGridViewKontrol.DataSource = policeler;
@@ -1202,6 +1207,13 @@ namespace Syrotec.Finans
                 PoliceServiceClient CariClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                 CariClient.PoliceYakalaCompleted += CariClient_PoliceYakalaCompleted;
                 CariClient.PoliceYakalaAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, policeler);
+            }
+            else
+            {
+                btnTemizle.Enabled = true;
+                radPanel20.Enabled = true;
+                radGridViewKontrol.Enabled = true;
+                yukleniyor1.Visible = false;
             }
         }
 
