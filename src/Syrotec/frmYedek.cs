@@ -84,7 +84,12 @@ namespace Syrotec
         private void YedekAl_YedekListesiCompleted(object sender, YedekListesiCompletedEventArgs e)
         {
             // The grid is rebound to the fresh list, and btnGeriAl later searches this same list,
-            // so the two stay in step.
+            // so the two stay in step. A failed call is shown and the current list is left as it is.
+            if (e.Error != null)
+            {
+                mesajkutusu(4, e.Error.Message);
+                return;
+            }
             yedeklistesi = e.Result;
             radGridViewYedek.MasterTemplate.BeginUpdate();
             radGridViewYedek.DataSource = null;
@@ -107,7 +112,7 @@ namespace Syrotec
 
         private void CariClient_YedekEkleCompleted(object sender, YedekEkleCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && e.Result)
             {
                 // The list is requested again before the message shows so that the new backup
                 // appears in the grid.
