@@ -129,6 +129,7 @@ namespace Syrotec.Formlar
 
         private void drpIl_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
+            drpIlce.DataSource = null;
             drpIlce.Items.Clear();
             // Skips the reload while the city list still shows item type names rather than IlAdi,
             // as can happen when DataSource is set before DisplayMember in ilAl.
@@ -181,7 +182,7 @@ namespace Syrotec.Formlar
                 // A null height or weight loads as 0.
                 txtBoy.Value = kisi.Boy == null ? 0 : int.Parse(kisi.Boy);
                 txtCep.Text = kisi.Cep;
-                txtCinsiyet.Text = kisi.Cinsiyet;
+                txtCinsiyet.Text = kisi.Cinsiyet == "E" ? "ERKEK" : kisi.Cinsiyet == "K" ? "KADIN" : kisi.Cinsiyet;
                 txtDogumTarihi.Value = kisi.DogumTarihi;
                 txtEPosta.Text = kisi.EPosta;
                 // Selecting the city raises drpIl_SelectedIndexChanged, which refills districts
