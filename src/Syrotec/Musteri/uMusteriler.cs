@@ -433,10 +433,15 @@ namespace Syrotec.Musteri
 
         /// <summary>
         /// Result 1 reloads the list and 2 reports that a customer with transactions cannot be
-        /// deleted; any other value shows nothing.
+        /// deleted; any other value shows nothing. A failed call shows its error.
         /// </summary>
         private void MusteriClient_MusteriSilCompleted(object sender, MusteriSilCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             int o = e.Result;
             if (o == 1)
                 havuzDoldur(arama);
