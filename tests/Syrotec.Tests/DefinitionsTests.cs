@@ -474,6 +474,30 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void MainAccountRowShowsItsOwnName()
+        {
+            Assert.NotNull(Session.Main);
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            // two main accounts, so that the list holds a main account after the first
+            foreach (string code in new[] { Unique("8"), Unique("9") })
+                Assert.True(Police().HesapPlaniKaydet(k, s, new HesapPlaniSurregate { HesapKodu = code, HesapAdi = "Ana " + code, AnaHesap = "" }));
+            tanimlama.hesapplani = tanimlama.HesapPlaniAl();
+            var last = tanimlama.hesapplani.Last();
+            var form = Open<Tanimlar.frmHesapPlani>("btnHesapKarti_Click");
+            string shown = null;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadGroupBox>(form, "accountGroupBox").Enabled));
+                // the form's own heading row of the last main account
+                var grid = Ui.Field<RadGridView>(form, "accountGrid");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["HesapKodu"].Value == "" && (string)r.Cells["Hesap"].Value == last.HesapKodu);
+                shown = Ui.Field<RadTextBox>(form, "accountNameBox").Text;
+                form.Close();
+            });
+            Assert.Equal(last.HesapAdi, shown);
+        }
+
+        [Fact]
         public void CommissionPackageIsSavedWithItsRateAndAnEmptyNameGivesTheCodesMessage()
         {
             var form = Open<Tanimlar.frmKomisyonEkrani>("btnKomisyonTanimi_Click");
