@@ -27,10 +27,12 @@ namespace Syrotec.Finans
                 if (Convert.ToDecimal(txtTutar.Text) - odeme.Sum(q => q.Dagitilan) < 0)
                 {
                     // Clamp this row to what the amount still leaves over, capped at its balance.
-                    // With amount 250, total 280 and balance 120, the row is set to 250 - 280 =
-                    // -30. The sum here is over the bound odeme list, not the grid cells. When the
-                    // amount is zero or negative, the row takes its full balance instead.
-                    e.Row.Cells["Dagitilan"].Value = Convert.ToDecimal(txtTutar.Text) > 0 ? (Convert.ToDecimal(txtTutar.Text) - odeme.Sum(q => q.Dagitilan) > (decimal)e.Row.Cells["OdemeBakiye"].Value ? (decimal)e.Row.Cells["OdemeBakiye"].Value : Convert.ToDecimal(txtTutar.Text) - odeme.Sum(q => q.Dagitilan)) : (decimal)e.Row.Cells["OdemeBakiye"].Value;
+                    // With amount 250, total 280 and this row's 150 of it, the row is set to
+                    // 250 - (280 - 150) = 120. The sum here is over the bound odeme list, not the
+                    // grid cells. When the amount is zero or negative, the row takes its full
+                    // balance instead.
+                    decimal kalan = Convert.ToDecimal(txtTutar.Text) - odeme.Sum(q => q.Dagitilan) + (decimal)e.Row.Cells["Dagitilan"].Value;
+                    e.Row.Cells["Dagitilan"].Value = Convert.ToDecimal(txtTutar.Text) > 0 ? (kalan > (decimal)e.Row.Cells["OdemeBakiye"].Value ? (decimal)e.Row.Cells["OdemeBakiye"].Value : kalan) : (decimal)e.Row.Cells["OdemeBakiye"].Value;
                     e.Row.Cells["OdemeKalan"].Value = (decimal)e.Row.Cells["OdemeBakiye"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
                 }
             }
@@ -359,7 +361,8 @@ namespace Syrotec.Finans
         {
             try
             {
-                // The loading overlay stays until the Completed handler hides it.
+                // The loading overlay stays until the Completed handler hides it; with no matching
+                // company or a throw it is hidden here.
                 yukleniyor.Dock = System.Windows.Forms.DockStyle.Fill;
                 yukleniyor.Visible = true;
                 yeniKayit();
@@ -381,9 +384,14 @@ namespace Syrotec.Finans
                     PoliceClient.SirketOdemeListesiCompleted += PoliceClient_SirketOdemeListesiCompleted;
                     PoliceClient.SirketOdemeListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, tarih1.Value, tarih2.Value, vade1.Value, vade2.Value, filtre);
                 }
+                else
+                {
+                    yukleniyor.Visible = false;
+                }
             }
             catch
             {
+                yukleniyor.Visible = false;
             }
             try
             {
@@ -402,6 +410,11 @@ namespace Syrotec.Finans
 
         private void PoliceClient_SirketOdemeListesiCompleted(object sender, SirketOdemeListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                yukleniyor.Visible = false;
+                return;
+            }
             odeme = e.Result;
             // Setting the source to null before rebinding forces the grid to rebuild from the new
             // list. BeginUpdate and EndUpdate keep it from redrawing in between.
