@@ -208,6 +208,7 @@ namespace Syrotec.Finans {
         /// </summary>
         private void PoliceClient_CekListesiPortfoyCompleted(object sender, CekListesiPortfoyCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled) return;
             ceklistesi = e.Result;
             radGridViewCek.MasterTemplate.BeginUpdate();
             radGridViewCek.DataSource = null;
@@ -366,18 +367,19 @@ namespace Syrotec.Finans {
                 //şirkete gidecek tutar borç hareketi
                 c = new CariHareketlerSurregate();
                 c.Aciklama = aciklama;
-                // The sign of the distributed total picks the side. If it is positive, the company
-                // account is debited; if it is negative, it is credited. The amount used is always
-                // the entered amount, not the distributed total.
+                // The sign of the distributed total picks the side. If it is zero or positive, the
+                // company account is debited; if it is negative, it is credited. The amount used is
+                // always the entered amount, not the distributed total.
                 c.Borc = toplamdagitilan < 0 ? 0 : odenentutar;
-                // Foreign currency is converted through float. For example, 100 at rate 32.5 gives
+                // Foreign currency is converted in decimal. For example, 100 at rate 32.5 gives
                 // 3250 in TL. Unlike the other TL fields, this one is not rounded to 2 decimals.
-                c.BorcTL = toplamdagitilan < 0 ? 0 : (drpDoviz.Text == "TL" ? odenentutar : Convert.ToDecimal((float)odenentutar * float.Parse(txtKur.Text)));
+                c.BorcTL = toplamdagitilan < 0 ? 0 : (drpDoviz.Text == "TL" ? odenentutar : odenentutar * decimal.Parse(txtKur.Text));
                 c.BelgeNo = tekpolice ? policeno : "";
                 c.BelgeTarihi = txtIslemTarihi.Value;
-                // Math.Abs keeps the credit positive even if a negative amount is typed.
-                c.Alacak = toplamdagitilan > 0 ? 0 : Math.Abs(odenentutar);
-                c.AlacakTL = toplamdagitilan > 0 ? 0 : drpDoviz.Text == "TL" ? c.Alacak : Math.Round((Convert.ToDecimal((float)c.Alacak * float.Parse(txtKur.Text))), 2);
+                // Math.Abs keeps the credit positive even if a negative amount is typed. A zero
+                // distributed total stays on the debit side only.
+                c.Alacak = toplamdagitilan >= 0 ? 0 : Math.Abs(odenentutar);
+                c.AlacakTL = toplamdagitilan >= 0 ? 0 : drpDoviz.Text == "TL" ? c.Alacak : Math.Round((Convert.ToDecimal((float)c.Alacak * float.Parse(txtKur.Text))), 2);
                 c.Doviz = drpDoviz.Text;
                 c.IslemTarihi = txtIslemTarihi.Value;
                 // Payment method index 2 is recorded as transaction type 7; every other method is
@@ -406,8 +408,8 @@ namespace Syrotec.Finans {
                     c.AlacakTL = toplamdagitilan < 0 ? 0 : drpDoviz.Text == "TL" ? c.Alacak : Math.Round(Convert.ToDecimal((float)c.Alacak * float.Parse(txtKur.Text)), 2);
                     c.BelgeNo = tekpolice ? policeno : "";
                     c.BelgeTarihi = txtIslemTarihi.Value;
-                    c.Borc = toplamdagitilan > 0 ? 0 : Math.Abs(odenentutar);
-                    c.BorcTL = toplamdagitilan > 0 ? 0 : drpDoviz.Text == "TL" ? c.Borc : Math.Round(Convert.ToDecimal((float)c.Borc * float.Parse(txtKur.Text)), 2);
+                    c.Borc = toplamdagitilan >= 0 ? 0 : Math.Abs(odenentutar);
+                    c.BorcTL = toplamdagitilan >= 0 ? 0 : drpDoviz.Text == "TL" ? c.Borc : Math.Round(Convert.ToDecimal((float)c.Borc * float.Parse(txtKur.Text)), 2);
                     c.Doviz = drpDoviz.Text;
                     c.IslemTarihi = txtIslemTarihi.Value;
                     c.IslemTipi = drpOdemeSekli.SelectedIndex == 2 ? 7 : 2;
@@ -451,8 +453,7 @@ namespace Syrotec.Finans {
         /// </summary>
         private void TahsilatKaydet_PoliceOdemeCompleted(object sender, PoliceOdemeCompletedEventArgs e)
         {
-            int result = e.Result;
-            if (result > 0)
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
             {
                 onay = true;
                 mesajkutusu(0, "");
