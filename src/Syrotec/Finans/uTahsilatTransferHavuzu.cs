@@ -227,6 +227,13 @@ namespace Syrotec.Finans
         private void TahsilatAl_TahsilatHavuzuListesiCompleted(object sender,
             TahsilatHavuzuListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                yukleniyor.Visible = false;
+                pnlBar.Enabled = true;
+                pnlRapor.Enabled = true;
+                return;
+            }
             // The whole list is replaced and rebound; BeginUpdate and EndUpdate keep the grid from
             // redrawing between clearing and setting the data source.
             tahsilat = e.Result;
