@@ -126,6 +126,7 @@ namespace Syrotec.Finans
                     if ((drpTahsilat.SelectedValue.ToString() == "0" & tekpolice == false))
                     {
                         mesajkutusu(4, "Sanal Pos tahsilatı tek poliçe seçimi ile yapılabilir!");
+                        btnKaydet.Enabled = true;
                         return;
                     }
                     else if (drpTahsilat.SelectedValue.ToString() == "0" & tekpolice == true)
@@ -137,6 +138,7 @@ namespace Syrotec.Finans
                             if (sirketsnck.HesapID == 0)
                             {
                                 mesajkutusu(4, "Şirket hesabı tanımlanmamıştır");
+                                btnKaydet.Enabled = true;
                                 return;
                             }
                         }
@@ -209,7 +211,7 @@ namespace Syrotec.Finans
                         cari = new CariHareketlerSurregate();
                         cari.Aciklama = aciklama;
                         cari.Alacak = (iskonto > 0) ? (g.Tutar - iskonto) : g.Tutar;
-                        decimal alacakTL = (drpDoviz.Text == "TL") ? cari.Alacak : Math.Round(Convert.ToDecimal((float)cari.Alacak * float.Parse(txtKur.Text)), 2);
+                        decimal alacakTL = (drpDoviz.Text == "TL") ? cari.Alacak : Math.Round(cari.Alacak * decimal.Parse(txtKur.Text), 2);
                         cari.AlacakTL = alacakTL;
                         cari.BelgeNo = tekpolice ? pNo : "";
                         cari.BelgeTarihi = txtIslemTarihi.Value;
@@ -244,7 +246,7 @@ namespace Syrotec.Finans
                             cari = new CariHareketlerSurregate();
                             cari.Aciklama = aciklamaiskonto;
                             cari.Alacak = iskonto;
-                            alacakTL = (drpDoviz.Text == "TL") ? cari.Alacak : Math.Round(Convert.ToDecimal((float)cari.Alacak * float.Parse(txtKur.Text)), 2);
+                            alacakTL = (drpDoviz.Text == "TL") ? cari.Alacak : Math.Round(cari.Alacak * decimal.Parse(txtKur.Text), 2);
                             cari.AlacakTL = alacakTL;
                             cari.BelgeNo = tekpolice ? pNo : "";
                             cari.BelgeTarihi = txtIslemTarihi.Value;
@@ -281,7 +283,7 @@ namespace Syrotec.Finans
                             cari.BelgeNo = tekpolice ? pNo : "";
                             cari.BelgeTarihi = txtIslemTarihi.Value;
                             cari.Borc = Convert.ToDecimal(txtIskonto.Value) > 0 ? toplam - Convert.ToDecimal(txtIskonto.Value) : toplam;
-                            cari.BorcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(Convert.ToDecimal((float)cari.Borc * float.Parse(txtKur.Text)), 2);
+                            cari.BorcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(cari.Borc * decimal.Parse(txtKur.Text), 2);
                             cari.Doviz = drpDoviz.Text;
                             cari.IslemTarihi = txtIslemTarihi.Value;
                             cari.IslemTipi = 1;
@@ -313,7 +315,7 @@ namespace Syrotec.Finans
                                     cari.BelgeNo = tekpolice ? pNo : "";
                                     cari.BelgeTarihi = txtIslemTarihi.Value;
                                     cari.Borc = Convert.ToDecimal(txtIskonto.Value) > 0 ? toplam - Convert.ToDecimal(txtIskonto.Value) : toplam;
-                                    cari.BorcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(Convert.ToDecimal((float)cari.Borc * float.Parse(txtKur.Text)), 2);
+                                    cari.BorcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(cari.Borc * decimal.Parse(txtKur.Text), 2);
                                     cari.Doviz = drpDoviz.Text;
                                     cari.IslemTarihi = txtIslemTarihi.Value;
                                     cari.IslemTipi = 2;
@@ -342,7 +344,7 @@ namespace Syrotec.Finans
                         cari.BelgeNo = tekpolice ? pNo : "";
                         cari.BelgeTarihi = txtIslemTarihi.Value;
                         cari.Borc = Convert.ToDecimal(txtIskonto.Value) > 0 ? toplam - Convert.ToDecimal(txtIskonto.Value) : toplam;
-                        cari.BorcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(Convert.ToDecimal((float)cari.Borc * float.Parse(txtKur.Text)), 2);
+                        cari.BorcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(cari.Borc * decimal.Parse(txtKur.Text), 2);
                         cari.Doviz = drpDoviz.Text;
                         cari.IslemTarihi = txtIslemTarihi.Value;
                         cari.IslemTipi = Convert.ToDecimal(txtIskonto.Value) > 0 ? 6 : 1;
@@ -365,7 +367,7 @@ namespace Syrotec.Finans
                         cari = new CariHareketlerSurregate();
                         cari.Aciklama = aciklamaiskonto;
                         cari.Borc = Convert.ToDecimal(txtIskonto.Value);
-                        decimal borcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(Convert.ToDecimal((float)cari.Borc * float.Parse(txtKur.Text)), 2);
+                        decimal borcTL = (drpDoviz.Text == "TL") ? cari.Borc : Math.Round(cari.Borc * decimal.Parse(txtKur.Text), 2);
                         cari.BorcTL = borcTL;
                         cari.BelgeNo = tekpolice ? pNo : "";
                         cari.BelgeTarihi = txtIslemTarihi.Value;
@@ -463,6 +465,7 @@ namespace Syrotec.Finans
                 catch
                 {
                     mesajkutusu(1, "");
+                    btnKaydet.Enabled = true;
                 }
             }
         }

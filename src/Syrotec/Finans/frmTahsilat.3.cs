@@ -119,8 +119,10 @@ namespace Syrotec.Finans
                 e.Row.Cells["Kalan"].Value = (decimal)e.Row.Cells["Bakiye"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
                 if (Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q=>q.Dagitilan) < 0)
                 {
+                    // The sum still holds this row's edited value, so it is taken out first.
+                    decimal digerleri = taksit.Sum(q => q.Dagitilan) - (decimal)e.Row.Cells["Dagitilan"].Value;
                     if (Convert.ToDecimal(txtTutar.Text) > 0)
-                        e.Row.Cells["Dagitilan"].Value =Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q => q.Dagitilan) > (decimal)e.Row.Cells["Bakiye"].Value ? (decimal)e.Row.Cells["Bakiye"].Value: Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q => q.Dagitilan);
+                        e.Row.Cells["Dagitilan"].Value =Convert.ToDecimal(txtTutar.Text) - digerleri > (decimal)e.Row.Cells["Bakiye"].Value ? (decimal)e.Row.Cells["Bakiye"].Value: Convert.ToDecimal(txtTutar.Text) - digerleri;
                     else
                         e.Row.Cells["Dagitilan"].Value = (decimal)e.Row.Cells["Bakiye"].Value;
                     e.Row.Cells["Kalan"].Value = (decimal)e.Row.Cells["Bakiye"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
@@ -196,6 +198,8 @@ namespace Syrotec.Finans
                         }
                         k += (decimal)r.Cells["Dagitilan"].Value;
                     }
+                    else
+                        r.Cells["Dagitilan"].Value = 0m;
                     r.Cells["Kalan"].Value = (decimal)r.Cells["Bakiye"].Value - (decimal)r.Cells["Dagitilan"].Value;
                 }
                 btnKaydet.Enabled = k>0;

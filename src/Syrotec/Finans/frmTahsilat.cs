@@ -164,8 +164,9 @@ namespace Syrotec.Finans
         }
         private void Client_PoliceSirketListesiCompleted(object sender, PoliceSirketListesiCompletedEventArgs e)
         {
-            // The company list is replaced in full by whatever the service returns.
-            sirketler = e.Result;
+            // The company list is replaced in full by whatever the service returns; a failed call
+            // keeps the list as it was.
+            if (e.Error == null && !e.Cancelled) sirketler = e.Result;
         }
         private void HesapListesi()
         {
@@ -177,8 +178,8 @@ namespace Syrotec.Finans
         private void Client_HesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs e)
         {
             // This runs when the service call completes, and it replaces the whole account list
-            // with the service result.
-            hesap = e.Result;
+            // with the service result; a failed call keeps the list as it was.
+            if (e.Error == null && !e.Cancelled) hesap = e.Result;
             try
             {
                 // The setting's Aciklama2 is expected to hold the account code before a '|'; if
