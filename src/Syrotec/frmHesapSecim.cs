@@ -341,6 +341,7 @@ namespace Syrotec
             this.radGridViewHesap.ShowGroupPanel = false;
             this.radGridViewHesap.Size = new System.Drawing.Size(441, 427);
             this.radGridViewHesap.TabIndex = 450;
+            this.radGridViewHesap.DoubleClick += new System.EventHandler(this.radGridViewHesap_DoubleClick);
             this.radGridViewHesap.ThemeName = "MedicalAppTheme";
             // 
             // radPanel7
