@@ -66,11 +66,13 @@ namespace Syrotec.Finans
         if (fark < 0M)
         {
           Decimal bakiye = (Decimal) e.Row.Cells["Bakiye"].Value;
-          // With a positive amount the row is set to fark when fark is less than or equal to
-          // Bakiye, otherwise to Bakiye. Example: txtTutar 100, rows already 60 and 70, fark is
-          // -30, so the edited row gets -30 when its Bakiye is 50.
+          // kalan is what the other rows leave of the amount, so fark plus this row's own value.
+          Decimal kalan = fark + (Decimal) e.Row.Cells["Dagitilan"].Value;
+          // With a positive amount the row is set to kalan when kalan is less than or equal to
+          // Bakiye, otherwise to Bakiye. Example: txtTutar 100, another row 60 and this row 70,
+          // fark is -30 and kalan 40, so the edited row gets 40 when its Bakiye is 50.
           if (tutar > 0M)
-            e.Row.Cells["Dagitilan"].Value = (object) (fark > bakiye ? bakiye : fark);
+            e.Row.Cells["Dagitilan"].Value = (object) (kalan > bakiye ? bakiye : kalan);
           else
             e.Row.Cells["Dagitilan"].Value = (object) bakiye;
           e.Row.Cells["Kalan"].Value = (object) ((Decimal) e.Row.Cells["Bakiye"].Value - (Decimal) e.Row.Cells["Dagitilan"].Value);
@@ -160,18 +162,20 @@ namespace Syrotec.Finans
           num1 *= -1M;
         }
         // Rows are filled in grid order, each up to its Bakiye, until txtTutar plus num1 is used
-        // up. Example: amount 150, balances 100, 80, 40 give Dagitilan of 100 and 50, and the
-        // third row keeps its earlier value.
+        // up. Example: amount 150, balances 100, 80, 40 give Dagitilan of 100, 50 and 0.
         foreach (GridViewRowInfo childRow in (IEnumerable<GridViewRowInfo>) this.radGridViewTaksitler.ChildRows)
         {
           // num2 is the running total already spread; once it reaches the available amount, later
-          // rows skip assignment, but their Kalan is still recomputed.
+          // rows are set to 0, except a refund row the first loop has just taken (its Kalan is
+          // still negative), and their Kalan is recomputed.
           if (Convert.ToDecimal(this.txtTutar.Value) + num1 > num2)
           {
             num3 = (Decimal) childRow.Cells["Bakiye"].Value;
             childRow.Cells["Dagitilan"].Value = !(Convert.ToDecimal(this.txtTutar.Value) + num1 - num2 < num3) ? (object) num3 : (object) (Convert.ToDecimal(this.txtTutar.Value) + num1 - num2);
             num2 += (Decimal) childRow.Cells["Dagitilan"].Value;
           }
+          else if (!this.cIadedagit.Checked || (Decimal) childRow.Cells["Kalan"].Value >= 0M)
+            childRow.Cells["Dagitilan"].Value = (object) 0M;
           childRow.Cells["Kalan"].Value = (object) ((Decimal) childRow.Cells["Bakiye"].Value - (Decimal) childRow.Cells["Dagitilan"].Value);
         }
         // num2 also includes the refund rows when they were taken in the first loop.
@@ -270,11 +274,13 @@ namespace Syrotec.Finans
         policeFiltreSurregate.DovizTipi = this.drpDoviz.Text;
         PoliceServiceClient policeServiceClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
         policeServiceClient.KaynakTahsilatListesiCompleted += new EventHandler<KaynakTahsilatListesiCompletedEventArgs>(this.PoliceClient_KaynakTahsilatListesiCompleted);
-        // The call is asynchronous; the loading overlay is hidden only in the completion handler.
+        // The call is asynchronous; the loading overlay is hidden in the completion handler, or in the
+        // catch below if the request cannot be sent.
         policeServiceClient.KaynakTahsilatListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, policeFiltreSurregate);
       }
       catch
       {
+        this.yukleniyor.Visible = false;
       }
       // The filter values are written to the registry in a separate try, so they are kept even
       // when building the request throws.
@@ -296,8 +302,13 @@ namespace Syrotec.Finans
       object sender,
       KaynakTahsilatListesiCompletedEventArgs e)
     {
-      // e.Result is used without checking e.Error, and taksit is replaced, so totals in the grid
-      // handlers then refer to the new list.
+      // A failed or cancelled call only hides the overlay. Otherwise taksit is replaced, so totals
+      // in the grid handlers then refer to the new list.
+      if (e.Error != null || e.Cancelled)
+      {
+        this.yukleniyor.Visible = false;
+        return;
+      }
       this.taksit = e.Result;
       this.radGridViewTaksitler.MasterTemplate.BeginUpdate();
       // Setting the data source to null before the new list forces the grid to rebind even when

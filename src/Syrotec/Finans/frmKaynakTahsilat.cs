@@ -166,6 +166,11 @@ namespace Syrotec.Finans
 
         void Client_HesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             hesap = e.Result;
             hesap.Add(new HesapPlaniSurregate()
             {
@@ -263,6 +268,7 @@ namespace Syrotec.Finans
             try
             {
                 tah.cari = new List<CariHareketlerSurregate>();
+                tah.kart = null;
                 CariHareketlerSurregate cari = new CariHareketlerSurregate();
                 List<TaksitlerSurregate> taksitgonder = new List<TaksitlerSurregate>();
 
@@ -283,6 +289,7 @@ namespace Syrotec.Finans
                 if (drpTahsilat.SelectedValue.ToString() == "0" & gruplu == false)
                 {
                     mesajkutusu(4, "Sanal Pos tahsilatı tek poliçe seçimi ile yapılabilir!");
+                    btnDuzenle_Click(sender, e);
                     return;
 
                 }
@@ -297,6 +304,7 @@ namespace Syrotec.Finans
                         if (s.HesapID == 0)
                         {
                             mesajkutusu(4, "Şirket hesabı tanımlanmamıştır");
+                            btnDuzenle_Click(sender, e);
                             return;
                         }
                     }
@@ -356,12 +364,12 @@ namespace Syrotec.Finans
                     AktarımToplamı = grup.Tutar;
                     cari.Aciklama = drpKaynak.Text + " [" + drpTahsilat.Text + " " + (grup.Tutar < 0 ? "iadesi]" : "tahsilatı]") + txtAciklama.Text;
                     cari.Alacak = grup.Tutar < 0 ? 0 : Math.Abs(grup.Tutar);
-                    cari.AlacakTL = grup.Tutar < 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Alacak : Math.Round(System.Convert.ToDecimal((float)cari.Alacak * float.Parse(txtKur.Text)), 2));
+                    cari.AlacakTL = grup.Tutar < 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Alacak : Math.Round(cari.Alacak * decimal.Parse(txtKur.Text), 2));
 
                     cari.BelgeNo = gruplu ? PoliceNo : "";
                     cari.BelgeTarihi = txtIslemTarihi.Value;
                     cari.Borc = grup.Tutar > 0 ? 0 : Math.Abs(grup.Tutar);
-                    cari.BorcTL = grup.Tutar > 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Borc : Math.Round(System.Convert.ToDecimal((float)cari.Borc * float.Parse(txtKur.Text)), 2));
+                    cari.BorcTL = grup.Tutar > 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Borc : Math.Round(cari.Borc * decimal.Parse(txtKur.Text), 2));
                     cari.Doviz = drpDoviz.Text;
                     cari.IslemTarihi = txtIslemTarihi.Value;
                     cari.IslemTipi = grup.Tutar > 0 ? 1 : 7;
@@ -386,13 +394,13 @@ namespace Syrotec.Finans
                     AktarımToplamı = tutarr;
                     cari.Aciklama = drpKaynak.Text + " [" + drpTahsilat.Text + " " + (AktarımToplamı < 0 ? "iadesi]" :"tahsilatı]") + txtAciklama.Text;
                     cari.Alacak = AktarımToplamı > 0 ? 0 : Math.Abs(AktarımToplamı);
-                    cari.AlacakTL = AktarımToplamı > 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Alacak : Math.Round(System.Convert.ToDecimal((float)cari.Alacak * float.Parse(txtKur.Text)), 2));
+                    cari.AlacakTL = AktarımToplamı > 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Alacak : Math.Round(cari.Alacak * decimal.Parse(txtKur.Text), 2));
 
                     cari.BelgeNo = gruplu ? PoliceNo : "";
                     cari.BelgeTarihi = txtIslemTarihi.Value;
 
                     cari.Borc = AktarımToplamı < 0 ? 0 : Math.Abs(AktarımToplamı);
-                    cari.BorcTL = AktarımToplamı < 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Borc : Math.Round(System.Convert.ToDecimal((float)cari.Borc * float.Parse(txtKur.Text)), 2));
+                    cari.BorcTL = AktarımToplamı < 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Borc : Math.Round(cari.Borc * decimal.Parse(txtKur.Text), 2));
 
                     cari.Doviz = drpDoviz.Text;
 
@@ -425,12 +433,12 @@ namespace Syrotec.Finans
                             AktarımToplamı = tutarr;
                             cari.Aciklama = drpKaynak.Text + " [" + drpTahsilat.Text + " " + (AktarımToplamı < 0 ? "iadesi]" :"tahsilatı]") + txtAciklama.Text;
                             cari.Alacak = AktarımToplamı > 0 ? 0 : Math.Abs(AktarımToplamı);
-                            cari.AlacakTL = AktarımToplamı > 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Alacak : Math.Round(System.Convert.ToDecimal((float)cari.Alacak * float.Parse(txtKur.Text)), 2));
+                            cari.AlacakTL = AktarımToplamı > 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Alacak : Math.Round(cari.Alacak * decimal.Parse(txtKur.Text), 2));
 
                             cari.BelgeNo = gruplu ? PoliceNo : "";
                             cari.BelgeTarihi = txtIslemTarihi.Value;
                             cari.Borc = AktarımToplamı < 0 ? 0 : Math.Abs(AktarımToplamı);
-                            cari.BorcTL = AktarımToplamı < 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Borc : Math.Round(System.Convert.ToDecimal((float)cari.Borc * float.Parse(txtKur.Text)), 2));
+                            cari.BorcTL = AktarımToplamı < 0 ? 0 : (drpDoviz.Text == "TL" ? cari.Borc : Math.Round(cari.Borc * decimal.Parse(txtKur.Text), 2));
 
                             cari.Doviz = drpDoviz.Text;
                             cari.IslemTarihi = txtIslemTarihi.Value;
@@ -454,7 +462,7 @@ namespace Syrotec.Finans
                 {
                     if (kart1.Text != "0000" &  kart4.Text !="0000" )
                     {
-                        tanimlama.Kart bankk = tanimlama.KartListesi.Find(q => q.KartNo == kart1.Text + kart2.Text.Substring(0, 2));
+                        tanimlama.Kart bankk = tanimlama.KartListesi.Find(q => kart2.Text.Length >= 2 && q.KartNo == kart1.Text + kart2.Text.Substring(0, 2));
                         try
                         {
                             tah.kart = new PoliceKrediKartiSurregate();
@@ -497,8 +505,7 @@ namespace Syrotec.Finans
 
         void TahsilatKaydet_PoliceTahsilatCompleted(object sender, PoliceTahsilatCompletedEventArgs e)
         {
-            int sonuc = e.Result;
-            if (sonuc > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 onay = true;
                 mesajkutusu(0, "");
