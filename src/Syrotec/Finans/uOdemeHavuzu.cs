@@ -28,12 +28,12 @@ namespace Syrotec.Finans
 
         private void uTahsilatHavuzu_Load(object sender, EventArgs e)
         {
-            // The string is built in day.month.year order, so parsing relies on a current culture
-            // that reads dates that way. The result is the first day of the current month.
-            tarih1.Value = DateTime.Parse("01." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
+            // The first day of the current month, built from the year and month, so it does not
+            // depend on the culture.
+            tarih1.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             // DaysInMonth returns 28 to 31, so this is the last day of the current month, for
-            // example "30.<month>.<year>" in a 30-day month.
-            tarih2.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + "." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
+            // example the 30th in a 30-day month.
+            tarih2.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
             bransAl();
             kullaciTumAl();
             SirketListesi();
@@ -119,6 +119,13 @@ namespace Syrotec.Finans
         {
             // This writes to controls directly, relying on the generated async client raising
             // Completed on the UI thread that started the call.
+            if (e.Error != null || e.Cancelled)
+            {
+                yukleniyor.Visible = false;
+                pnlFiltre.Enabled = true;
+                pnlRapor.Enabled = true;
+                return;
+            }
             tahsilat = e.Result;
             radGridViewTahsilat.MasterTemplate.BeginUpdate();
             // Clearing DataSource first makes the grid rebuild even if the new result is bound
@@ -463,8 +470,7 @@ namespace Syrotec.Finans
         {
             // A positive count reloads the list, and the reload's own handler enables the panels
             // again. Any other count leaves the list as it is and enables the panels here.
-            int gelen = e.Result;
-            if (gelen > 0)
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
                 havuzDoldur();
             else
             {
