@@ -33,10 +33,10 @@ namespace Syrotec.Finans
 
         private void uTahsilatHavuzu_Load(object sender, EventArgs e)
         {
-            // The default range is the whole current month, from the 1st to its last day. These
-            // strings are built day-first, so parsing them depends on a day.month.year culture.
-            tarih1.Value = DateTime.Parse("01." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
-            tarih2.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + "." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
+            // The default range is the whole current month, from the 1st to its last day, built
+            // from the year and month so it does not depend on the culture.
+            tarih1.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            tarih2.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
             txtIslemTarihi.Value = DateTime.Now;
             HesapListesi();
 
@@ -73,6 +73,11 @@ namespace Syrotec.Finans
         /// </summary>
         private void Client_HesapPlaniCompleted(object sender, TransferLibrary.ServicePolice.HesapPlaniCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                RadMessageBox.Show(e.Error.Message);
+                return;
+            }
             hesap = e.Result;
             drpHesapSecimi.DataSource = null;
             drpHesapSecimi.DataSource = hesap.Where(q => q.AnaHesap == "102").ToList();
@@ -112,6 +117,14 @@ namespace Syrotec.Finans
         /// </summary>
         private void TahsilatAl_MailOrderListesiCompleted(object sender, TransferLibrary.ServicePolice.MailOrderListesiCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                yukleniyor.Visible = false;
+                pnlFiltre.Enabled = true;
+                pnlRapor.Enabled = true;
+                RadMessageBox.Show(e.Error.Message);
+                return;
+            }
             mailorder = e.Result;
             // BeginUpdate and EndUpdate wrap the rebind so the grid redraws once instead of once
             // per row.
@@ -516,14 +529,19 @@ namespace Syrotec.Finans
         }
 
         /// <summary>
-        /// Runs whether or not the service call succeeded. It unlocks the screen and reloads the
-        /// list so posted orders show their new balances.
+        /// It unlocks the screen. On success it reloads the list so posted orders show their new
+        /// balances; on a failed call it shows the error instead.
         /// </summary>
         private void TahsilatKaydet_PosTahsilatıCompleted(object sender, TransferLibrary.ServicePolice.PosTahsilatıCompletedEventArgs e)
         {
             yukleniyor.Visible = false;
             pnlRapor.Enabled = true;
             btnOnayla.Enabled = true;
+            if (e.Error != null)
+            {
+                RadMessageBox.Show(e.Error.Message);
+                return;
+            }
             havuzDoldur();
         }
     }
