@@ -209,6 +209,30 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { 0m, 600m }, plan.Select(t => t.Bakiye));
         }
 
+        /// <summary>Job 26: distributing a smaller amount again clears the installments it no longer reaches.</summary>
+        [Fact]
+        public void DistributingASmallerAmountAgainClearsTheLaterInstallments()
+        {
+            Policy("7130301", "Yeniden Dagit Deneme", Tuple.Create(DateTime.Today, 600m), Tuple.Create(DateTime.Today.AddMonths(1), 600m));
+            decimal[] dagitilan = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                form.radTextBox1.Text = "Yeniden Dagit Deneme";
+                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 2);
+                var tutar = Ui.Field<RadMaskedEditBox>(form, "txtTutar");
+                tutar.Value = 1200m;
+                Ui.Call(form, "btnDagit_Click");
+                tutar.Value = 600m;
+                Ui.Call(form, "btnDagit_Click");
+                dagitilan = taksitler.ChildRows.Select(r => (decimal)r.Cells["Dagitilan"].Value).ToArray();
+                form.Close();
+            });
+            Assert.Equal(new[] { 600m, 0m }, dagitilan);
+        }
+
         /// <summary>Job 26: saving a collection with no amount gives the code's own message and stores nothing.</summary>
         [Fact]
         public void CollectionWithoutAnAmountIsRefused()
