@@ -20,6 +20,11 @@ namespace Syrotec.Police
     {
         private void PoliceClient_HavuzKaydetCompleted(object sender, TransferLibrary.ServicePolice.HavuzKaydetCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             TransferLibrary.ServicePolice.PoliceSurrogate dnm = e.Result;
             if (dnm.HataLog == "Kaydedildi")
             {
@@ -49,6 +54,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                mesajkutusu(1, "");
             }
         }
         private void btnVazgec_Click(object sender, EventArgs e)
