@@ -110,6 +110,8 @@ namespace Syrotec.Police
        
         private void HTFirmaAlClient_Tramer_SirketleriAlCompleted(object sender, ServiceTeklif.Tramer_SirketleriAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             List<ServiceTeklif.SirketlerSurragate> sirketler = e.Result;          
             // The saved insurer is read from the registry before the menu is built, so the
             // matching item can start out checked.

@@ -470,9 +470,9 @@ namespace Syrotec.Police
         }
         void komisyonClient_KomisyonAlCompleted(object sender, KomisyonAlCompletedEventArgs e)
         {
-            // A null reply keeps the previous list rather than clearing it; a failed call throws
-            // here, since e.Result is read without a try.
-            if (e.Result != null)
+            // A null reply, or a failed or cancelled call, keeps the previous list rather than
+            // clearing it.
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 komisyonlistesi = e.Result;
             }
