@@ -1174,8 +1174,8 @@ namespace Syrotec.Musteri
                                     if (drpKimlikTipi.SelectedIndex == 0)
                                     {
                                         string[] ad = axa.MusteriAdi.Split(' ');
-                                        txtAdi.Text = ad[0];
-                                        txtSoyadi.Text = ad[1];
+                                        txtAdi.Text = ad.Length > 1 ? string.Join(" ", ad, 0, ad.Length - 1) : ad[0];
+                                        txtSoyadi.Text = ad.Length > 1 ? ad[ad.Length - 1] : "";
                                     }
                                     else
                                     {

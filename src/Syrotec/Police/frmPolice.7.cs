@@ -83,8 +83,8 @@ namespace Syrotec.Police
                                     if (KimlikTuru == 0)
                                     {
                                         var ss = axa.MusteriAdi.Split(' ');
-                                        Adi = ss[0];
-                                        Soyadi = ss[1];
+                                        Adi = ss.Length > 1 ? string.Join(" ", ss, 0, ss.Length - 1) : ss[0];
+                                        Soyadi = ss.Length > 1 ? ss[ss.Length - 1] : "";
                                     }
                                     else
                                     {
