@@ -149,7 +149,8 @@ namespace Syrotec.Police
                         {
                             if (police.SigortaliIlceAdi != null)
                             {
-                                txtSigortaliIlce.SelectedValue = ilceler.Find(q => q.IlceAdi.Contains(police.SigortaliIlceAdi));
+                                int ilceSira = ilceler.FindIndex(q => q.IlceAdi.Contains(police.SigortaliIlceAdi));
+                                if (ilceSira >= 0) txtSigortaliIlce.SelectedIndex = ilceSira;
                                 if (txtSigortaliIlce.SelectedIndex==0)
                                 txtSigortaliIlce.Text = police.SigortaliIlceAdi;
                             }
