@@ -217,6 +217,52 @@ namespace Syrotec.Tests
             Assert.Equal("ikinci kayıt", stored.Aciklama);
         }
 
+        /// <summary>A policy stored with its insured's district name but no district code, as a transfer leaves it, opens from the policy pool with that district chosen.</summary>
+        [Fact]
+        public void SavedPolicyWithOnlyADistrictNameOpensWithThatDistrictChosen()
+        {
+            string no = "P15I-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "34567890126");
+            Ui.Run(() =>
+            {
+                var stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single();
+                var police = Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId);
+                police.SigortaliIlKodu = "34";
+                police.SigortaliIlAdi = "İSTANBUL";
+                police.SigortaliIlceKodu = "";
+                police.SigortaliIlceAdi = "KADIKÖY";
+                Assert.True(Client().PoliceGuncelle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { police }));
+            });
+            Police.uPoliceServisi pool = null;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPoliceHavuzu_Click");
+                pool = tanimlama.aktifFormlar.OfType<Police.uPoliceServisi>().First();
+                var before = pool.police;
+                Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible);
+                pool.radTextBox1.Text = no;
+                Ui.Call(pool, "radTextBox1_KeyDown", pool.radTextBox1, new KeyEventArgs(Keys.Enter));
+                Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible && pool.police.All(p => p.PoliceNo == no));
+                var grid = Ui.Field<RadGridView>(pool, "radGridViewPolice");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
+                Ui.Post(() => Ui.Call(pool, "mPolice_Click"));
+            });
+            object ilce = null;
+            Ui.Run(() =>
+            {
+                Police.frmPolice form = null;
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+                ilce = Ui.Field<RadDropDownList>(form, "txtSigortaliIlce").SelectedValue;
+                form.Close();
+            });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(pool));
+            // KADIKÖY, the second of İstanbul's districts by name
+            Assert.Equal("1", ilce);
+        }
+
         private static T Stored<T>(Func<T> call)
         {
             T result = default(T);
