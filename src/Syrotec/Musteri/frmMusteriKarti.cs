@@ -381,7 +381,7 @@ namespace Syrotec.Musteri
                 lblTahsilat.Text = analiz.TahsilatSayisi.ToString();
                 lblHasarPrim.Text = "%" + string.Format("{0:0.##}", analiz.HasarPrim);
                 if (analiz.YenilemeListesi != null)
-                    lblRating.Text = analiz.YenilemeListesi.FindIndex(q => q.MusID == musteri.MusID).ToString();
+                    lblRating.Text = analiz.YenilemeListesi.FindAll(q => q.MusID == musteri.MusID).Count.ToString();
 
                 radGridViewIletisim.DataSource = null;
                 radGridViewIletisim.DataSource = analiz.GorusmeListesi;
@@ -403,6 +403,7 @@ namespace Syrotec.Musteri
                 radGridViewHasar.DataSource = analiz.HasarListesi;
                 radGridViewHasar.ClearSelection();
 
+                if (analiz.KKListesi != null)
                 foreach (PoliceKrediKartiSurregate item in analiz.KKListesi)
                 {
                     item.KartNo = tanimlama.DecryptTripleDES(item.KartNo, tanimlama.anahtar);
@@ -413,7 +414,8 @@ namespace Syrotec.Musteri
                     if (bank != null)
                         item.Banka = bank.BankaAdi;
 
-                    item.KartNo = item.KartNo.Substring(0, 4) + " " + item.KartNo.Substring(4, 4) + " " + item.KartNo.Substring(8, 4) + " " + item.KartNo.Substring(12, 4);
+                    if (item.KartNo != null && item.KartNo.Length >= 16)
+                        item.KartNo = item.KartNo.Substring(0, 4) + " " + item.KartNo.Substring(4, 4) + " " + item.KartNo.Substring(8, 4) + " " + item.KartNo.Substring(12, 4);
                 }
                 radGridViewKart.DataSource = null;
                 radGridViewKart.DataSource = analiz.KKListesi;
@@ -1243,7 +1245,7 @@ namespace Syrotec.Musteri
                         bool mernisBasarili = aksigorta.mernisSorgula();
 
                         if (aksigorta.dur & aksigorta.log != "")
-                           mesajkutusu(4, aksigorta.log);
+                           btnMernis.Invoke(new Action(() => mesajkutusu(4, aksigorta.log)));
 
                         if (mernisBasarili)
                         {
@@ -1685,7 +1687,7 @@ namespace Syrotec.Musteri
                                         {
                                             string ilkodu = int.Parse(koru.SbmIlKodu).ToString();
                                             drpIl.SelectedValue = ilkodu;
-                                            string ilceKodu = tanimlama.ilceler.Where(q => q.IlKodu == ilkodu & q.AxaIlceKodu == koru.SbmIlceKodu).FirstOrDefault().IlceKodu;
+                                            string ilceKodu = tanimlama.ilceler.Where(q => q.IlKodu == ilkodu & q.KoruIlce == koru.SbmIlceKodu).Select(q => q.IlceKodu).FirstOrDefault();
                                             drpIlce.SelectedValue = ilceKodu;
                                         }
                                         txtAdres.Text = koru.AcikAdres;
@@ -1867,7 +1869,7 @@ namespace Syrotec.Musteri
 
         private string IlceCevirici(string ilce)
         {
-            string sonilce = "";
+            string sonilce = ilce;
             if (ilce == "ISKENDERUN") sonilce = "İSKENDERUN";
 
             return sonilce;
