@@ -232,6 +232,38 @@ namespace Syrotec.Tests
             Assert.Equal("Kasko yenileme konuşuldu", gorusulen.Aciklama);
         }
 
+        /// <summary>A customer with a 15-digit card (an Amex number) and a contact person: the card opens with both listed.</summary>
+        [Fact]
+        public void CustomerCardWithAFifteenDigitCardListsTheCardAndTheContact()
+        {
+            var musteri = MusteriEkle("Emre", "Onbeşli");
+            Assert.NotNull(musteri);
+            Assert.True(Istemci().KrediKartEkle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new PoliceKrediKartiSurregate
+            {
+                MusID = musteri.MusID,
+                KartNo = tanimlama.EncryptTripleDES("378282246310005", tanimlama.anahtar),
+                cv2 = tanimlama.EncryptTripleDES("1234", tanimlama.anahtar),
+                KartUzeriIsim = "EMRE ONBEŞLİ",
+                sonKullanmaAy = 12,
+                sonKullanmaYil = 2030,
+            }));
+            Assert.True(Istemci().KisiEkle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new KisilerSurregate { MusID = musteri.MusID, KisiAdi = "Deniz Onbeşli", Yakinligi = "Eşi" }));
+            int kartlar = -1, kisiler = -1;
+            Ui.Run(() =>
+            {
+                var kart = new frmMusteriKarti { MusID = musteri.MusID };
+                kart.Show(Session.Main);
+                var kisiGrid = Ui.Field<RadGridView>(kart, "dgvKisiListesi");
+                Ui.WaitUntil(() => kisiGrid.DataSource != null);
+                kisiler = kisiGrid.Rows.Count;
+                kartlar = Ui.Field<RadGridView>(kart, "radGridViewKart").Rows.Count;
+                kart.Close();
+            });
+            Assert.Equal(1, kartlar);
+            Assert.Equal(1, kisiler);
+        }
+
         [Fact]
         public void CustomerCardSavesACustomerInTheFirstDistrictAndAddsAContactToIt()
         {
