@@ -90,6 +90,11 @@ namespace Syrotec.Police
 
         void Client_YenilemeKapamaCompleted(object sender, TransferLibrary.ServicePolice.YenilemeKapamaCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             var sonuc2 = e.Result;
             if (sonuc2)
                 this.Close();

@@ -88,6 +88,11 @@ namespace Syrotec.Police
 
         private void Client_YenilemeKapamaCompleted(object sender, YenilemeKapamaCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             bool sonuc = e.Result;
             if (sonuc)
                 Close();
