@@ -230,6 +230,7 @@ namespace Syrotec.Police
 
         private void HTFirmaAlClient_Tramer_SirketleriAlCompleted(object sender, Syrotec.ServiceTeklif.Tramer_SirketleriAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled) return;
             List<Syrotec.ServiceTeklif.SirketlerSurragate> firmalar = e.Result;
             // Only these five company codes are offered as Tramer query companies. Any others
             // returned by the service are dropped.
