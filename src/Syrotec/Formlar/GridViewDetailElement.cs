@@ -165,6 +165,8 @@ namespace Syrotec.Formlar
         {
             // Current GridViewDataRowInfo
             GridViewDataRowInfo current = GridViewElement.GridControl.CurrentRow as GridViewDataRowInfo;
+            if (current == null || current.Cells["PolId"].Value == null || drpDurum.SelectedIndex < 0)
+                return;
 
             // Update client
             PoliceServiceClient policeClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
@@ -248,10 +250,11 @@ namespace Syrotec.Formlar
 
                 labelTemsilci.Text = string.Format("<html><b>Temsilci:</b> {0} ", current.Cells["TemsilciAdi"].Value);
 
-                // The reason list is reset to index 0 and disabled before the status check, so a
-                // reason from the previously selected row never carries over.
+                // The reason list is reset to index 0 and disabled, and the status list cleared,
+                // before the status check, so neither carries over from the previously selected row.
                 drpYenilemeDurum.Enabled = false;
                 drpYenilemeDurum.SelectedIndex = 0;
+                drpDurum.SelectedIndex = -1;
                 if (current.Cells["Durum"].Value.ToString() == "0")
                     drpDurum.Text = "Bekliyor";
                 else if (current.Cells["Durum"].Value.ToString() == "1")
