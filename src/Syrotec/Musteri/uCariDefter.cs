@@ -159,7 +159,7 @@ namespace Syrotec.Musteri
         {
 
             // The overlay and disabled panels stay in place until the async reply reaches
-            // CariDetay.
+            // CariDetay, or until no listing is asked for or the listing fails.
             yukleniyor.Dock = DockStyle.Fill;
             yukleniyor.Visible = true;
             radPanel3.Enabled = false;
@@ -208,19 +208,20 @@ namespace Syrotec.Musteri
                 // for.
                 filtre.Siralama = drpSiralama.SelectedIndex.ToString();
 
-                // No request is made when MusID is 0. In that case the loading overlay stays up
-                // and the panels stay disabled, because only CariDetay undoes them.
+                // No request is made when MusID is 0. In that case the loading overlay is taken
+                // down here.
                 if (MusID > 0)
                 {
                     PoliceServiceClient ListeALClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                     ListeALClient.CariDefterCompleted += new EventHandler<CariDefterCompletedEventArgs>(ListeALClient_CariDefterCompleted);
                     ListeALClient.CariDefterAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, tarih1.Value, tarih2.Value, filtre);
                 }
+                else yuklemeBitti();
 
             }
             catch
             {
-
+                yuklemeBitti();
             }
         }
 
@@ -235,8 +236,15 @@ namespace Syrotec.Musteri
             }
             catch
             {
-
+                yuklemeBitti();
             }
+        }
+
+        void yuklemeBitti()
+        {
+            yukleniyor.Visible = false;
+            radPanel3.Enabled = true;
+            pnlRapor.Enabled = true;
         }
 
         void CariDetay()
@@ -268,8 +276,9 @@ namespace Syrotec.Musteri
                 // currency. "Hepsi" groups by currency instead.
                 if (GrupID > 0 && drpDoviz.Text != "Hepsi")
                 {
-                    // Each call appends sortDescriptor1 to GroupNames again. The descriptor is a
-                    // field reused across listings.
+                    // GroupNames is cleared first, because the descriptor is a field reused across
+                    // listings.
+                    groupDescriptor1.GroupNames.Clear();
                     groupDescriptor1.GroupNames.AddRange(new Telerik.WinControls.Data.SortDescriptor[] { sortDescriptor1 });
                     sortDescriptor1.PropertyName = "MusteriAdi";
                     radGridViewCari.MasterTemplate.GroupDescriptors.AddRange(new Telerik.WinControls.Data.GroupDescriptor[] { groupDescriptor1 });
@@ -283,6 +292,7 @@ namespace Syrotec.Musteri
 
                 if (drpDoviz.Text == "Hepsi")
                 {
+                    groupDescriptor2.GroupNames.Clear();
                     groupDescriptor2.GroupNames.AddRange(new Telerik.WinControls.Data.SortDescriptor[] { sortDescriptor2 });
                     sortDescriptor2.PropertyName = "Doviz";
                     radGridViewCari.MasterTemplate.GroupDescriptors.AddRange(new Telerik.WinControls.Data.GroupDescriptor[] { groupDescriptor2 });
@@ -1183,10 +1193,11 @@ namespace Syrotec.Musteri
                 if (radTextBox1.Text != "")
                 {
                     // The search starts from the second character and matches BelgeNo, which may
-                    // be null, or Aciklama. Matching is case-sensitive. Clearing the text does not
-                    // rebind the full list.
+                    // be null, or Aciklama. Matching is case-sensitive. Clearing the text rebinds
+                    // the full list.
                     if (radTextBox1.Text.Length > 1) radGridViewCari.DataSource = cari.cari.FindAll(q => ((q.BelgeNo != null ? q.BelgeNo.Contains(radTextBox1.Text) : false) | q.Aciklama.Contains(radTextBox1.Text)));
                 }
+                else radGridViewCari.DataSource = cari.cari;
             }
             catch
             {
@@ -1397,8 +1408,8 @@ namespace Syrotec.Musteri
             try
             {
                 // Only rows with a positive PolID enable "Başka Hesaba Aktar" and become the
-                // transfer target. Clicking a row without a policy keeps the last policy id that
-                // was picked.
+                // transfer target. Clicking a row without a policy clears the policy id.
+                polID = 0;
                 if (int.Parse(e.Row.Cells["PolID"].Value.ToString()) > 0)
                 {
                     mBaskaHesabaAktar.Enabled = true;
