@@ -407,6 +407,30 @@ namespace Syrotec.Tests
             Assert.Equal(string.Format("{0:0.00}", 1200m), bakiye);
         }
 
+        /// <summary>Listele with no account chosen asks for nothing and leaves the ledger usable: no loading overlay, panels enabled.</summary>
+        [Fact]
+        public void CustomerLedgerListedWithNoAccountChosenStaysUsable()
+        {
+            bool yukleniyor = true, panel = false, rapor = false;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnCariDefter_Click");
+                var defter = Sekme<uCariDefter>();
+                var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+                Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate>);
+                kaynak.SelectedIndex = -1;
+                Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+                Ui.WaitUntil(() => false, 1);
+                yukleniyor = Ui.Field<Control>(defter, "yukleniyor").Visible;
+                panel = Ui.Field<Control>(defter, "radPanel3").Enabled;
+                rapor = Ui.Field<Control>(defter, "pnlRapor").Enabled;
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.False(yukleniyor);
+            Assert.True(panel);
+            Assert.True(rapor);
+        }
+
         [Fact]
         public void SourceReconciliationListsTheMonthsPoliciesWithTheirCommission()
         {
