@@ -35,6 +35,11 @@ namespace Syrotec.Formlar
 
         private void LogClient_PoliceLogListesiCompleted(object sender, PoliceLogListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null) MessageBox.Show(e.Error.Message);
+                return;
+            }
             loglar = e.Result;
             // Clearing the source first makes the grid rebind to the new list.
             radGridViewLog.DataSource = null;
