@@ -488,22 +488,28 @@ namespace Syrotec.Police
                         }));
                     }
                     else
-                    {
-                        yukleniyor.Visible = false;
-                        yukleniyor.StopWaiting();
-                    }
+                        yukleniyorKapat();
                 }
                 else
-                {
-                    yukleniyor.Visible = false;
-                    yukleniyor.StopWaiting();
-                }
+                    yukleniyorKapat();
             }
             catch
             {
-                yukleniyor.Visible = false;
-                yukleniyor.StopWaiting();
+                yukleniyorKapat();
             }
+        }
+        private void yukleniyorKapat()
+        {
+            // PdfAlma runs on a worker thread, so the waiting bar is hidden on the UI thread.
+            try
+            {
+                yukleniyor.Invoke(new Action(() =>
+                {
+                    yukleniyor.Visible = false;
+                    yukleniyor.StopWaiting();
+                }));
+            }
+            catch { }
         }
         private void EkKaydet(PoliceEklerSurregate ek)
         {
