@@ -43,6 +43,7 @@ namespace Syrotec.Police
                 case "000":
                     {
                         ServiceTeklif.SirketlerSurragate SirketKodSurrogate = tanimlama.tramerSigortaFirmalari.Where(q => q.SirketKodu == "000").FirstOrDefault();
+                        tramer = null;
                         if (SirketKodSurrogate.isAktif)
                         {
                             if (SirketKodSurrogate.isShare)
@@ -117,6 +118,7 @@ namespace Syrotec.Police
                 {
                     case "000":
                         {
+                            if (tramer == null) break;
                             tramer.loginOlYeni();
                             if (tramer.islogin)
                             {
@@ -285,8 +287,22 @@ namespace Syrotec.Police
                     teklifkaydet();
                 }));
             }
-            catch
+            catch (ThreadAbortException)
             { }
+            catch (Exception ex)
+            {
+                btnSorgulaTek.Invoke(new Action(() =>
+                {
+                    lblPoliceAdedi.Text = tramerlistesi.Count().ToString();
+                    radPanel1.Enabled = true;
+                    radGridViewYenileme.Enabled = true;
+                    pnlBar.Enabled = true;
+                    pnlRapor.Enabled = true;
+                    yukleniyor.Visible = false;
+                    teklifkaydet();
+                    MessageBox.Show(ex.Message);
+                }));
+            }
         }
         void TramerbarDurum_DurumChange(object sender, TransferLibrary.tbar.DurumChangeEventArgs data)
         {

@@ -16,8 +16,12 @@ namespace Syrotec.Police
     {
         private void TramerClient_TramerListesiPlaka2Completed(object sender, TramerListesiPlaka2CompletedEventArgs e)
         {
-            // e.Result throws if the async call faulted or was cancelled, and this handler does
-            // not catch it.
+            // A faulted call shows its error and leaves the grid as it was.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             List<TramerSurregate> quotationsTramer = e.Result;
             // An empty result leaves the previous grid contents and keeps the popup closed, so a
             // plate with no records shows nothing.
