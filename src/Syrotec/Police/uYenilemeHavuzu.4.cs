@@ -220,7 +220,12 @@ namespace Syrotec.Police
             foreach (var item in TescilPoliceler)
             {
                 PoliceServiceClient policeClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-                PoliceSirketlerSurragate susers2 = policeClient.Tek_SifreAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, item.Key, item.FirstOrDefault().SirketKodu);
+                PoliceSirketlerSurragate susers2 = null;
+                try
+                {
+                    susers2 = policeClient.Tek_SifreAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, item.Key, item.FirstOrDefault().SirketKodu);
+                }
+                catch { }
                 if (susers2 != null)
                 {
                     try
