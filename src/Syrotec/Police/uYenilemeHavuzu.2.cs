@@ -92,7 +92,10 @@ namespace Syrotec.Police
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            // The current row position is stored before the pool is reloaded.
+            // Without a current row or a chosen representative nothing is sent. The current row
+            // position is stored before the pool is reloaded.
+            if (radGridViewYenileme.CurrentRow == null || drpTemsilci.SelectedValue == null)
+                return;
             index = radGridViewYenileme.CurrentRow.Index;
             // Only ticked rows are sent, all to the single representative chosen in drpTemsilci.
             // That value must parse as an int.
@@ -104,9 +107,8 @@ namespace Syrotec.Police
 
         void policeClient_YenilemePoliceGuncelleCompleted(object sender, YenilemePoliceGuncelleCompletedEventArgs e)
         {
-            // Reading Result rethrows any error from the asynchronous call. The pool is reloaded
-            // only when the service reports success.
-            bool islem = e.Result;
+            // The pool is reloaded only when the call succeeded and the service reports success.
+            bool islem = e.Error == null && !e.Cancelled && e.Result;
             if (islem)
                 havuzDoldur();
         }
@@ -283,12 +285,19 @@ namespace Syrotec.Police
 
         private void YenilemeClient_PoliceGuncelleCompleted(object sender, PoliceGuncelleCompletedEventArgs e)
         {
-            bool islem = e.Result;
+            bool islem = e.Error == null && !e.Cancelled && e.Result;
             // The pool is reloaded only on success. On failure the in-memory list keeps the
-            // checked results unsaved.
+            // checked results unsaved, and the controls disabled by the check are enabled again.
             if (islem)
             {
                 havuzDoldur();
+            }
+            else
+            {
+                yukleniyor.Visible = false;
+                pnlBar.Enabled = true;
+                pnlRapor.Enabled = true;
+                btnSorgula.Enabled = true;
             }
         }
 
