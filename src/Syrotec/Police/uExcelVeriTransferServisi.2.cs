@@ -67,12 +67,14 @@ namespace Syrotec.Police
             {
                 var sonuc = e.Result;
                 // Shows only the count of records the service marked with HataLog "Hata", not the
-                // total sent. If the call failed, e.Result throws, the catch leaves the label
-                // unchanged, and the loading indicator is still hidden below.
+                // total sent. If the call failed, e.Result throws, the catch clears the label and
+                // shows the error, and the loading indicator is still hidden below.
                 lblHavuzAdedi.Text = sonuc.Where(q => q.HataLog == "Hata").Count().ToString();
             }
-            catch
+            catch (Exception ex)
             {
+                lblHavuzAdedi.Text = "";
+                MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
             }
             yukleniyor.Visible = false;
         }
@@ -97,8 +99,10 @@ namespace Syrotec.Police
                 // shows whichever transfer finished last.
                 lblHavuzAdedi.Text = sonuc.Where(q => q.HataLog == "Hata").Count().ToString();
             }
-            catch
+            catch (Exception ex)
             {
+                lblHavuzAdedi.Text = "";
+                MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
             }
             yukleniyor.Visible = false;
         }
