@@ -85,6 +85,10 @@ namespace Syrotec.Police
         }
         private void ListeALClient_SirketListesiAlCompleted(object sender, SirketListesiAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             sigortaFirmalari = e.Result;
             // Company code "000" is left out of the selectable insurers.
             drpSirket.DataSource = sigortaFirmalari.Where(q => q.SirketKodu != "000");
