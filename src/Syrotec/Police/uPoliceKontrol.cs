@@ -232,11 +232,11 @@ namespace Syrotec.Police
         {
             radProgressBar1.Maximum = 10;
             radProgressBar1.Value1 = 0;
-            // FirstOrDefault returns null when no company matches the selected code, and reading
-            // SirketKodu then throws. The catch swallows it and no thread starts.
-            var SirketKodu = sigortaFirmalari.Where(q => q.SirketSifre == this.SirketSifre).FirstOrDefault().SirketKodu;
             try
             {
+                // FirstOrDefault returns null when no company matches the selected code, and
+                // reading SirketKodu then throws. The catch swallows it and no thread starts.
+                var SirketKodu = sigortaFirmalari.Where(q => q.SirketSifre == this.SirketSifre).FirstOrDefault().SirketKodu;
 
                 // Only these three company codes start a worker. Any other code leaves the screen
                 // in its busy state until the user stops it.
@@ -274,12 +274,11 @@ namespace Syrotec.Police
             allianz.baslamatarihi = tarih1.Value.ToShortDateString();
             allianz.bitistarihi = tarih2.Value.ToShortDateString();
 
-            // Sirket.IP must be "host:port". Without a colon, IndexOf gives -1 and Substring
-            // throws on the worker thread.
+            // Sirket.IP is expected as "host:port". Without a colon, IndexOf gives -1 and the
+            // proxy is used.
             var son = Sirket.IP.IndexOf(":");
-            var hostname = Sirket.IP.Substring(0, son);
             // A proxy is used unless the company's host equals this machine's own address.
-            if (hostname == tanimlama.benimIP)
+            if (son >= 0 && Sirket.IP.Substring(0, son) == tanimlama.benimIP)
                 allianz.isProxy = false;
             else allianz.isProxy = true;
 
@@ -349,8 +348,7 @@ namespace Syrotec.Police
             }
 
             var son = Sirket.IP.IndexOf(":");
-            var hostname = Sirket.IP.Substring(0, son);
-            if (hostname == tanimlama.benimIP)
+            if (son >= 0 && Sirket.IP.Substring(0, son) == tanimlama.benimIP)
                 doga.isProxy = false;
             else doga.isProxy = true;
 
