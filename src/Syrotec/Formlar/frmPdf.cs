@@ -57,6 +57,10 @@ namespace Syrotec.Formlar
         }
         private void btnPdf_Click(object sender, EventArgs e)
         {
+            if (drpSirket.SelectedValue == null)
+            {
+                return;
+            }
             yukleniyor.Visible = true;
             radPanel1.Enabled = false;
             SirketSifre = int.Parse(drpSirket.SelectedValue.ToString());
@@ -608,6 +612,10 @@ namespace Syrotec.Formlar
         string gelenDosyaAdi = "";
         void EklerAlClient_PoliceEkAlCompleted(object sender, PoliceEkAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             byte[] bytes = e.Result;
             string temp = Path.GetTempPath();
             File.WriteAllBytes(temp + gelenDosyaAdi, bytes);
