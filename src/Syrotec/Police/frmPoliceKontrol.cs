@@ -186,12 +186,20 @@ namespace Syrotec.Police
           {
 
                // The reply is read by position: index 0 goes to the read-count label and index 1
-               // to the checked-count label. The list must hold at least two entries.
-               List<int> Sonuc = e.Result;
+               // to the checked-count label. A failed call or a list shorter than two is reported
+               // to the user.
+               try
+               {
+                    List<int> Sonuc = e.Result;
 
-               lblOkunanPolice.Text = Sonuc[0].ToString();
-               lblKontrolPolice.Text = Sonuc[1].ToString();
-               onay = Sonuc[1] > 0;
+                    lblOkunanPolice.Text = Sonuc[0].ToString();
+                    lblKontrolPolice.Text = Sonuc[1].ToString();
+                    onay = Sonuc[1] > 0;
+               }
+               catch (Exception ex)
+               {
+                    MessageBox.Show(this, (ex.InnerException ?? ex).Message);
+               }
                bekle.Visible = false;
                bekle.StopWaiting();
                btnIptalTara.Enabled = true;
@@ -240,13 +248,20 @@ namespace Syrotec.Police
           private void Client_IptalPoliceKontrol2Completed(object sender, IptalPoliceKontrol2CompletedEventArgs e)
           {
 
-               // Uses the same positional layout as the scan reply: index 0 is the read count and
-               // index 1 the checked count.
-               List<int> Sonuc = e.Result;
+               // Uses the same positional layout and error handling as the scan reply: index 0 is
+               // the read count and index 1 the checked count.
+               try
+               {
+                    List<int> Sonuc = e.Result;
 
-               lblOkunanPolice.Text = Sonuc[0].ToString();
-               lblKontrolPolice.Text = Sonuc[1].ToString();
-               onay = Sonuc[1] > 0;
+                    lblOkunanPolice.Text = Sonuc[0].ToString();
+                    lblKontrolPolice.Text = Sonuc[1].ToString();
+                    onay = Sonuc[1] > 0;
+               }
+               catch (Exception ex)
+               {
+                    MessageBox.Show(this, (ex.InnerException ?? ex).Message);
+               }
                bekle.Visible = false;
                bekle.StopWaiting();
                btnIptalTara.Enabled = true;
@@ -303,9 +318,10 @@ namespace Syrotec.Police
 
                     lblKontrolPolice.Text = Sonuc.ToString();
                }
-               catch
+               catch (Exception ex)
                {
-
+                    lblKontrolPolice.Text = "";
+                    MessageBox.Show(this, (ex.InnerException ?? ex).Message);
                }
                bekle.Visible = false;
                bekle.StopWaiting();
