@@ -68,7 +68,16 @@ namespace Syrotec.Musteri
             }
             else
             {
-                musteriekle();
+                try
+                {
+                    musteriekle();
+                }
+                catch (Exception)
+                {
+                    radProgressBar1.Visible = false;
+                    btnTransfer.Enabled = true;
+                    MessageBox.Show("Excel dosyası okunamadı!");
+                }
             }
         }
         
