@@ -194,8 +194,8 @@ namespace Syrotec
             // Turns off the Windows Forms cross-thread check. The worker threads started later can
             // then touch controls without an InvalidOperationException being thrown.
             Control.CheckForIllegalCrossThreadCalls = false;
-            // The import window always covers the last three days up to now. Both ends are taken
-            // once here and reused by every later tick and worker.
+            // The import window starts as the last three days up to now; each scheduled pass
+            // moves it to the three days before that pass.
             tarih1 = DateTime.Now.AddDays(-3);
             tarih2 = DateTime.Now;
             // Both ends are cut to their date part before subtracting, so the time of day drops
@@ -228,8 +228,11 @@ namespace Syrotec
         /// </summary>
         void HTFirmaAlClient_TransferSirketBilgileriAlCompleted(object sender, TransferLibrary.ServicePolice.TransferSirketBilgileriAlCompletedEventArgs e)
         {
-            // e.Result is read without checking e.Error. A failed call throws here instead of
-            // leaving the old list in place.
+            // A failed call leaves the old list in place; the next scheduled pass asks again.
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             sigortaFirmalari = e.Result;
 
             if (!ilkCalistirma)
@@ -342,8 +345,14 @@ namespace Syrotec
             // Marks the service as busy. butonDurum clears this again once every busy flag is back
             // to false.
             tanimlama.transferServisi = true;
+            if (!ilkCalistirma)
+            {
+                sirketleriAl();
+            }
+            tarih1 = DateTime.Now.AddDays(-3);
+            tarih2 = DateTime.Now;
 
-            // The pool control list is fetched fresh on every pass, for the same tarih1..tarih2
+            // The pool control list is fetched fresh on every pass, for the current tarih1..tarih2
             // window. Each worker then filters it down to its own insurer and agency code.
             KontrolList = policeClient.HavuzKontrolListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, tarih1, tarih2);
 
@@ -367,7 +376,7 @@ namespace Syrotec
                             // bayrak is reset for each setting, so a match from one setting does
                             // not carry over to the next.
                             bayrak = false;
-                            suAnkiSaat = dongu.BaslangicSaati <= DateTime.Now.Hour | dongu.BitisSaati >= DateTime.Now.Hour;
+                            suAnkiSaat = dongu.BaslangicSaati <= DateTime.Now.Hour & dongu.BitisSaati >= DateTime.Now.Hour;
                             if (suAnkiSaat)
                             {
                                 if (gun == 1)
@@ -396,16 +405,16 @@ namespace Syrotec
                                 {
                                     case "002":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        // ServisTanimi indexes a 4-slot busy array, so it must be
-                                        // 0..3. Anything else throws IndexOutOfRangeException, and
-                                        // the catch below ends this insurer's pass.
-                                        if (Calissin && gunUygun && bayrak == true && ConEureko[dongu.ServisTanimi] == false)
+                                        // Eureko has one worker, which clears slot 0, so every
+                                        // service index uses that slot.
+                                        if (Calissin && gunUygun && bayrak == true && ConEureko[0] == false)
                                         {
                                             // The busy flag is set before the thread starts. A
                                             // later tick then skips this slot while the worker
                                             // still runs, and the worker clears it in its last
                                             // lines.
-                                            ConEureko[dongu.ServisTanimi] = true;
+                                            ConEureko[0] = true;
+                                            EurekoDosya = "";
                                             // The worker reads this insurer code later from its
                                             // own thread, to look up its settings in
                                             // sigortaFirmalari. It must be assigned before Start.
@@ -643,14 +652,19 @@ namespace Syrotec
                                             // Slot 0 starts the policy worker and slot 2 the
                                             // claims worker. Both share the single trDoga field.
                                             if (dongu.ServisTanimi == 0)
+                                            {
                                                 trDoga = new System.Threading.Thread(DogaBasla);
+                                                trDoga.Start();
+                                            }
                                             else if (dongu.ServisTanimi == 2)
+                                            {
                                                 trDoga = new System.Threading.Thread(DogaHasarBasla);
-                                            // For a slot other than 0 or 2, trDoga still holds the
-                                            // previous thread or null. Start then throws, and the
-                                            // catch ends this insurer's pass with the flag left
-                                            // set.
-                                            trDoga.Start();
+                                                trDoga.Start();
+                                            }
+                                            // Any other slot has no worker, so its flag is
+                                            // released at once.
+                                            else
+                                                ConDoga[dongu.ServisTanimi] = false;
                                         }
                                         break;
                                     case "106":
@@ -712,15 +726,18 @@ namespace Syrotec
                     sigortaFirmalari.Add(bilgiler);
 
 
-                // Manual runs always use slot 0. The busy flag is cleared rather than set, so a
-                // manual run can start next to a scheduled one that is still running.
+                // Manual runs always use slot 0. Except for Eureko, the busy flag is cleared rather
+                // than set, so a manual run can start next to a scheduled one that is still running.
                 switch (bilgiler.SirketKodu)
                 {
                     case "002":
-                        ConEureko[0] = false;
-                        // The file path is stored in a field that outlives this call. It stays in
-                        // effect for this insurer's later scheduled runs until another manual call
-                        // replaces it.
+                        // A worker already running for this insurer is left to finish, and no
+                        // second one is started next to it.
+                        if (ConEureko[0])
+                            break;
+                        ConEureko[0] = true;
+                        // The file path is stored in a field that outlives this call; scheduled
+                        // runs clear it before they start.
                         EurekoDosya = Dosya;
                         IsEurekoSifre = bilgiler.SirketSifre;
                         trEureko = new System.Threading.Thread(EurekoBasla);
@@ -2202,15 +2219,15 @@ namespace Syrotec
         }
 
         /// <summary>
-        /// Claims worker for slot 2. It reuses the doga field, so while both slots run, the field
-        /// holds whichever instance was created last.
+        /// Claims worker for slot 2. It uses its own transfer object, separate from the policy
+        /// worker's doga field.
         /// </summary>
         private void DogaHasarBasla()
         {
             #region
             try
             {
-                doga = new TransferLibrary.tDoga();
+                TransferLibrary.tDoga doga = new TransferLibrary.tDoga();
 
                 bool isFolder = false;
                 bool isFolderDelete = false;
