@@ -529,6 +529,30 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void ExcelImportOfAFileThatIsNoSpreadsheetSaysSoAndFreesTheButton()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "musteri-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            File.WriteAllText(dosya, "Adi;Soyadi;TC");
+            List<string> mesajlar = null;
+            bool etkin = false;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnExcelMusteri_Click");
+                var ekran = Sekme<uExcelMusteriTransferServisi>();
+                try
+                {
+                    Ui.Field<RadBrowseEditor>(ekran, "eDialog").Value = dosya;
+                    mesajlar = Ui.MessageBoxes(() => Ui.Field<RadButton>(ekran, "btnTransfer").PerformClick());
+                    etkin = Ui.Field<RadButton>(ekran, "btnTransfer").Enabled;
+                }
+                finally { SekmeKapat<uExcelMusteriTransferServisi>(); }
+            });
+            File.Delete(dosya);
+            Assert.Equal(new[] { "Excel dosyası okunamadı!" }, mesajlar);
+            Assert.True(etkin, "the transfer button is enabled again");
+        }
+
+        [Fact]
         public void OutsideFileImportStoresTheFilesCustomersFromItsOwnTab()
         {
             string tc = YeniTc();
