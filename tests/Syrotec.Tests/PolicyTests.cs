@@ -444,6 +444,35 @@ namespace Syrotec.Tests
             Assert.Contains(inRange, p => p.PoliceNo == no);
             Assert.DoesNotContain(outOfRange, p => p.PoliceNo == no);
         }
+
+        [Fact]
+        public void RenewalsPoolSaveWithNoRepresentativeChosenSendsNothing()
+        {
+            string no = "P17T-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "67890123457");
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).Single();
+            Exception error = null;
+            int rows = 0;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                try
+                {
+                    Ui.Field<RadDateTimePicker>(screen, "tarih1").Value = stored.BitisTarihi.AddDays(-3);
+                    Ui.Field<RadDateTimePicker>(screen, "tarih2").Value = stored.BitisTarihi.AddDays(3);
+                    var before = screen.yenileme;
+                    Ui.Call(screen, "btnListele_Click");
+                    Ui.WaitUntil(() => screen.yenileme != before);
+                    rows = Ui.Field<RadGridView>(screen, "radGridViewYenileme").Rows.Count;
+                    // the representative list is left with no choice, as the screen opens
+                    error = Record.Exception(() => Ui.Call(screen, "btnKaydet_Click"));
+                }
+                finally { Session.CloseTab(screen); }
+            });
+            Assert.True(rows > 0, "the pool lists the policy");
+            Assert.Null(error);
+        }
             [Fact]
         public void TransferPoolCommitsAStagedPolicy()
         {
@@ -605,6 +634,24 @@ namespace Syrotec.Tests
             Assert.NotNull(shown);
             Assert.Equal(pdf, System.IO.File.ReadAllBytes(shown));
             System.IO.File.Delete(shown);
+        }
+
+        [Fact]
+        public void PdfScreenStartedWithNoCompanyChosenStartsNothing()
+        {
+            bool panel = false;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnPdfGoruntuleme_Click");
+                var form = Open<Formlar.frmPdf>();
+                try
+                {
+                    Ui.Call(form, "btnPdf_Click");
+                    panel = Ui.Field<RadPanel>(form, "radPanel1").Enabled;
+                }
+                finally { form.Close(); }
+            });
+            Assert.True(panel, "the screen stays usable");
         }
 
         /// <summary>Stores a policy through the program's client, as a save from the policy screen leaves it.</summary>
