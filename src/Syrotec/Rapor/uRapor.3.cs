@@ -255,8 +255,11 @@ namespace Syrotec.Rapor
             filtre.AcenteID = drpCari.SelectedValue == null ? 0 : int.Parse(drpCari.SelectedValue.ToString());
 
             // FirstOrDefault returns null when no agency matches AcenteID, including 0 from an
-            // empty selection, and reading MusID then throws outside any try block.
-            int MusID = tanimlama.acenteler.Where(q => q.AcenteID == filtre.AcenteID).FirstOrDefault().MusID;
+            // empty selection, and then no request is sent.
+            var acente = tanimlama.acenteler.Where(q => q.AcenteID == filtre.AcenteID).FirstOrDefault();
+            if (acente == null)
+                return;
+            int MusID = acente.MusID;
 
             // Builds a two-digit month from the zero-based list index, e.g. index 2 gives "03" and
             // index 10 gives "11", so the day.month.year string below has a fixed shape.
