@@ -106,7 +106,7 @@ namespace Syrotec.Rapor
             }
             catch (Exception ex)
             {
-                string hata = ex.ToString();
+                MessageBox.Show((ex.InnerException ?? ex).Message);
             }
         }
 
@@ -187,7 +187,7 @@ namespace Syrotec.Rapor
                 rmz.listele();
                 reportViewer1.RefreshReport();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show((ex.InnerException ?? ex).Message); }
         }
 
         void KarZarar()
@@ -239,7 +239,7 @@ namespace Syrotec.Rapor
                 rz.listele();
                 reportViewer1.RefreshReport();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show((ex.InnerException ?? ex).Message); }
         }
 
         private void btnTemizle_Click(object sender, EventArgs e)
