@@ -257,12 +257,14 @@ namespace Syrotec.Rapor
         }
 
         /// <summary>
-        /// e.Result is read without checking e.Error, so a failed call throws here. The handler
+        /// A failed call leaves drpCari as it is. The handler
         /// rebinds drpCari with a new display and value member, so whichever of these Completed
         /// handlers finishes last decides what drpCari shows.
         /// </summary>
         private void Client_HesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             hesapplani = e.Result;
             drpCari.DataSource = hesapplani;
             drpCari.DisplayMember = "HesapAdi";
@@ -309,6 +311,8 @@ namespace Syrotec.Rapor
         }
         void ListeALClient_CariMusteriListesiCompleted(object sender, CariMusteriListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             List<CariMusteriSurregate> list = e.Result;
 
             // The report is chosen by the selected node's Tag, so this needs a selected child
