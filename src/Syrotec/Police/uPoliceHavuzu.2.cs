@@ -116,17 +116,16 @@ namespace Syrotec.Police
                     }
                     else
                     {
-                        // Conversion goes through float and is rounded to 2 decimals. For example,
-                        // 1000.00 at a rate of 30.5 gives 30500.00. Large amounts can pick up
-                        // float rounding error before rounding.
-                        plc.NetPrimTL = Math.Round(Convert.ToDecimal((float)plc.NetPrim * plc.Kur), 2);
-                        plc.BrutPrimTL = Math.Round(Convert.ToDecimal((float)plc.BrutPrim * plc.Kur), 2);
-                        plc.KomisyonTL = Math.Round(Convert.ToDecimal((float)plc.Komisyon * plc.Kur), 2);
-                        plc.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)plc.GiderVergisi * plc.Kur), 2);
-                        plc.YSVTL = Math.Round(Convert.ToDecimal((float)plc.YSV * plc.Kur), 2);
-                        plc.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)plc.TrafikGelistirmeFonu * plc.Kur), 2);
-                        plc.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)plc.GuvenceHesapPayi * plc.Kur), 2);
-                        plc.AKomisyonTL = Math.Round(Convert.ToDecimal((float)plc.AKomisyon * plc.Kur), 2);
+                        // Conversion is done in decimal and rounded to 2 decimals. For example,
+                        // 1000.00 at a rate of 30.5 gives 30500.00.
+                        plc.NetPrimTL = Math.Round(plc.NetPrim * Convert.ToDecimal(plc.Kur), 2);
+                        plc.BrutPrimTL = Math.Round(plc.BrutPrim * Convert.ToDecimal(plc.Kur), 2);
+                        plc.KomisyonTL = Math.Round(plc.Komisyon * Convert.ToDecimal(plc.Kur), 2);
+                        plc.GiderVergisiTL = Math.Round(plc.GiderVergisi * Convert.ToDecimal(plc.Kur), 2);
+                        plc.YSVTL = Math.Round(plc.YSV * Convert.ToDecimal(plc.Kur), 2);
+                        plc.TrafikGelistirmeFonuTL = Math.Round(plc.TrafikGelistirmeFonu * Convert.ToDecimal(plc.Kur), 2);
+                        plc.GuvenceHesapPayiTL = Math.Round(plc.GuvenceHesapPayi * Convert.ToDecimal(plc.Kur), 2);
+                        plc.AKomisyonTL = Math.Round(plc.AKomisyon * Convert.ToDecimal(plc.Kur), 2);
                     }
                     // The distribution commission starts at 0. It is set only in the branch with
                     // no customer, where the source has a commission package.
@@ -364,7 +363,7 @@ namespace Syrotec.Police
                                     plc.DKomisyon = komisyonHesapla(komisyon, plcs.NetPrim, ss.KomisyonDagilimi, plcs.SirketKodu, plcs.AcenteNo, plcs.BransNo);
                                     // The split share gets the same TL conversion as the other
                                     // amounts.
-                                    plc.DKomisyonTL = plc.DovizTipi == "TL" ? plc.DKomisyon : Math.Round(Convert.ToDecimal((float)plc.DKomisyon * plc.Kur), 2);
+                                    plc.DKomisyonTL = plc.DovizTipi == "TL" ? plc.DKomisyon : Math.Round(plc.DKomisyon * Convert.ToDecimal(plc.Kur), 2);
                                     plc.KomisyonDagilimi = true;
                                 }
                                 plc.SyneZousID = ss.MusID;
