@@ -190,7 +190,7 @@ namespace Syrotec.Police
                     plc.SigortaliSoyadi = plcs.SigortaliSoyadi;
                     plc.SigortaliUnvan = plcs.SigortaliUnvan;
                     plc.SigortaliIlAdi = plcs.SigortaliIlAdi;
-                    plc.SigortaliIlceAdi = plcs.SigortaEttirenIlceAdi;
+                    plc.SigortaliIlceAdi = plcs.SigortaliIlceAdi;
                     plc.SigortaliDogumTarihi = plcs.SigortaliDogumTarihi;
                     plc.SigortaliEPosta = plcs.SigortaliEPosta;
                     plc.SigortaliTelefon = plcs.SigortaliTelefon;
