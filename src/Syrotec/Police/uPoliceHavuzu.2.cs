@@ -499,7 +499,14 @@ namespace Syrotec.Police
                 // This counts down the outstanding requests started in btnOnayla_Click. The reset
                 // below runs when the last one returns.
                 sayfasayi--;
-                List<TransferLibrary.ServicePolice.PoliceSurrogate> result = e.Result;
+                List<TransferLibrary.ServicePolice.PoliceSurrogate> result;
+                if (e.Error != null || e.Cancelled)
+                {
+                    MessageBox.Show("POLİÇE AKTARIMI SIRASINDA HATA OLUŞTU.");
+                    result = new List<TransferLibrary.ServicePolice.PoliceSurrogate>();
+                }
+                else
+                    result = e.Result;
                 // Once hata is set, later replies are ignored, including the form reset.
                 if (!hata)
                 {
