@@ -78,13 +78,23 @@ namespace Syrotec.Police
         }
 
         /// <summary>
-        /// The grid is reloaded only when the service reports a count above zero. The loading
-        /// overlay and the buttons disabled in mHataKontrolu_Click are not restored here.
+        /// The grid is reloaded only when the service reports a count above zero. Otherwise, or
+        /// when the call failed, the loading overlay and the buttons disabled in
+        /// mHataKontrolu_Click are restored here.
         /// </summary>
         private void HavuzClient_HavuzHataKontrolDuzeltCompleted(object sender, HavuzHataKontrolDuzeltCompletedEventArgs e)
         {
-            if (e.Result > 0)
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
+            {
                 havuzDoldur();
+                return;
+            }
+            yukleniyor.Visible = false;
+            btnSil.Enabled = true;
+            pnlBar.Enabled = true;
+            pnlRapor.Enabled = true;
+            btnPoliceKontrol.Enabled = true;
+            btnOnayla.Enabled = true;
         }
 
         private void radTextBox1_KeyDown(object sender, KeyEventArgs e)
