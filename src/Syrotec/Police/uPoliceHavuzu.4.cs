@@ -155,17 +155,16 @@ namespace Syrotec.Police
                         if (fdv.onay)
                             f.havuz.Kur = fdv.Kur;
 
-                        // Each amount passes through float before being multiplied by Kur, so
-                        // precision is limited to about 7 significant digits before rounding. For
-                        // example, 1234.56 at Kur 30.5 gives 37654.08.
-                        f.havuz.NetPrim = Math.Round(Convert.ToDecimal((float)f.havuz.NetPrim* f.havuz.Kur), 2);
-                        f.havuz.BrutPrim = Math.Round(Convert.ToDecimal((float)f.havuz.BrutPrim * f.havuz.Kur), 2);
-                        f.havuz.Komisyon = Math.Round(Convert.ToDecimal((float)f.havuz.Komisyon * f.havuz.Kur), 2);
-                        f.havuz.AKomisyon = Math.Round(Convert.ToDecimal((float)f.havuz.AKomisyon * f.havuz.Kur), 2);
-                        f.havuz.GiderVergisi = Math.Round(Convert.ToDecimal((float)f.havuz.GiderVergisi * f.havuz.Kur), 2);
-                        f.havuz.YSV = Math.Round(Convert.ToDecimal((float)f.havuz.YSV * f.havuz.Kur), 2);
-                        f.havuz.TrafikGelistirmeFonu = Math.Round(Convert.ToDecimal((float)f.havuz.TrafikGelistirmeFonu * f.havuz.Kur), 2);
-                        f.havuz.GuvenceHesapPayi = Math.Round(Convert.ToDecimal((float)f.havuz.GuvenceHesapPayi * f.havuz.Kur), 2);
+                        // Each amount is multiplied by Kur as a decimal and rounded to 2 places.
+                        // For example, 1234.56 at Kur 30.5 gives 37654.08.
+                        f.havuz.NetPrim = Math.Round(f.havuz.NetPrim * Convert.ToDecimal(f.havuz.Kur), 2);
+                        f.havuz.BrutPrim = Math.Round(f.havuz.BrutPrim * Convert.ToDecimal(f.havuz.Kur), 2);
+                        f.havuz.Komisyon = Math.Round(f.havuz.Komisyon * Convert.ToDecimal(f.havuz.Kur), 2);
+                        f.havuz.AKomisyon = Math.Round(f.havuz.AKomisyon * Convert.ToDecimal(f.havuz.Kur), 2);
+                        f.havuz.GiderVergisi = Math.Round(f.havuz.GiderVergisi * Convert.ToDecimal(f.havuz.Kur), 2);
+                        f.havuz.YSV = Math.Round(f.havuz.YSV * Convert.ToDecimal(f.havuz.Kur), 2);
+                        f.havuz.TrafikGelistirmeFonu = Math.Round(f.havuz.TrafikGelistirmeFonu * Convert.ToDecimal(f.havuz.Kur), 2);
+                        f.havuz.GuvenceHesapPayi = Math.Round(f.havuz.GuvenceHesapPayi * Convert.ToDecimal(f.havuz.Kur), 2);
 
                         // The TL fields copy the already converted amounts. DovizTipi becomes "TL"
                         // and Kur becomes 1, so the record is not picked for conversion again.
