@@ -304,8 +304,8 @@ namespace Syrotec.Police
 
         /// <summary>
         /// Disables the controls and shows the loading button, then starts the asynchronous list
-        /// call. The controls are enabled again only in uretimAl_PoliceHavuzListesiCompleted, so an
-        /// exception before the call is made leaves the screen locked.
+        /// call. The controls are enabled again in uretimAl_PoliceHavuzListesiCompleted, or at once,
+        /// with the error shown, when an exception comes before the call is made.
         /// </summary>
         public void havuzDoldur()
         {
@@ -366,8 +366,16 @@ namespace Syrotec.Police
                 komisyonAl();
                 diskomisyonAl();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                yukleniyor.Visible = false;
+                btnSil.Enabled = true;
+                pnlBar.Enabled = true;
+                pnlRapor.Enabled = true;
+                btnPoliceKontrol.Enabled = true;
+                btnOnayla.Enabled = true;
+            }
         }
 
         private void komisyonAl()
