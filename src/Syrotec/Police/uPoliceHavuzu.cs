@@ -512,13 +512,22 @@ namespace Syrotec.Police
         {
             try
             {
-                // Reading Result makes a failed delete throw, which skips the reload below and
-                // leaves the controls disabled.
+                // Reading Result makes a failed delete throw, which skips the reload below; the
+                // catch then shows the error and enables the controls again.
                 var res2 = e.Result;
                 cSec.Checked = false;
                 havuzDoldur();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                yukleniyor.Visible = false;
+                btnSil.Enabled = true;
+                pnlBar.Enabled = true;
+                pnlRapor.Enabled = true;
+                btnPoliceKontrol.Enabled = true;
+                btnOnayla.Enabled = true;
+            }
         }
 
         #endregion
