@@ -450,7 +450,7 @@ namespace Syrotec.Police
 
         private void havuzClient_HavuzPoliceGuncelleCompleted(object sender, HavuzPoliceGuncelleCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
                 havuzDoldur();
         }
 
