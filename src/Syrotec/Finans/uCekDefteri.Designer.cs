@@ -620,6 +620,7 @@ partial class uCekDefteri
         gridViewTextBoxColumn6.Name = "MusID";
         gridViewTextBoxColumn6.ReadOnly = true;
         gridViewTextBoxColumn6.Width = 129;
+        gridViewTextBoxColumn7.FieldName = "CekID";
         gridViewTextBoxColumn7.HeaderText = "column1";
         gridViewTextBoxColumn7.IsVisible = false;
         gridViewTextBoxColumn7.Name = "CekID";
