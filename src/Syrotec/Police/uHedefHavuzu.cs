@@ -68,6 +68,8 @@ namespace Syrotec.Police
 
         private void hedefClient_HedefListesiCompleted(object sender, TransferLibrary.ServicePolice.HedefListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             // The grid binds straight to this list, so ticking the secim checkbox column changes
             // these objects. btnSil_Click later reads that field.
             hedef = e.Result;
@@ -106,6 +108,8 @@ namespace Syrotec.Police
 
         private void hedefClient_SirketBilgileriAlCompleted(object sender, TransferLibrary.ServicePolice.SirketBilgileriAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             // Replaces the company list and its dropdown on each reply. Nothing is selected
             // afterwards.
             sirket = e.Result;
