@@ -75,8 +75,12 @@ namespace Syrotec.Rapor
                     this.pnlRapor.Enabled = true;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                yukleniyor.Visible = false;
+                this.radPanel2.Enabled = true;
+                this.pnlRapor.Enabled = true;
+                RadMessageBox.Show(this, ex.Message, "Hata", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
         }
 
