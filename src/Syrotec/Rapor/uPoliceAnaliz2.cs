@@ -86,32 +86,32 @@ namespace Syrotec.Rapor
 
         private void Client_PoliceAnalizTemsilciCompleted(object sender, PoliceAnalizTemsilciCompletedEventArgs e)
         {
-            Analiz(e.Result);
+            Analiz(e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         private void Client_PoliceAnalizKaynakSirketBransCompleted(object sender, PoliceAnalizKaynakSirketBransCompletedEventArgs e)
         {
-            Analiz(e.Result);
+            Analiz(e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         private void Client_PoliceAnalizSirketBransCompleted(object sender, PoliceAnalizSirketBransCompletedEventArgs e)
         {
-            Analiz(e.Result);
+            Analiz(e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         private void Client_PoliceAnalizHepsiCompleted(object sender, PoliceAnalizHepsiCompletedEventArgs e)
         {
-            Analiz(e.Result);
+            Analiz(e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         private void Client_PoliceAnalizBransCompleted(object sender, PoliceAnalizBransCompletedEventArgs e)
         {
-            Analiz(e.Result);
+            Analiz(e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         private void Client_PoliceAnaliz2Completed(object sender, PoliceAnaliz2CompletedEventArgs e)
         {
-            Analiz(e.Result);
+            Analiz(e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         private void Analiz(AnalizPolice analiz)
@@ -169,7 +169,7 @@ namespace Syrotec.Rapor
 
             }
             // These lines sit after the catch so the loading overlay and panels are restored even
-            // when binding or chart setup throws.
+            // when the call failed (analiz is null) or binding or chart setup throws.
             yukleniyor.Visible = false;
             this.radPanel2.Enabled = true;
             this.pnlRapor.Enabled = true;
