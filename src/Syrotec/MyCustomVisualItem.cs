@@ -36,10 +36,10 @@ namespace Syrotec
         {
             base.SynchronizeProperties();
 
-            // Runs after the base sync, so text the base copied from the data item is cleared on
-            // every sync and neither element shows text.
+            // Runs after the base sync: the text the base copied from the data item is cleared from
+            // the item and shown by the content element instead.
             this.Text = "";
-            this.contentElement.Text = "";
+            this.contentElement.Text = this.Data.Text;
         }
 
         /// <summary>
