@@ -523,6 +523,42 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void TransferPoolCommitOfAForeignCurrencyPolicyStoresItsTlAmountsAndTheInsuredsDistrict()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P16U-" + DateTime.Now.Ticks % 100000000;
+            // a dollar policy with a large premium; the insured and the policyholder live in different districts
+            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
+            {
+                new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
+                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaliIlceAdi = "Kadıköy", SigortaEttirenAdi = "Murat", SigortaEttirenSoyadi = "Kaya",
+                    SigortaEttirenTCVergi = "78901234568", SigortaEttirenIlceAdi = "Beşiktaş", isTC = true, BrutPrim = 1234567.89m, NetPrim = 1000000m, DovizTipi = "USD", Kur = 1.5f,
+                    TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
+            }));
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen.radTextBox1.Text = no;
+                var before = screen.havuz;
+                screen.havuzDoldur();
+                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                screen.havuz.First(h => h.PoliceNo == no).secim = true;
+                Ui.Call(screen, "btnOnayla_Click");
+                Ui.WaitUntil(() => !screen.havuz.Any(h => h.PoliceNo == no));
+                Session.CloseTab(screen);
+            });
+            var listed = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
+            Assert.NotNull(listed);
+            var stored = Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, listed.PolId));
+            // 1 234 567.89 USD at 1.5 is 1 851 851.835 TL, rounded to the cent
+            Assert.Equal(1851851.84m, stored.BrutPrimTL);
+            Assert.Equal(1500000m, stored.NetPrimTL);
+            Assert.Equal("Kadıköy", stored.SigortaliIlceAdi);
+            Assert.Equal("Beşiktaş", stored.SigortaEttirenIlceAdi);
+        }
+
+        [Fact]
         public void TransferPoolCommitWithNothingTickedGivesTheScreensOwnMessage()
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
