@@ -751,6 +751,41 @@ namespace Syrotec.Tests
             Assert.Equal(total.ToString(), shownTotal);
         }
 
+        /// <summary>Job 36: "çek bilgisi" on a cheque of the book opens the cheque window with that cheque.</summary>
+        [Fact]
+        public void ChequeBookOpensTheChosenCheque()
+        {
+            var menu = Session.Main;
+            Collect("Çek tahsilatı 8", 310m, new CekSurregate { SeriNo = "CK-7300008", Banka = "Ziraat", Tutar = 310m, KesideTarihi = DateTime.Today.AddMonths(1), BorcluAdi = "Cek Bilgi", Durum = 0 }, null);
+            Finans.uCekDefteri book = null;
+            Exception error = null;
+            Ui.Run(() =>
+            {
+                book = Session.OpenTab<Finans.uCekDefteri>("btnCekDefteri_Click");
+                Ui.Call(book, "btnListele_Click");
+                Ui.WaitUntil(() => book.cekler.Exists(c => c.SeriNo == "CK-7300008"));
+                int id = book.cekler.First(c => c.SeriNo == "CK-7300008").CekID;
+                var grid = Ui.Field<RadGridView>(book, "radGridViewCek");
+                grid.CurrentRow = grid.Rows.First(r => ((CekSurregate)r.DataBoundItem).CekID == id);
+                // the window is modal: the click is queued, and an error it throws is kept
+                Ui.Post(() => { try { Ui.Call(book, "mCek_Click"); } catch (Exception e) { error = e.InnerException ?? e; } });
+            });
+            string shown = null;
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => error != null || Application.OpenForms.OfType<Finans.frmCek>().Any());
+                var window = Application.OpenForms.OfType<Finans.frmCek>().LastOrDefault();
+                if (window != null)
+                {
+                    shown = window.cek == null ? null : window.cek.SeriNo;
+                    window.Close();
+                }
+                Session.CloseTab(book);
+            });
+            Assert.True(error == null, "çek bilgisi failed: " + error);
+            Assert.Equal("CK-7300008", shown);
+        }
+
         /// <summary>Runs one report of the Raporlar tab over today and returns the report object its preview shows.</summary>
         private static object FinanceReport(string tag)
         {
