@@ -597,7 +597,7 @@ namespace Syrotec.Tanimlar
                 DisFirmaSurregate dfs = new DisFirmaSurregate();
                 dfs.DogrulamaKodu = Guid.NewGuid().ToString();
                 dfs.FirmaAdi = txtSirketTanimi.Text;
-                dfs.KomisyonDagilimi = txtHesapKodu.Tag == "" ? 0 : int.Parse(txtHesapKodu.Tag.ToString());
+                dfs.KomisyonDagilimi = drpKomisyonTanimi.SelectedValue == null ? 0 : int.Parse(drpKomisyonTanimi.SelectedValue.ToString());
                 dfs.isAktif = true;
                 dfs.isOnay = false;
                 dfs.DisFirmaId = FirmaID;
@@ -634,7 +634,7 @@ namespace Syrotec.Tanimlar
                     DisFirmaSurregate dfs = new DisFirmaSurregate();
                     dfs.DogrulamaKodu = txtKodu.Text;
                     dfs.FirmaAdi = txtSirketTanimi.Text;
-                    dfs.KomisyonDagilimi = txtHesapKodu.Tag == "" ? 0 : int.Parse(txtHesapKodu.Tag.ToString());
+                    dfs.KomisyonDagilimi = drpKomisyonTanimi.SelectedValue == null ? 0 : int.Parse(drpKomisyonTanimi.SelectedValue.ToString());
                     dfs.isAktif = paylasim.isAktif;
                     dfs.isOnay = true;
 
@@ -722,8 +722,8 @@ namespace Syrotec.Tanimlar
         }
 
         /// <summary>
-        /// The check against acentepersonel uses whatever list is already held.
-        /// acentePersonelListeAl starts a new request, but its reply arrives later.
+        /// The staff list is loaded synchronously first, so the check against acentepersonel uses
+        /// the current list.
         /// </summary>
         void btnSil_Click(object sender, EventArgs e)
         {
@@ -736,7 +736,7 @@ namespace Syrotec.Tanimlar
                     return;
                 }
 
-                acentePersonelListeAl();
+                acentepersonel = new TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif).SirketPersonelBilgileriAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, 0);
                 int SirketSifre = int.Parse(lblacentesirketid.Text);
                 if (acentepersonel.Where(q => q.SirketSifre == SirketSifre).Count() > 0)
                 {
@@ -1060,7 +1060,10 @@ namespace Syrotec.Tanimlar
             // shows the generic message 3.
             int sonuc = e.Result;
             if (sonuc == 1)
+            {
+                SirketDagitilanAcenteDoldur();
                 mesajkutusu(2, "");
+            }
             else if (sonuc == 2)
                 mesajkutusu(4, "Şirket tanımı olan acente silinemez.");
             else
