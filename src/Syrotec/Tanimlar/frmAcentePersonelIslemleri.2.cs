@@ -358,6 +358,11 @@ namespace Syrotec.Tanimlar
                 txtCep.Focus();
 
             }
+            else if (!string.IsNullOrEmpty(txtPersonelEmailPort.Text) && !int.TryParse(txtPersonelEmailPort.Text, out int port))
+            {
+                MessageBox.Show("Geçerli bir port numarası giriniz");
+                txtPersonelEmailPort.Focus();
+            }
             else
             {
                 if (lblPersonelId.Text == "-1") //Yeni Kayit

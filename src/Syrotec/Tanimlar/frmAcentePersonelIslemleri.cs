@@ -298,7 +298,7 @@ namespace Syrotec.Tanimlar
         /// </summary>
         void SirketListeALClient_SirketAcenteBilgileriAlCompleted(object sender, ServiceTeklif.SirketAcenteBilgileriAlCompletedEventArgs e)
         {
-            List<Syrotec.ServiceTeklif.SirketlerSurragate> result = e.Result;
+            List<Syrotec.ServiceTeklif.SirketlerSurragate> result = e.Error == null && !e.Cancelled ? e.Result : new List<Syrotec.ServiceTeklif.SirketlerSurragate>();
             // Keeps each SirketKodu once. mevcutSirketler is never cleared, so calling this again
             // would append the same codes a second time.
             var shc = result.Select(m => new { m.SirketKodu }).Distinct().ToList();
@@ -506,7 +506,7 @@ namespace Syrotec.Tanimlar
             try
             {
                 // With exactly one item, the code goes ahead even when SelectedValue is null and
-                // uses ID "1".
+                // uses the ID of that item.
                 if (lstAcenteler.SelectedValue != null || lstAcenteler.Items.Count() == 1)
                 {
                     // If the value is the bound object rather than its ID, shown by its type name,
@@ -514,7 +514,7 @@ namespace Syrotec.Tanimlar
                     if (lstAcenteler.Items.Count() != 1)
                         lblAcenteId.Text = lstAcenteler.SelectedValue.ToString() == "Syrotec.ServicePersonel.AcenteSurregate" ? "-1" : lstAcenteler.SelectedValue.ToString();
                     else
-                        lblAcenteId.Text = "1";
+                        lblAcenteId.Text = ((Syrotec.ServicePersonel.AcenteSurregate)lstAcenteler.Items[0].DataBoundItem).AcenteID.ToString();
                     // The old fields are cleared before the new agency and its staff are loaded.
                     Temizle();
                     acenteDetayiYaz();
