@@ -97,7 +97,7 @@ namespace Syrotec.Tanimlar
         {
             // A positive result counts as success; zero or negative returns no message and no
             // reload.
-            if (e.Result > 0)
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
             {
                 this.mesajkutusu(4, "Departman kaydedildi.");
                 departmanYukle();
@@ -123,7 +123,7 @@ namespace Syrotec.Tanimlar
 
         void personelClient_DepartmanKaydetCompleted(object sender,Syrotec.ServicePersonel.DepartmanKaydetCompletedEventArgs e)
         {
-            if (e.Result > 0)
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
             {
                 this.mesajkutusu(4, "Değişiklik yapıldı");
                 departmanYukle();             
@@ -144,7 +144,7 @@ namespace Syrotec.Tanimlar
 
         void personelClient_DepartmanSilCompleted(object sender, Syrotec.ServicePersonel.DepartmanSilCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
             {
                 this.mesajkutusu(4, "Departman silindi.");
                 departmanYukle();
