@@ -116,8 +116,8 @@ namespace Syrotec.Tanimlar
             this.treeDepartman.ToggleMode = Telerik.WinControls.UI.ToggleMode.SingleClick;
             this.treeDepartman.DragEnded += new Telerik.WinControls.UI.RadTreeView.DragEndedHandler(this.treeDepartman_DragEnded);
             this.treeDepartman.SelectedNodeChanged += new Telerik.WinControls.UI.RadTreeView.RadTreeViewEventHandler(this.treeDepartman_SelectedNodeChanged);
-            this.treeDepartman.DragDrop += new System.Windows.Forms.DragEventHandler(this.treeDepartman_DragDrop);
-            this.treeDepartman.DragEnter += new System.Windows.Forms.DragEventHandler(this.treeDepartman_DragEnter);
+            this.treeDepartman.DragDrop += new System.Windows.Forms.DragEventHandler(this.treeDepartman_DragEnter);
+            this.treeDepartman.DragEnter += new System.Windows.Forms.DragEventHandler(this.treeDepartman_DragDrop);
             // 
             // frmPersonelDepartman
             // 

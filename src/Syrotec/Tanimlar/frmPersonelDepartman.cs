@@ -97,7 +97,7 @@ namespace Syrotec.Tanimlar
         void personelClient_PersonelDepartmanKaydetCompleted(object sender, ServicePersonel.PersonelDepartmanKaydetCompletedEventArgs e)
         {
             // The form closes only on a true result; on false it stays open without any message.
-            if (e.Result)
+            if (e.Error == null && e.Result)
             {
                 this.Close();
             }
@@ -133,7 +133,7 @@ namespace Syrotec.Tanimlar
         void personelClient_DepartmanEkleCompleted(object sender, ServicePersonel.DepartmanEkleCompletedEventArgs e)
         {
             // A positive result counts as success and triggers a full reload.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 lblBilgi.Text = "Departman kaydedildi.";
                 departmanYukle();
@@ -167,7 +167,7 @@ namespace Syrotec.Tanimlar
 
         void personelClient_DepartmanKaydetCompleted(object sender, ServicePersonel.DepartmanKaydetCompletedEventArgs e)
         {
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 lblBilgi.Text = "Değişiklik yapıldı";
                 departmanYukle();
@@ -195,7 +195,7 @@ namespace Syrotec.Tanimlar
 
         void personelClient_DepartmanSilCompleted(object sender, ServicePersonel.DepartmanSilCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && e.Result)
             {
                 lblBilgi.Text = "Departman silindi.";
                 departmanYukle();
@@ -225,6 +225,8 @@ namespace Syrotec.Tanimlar
         private void treeDepartman_DragEnded(object sender, RadTreeViewDragEventArgs e)
         {
             //Sürükleme yapacağımız kısım
+            if (e.TargetNode == null)
+                return;
             departmanChildKaydet(int.Parse(e.TargetNode.Value.ToString()));
         }
 
@@ -244,7 +246,7 @@ namespace Syrotec.Tanimlar
 
         void personelClient_DepartmanChildKaydetCompleted(object sender, ServicePersonel.DepartmanChildKaydetCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && e.Result)
                 departmanYukle();
         }
 
