@@ -56,6 +56,11 @@ namespace Syrotec.Tanimlar
 
         private void Client_GrupListesiCompleted(object sender, TransferLibrary.ServicePolice.GrupListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(3, "");
+                return;
+            }
             tanimlama.gruplar = e.Result;
             lstGrup.DataSource = tanimlama.gruplar;
             lstGrup.DisplayMember = "GrupAdi";
@@ -121,6 +126,11 @@ namespace Syrotec.Tanimlar
 
         private void Client_GrupKaydetCompleted(object sender, TransferLibrary.ServicePolice.GrupKaydetCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(3, "");
+                return;
+            }
             int cevap = e.Result;
             // Only a positive result reloads the list; zero or a negative result leaves the screen
             // unchanged with no message.
