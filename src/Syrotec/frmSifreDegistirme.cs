@@ -104,12 +104,15 @@ namespace Syrotec
 
         private void client_PersonelBilgisiAlCompleted(object sender, ServicePersonel.PersonelBilgisiAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             tanimlama.KisiselBilgiler = e.Result;
         }
 
         private void client_PersonelBilgisiSifreKaydetCompleted(object sender, ServicePersonel.PersonelBilgisiSifreKaydetCompletedEventArgs e)
         {
-
+            if (e.Error != null)
+                MessageBox.Show("Şifre değiştirme başarısız.");
         }
 
         private static string Sifrele(string metin, HashAlgorithm alg)
