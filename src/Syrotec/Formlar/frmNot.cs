@@ -173,14 +173,16 @@ namespace Syrotec.Formlar
         }
         void client_NotSilCompleted(object sender, TransferLibrary.ServicePolice.NotSilCompletedEventArgs e)
         {
-            // Reading Result rethrows any error from the service call.
-            bool sonuc = e.Result;
+            // A failed call counts as not deleted, and a later close saves the note again.
+            bool sonuc = e.Error == null && !e.Cancelled && e.Result;
             if (sonuc)
             {
                 // Tells the caller that the note was deleted on the server.
                 onay = true;
                 this.Close();
             }
+            else
+                isDelete = false;
         }
 
         private void frmNot_FormClosed(object sender, FormClosedEventArgs e)
