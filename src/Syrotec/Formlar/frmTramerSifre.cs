@@ -40,7 +40,8 @@ namespace Syrotec.Formlar
 
         private void personelClient_personelTramerCompleted(object sender, ServicePersonel.personelTramerCompletedEventArgs e)
         {
-            bool sonuc = e.Result;
+            // A failed call counts as a failed save.
+            bool sonuc = e.Error == null && !e.Cancelled && e.Result;
             // The profile is reloaded only after a successful save. This puts the new Tramer
             // values into the cached KisiselBilgiler.
             if (sonuc == true)
