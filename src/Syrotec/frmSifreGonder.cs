@@ -67,8 +67,8 @@ namespace Syrotec
         {
             try
             {
-                // Reading Result throws when the call failed, so a service or network error ends
-                // the program through the catch below with no message.
+                // Reading Result throws when the call failed, so a service or network error lands
+                // in the catch below, which reports it and leaves the window open for a retry.
                 sonuc = e.Result;
                 if (sonuc)
                 {
@@ -85,7 +85,7 @@ namespace Syrotec
             }
             catch
             {                
-                Application.Exit();
+                MessageBox.Show("İşlem sırasında bir hata oluştu, lütfen tekrar deneyin!");
             }
         }
 
