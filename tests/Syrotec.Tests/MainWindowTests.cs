@@ -414,5 +414,31 @@ namespace Syrotec.Tests
             }
             Assert.Equal(new[] { "Anadolu Sigorta transfer dosyası aktarılacaktır. Devam edilsinmi?" }, shown);
         }
+
+        [Fact]
+        public void DroppedTransferFilesAreAskedAgainAfterACancel()
+        {
+            var menu = Session.Main;
+            string first = Path.Combine(Path.GetTempPath(), "transfer-" + Tag + "-1.xml");
+            string second = Path.Combine(Path.GetTempPath(), "transfer-" + Tag + "-2.xml");
+            File.WriteAllText(first, "<Policeler><Police><AcenteNo>10001</AcenteNo></Police></Policeler>");
+            File.WriteAllText(second, "<Policeler><Police><AcenteNo>10001</AcenteNo></Police></Policeler>");
+            var shown = new List<string>();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var data = new DataObject(DataFormats.FileDrop, new[] { first, second });
+                    var drop = new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                    shown.AddRange(Cancelled(() => Ui.Call(menu, "AnaMenu_DragDrop", menu, drop)));
+                });
+            }
+            finally
+            {
+                File.Delete(first);
+                File.Delete(second);
+            }
+            Assert.Equal(new[] { "Anadolu Sigorta transfer dosyası aktarılacaktır. Devam edilsinmi?", "Anadolu Sigorta transfer dosyası aktarılacaktır. Devam edilsinmi?" }, shown);
+        }
     }
 }
