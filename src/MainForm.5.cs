@@ -40,6 +40,7 @@ public sealed partial class MainForm : RadForm
 			{
                 if (System.IO.File.Exists(path))
                 {
+                companyCode = string.Empty;
               
 				// The test is on the whole path, not only the extension, so a folder or file name
 				// that contains "pdf" also lands here.
@@ -154,9 +155,9 @@ public sealed partial class MainForm : RadForm
 							}
 
 
-							// The first file whose text yields a number opens the policy form
-							// modally. The handler then returns, so any remaining dropped files
-							// are never processed.
+							// The first line whose text yields a number opens the policy form
+							// modally. The scan of this file then ends, and the remaining
+							// dropped files are still processed.
 							if (tramerNo != string.Empty )
 							{
 									PoliceForm policeForm = new PoliceForm();
@@ -165,7 +166,7 @@ public sealed partial class MainForm : RadForm
 									tramerNo = string.Empty;
 									tramerPart = string.Empty;
 									checkDigit = string.Empty;
-                                    return;
+                                    break;
 								}
 							}
 						
@@ -180,9 +181,9 @@ public sealed partial class MainForm : RadForm
 
 				if ( path.IndexOf( ".XML" )  >  - 1  ||  path.IndexOf( ".xml" ) > -1  )
 				{
-				// Load throws on malformed XML, and no catch is present here, so the exception
-				// leaves the drop handler.
-				document = System.Xml.Linq.XDocument.Load( path );
+				// Load throws on malformed XML; such a file is skipped and the next file is
+				// processed.
+				try { document = System.Xml.Linq.XDocument.Load( path ); } catch { continue; }
 
 				// Each branch skips a fixed number of characters past the found position. That
 				// count is not the tag's length, so the extracted code keeps part of the tag. The
@@ -248,8 +249,7 @@ public sealed partial class MainForm : RadForm
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
 
-					// companyCode is declared outside the loop and is never reset per file. A
-					// later file with no match reuses the code from an earlier file.
+					// companyCode is reset for every file, so a file with no match is not sent.
 					if (companyCode != string.Empty )
 					{
 					// A new service client is created for every lookup using the stored personnel
@@ -258,7 +258,8 @@ public sealed partial class MainForm : RadForm
 						if ( company != null )
 						{
 							// The user is asked only when the code differs from the previous
-							// file's. A repeated code registers again without a prompt.
+							// file's. A repeated code registers again without a prompt; after a
+							// cancel the next file with that code is asked again.
 							if ( lastCompanyCode != companyCode    )
 							{
 								if ( MessageBox.Show(company.SirketAdi + "   Şirketi Sisteme Entegre Olabilir. Entegre Olsun Mu ? " , "Acente Bilgi" , MessageBoxButtons.OKCancel  ) ==  DialogResult.OK   )
@@ -266,6 +267,8 @@ public sealed partial class MainForm : RadForm
 								PolicyTransferJob transferJob = new PolicyTransferJob();
 								transferJob.RegisterCompany(company ,   path  );
 							}
+								else
+									continue;
 
 						}
 						else
@@ -290,14 +293,13 @@ public sealed partial class MainForm : RadForm
 					Microsoft.Office.Interop.Excel.Worksheet sheet = workbook.Worksheets[1];
 					range = sheet.UsedRange;
 
-					// The variable is named row, but it walks header columns. The bound is strict,
-					// so the last used column is never checked. A blank header cell makes Value
-					// null, and ToString then throws.
-					for (row = 1 ; row < range.Columns.Count ; row ++)
+					// The variable is named row, but it walks header columns, the last used
+					// column included. A blank header cell is read as empty text.
+					for (row = 1 ; row <= range.Columns.Count ; row ++)
 					{
 
 
-						headerText  = range.Cells[1, row].Value.ToString();
+						headerText  = Convert.ToString((object)range.Cells[1, row].Value);
 						if (headerText .IndexOf( "Ye" + "nile" ) > -1  )
 						{
 							// For a renewal list, the code is the first space-separated word of
@@ -335,6 +337,8 @@ public sealed partial class MainForm : RadForm
 									PolicyTransferJob transferJob  = new PolicyTransferJob();
 									transferJob.RegisterCompany(company,  path);
 								}
+								else
+									continue;
 
 							}
 							else
