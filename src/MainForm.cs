@@ -54,8 +54,9 @@ public sealed partial class MainForm : RadForm {
                             g = Keys.Alt;
                             t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
                         }
-                        // The shortcut is appended to the item's existing shortcuts. Only the
-                        // branch with no setting clears them first.
+                        // The item's shortcuts are cleared and the saved one is added, so only the
+                        // current shortcut stays.
+                        mi.Shortcuts.Clear();
                         mi.Shortcuts.Add(new RadShortcut(g, t));
                         mi.HintText = k.Aciklama2;
                         // A MenuEntries row is written for every top-level item, with or without a
@@ -124,6 +125,7 @@ public sealed partial class MainForm : RadForm {
                             g = Keys.Alt;
                             t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
                         }
+                        mi.Shortcuts.Clear();
                         mi.Shortcuts.Add(new RadShortcut(g, t));
                         mi.HintText = k.Aciklama2;
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
@@ -177,6 +179,7 @@ public sealed partial class MainForm : RadForm {
                             g = Keys.Alt;
                             t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
                         }
+                        mi.Shortcuts.Clear();
                         mi.Shortcuts.Add(new RadShortcut(g, t));
                         mi.HintText = k.Aciklama2;
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
@@ -230,6 +233,7 @@ public sealed partial class MainForm : RadForm {
                             g = Keys.Alt;
                             t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
                         }
+                        mi.Shortcuts.Clear();
                         mi.Shortcuts.Add(new RadShortcut(g, t));
                         mi.HintText = k.Aciklama2;
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
@@ -283,6 +287,7 @@ public sealed partial class MainForm : RadForm {
                             g = Keys.Alt;
                             t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
                         }
+                        mi.Shortcuts.Clear();
                         mi.Shortcuts.Add(new RadShortcut(g, t));
                         mi.HintText = k.Aciklama2;
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
