@@ -195,6 +195,34 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void PartnerFirmEditedWithACommissionPackageStoresThatPackage()
+        {
+            var main = Session.Main;
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            string name = Unique("Paketli ");
+            int paket = Police().KomisyonPaketEkle(k, s, new KomisyonPaketSurregate { PaketAdi = Unique("Firma Paketi "), isDisSirket = true });
+            var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
+            Ui.Run(() =>
+            {
+                Func<List<ServiceTeklif.DisFirmaSurregate>> firms = () => Ui.Field<List<ServiceTeklif.DisFirmaSurregate>>(form, "firma");
+                var packages = Ui.Field<RadDropDownList>(form, "drpKomisyonTanimi");
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadListControl>(form, "listDisAcente").Items.Count > 0 && packages.Items.Any(i => Equals(i.Value, paket))), "lists");
+                Ui.Call(form, "btnAcente_Click");
+                Ui.Field<RadTextBox>(form, "txtSirketTanimi").Text = name;
+                Click(form, "btnOnayla");
+                Assert.True(Ui.WaitUntil(() => firms().Any(f => f.FirmaAdi == name)), "added");
+                Ui.Field<RadListControl>(form, "listDisAcente").SelectedValue = firms().Single(f => f.FirmaAdi == name).DisFirmaId;
+                Ui.Call(form, "btnKod_Click");
+                packages.SelectedValue = paket;
+                Click(form, "btnOnayla");
+                Ui.WaitUntil(() => firms().Single(f => f.FirmaAdi == name).KomisyonDagilimi == paket);
+                form.Close();
+            });
+            var stored = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif).DisFirmaListesi(k, s).Single(f => f.FirmaAdi == name);
+            Assert.Equal(paket, stored.KomisyonDagilimi);
+        }
+
+        [Fact]
         public void NewUserIsAddedWithinTheLicensedUserCount()
         {
             var form = Open<Tanimlar.frmAcentePersonelIslemleri>("btnKullanicilar_Click");
