@@ -17,11 +17,15 @@ namespace Syrotec
                 // Substring(1) drops the first character before matching against Cep. Empty text
                 // throws, and the catch leaves musteri and the label unchanged.
                 musteri = tanimlama.musterikarti.Find(q => q.Cep == lblTelefon.Text.Substring(1));
-                // With no match, musteri becomes null, so answering does nothing and the previous
-                // name stays shown.
+                // With no match, musteri becomes null, so answering does nothing and the name
+                // label is cleared.
                 if (musteri != null)
                 {
                     lblMusteri.Text = musteri.MusteriAdi;
+                }
+                else
+                {
+                    lblMusteri.Text = string.Empty;
                 }
             }
             catch { } 
