@@ -108,6 +108,9 @@ namespace Syrotec.Formlar
         private void btnDurum_Click(object sender, EventArgs e)
         {
             GridViewRowInfo row = this.GridViewElement.GridControl.CurrentRow as GridViewDataRowInfo;
+            // A non-data row gives null here, and then nothing is sent.
+            if (row == null)
+                return;
             PoliceServiceClient policeClient = new PoliceServiceClient(
                 "BasicHttpBinding_IPoliceService", tanimlama.epPolice);
 
