@@ -16,7 +16,7 @@ namespace Syrotec.Hasar
     public partial class uHasarHavuzu : UserControl
     {
         /// <summary>
-        /// Read by most worker methods to find credentials. Nothing in this file assigns it.
+        /// Read by most worker methods to find credentials. transferiBaslat assigns it.
         /// </summary>
         private int SirketSifre;
         private Thread trAllianz, trGroupama, trAkSigorta, trGunes, trKoru, trDoga, trMapfre, trAnadolu, trSompoJapan, trHDI, trAxa, trUnico, trErgo, trSbn, trRay, trNeova, trAnkara, trHalk, trDemir, trNippon, trZurich, trGenerali, trOrient, trEureko, trAig, trEthica, trDubai;
@@ -143,6 +143,13 @@ namespace Syrotec.Hasar
         {
             try
             {
+                // Workers call this from their own threads; the list call is started on the UI
+                // thread so that its completion handler runs there too.
+                if (InvokeRequired)
+                {
+                    BeginInvoke(new Action(havuzDoldur));
+                    return;
+                }
                 // The list is loaded only when arama is empty. Any other value makes this method
                 // do nothing.
                 if (arama == "")
@@ -208,17 +215,15 @@ namespace Syrotec.Hasar
 
         private void hasarClient_HasarSilCompleted(object sender, HasarSilCompletedEventArgs e)
         {
-            int durum = e.Result;
-            // The loading image is hidden and controls are re-enabled only when the service
-            // reports a positive result. Otherwise they stay disabled.
-            if (durum > 0)
+            // The loading image is hidden and controls are re-enabled whatever the outcome. The
+            // list is reloaded only when the service reports a positive result.
+            yukleniyor.Visible = false;
+            btnDosyaKontrol.Enabled = true;
+            btnSil.Enabled = true;
+            pnlFiltre.Enabled = true;
+            pnlRapor.Enabled = true;
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
             {
-                yukleniyor.Visible = false;
-                btnDosyaKontrol.Enabled = true;
-                btnSil.Enabled = true;
-                pnlFiltre.Enabled = true;
-                pnlRapor.Enabled = true;
-
                 // Unticking the header box raises cSec_ToggleStateChanged, which clears every
                 // row's tick before the list is reloaded.
                 cSec.Checked = false;
@@ -539,14 +544,15 @@ namespace Syrotec.Hasar
 
         /// <summary>
         /// Starts one worker thread per insurer code. Code "019" and any code not listed start
-        /// nothing, so their selected claims are never checked and never saved back. Only the "045"
-        /// branch stores the passed key, in AllianzSifre. The other workers look up credentials
-        /// through the SirketSifre field, which this method does not assign.
+        /// nothing, so their selected claims are never checked and never saved back. The "045"
+        /// branch also stores the passed key in AllianzSifre. The other workers look up credentials
+        /// through the SirketSifre field, which this method sets to the passed key.
         /// </summary>
         private void transferiBaslat(string SirketKodu, int SirketSifre)
         {
             try
             {
+                this.SirketSifre = SirketSifre;
                 switch (SirketKodu)
                 {
                     case "007": trAnadolu = new Thread(AnadoluBasla); trAnadolu.Start(); break;
