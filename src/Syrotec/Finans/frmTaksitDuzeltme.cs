@@ -52,6 +52,8 @@ namespace Syrotec.Finans {
         /// first makes the grid rebind even when it is given a new query.
         /// </summary>
         void ListeALClient_MusteriTaksitListesiCompleted(object sender, ServicePolice.MusteriTaksitListesiCompletedEventArgs e) {
+            if (e.Error != null)
+                return;
             taksit = e.Result;
             radGridViewMusteri.DataSource = null;
             radGridViewMusteri.DataSource = taksit.Where(q => !q.isSirket);
@@ -169,7 +171,7 @@ namespace Syrotec.Finans {
         /// <summary>
         /// Runs after a Dagitilan edit in the customer grid. When Dagitilan exceeds a positive
         /// Tutar, Dagitilan is capped at Tutar. Example: Tutar 100 and Dagitilan 150 give Dagitilan
-        /// 100 and Bakiye 100. For a zero or negative Tutar the difference is kept as is.
+        /// 100 and Bakiye 0. For a zero or negative Tutar the difference is kept as is.
         /// </summary>
         private void radGridViewMusteri_CellValidated(object sender, CellValidatedEventArgs e) {
             GridViewDataColumn col = e.Column as GridViewDataColumn;
@@ -178,7 +180,7 @@ namespace Syrotec.Finans {
                 e.Row.Cells["Bakiye"].Value = (decimal)e.Row.Cells["Tutar"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
                 if ((decimal)e.Row.Cells["Tutar"].Value - (decimal)e.Row.Cells["Dagitilan"].Value < 0) {
                     if ((decimal)e.Row.Cells["Tutar"].Value > 0) {
-                        e.Row.Cells["Bakiye"].Value = (decimal)e.Row.Cells["Tutar"].Value;
+                        e.Row.Cells["Bakiye"].Value = 0m;
                         e.Row.Cells["Dagitilan"].Value = (decimal)e.Row.Cells["Tutar"].Value;
                     } else {
                         e.Row.Cells["Bakiye"].Value = (decimal)e.Row.Cells["Tutar"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
@@ -199,7 +201,7 @@ namespace Syrotec.Finans {
                 e.Row.Cells["Bakiye1"].Value = (decimal)e.Row.Cells["Tutar"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
                 if ((decimal)e.Row.Cells["Tutar"].Value - (decimal)e.Row.Cells["Dagitilan"].Value < 0) {
                     if ((decimal)e.Row.Cells["Tutar"].Value > 0) {
-                        e.Row.Cells["Bakiye1"].Value = (decimal)e.Row.Cells["Tutar"].Value;
+                        e.Row.Cells["Bakiye1"].Value = 0m;
                         e.Row.Cells["Dagitilan"].Value = (decimal)e.Row.Cells["Tutar"].Value;
                     } else {
                         e.Row.Cells["Bakiye1"].Value = (decimal)e.Row.Cells["Tutar"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
@@ -234,7 +236,7 @@ namespace Syrotec.Finans {
         /// callers can read it after the form closes.
         /// </summary>
         private void ListeALClient_TaksitleriKaydetCompleted(object sender, ServicePolice.TaksitleriKaydetCompletedEventArgs e) {
-            if (e.Result > 0) {
+            if (e.Error == null && e.Result > 0) {
                 onay = true;
                 mesajkutusu(0, "");
             } else
@@ -276,9 +278,8 @@ namespace Syrotec.Finans {
                                 dr.Cells["Dagitilan"].Value = Tut;
                             }
                             Top = Top + (decimal)dr.Cells["Dagitilan"].Value;
-                            // This running value is reduced by the whole accumulated `Top` on
-                            // every row, not by the row's own amount.
-                            Toplam = Toplam - Top;
+                            // This running value is reduced by the row's own amount.
+                            Toplam = Toplam - (decimal)dr.Cells["Dagitilan"].Value;
                         }
                     }
 
