@@ -100,6 +100,8 @@ namespace Syrotec.Police{
                 Convert.ToDecimal(string.Format("{0:0.##}", miktar / (txtTaksitSayisi.Value - 1)));
                 son = txtTaksitSayisi.Value == 1 ? Convert.ToDecimal(string.Format("{0:0.##}", miktar)) :
                 Convert.ToDecimal(string.Format("{0:0.##}", miktar * (txtTaksitSayisi.Value - 1)));
+                // son also counts the down payment, so it is compared with the whole total below.
+                son += Convert.ToDecimal(txtPesinat.Value);
             }
             else
             {
@@ -149,8 +151,9 @@ namespace Syrotec.Police{
                 if (cYuvarla.Checked)
                 {
                     // The balance is computed before the first installment's Tutar is changed, so
-                    // it is the old balance plus the difference.
-                    decimal bakiye = isSirket ? taksit2.First().Tutar - taksit2.First().OdenenTutar + Convert.ToDecimal(txtTutar.Value) - son : taksit2.First().Tutar - taksit2.First().AlinanTutar + Convert.ToDecimal(txtTutar.Value) - son;
+                    // it is the old balance plus the difference. With the virtual POS the
+                    // difference is collected and paid as well, so the balance stays zero.
+                    decimal bakiye = SanalPos ? 0 : isSirket ? taksit2.First().Tutar - taksit2.First().OdenenTutar + Convert.ToDecimal(txtTutar.Value) - son : taksit2.First().Tutar - taksit2.First().AlinanTutar + Convert.ToDecimal(txtTutar.Value) - son;
                     if (Convert.ToDecimal(txtTutar.Value) > 0)
                     {
                         if (Convert.ToDecimal(txtTutar.Value) - son > 0)
@@ -266,6 +269,7 @@ namespace Syrotec.Police{
                             Tutar = item.Tutar,
                             AlinanTutar = item.AlinanTutar,
                             OdenenTutar = item.OdenenTutar,
+                            Bakiye = item.Bakiye,
                             Ay = item.Tarih.Month,
                             Yil = item.Tarih.Year,
                             MusID = item.MusID,
