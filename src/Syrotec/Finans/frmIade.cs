@@ -329,14 +329,14 @@ namespace Syrotec.Finans
                         _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi, Borc = _toplamkesinti > 0 ? Convert.ToDecimal(txtTutar.Value) - Convert.ToDecimal(txtIskonto.Value) : Convert.ToDecimal(txtTutar.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Alacak = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = 7 };
                         // Non-TL amounts are converted at txtKur and rounded to 2 decimals. For
                         // example, 100 USD at 8.5000 gives 850.00 TL. The multiplication runs in
-                        // float before the conversion back to decimal.
-                        decimal bortl = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(Convert.ToDecimal((float)_cari.Borc * float.Parse(txtKur.Text)), 2);
+                        // decimal, so large amounts keep their cents.
+                        decimal bortl = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(_cari.Borc * decimal.Parse(txtKur.Text), 2);
                         _cari.BorcTL = bortl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = int.Parse(radGridViewOdeme.CurrentRow.Cells["MusID"].Value.ToString()); _cari.HesapID = 0; _cari.HesapKodu = "";
                         _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Aciklama2 = txtAciklama.Text; _cari.Taksit = _taksitler; _cari.AlacakTL = 0;
                         _cariListesi.Add(_cari);
 
                         _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi, Alacak = (_toplamkesinti > 0) ? Convert.ToDecimal(txtTutar.Value) - Convert.ToDecimal(txtIskonto.Value) : Convert.ToDecimal(txtTutar.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Borc = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = 7 };
-                        decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(Convert.ToDecimal((float)_cari.Alacak * float.Parse(txtKur.Text)), 2);
+                        decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(_cari.Alacak * decimal.Parse(txtKur.Text), 2);
                         _cari.AlacakTL = altl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = 0;
                         _cari.HesapID = int.Parse(drpTahsilat.SelectedValue.ToString());
                         // The account code is taken from the loaded chart of accounts by the
@@ -349,15 +349,19 @@ namespace Syrotec.Finans
                     {
                         // Each line is labelled with its position, so the third of four lines
                         // reads "... (3/4)". IslemTipi is 2 for a positive Tutar and 1 otherwise.
+                        // Each line takes its installment's share of the net amount by
+                        // DagitilanTutar, and the last line takes what is left after rounding.
                         int i = 1;
+                        decimal borcToplam = _toplamkesinti > 0 ? Convert.ToDecimal(txtTutar.Value) - Convert.ToDecimal(txtIskonto.Value) : Convert.ToDecimal(txtTutar.Value);
+                        decimal dagitilanToplam = _taksitler.Sum(t => t.DagitilanTutar), kalanBorc = borcToplam;
                         foreach (var _t in _taksitler)
                         {
                             _t.SanalPos = true; _t.isSirket = true;
-                            _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi + " (" + i.ToString() + "/" + _taksitler.Count().ToString() + ")", Borc = _toplamkesinti > 0 ? Convert.ToDecimal(txtTutar.Value) - Convert.ToDecimal(txtIskonto.Value) : Convert.ToDecimal(txtTutar.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Alacak = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = (Convert.ToDecimal(txtTutar.Value) > 0 ? 2 : 1) };
+                            _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi + " (" + i.ToString() + "/" + _taksitler.Count().ToString() + ")", Borc = i == _taksitler.Count ? kalanBorc : Math.Round(borcToplam * _t.DagitilanTutar / dagitilanToplam, 2), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Alacak = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = (Convert.ToDecimal(txtTutar.Value) > 0 ? 2 : 1) };
                             decimal bortl = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(Convert.ToDecimal((float)_cari.Borc * float.Parse(txtKur.Text)), 2);
                             _cari.BorcTL = bortl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = 0; _cari.HesapID = _hesapKarti.IslemTipi; _cari.HesapKodu = _hesapKarti.HesapKodu;
                             _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Aciklama2 = txtAciklama.Text; _cari.AlacakTL = 0;
-                            _cariListesi.Add(_cari); i++;
+                            _cariListesi.Add(_cari); i++; kalanBorc -= _cari.Borc;
                         }
 
                         // The instalment list travels only on the first line, so the service
@@ -367,7 +371,7 @@ namespace Syrotec.Finans
                         TransferLibrary.ServicePolice.PoliceServiceClient _fonksiyon = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", Syrotec.tanimlama.epPolice);
                         TransferLibrary.ServicePolice.HesapPlaniSurregate _hp = new HesapPlaniSurregate();
                         // The company account is fetched synchronously. If no company matches, a
-                        // message is shown but the card lines are still sent.
+                        // message is shown and nothing is sent.
                         TransferLibrary.ServicePolice.PoliceSirketlerSurragate sirket = sirketler.Find(q => q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
                         if (sirket != null)
                         {
@@ -390,6 +394,7 @@ namespace Syrotec.Finans
                         else
                         {
                             mesajkutusu(1, "Şirket hesabı bulunamamıştır.");
+                            return;
                         }
 
                     }
@@ -467,8 +472,7 @@ namespace Syrotec.Finans
         /// </summary>
         void TahsilatKaydet_PoliceIadesiCompleted(object sender, TransferLibrary.ServicePolice.PoliceIadesiCompletedEventArgs e)
         {
-            int sonuc = e.Result;
-            if (sonuc > 0)
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
             {
                 onay = true;
                 mesajkutusu(0, "");
@@ -571,8 +575,8 @@ namespace Syrotec.Finans
 
         /// <summary>
         /// Runs after a Dagitilan cell is edited. It recomputes Kalan as Bakiye minus Dagitilan.
-        /// When the spread total exceeds Tutar, the row is recomputed from the remaining
-        /// difference, capped at the row's Bakiye. With Tutar at zero, the row takes its full
+        /// When the spread total exceeds Tutar, the row is cut back by the excess, capped at the
+        /// row's Bakiye. With Tutar at zero, the row takes its full
         /// Bakiye.
         /// </summary>
         private void radGridViewTaksitler_CellValidated(object sender, CellValidatedEventArgs e)
@@ -584,7 +588,7 @@ namespace Syrotec.Finans
                 e.Row.Cells["Kalan"].Value = (decimal)e.Row.Cells["Bakiye"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
                 if (Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q => q.Dagitilan) < 0)
                 {
-                    if (Convert.ToDecimal(txtTutar.Text) > 0) e.Row.Cells["Dagitilan"].Value = (Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q => q.Dagitilan)) > (decimal)e.Row.Cells["Bakiye"].Value ? (decimal)e.Row.Cells["Bakiye"].Value : Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q => q.Dagitilan);
+                    if (Convert.ToDecimal(txtTutar.Text) > 0) e.Row.Cells["Dagitilan"].Value = (decimal)e.Row.Cells["Dagitilan"].Value + Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q => q.Dagitilan) > (decimal)e.Row.Cells["Bakiye"].Value ? (decimal)e.Row.Cells["Bakiye"].Value : (decimal)e.Row.Cells["Dagitilan"].Value + Convert.ToDecimal(txtTutar.Text) - taksit.Sum(q => q.Dagitilan);
                     else e.Row.Cells["Dagitilan"].Value = (decimal)e.Row.Cells["Bakiye"].Value;
                     e.Row.Cells["Kalan"].Value = (decimal)e.Row.Cells["Bakiye"].Value - (decimal)e.Row.Cells["Dagitilan"].Value;
                 }
