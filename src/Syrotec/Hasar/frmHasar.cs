@@ -204,6 +204,11 @@ namespace Syrotec.Hasar
         {
             // e.Result replaces the whole hasar object, so fields the form never shows still go
             // back unchanged on save.
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             hasar = e.Result;
             hasarFiltre();
         }
@@ -329,6 +334,13 @@ namespace Syrotec.Hasar
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
+            // With no status chosen, the save is refused before the form is locked.
+            int durum;
+            if (drpDurum.SelectedValue == null || !int.TryParse(drpDurum.SelectedValue.ToString(), out durum))
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             // The form is switched back to read-only before the save is sent, so a failure later
             // in this method leaves the form locked with nothing saved.
             gGenel.Enabled = false;
@@ -387,8 +399,8 @@ namespace Syrotec.Hasar
             hasar.MuallakTutar = Convert.ToDecimal(txtMuallakTutar.Value);
             hasar.OdenenTutar = Convert.ToDecimal(txtOdemeTutari.Value);
             hasar.SigortaBedeli = Convert.ToDecimal(txtSigortaBedeli.Value);
-            // Same rule as the status: the empty "Seçiniz" value makes int.Parse throw, so a cause
-            // must be chosen before saving.
+            // The empty "Seçiniz" value makes int.Parse throw, so a cause must be chosen before
+            // saving.
             hasar.HasarNedeni = int.Parse(drpHasarNedeni.SelectedValue.ToString());
             hasar.SigortaliAdi = "";
             hasar.Aciklama = txtAciklama.Text;
@@ -406,6 +418,11 @@ namespace Syrotec.Hasar
         private void HasarClient_HasarKaydetCompleted(object sender, HasarKaydetCompletedEventArgs e)
         {
             // A result of 0 counts as a successful save; any other value shows message 1.
+            if (e.Error != null || e.Cancelled)
+            {
+                mesajkutusu(1, "");
+                return;
+            }
             int sonuc = e.Result;
             if (sonuc == 0)
             {
