@@ -260,6 +260,38 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void ClaimsPoolDeleteThatRemovesNothingFreesThePool()
+        {
+            Hazirla();
+            // a claim of its own day, which another user deletes before the pool's delete reaches the server
+            var gun = new DateTime(2025, 6, 10);
+            string dosyaNo = "SIL-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.Equal(0, Servis().HasarKaydet(K, S, new HasarSurregate
+            {
+                DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
+                HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m,
+            }));
+            bool serbest = false, bekliyor = true;
+            Ui.Run(() =>
+            {
+                var havuz = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = gun;
+                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = gun;
+                Ui.Call(havuz, "btnListele_Click");
+                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.DosyaNo == dosyaNo)));
+                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
+                grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == dosyaNo).Cells["secim"].Value = true;
+                Assert.Equal(1, Servis().HasarSil(K, S, havuz.hasar.Where(h => h.DosyaNo == dosyaNo).ToList()));
+                Ui.Call(havuz, "btnSil_Click");
+                serbest = Ui.WaitUntil(() => Ui.Field<RadButton>(havuz, "btnSil").Enabled);
+                bekliyor = Ui.Field<Control>(havuz, "yukleniyor").Visible;
+                Kapat(havuz);
+            });
+            Assert.True(serbest, "the pool's buttons stay disabled after a delete that removed nothing");
+            Assert.False(bekliyor, "the pool's wait overlay stays after a delete that removed nothing");
+        }
+
+        [Fact]
         public void ClaimsPoolFileCheckSavesTheInsurersStateOfTheTickedClaim()
         {
             Hazirla();
