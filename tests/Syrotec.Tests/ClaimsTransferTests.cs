@@ -292,6 +292,50 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void ClaimFileNewClaimSavedWithoutAStatusStaysOpenForEditing()
+        {
+            Hazirla();
+            var gun = new DateTime(2025, 6, 11);
+            string dosyaNo = "YENI-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.Equal(0, Servis().HasarKaydet(K, S, new HasarSurregate
+            {
+                DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
+                HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m, Durum = 1,
+            }));
+            uHasarHavuzu havuz = null;
+            Ui.Run(() =>
+            {
+                havuz = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = gun;
+                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = gun;
+                Ui.Call(havuz, "btnListele_Click");
+                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.DosyaNo == dosyaNo)));
+                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == dosyaNo);
+                Ui.Post(() => Ui.Call(havuz, "radGridViewHasar_DoubleClick"));
+            });
+            List<string> mesaj = null;
+            bool duzenlenir = false;
+            Ui.Run(() =>
+            {
+                frmHasar dosya = null;
+                Assert.True(Ui.WaitUntil(() => (dosya = Application.OpenForms.OfType<frmHasar>().FirstOrDefault()) != null));
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadTextBox>(dosya, "txtDosyaNo").Text == dosyaNo));
+                // a new claim (the file opens in edit mode: Vazgeç, then Yeni), saved before a status is chosen
+                Ui.Call(dosya, "btnVazgec_Click");
+                Assert.True(Ui.Field<RadButton>(dosya, "btnYeni").Enabled);
+                Ui.Call(dosya, "btnYeni_Click");
+                mesaj = Mesajlar(() => Ui.Call(dosya, "btnKaydet_Click"), m => m.Count > 0);
+                duzenlenir = Ui.Field<RadButton>(dosya, "btnKaydet").Enabled;
+                dosya.Close();
+                Kapat(havuz);
+            });
+            Assert.Single(mesaj);
+            Assert.True(duzenlenir, "the claim file is locked after a save without a status");
+            Assert.Single(Servis().HasarListesi(K, S, new HasarFiltreSurregate { AcenteID = 0, Tarih1 = gun, Tarih2 = gun }), h => h.DosyaNo == dosyaNo);
+        }
+
+        [Fact]
         public void ClaimsPoolFileCheckSavesTheInsurersStateOfTheTickedClaim()
         {
             Hazirla();
