@@ -390,7 +390,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
             // Zero distribution is treated as debit, so this entry gets the amount on the debit
             // side only.
             c.Alacak = dagitilan >= 0 ? 0 : Math.Abs(birimtutarKasa);
-            c.AlacakTL = dagitilan >= 0 ? 0 : currencyList.Text == "TL" ? c.Alacak : Math.Round(Convert.ToDecimal(((float)c.Alacak * float.Parse(exchangeRateBox.Text))), 2);
+            c.AlacakTL = dagitilan >= 0 ? 0 : currencyList.Text == "TL" ? c.Alacak : Math.Round(c.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
             c.Doviz = currencyList.Text;
             c.IslemTarihi = entryDatePicker.Value;
             // Entry type index 2 maps to transaction type 7; every other selection maps to 2.
@@ -417,11 +417,11 @@ public sealed partial class ChequePaymentForm : ShapedForm
                 c = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
                 c.Aciklama = aciklama;
                 c.Alacak = dagitilan < 0 ? 0 : Math.Abs(birimtutarKasa);
-                c.AlacakTL = dagitilan < 0 ? 0 : currencyList.Text == "TL" ? c.Alacak : Math.Round(Convert.ToDecimal(((float)c.Alacak * float.Parse(exchangeRateBox.Text))), 2);
+                c.AlacakTL = dagitilan < 0 ? 0 : currencyList.Text == "TL" ? c.Alacak : Math.Round(c.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
                 c.BelgeNo = polMi ? policeNo : string.Empty;
                 c.BelgeTarihi = entryDatePicker.Value;
                 c.Borc = dagitilan >= 0 ? 0 : Math.Abs(birimtutarKasa);
-                c.BorcTL = dagitilan >= 0 ? 0 : currencyList.Text == "TL" ? c.Borc : Math.Round(Convert.ToDecimal(((float)c.Borc * float.Parse(exchangeRateBox.Text))), 2);
+                c.BorcTL = dagitilan >= 0 ? 0 : currencyList.Text == "TL" ? c.Borc : Math.Round(c.Borc * decimal.Parse(exchangeRateBox.Text), 2);
                 c.Doviz = currencyList.Text;
                 c.IslemTarihi = entryDatePicker.Value;
                 c.IslemTipi = entryTypeList.SelectedIndex == 2 ? 7 : 2;

@@ -443,11 +443,11 @@ public sealed partial class PaymentForm : ShapedForm
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1 = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (FarkTutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak = FarkTutar > 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(Convert.ToDecimal((float)_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * float.Parse(exchangeRateBox.Text)), 2);
+                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeNo = hh ? PoliceNo : string.Empty;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeTarihi = documentDatePicker.Value;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc = FarkTutar < 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(Convert.ToDecimal((float)_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * float.Parse(exchangeRateBox.Text)), 2);
+                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * decimal.Parse(exchangeRateBox.Text), 2);
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Doviz = currencyDropDown.Text;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTarihi = documentDatePicker.Value;
                 _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTipi = FarkTutar > 0 ? 1 : 7;
@@ -484,11 +484,11 @@ public sealed partial class PaymentForm : ShapedForm
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1 = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (FarkTutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak = FarkTutar > 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(Convert.ToDecimal((float)_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * float.Parse(exchangeRateBox.Text)), 2);
+                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeNo = hh ? PoliceNo : string.Empty;
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeTarihi = documentDatePicker.Value;
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc = FarkTutar < 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(Convert.ToDecimal((float)_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * float.Parse(exchangeRateBox.Text)), 2);
+                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * decimal.Parse(exchangeRateBox.Text), 2);
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Doviz = currencyDropDown.Text;
                         _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTarihi = documentDatePicker.Value;
                         // The insurer entry is always type 2, whatever the sign of the amount.

@@ -1304,11 +1304,11 @@ public sealed partial class PoliceReportControl : UserControl
                 decimal localTutar = 0;
                 // The rate is compared as the literal text "1,00", so the mask is expected to use
                 // a comma decimal separator. Other rates convert the amount to local currency
-                // through float multiplication.
+                // in decimal.
                 if (txtKur.Text == "1,00")
                     localTutar = Tutar;
                 else
-                    localTutar = Convert.ToDecimal((float)Tutar * float.Parse(txtKur.Text));
+                    localTutar = Tutar * decimal.Parse(txtKur.Text);
 
                 List<CariHareketlerSurregate> liste = new List<CariHareketlerSurregate>();
 

@@ -396,7 +396,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                         cS.Aciklama = odemekosulu + " " + senet.ToString() + "/" + ts.Count().ToString() + " Tah.";
                         cS.Borc = senet == ts.Count() ? kalan : Math.Round(borcToplam * item2.DagitilanTutar / dagitilanToplam, 2);
                         kalan -= cS.Borc;
-                        decimal tutBorc = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(Convert.ToDecimal((float)cS.Borc * float.Parse(rtbAktar.Text)), 2);
+                        decimal tutBorc = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                         cS.BorcTL = tutBorc;
                         cS.BelgeNo = birTaksit ? bf : string.Empty;
                         cS.BelgeTarihi = rdtBelgeTarihi.Value;
@@ -438,7 +438,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                                 cS = new CariHareketlerSurregate();
                                 cS.Aciklama = odemekosulu;
                                 cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                                decimal tutAlacak1 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(Convert.ToDecimal((float)cS.Alacak * float.Parse(rtbAktar.Text)), 2);
+                                decimal tutAlacak1 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                                 cS.AlacakTL = tutAlacak1;
                                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
@@ -475,7 +475,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.Aciklama = odemekosulu;
                 cS.Borc = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
 
-                decimal tutBorc = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(Convert.ToDecimal((float)cS.Borc * float.Parse(rtbAktar.Text)), 2);
+                decimal tutBorc = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                 cS.BorcTL = tutBorc;
                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
@@ -508,7 +508,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                         cS = new CariHareketlerSurregate();
                         cS.Aciklama = odemekosulu;
                         cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                        decimal tutAlacak2 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(Convert.ToDecimal((float)cS.Alacak * float.Parse(rtbAktar.Text)), 2);
+                        decimal tutAlacak2 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                         cS.AlacakTL = tutAlacak2;
                         cS.BelgeNo = birTaksit ? bf : string.Empty;
                         cS.BelgeTarihi = rdtBelgeTarihi.Value;
@@ -555,7 +555,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS = new CariHareketlerSurregate();
                 cS.Aciklama = odemekosulu;
                 cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value);
-                decimal tutAlacak3 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(Convert.ToDecimal((float)cS.Alacak * float.Parse(rtbAktar.Text)), 2);
+                decimal tutAlacak3 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                 cS.AlacakTL = tutAlacak3;
                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
@@ -577,7 +577,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS = new CariHareketlerSurregate();
                 cS.Aciklama = odemekosulu;
                 cS.Borc = Convert.ToDecimal(rmeSuretoplam.Value);
-                decimal tutBorc1 = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(Convert.ToDecimal((float)cS.Borc * float.Parse(rtbAktar.Text)), 2);
+                decimal tutBorc1 = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                 cS.BorcTL = tutBorc1;
                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;

@@ -112,10 +112,9 @@ public sealed class TransactionEntryForm : Telerik.WinControls.UI.ShapedForm
         string reference = Guid.NewGuid().ToString();
 
         decimal amount = Convert.ToDecimal(this.fromAmountBox.Text);
-        // amountTl goes through float, so precision is lost: 1234567.89 × 1 comes back about
-        // 1234568. The same float path is used in every row, so the stored TL values stay
-        // consistent with each other.
-        decimal amountTl = Convert.ToDecimal((float)amount * float.Parse(this.fromRateBox.Text));
+        // amountTl is computed in decimal, so 1234567.89 × 1 stays 1234567.89, and the same
+        // path is used in every row.
+        decimal amountTl = amount * decimal.Parse(this.fromRateBox.Text);
 
         #region musteri borc tarafi
         CariHareketlerSurregate row = new CariHareketlerSurregate();
@@ -143,7 +142,7 @@ public sealed class TransactionEntryForm : Telerik.WinControls.UI.ShapedForm
 
         #region musteri alacak tarafi
         amount = Convert.ToDecimal(this.toAmountBox.Text);
-        amountTl = Convert.ToDecimal((float)amount * float.Parse(this.toRateBox.Text));
+        amountTl = amount * decimal.Parse(this.toRateBox.Text);
         row = new CariHareketlerSurregate();
         row.Aciklama = StringResolver.Resolve(-1422762287) + (this.fromCustomerList.Text.Length > 20 ? this.fromCustomerList.Text.Substring(0, 20) : this.fromCustomerList.Text) + StringResolver.Resolve(-1422760902) + this.toDescriptionBox.Text;
         // The receiving customer's sides are mirrored against the source row. A positive amount
@@ -175,7 +174,7 @@ public sealed class TransactionEntryForm : Telerik.WinControls.UI.ShapedForm
             #region musteri vs. kasa karsilig
             AyarSurregate setting = AppData.AppSettings.Find(f => f.Durum == 1);
             amount = Convert.ToDecimal(this.fromAmountBox.Text);
-            amountTl = Convert.ToDecimal((float)amount * float.Parse(this.fromRateBox.Text));
+            amountTl = amount * decimal.Parse(this.fromRateBox.Text);
             row = new CariHareketlerSurregate();
             row.Aciklama = StringResolver.Resolve(-1422762287) + (this.toCustomerList.Text.Length > 20 ? this.toCustomerList.Text.Substring(0, 20) : this.toCustomerList.Text) + StringResolver.Resolve(-1422760902) + this.fromDescriptionBox.Text;
             // This row mirrors the source customer row, with credit and debit swapped. It uses
@@ -201,7 +200,7 @@ public sealed class TransactionEntryForm : Telerik.WinControls.UI.ShapedForm
 
             #region kasa bagli musteri alacak tarafi
             amount = Convert.ToDecimal(this.toAmountBox.Text);
-            amountTl = Convert.ToDecimal((float)amount * float.Parse(this.toRateBox.Text));
+            amountTl = amount * decimal.Parse(this.toRateBox.Text);
             row = new CariHareketlerSurregate();
             row.Aciklama = StringResolver.Resolve(-1422762287) + (this.fromCustomerList.Text.Length > 20 ? this.fromCustomerList.Text.Substring(0, 20) : this.fromCustomerList.Text) + StringResolver.Resolve(-1422760902) + this.toDescriptionBox.Text;
             // This row mirrors the receiving customer row, with debit and credit swapped, against

@@ -210,7 +210,7 @@ public sealed partial class TransactionEntryForm2 : ShapedForm
 
         var entry = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
         var amount = Convert.ToDecimal(amountEditBox.Text);
-        var amountTl = Convert.ToDecimal((float)amount * float.Parse(rateEditBox.Text));
+        var amountTl = amount * decimal.Parse(rateEditBox.Text);
 
         entry.Aciklama = descriptionTextBox.Text;
         entry.Alacak = creditRadioButton.IsChecked ? amount : 0;

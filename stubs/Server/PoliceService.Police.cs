@@ -39,7 +39,7 @@ namespace Syrotec.Server
             unvan = ((p.SigortaEttirenAdi ?? "") + " " + (p.SigortaEttirenSoyadi ?? "")).Trim();
             if (string.IsNullOrEmpty(p.SigortaEttirenUnvan) && unvan != "") p.SigortaEttirenUnvan = unvan;
             Func<decimal, decimal, decimal> tl = (v, x) => v != 0 ? v : string.IsNullOrEmpty(p.DovizTipi) || p.DovizTipi == "TL" ? x
-                : Math.Round(Convert.ToDecimal((float)x * p.Kur), 2);
+                : Math.Round(x * Convert.ToDecimal(p.Kur), 2);
             p.NetPrimTL = tl(p.NetPrimTL, p.NetPrim); p.BrutPrimTL = tl(p.BrutPrimTL, p.BrutPrim); p.KomisyonTL = tl(p.KomisyonTL, p.Komisyon);
             p.DKomisyonTL = tl(p.DKomisyonTL, p.DKomisyon); p.AKomisyonTL = tl(p.AKomisyonTL, p.AKomisyon);
             p.GiderVergisiTL = tl(p.GiderVergisiTL, p.GiderVergisi); p.YSVTL = tl(p.YSVTL, p.YSV);

@@ -269,13 +269,12 @@ namespace Syrotec.Finans
             else
             {
                 CariHareketlerSurregate hesap = new CariHareketlerSurregate();
-                // Both Convert.ToDecimal and float.Parse read the text with the current culture.
+                // Both Convert.ToDecimal and decimal.Parse read the text with the current culture.
                 // The designer texts "0,00" and "1,0000" use a comma as the decimal separator.
                 decimal tutar = Convert.ToDecimal(txtTutar.Text);
                 // The TL amount is the amount times the rate; for example, 100 at a rate of 32.5
-                // gives 3250. The product is computed in float, so only about seven significant
-                // digits survive.
-                decimal tutarTL = Convert.ToDecimal((float)tutar * float.Parse(txtKur.Text));
+                // gives 3250. The product is computed in decimal.
+                decimal tutarTL = tutar * decimal.Parse(txtKur.Text);
 
                 hesap.Aciklama = txtAciklama.Text;
                 // Exactly one side of a line is filled, chosen by the radio buttons; the other

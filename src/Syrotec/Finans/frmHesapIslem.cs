@@ -110,9 +110,9 @@ namespace Syrotec.Finans
 
                 CariHareketlerSurregate c = new CariHareketlerSurregate();
                 // The TL amount is the foreign amount times the rate, rounded to 2 places,
-                // computed through float. For example, 100 at rate 32.5 gives 3250.00. For TL the
+                // computed in decimal. For example, 100 at rate 32.5 gives 3250.00. For TL the
                 // net is used as is.
-                decimal tutarTL = drpDoviz.Text == "TL" ? HesapTutari : Math.Round(Convert.ToDecimal((float)HesapTutari * float.Parse(txtKur.Text)), 2);
+                decimal tutarTL = drpDoviz.Text == "TL" ? HesapTutari : Math.Round(HesapTutari * decimal.Parse(txtKur.Text), 2);
                 c.Aciklama = txtAciklama.Text;
                 // A positive net lands on the credit side and a negative net on the debit side,
                 // always as an absolute value. A zero net produces a line with both sides zero.
@@ -390,7 +390,7 @@ namespace Syrotec.Finans
                 decimal tutar = Convert.ToDecimal(txtTutar.Text);
                 // This uses the same conversion and rounding as the offsetting line, so the TL
                 // sides of the two stay comparable.
-                decimal tutarTL = drpDoviz.Text == "TL" ? tutar : Math.Round(Convert.ToDecimal((float)tutar * float.Parse(txtKur.Text)), 2);
+                decimal tutarTL = drpDoviz.Text == "TL" ? tutar : Math.Round(tutar * decimal.Parse(txtKur.Text), 2);
                 c.Aciklama = txtAciklama.Text;
                 c.Alacak = rdoAlacak.IsChecked ? tutar : 0;
                 c.AlacakTL = rdoAlacak.IsChecked ? tutarTL : 0;

@@ -358,7 +358,7 @@ namespace Syrotec.Finans
                         {
                             _t.SanalPos = true; _t.isSirket = true;
                             _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi + " (" + i.ToString() + "/" + _taksitler.Count().ToString() + ")", Borc = i == _taksitler.Count ? kalanBorc : Math.Round(borcToplam * _t.DagitilanTutar / dagitilanToplam, 2), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Alacak = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = (Convert.ToDecimal(txtTutar.Value) > 0 ? 2 : 1) };
-                            decimal bortl = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(Convert.ToDecimal((float)_cari.Borc * float.Parse(txtKur.Text)), 2);
+                            decimal bortl = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(_cari.Borc * decimal.Parse(txtKur.Text), 2);
                             _cari.BorcTL = bortl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = 0; _cari.HesapID = _hesapKarti.IslemTipi; _cari.HesapKodu = _hesapKarti.HesapKodu;
                             _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Aciklama2 = txtAciklama.Text; _cari.AlacakTL = 0;
                             _cariListesi.Add(_cari); i++; kalanBorc -= _cari.Borc;
@@ -383,7 +383,7 @@ namespace Syrotec.Finans
                                 if (_hp.HesapPlaniID > 0)
                                 {
                                     _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi, Alacak = _toplamkesinti > 0 ? Convert.ToDecimal(txtTutar.Value) - Convert.ToDecimal(txtIskonto.Value) : Convert.ToDecimal(txtTutar.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Borc = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = 7 };
-                                    decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(Convert.ToDecimal((float)_cari.Alacak * float.Parse(txtKur.Text)), 2);
+                                    decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(_cari.Alacak * decimal.Parse(txtKur.Text), 2);
                                     _cari.AlacakTL = altl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = 0;
                                     _cari.HesapID = _hp.HesapPlaniID; _cari.HesapKodu = _hp.Hesap;
                                     _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Aciklama2 = txtAciklama.Text; _cari.Taksit = null; _cari.BorcTL = 0;
@@ -404,7 +404,7 @@ namespace Syrotec.Finans
                     // Customer virtual POS: the customer is debited with the net amount and
                     // carries the instalment list. The company's account is credited below.
                     _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi, Borc = _toplamkesinti > 0 ? Convert.ToDecimal(txtTutar.Value) - Convert.ToDecimal(txtIskonto.Value) : Convert.ToDecimal(txtTutar.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Alacak = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = 7 };
-                    decimal bortl = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(Convert.ToDecimal((float)_cari.Borc * float.Parse(txtKur.Text)), 2);
+                    decimal bortl = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(_cari.Borc * decimal.Parse(txtKur.Text), 2);
                     _cari.BorcTL = bortl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = int.Parse(radGridViewOdeme.CurrentRow.Cells["MusID"].Value.ToString());
                     _cari.HesapID = 0; _cari.HesapKodu = "";
                     _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Aciklama2 = txtAciklama.Text; _cari.Taksit = _taksitler; _cari.AlacakTL = 0;
@@ -419,7 +419,7 @@ namespace Syrotec.Finans
                         if (_hp.HesapPlaniID > 0)
                         {
                             _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi, Alacak = _toplamkesinti > 0 ? Convert.ToDecimal(txtTutar.Value) - Convert.ToDecimal(txtIskonto.Value) : Convert.ToDecimal(txtTutar.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Borc = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = 7 };
-                            decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(Convert.ToDecimal((float)_cari.Alacak * float.Parse(txtKur.Text)), 2);
+                            decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(_cari.Alacak * decimal.Parse(txtKur.Text), 2);
                             _cari.AlacakTL = altl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = 0;
                             _cari.HesapID = _hp.HesapPlaniID; _cari.HesapKodu = _hp.Hesap;
                             _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Aciklama2 = txtAciklama.Text; _cari.Taksit = null; _cari.BorcTL = 0;
@@ -439,14 +439,14 @@ namespace Syrotec.Finans
                     }
 
                     _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi, Alacak = Convert.ToDecimal(txtIskonto.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Borc = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = 7 };
-                    decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(Convert.ToDecimal((float)_cari.Alacak * float.Parse(txtKur.Text)), 2);
+                    decimal altl = drpDoviz.Text == "TL" ? _cari.Alacak : Math.Round(_cari.Alacak * decimal.Parse(txtKur.Text), 2);
                     _cari.AlacakTL = altl; _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = 0; _cari.HesapKodu = odemekesintihesapkodu; _cari.HesapID = odemekesintihesabi;
                     _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Taksit = null;
                     _cariListesi.Add(_cari);
 
                     _cari = new TransferLibrary.ServicePolice.CariHareketlerSurregate() { Aciklama = odemeaciklamasi, Borc = Convert.ToDecimal(txtIskonto.Value), BelgeNo = tekieslem == true ? strPoliceNo : "", BelgeTarihi = txtIslemTarihi.Value, Alacak = 0, Doviz = drpDoviz.Text, IslemTarihi = txtIslemTarihi.Value, IslemTipi = 7 };
 
-                    _cari.BorcTL = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(Convert.ToDecimal((float)_cari.Borc * float.Parse(txtKur.Text)), 2);
+                    _cari.BorcTL = drpDoviz.Text == "TL" ? _cari.Borc : Math.Round(_cari.Borc * decimal.Parse(txtKur.Text), 2);
                     _cari.Kur = float.Parse(txtKur.Text); _cari.MusID = istek; _cari.HesapID = 0; _cari.HesapKodu = "";
                     _cari.PolID = (tekieslem == true ? _polid : 0); _cari.VadeTarihi = txtIslemTarihi.Value; _cari.HesapReferans = replaceID; _cari.Aciklama2 = txtAciklama.Text; _cari.Taksit = _taksitler;
                     _cari.AlacakTL = 0;

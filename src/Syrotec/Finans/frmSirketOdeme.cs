@@ -379,7 +379,7 @@ namespace Syrotec.Finans {
                 // Math.Abs keeps the credit positive even if a negative amount is typed. A zero
                 // distributed total stays on the debit side only.
                 c.Alacak = toplamdagitilan >= 0 ? 0 : Math.Abs(odenentutar);
-                c.AlacakTL = toplamdagitilan >= 0 ? 0 : drpDoviz.Text == "TL" ? c.Alacak : Math.Round((Convert.ToDecimal((float)c.Alacak * float.Parse(txtKur.Text))), 2);
+                c.AlacakTL = toplamdagitilan >= 0 ? 0 : drpDoviz.Text == "TL" ? c.Alacak : Math.Round((c.Alacak * decimal.Parse(txtKur.Text)), 2);
                 c.Doviz = drpDoviz.Text;
                 c.IslemTarihi = txtIslemTarihi.Value;
                 // Payment method index 2 is recorded as transaction type 7; every other method is
@@ -405,11 +405,11 @@ namespace Syrotec.Finans {
                     c = new CariHareketlerSurregate();
                     c.Aciklama = aciklama;
                     c.Alacak = toplamdagitilan < 0 ? 0 : Math.Abs(odenentutar);
-                    c.AlacakTL = toplamdagitilan < 0 ? 0 : drpDoviz.Text == "TL" ? c.Alacak : Math.Round(Convert.ToDecimal((float)c.Alacak * float.Parse(txtKur.Text)), 2);
+                    c.AlacakTL = toplamdagitilan < 0 ? 0 : drpDoviz.Text == "TL" ? c.Alacak : Math.Round(c.Alacak * decimal.Parse(txtKur.Text), 2);
                     c.BelgeNo = tekpolice ? policeno : "";
                     c.BelgeTarihi = txtIslemTarihi.Value;
                     c.Borc = toplamdagitilan >= 0 ? 0 : Math.Abs(odenentutar);
-                    c.BorcTL = toplamdagitilan >= 0 ? 0 : drpDoviz.Text == "TL" ? c.Borc : Math.Round(Convert.ToDecimal((float)c.Borc * float.Parse(txtKur.Text)), 2);
+                    c.BorcTL = toplamdagitilan >= 0 ? 0 : drpDoviz.Text == "TL" ? c.Borc : Math.Round(c.Borc * decimal.Parse(txtKur.Text), 2);
                     c.Doviz = drpDoviz.Text;
                     c.IslemTarihi = txtIslemTarihi.Value;
                     c.IslemTipi = drpOdemeSekli.SelectedIndex == 2 ? 7 : 2;

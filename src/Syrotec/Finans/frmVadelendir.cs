@@ -106,7 +106,7 @@ public sealed class frmVadelendir : ShapedForm
 			{
 				Aciklama = descriptionBox.Text + StringResolver.jur(-1422756531) + i.ToString() + StringResolver.jur(-1422774446) + installmentCountSpin.Value.ToString() + StringResolver.jur(-1422756524),
 				Alacak = installmentAmount,
-				AlacakTL = ((cari.First().Doviz == StringResolver.jur(-1422754709)) ? installmentAmount : Math.Round(Convert.ToDecimal((float)installmentAmount * cari.First().Kur), 2)),
+				AlacakTL = ((cari.First().Doviz == StringResolver.jur(-1422754709)) ? installmentAmount : Math.Round(installmentAmount * Convert.ToDecimal(cari.First().Kur), 2)),
 				BelgeNo = cari.First().BelgeNo,
 				BelgeTarihi = cari.First().BelgeTarihi,
 				Borc = decimal.Zero,
@@ -132,9 +132,9 @@ public sealed class frmVadelendir : ShapedForm
 		{
 			decimal remainder = Convert.ToDecimal(totalAmountBox.Value) - distributedTotal;
 			// The local-currency amount for the adjusted row is recomputed from the adjusted
-			// amount rather than by adding a converted remainder. For foreign currency it passes
-			// through float before rounding to two decimals.
-			decimal alacakTL = ((cari.First().Doviz == StringResolver.jur(-1422754709)) ? installmentAmount + remainder : Math.Round(Convert.ToDecimal((float)(installmentAmount + remainder) * cari.First().Kur), 2));
+			// amount rather than by adding a converted remainder. For foreign currency it is
+			// computed in decimal and rounded to two decimals.
+			decimal alacakTL = ((cari.First().Doviz == StringResolver.jur(-1422754709)) ? installmentAmount + remainder : Math.Round((installmentAmount + remainder) * Convert.ToDecimal(cari.First().Kur), 2));
 			// When checked, the remainder goes to the first instalment. Otherwise it goes to the
 			// last.
 			if (addRemainderToFirstCheckBox.Checked)

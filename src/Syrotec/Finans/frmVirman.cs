@@ -121,9 +121,8 @@ namespace Syrotec.Finans
             CariHareketlerSurregate getir;
 
             tutar = Convert.ToDecimal(txtBorcTutar.Text);
-            // The amount is multiplied as float, so the TL value carries float precision before it
-            // becomes decimal again; for example 1000 at rate 3,1234 gives a TL value near 3123,4.
-            tutarTl = Convert.ToDecimal((float)tutar * float.Parse(txtBorcKur.Text));
+            // The amount is multiplied in decimal; for example 1000 at rate 3,1234 gives a TL value of 3123,4.
+            tutarTl = tutar * decimal.Parse(txtBorcKur.Text);
 
             getir = new CariHareketlerSurregate();
             getir.Aciklama = "[" + (drpAlacakCari.Text.Length > 20 ? drpAlacakCari.Text.Substring(0, 20) : drpAlacakCari.Text) + "] " + txtBorcAciklama.Text;
@@ -147,7 +146,7 @@ namespace Syrotec.Finans
             cari.Add(getir);
 
             tutar = Convert.ToDecimal(txtAlacakTutar.Text);
-            tutarTl = Convert.ToDecimal((float)tutar * float.Parse(txtAlacakKur.Text));
+            tutarTl = tutar * decimal.Parse(txtAlacakKur.Text);
 
             getir = new CariHareketlerSurregate();
             getir.Aciklama = "[" + (drpBorcCari.Text.Length > 20 ? drpBorcCari.Text.Substring(0, 20) : drpBorcCari.Text) + "] " + txtAlacakAciklama.Text;
@@ -184,7 +183,7 @@ namespace Syrotec.Finans
                 });
 
                 tutar = Convert.ToDecimal(txtBorcTutar.Text);
-                tutarTl = Convert.ToDecimal((float)tutar * float.Parse(txtBorcKur.Text));
+                tutarTl = tutar * decimal.Parse(txtBorcKur.Text);
 
                 getir = new CariHareketlerSurregate();
                 getir.Aciklama = "[" + (drpAlacakCari.Text.Length > 20 ? drpAlacakCari.Text.Substring(0, 20) : drpAlacakCari.Text) + "] " + txtBorcAciklama.Text;
@@ -208,7 +207,7 @@ namespace Syrotec.Finans
                 cari.Add(getir);
 
                 tutar = Convert.ToDecimal(txtAlacakTutar.Text);
-                tutarTl = Convert.ToDecimal((float)tutar * float.Parse(txtAlacakKur.Text));
+                tutarTl = tutar * decimal.Parse(txtAlacakKur.Text);
 
                 getir = new CariHareketlerSurregate();
                 getir.Aciklama = "[" + (drpBorcCari.Text.Length > 20 ? drpBorcCari.Text.Substring(0, 20) : drpBorcCari.Text) + "] " + txtAlacakAciklama.Text;

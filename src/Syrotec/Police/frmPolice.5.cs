@@ -158,17 +158,16 @@ namespace Syrotec.Police
                     }
                     else
                     {
-                        // Each foreign-currency amount is multiplied as float by the float rate,
+                        // Each foreign-currency amount is multiplied in decimal by the rate,
                         // then rounded to 2 decimals; for example 100.00 at a rate of 32.5 gives
-                        // 3250.00 TL. Because the product is float, large amounts keep only about
-                        // 7 significant digits before rounding.
-                        havuz.NetPrimTL = Math.Round(Convert.ToDecimal((float)havuz.NetPrim * havuz.Kur), 2);
-                        havuz.BrutPrimTL = Math.Round(Convert.ToDecimal((float)havuz.BrutPrim * havuz.Kur), 2);
-                        havuz.KomisyonTL = Math.Round(Convert.ToDecimal((float)havuz.Komisyon * havuz.Kur), 2);
-                        havuz.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)havuz.GiderVergisi * havuz.Kur), 2);
-                        havuz.YSVTL = Math.Round(Convert.ToDecimal((float)havuz.YSV * havuz.Kur), 2);
-                        havuz.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)havuz.TrafikGelistirmeFonu * havuz.Kur), 2);
-                        havuz.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)havuz.GuvenceHesapPayi * havuz.Kur), 2);
+                        // 3250.00 TL.
+                        havuz.NetPrimTL = Math.Round(havuz.NetPrim * Convert.ToDecimal(havuz.Kur), 2);
+                        havuz.BrutPrimTL = Math.Round(havuz.BrutPrim * Convert.ToDecimal(havuz.Kur), 2);
+                        havuz.KomisyonTL = Math.Round(havuz.Komisyon * Convert.ToDecimal(havuz.Kur), 2);
+                        havuz.GiderVergisiTL = Math.Round(havuz.GiderVergisi * Convert.ToDecimal(havuz.Kur), 2);
+                        havuz.YSVTL = Math.Round(havuz.YSV * Convert.ToDecimal(havuz.Kur), 2);
+                        havuz.TrafikGelistirmeFonuTL = Math.Round(havuz.TrafikGelistirmeFonu * Convert.ToDecimal(havuz.Kur), 2);
+                        havuz.GuvenceHesapPayiTL = Math.Round(havuz.GuvenceHesapPayi * Convert.ToDecimal(havuz.Kur), 2);
                     }
 
 
@@ -474,15 +473,15 @@ namespace Syrotec.Police
                     }
                     else
                     {
-                        police.NetPrimTL = Math.Round(Convert.ToDecimal((float)police.NetPrim * police.Kur), 2);
-                        police.BrutPrimTL = Math.Round(Convert.ToDecimal((float)police.BrutPrim * police.Kur), 2);
-                        police.KomisyonTL = Math.Round(Convert.ToDecimal((float)police.Komisyon * police.Kur), 2);
-                        police.DKomisyonTL = Math.Round(Convert.ToDecimal((float)police.DKomisyon * police.Kur), 2);
-                        police.AKomisyonTL = Math.Round(Convert.ToDecimal((float)police.AKomisyon * police.Kur), 2);
-                        police.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)police.GiderVergisi * police.Kur), 2);
-                        police.YSVTL = Math.Round(Convert.ToDecimal((float)police.YSV * police.Kur), 2);
-                        police.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)police.TrafikGelistirmeFonu * police.Kur), 2);
-                        police.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)police.GuvenceHesapPayi * police.Kur), 2);
+                        police.NetPrimTL = Math.Round(police.NetPrim * Convert.ToDecimal(police.Kur), 2);
+                        police.BrutPrimTL = Math.Round(police.BrutPrim * Convert.ToDecimal(police.Kur), 2);
+                        police.KomisyonTL = Math.Round(police.Komisyon * Convert.ToDecimal(police.Kur), 2);
+                        police.DKomisyonTL = Math.Round(police.DKomisyon * Convert.ToDecimal(police.Kur), 2);
+                        police.AKomisyonTL = Math.Round(police.AKomisyon * Convert.ToDecimal(police.Kur), 2);
+                        police.GiderVergisiTL = Math.Round(police.GiderVergisi * Convert.ToDecimal(police.Kur), 2);
+                        police.YSVTL = Math.Round(police.YSV * Convert.ToDecimal(police.Kur), 2);
+                        police.TrafikGelistirmeFonuTL = Math.Round(police.TrafikGelistirmeFonu * Convert.ToDecimal(police.Kur), 2);
+                        police.GuvenceHesapPayiTL = Math.Round(police.GuvenceHesapPayi * Convert.ToDecimal(police.Kur), 2);
                     }
 
                     if (police.PolId == 0)
