@@ -1390,7 +1390,7 @@ public sealed class rPoliceListesi : Telerik.Reporting.Report
         this.Name = StringResolver.jur(-1422686185);
         this.PageSettings.ContinuousPaper = false;
         this.PageSettings.Landscape = true;
-        this.PageSettings.Margins = new Telerik.Reporting.Drawing.MarginsU(Telerik.Reporting.Drawing.Unit.Cm(0.9D), Telerik.Reporting.Drawing.Unit.Cm(0.9D), Telerik.Reporting.Drawing.Unit.Cm(1.2D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
+        this.PageSettings.Margins = new Telerik.Reporting.Drawing.MarginsU(Telerik.Reporting.Drawing.Unit.Cm(0.75D), Telerik.Reporting.Drawing.Unit.Cm(0.75D), Telerik.Reporting.Drawing.Unit.Cm(1.2D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
         this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
         styleRule1.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.TypeSelector(typeof(Telerik.Reporting.TextItemBase)),
