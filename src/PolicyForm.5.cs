@@ -69,7 +69,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                     {
                         if (PoolPolicy.SigortaliIlceAdi != null)
                         {
-                            insuredTypeDropDown.SelectedValue = districts.Find(MatchesSecondaryInsuredDistrictName);
+                            int districtIndex = districts.FindIndex(MatchesSecondaryInsuredDistrictName);
+                            if (districtIndex >= 0) { insuredTypeDropDown.SelectedIndex = districtIndex; }
                             if (insuredTypeDropDown.SelectedIndex == 0)
                             {
                                 insuredTypeDropDown.Text = PoolPolicy.SigortaliIlceAdi;
@@ -104,7 +105,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                 {
                     if (Policy.SigortaEttirenIlceAdi != null)
                     {
-                        cityDropDown.SelectedValue = districts.Find(MatchesPolicyHolderDistrictName);
+                        int districtIndex = districts.FindIndex(MatchesPolicyHolderDistrictName);
+                        if (districtIndex >= 0) { cityDropDown.SelectedIndex = districtIndex; }
                         if (cityDropDown.SelectedIndex == 0)
                         {
                             cityDropDown.Text = Policy.SigortaEttirenIlceAdi;
@@ -124,7 +126,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                     {
                         if (PoolPolicy.SigortaEttirenIlceAdi != null)
                         {
-                            cityDropDown.SelectedValue = districts.Find(MatchesSecondaryPolicyHolderDistrictName);
+                            int districtIndex = districts.FindIndex(MatchesSecondaryPolicyHolderDistrictName);
+                            if (districtIndex >= 0) { cityDropDown.SelectedIndex = districtIndex; }
                             if (cityDropDown.SelectedIndex == 0)
                             {
                                 cityDropDown.Text = PoolPolicy.SigortaEttirenIlceAdi;
@@ -159,7 +162,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                 {
                     if (Policy.RizikoIlce != null)
                     {
-                        vehicleUsageDropDown.SelectedValue = districts.Find(MatchesRiskDistrictName);
+                        int districtIndex = districts.FindIndex(MatchesRiskDistrictName);
+                        if (districtIndex >= 0) { vehicleUsageDropDown.SelectedIndex = districtIndex; }
                         if (vehicleUsageDropDown.SelectedIndex == 0)
                         {
                             vehicleUsageDropDown.Text = Policy.RizikoIlce;
@@ -179,7 +183,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                     {
                         if (PoolPolicy.RizikoIlce != null)
                         {
-                            vehicleUsageDropDown.SelectedValue = districts.Find(MatchesSecondaryRiskDistrictName);
+                            int districtIndex = districts.FindIndex(MatchesSecondaryRiskDistrictName);
+                            if (districtIndex >= 0) { vehicleUsageDropDown.SelectedIndex = districtIndex; }
                             if (vehicleUsageDropDown.SelectedIndex == 0)
                             {
                                 vehicleUsageDropDown.Text = PoolPolicy.RizikoIlce;

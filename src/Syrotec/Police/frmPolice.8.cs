@@ -165,7 +165,8 @@ namespace Syrotec.Police
                         {
                             if (havuz.SigortaliIlceAdi != null)
                             {
-                                txtSigortaliIlce.SelectedValue = ilceler.Find(q => q.IlceAdi.Contains(havuz.SigortaliIlceAdi));
+                                int ilceSira = ilceler.FindIndex(q => q.IlceAdi.Contains(havuz.SigortaliIlceAdi));
+                                if (ilceSira >= 0) txtSigortaliIlce.SelectedIndex = ilceSira;
                                 if (txtSigortaliIlce.SelectedIndex==0)
                                 txtSigortaliIlce.Text = havuz.SigortaliIlceAdi;
                             }
@@ -203,7 +204,8 @@ namespace Syrotec.Police
                         {
                             if (police.SigortaEttirenIlceAdi != null)
                             {
-                                txtSEttirenIlce.SelectedValue = ilceler.Find(q => q.IlceAdi.Contains(police.SigortaEttirenIlceAdi));
+                                int ilceSira = ilceler.FindIndex(q => q.IlceAdi.Contains(police.SigortaEttirenIlceAdi));
+                                if (ilceSira >= 0) txtSEttirenIlce.SelectedIndex = ilceSira;
                                 if (txtSEttirenIlce.SelectedIndex==0)
                                 txtSEttirenIlce.Text = police.SigortaEttirenIlceAdi;
                             }
@@ -218,7 +220,8 @@ namespace Syrotec.Police
                         {
                             if (havuz.SigortaEttirenIlceAdi != null)
                             {
-                                txtSEttirenIlce.SelectedValue = ilceler.Find(q => q.IlceAdi.Contains(havuz.SigortaEttirenIlceAdi));
+                                int ilceSira = ilceler.FindIndex(q => q.IlceAdi.Contains(havuz.SigortaEttirenIlceAdi));
+                                if (ilceSira >= 0) txtSEttirenIlce.SelectedIndex = ilceSira;
                                 if (txtSEttirenIlce.SelectedIndex == 0)
                                     txtSEttirenIlce.Text = havuz.SigortaEttirenIlceAdi;
                             }
@@ -257,7 +260,8 @@ namespace Syrotec.Police
                         {
                             if (police.RizikoIlce != null)
                             {
-                                RizikoIlce.SelectedValue = ilceler.Find(q => q.IlceAdi.Contains(police.RizikoIlce));
+                                int ilceSira = ilceler.FindIndex(q => q.IlceAdi.Contains(police.RizikoIlce));
+                                if (ilceSira >= 0) RizikoIlce.SelectedIndex = ilceSira;
                                 if (RizikoIlce.SelectedIndex==0)
                                     RizikoIlce.Text = police.RizikoIlce;
                             }
@@ -271,7 +275,8 @@ namespace Syrotec.Police
                         {
                             if (havuz.RizikoIlce != null)
                             {
-                                RizikoIlce.SelectedValue = ilceler.Find(q => q.IlceAdi.Contains(havuz.RizikoIlce));
+                                int ilceSira = ilceler.FindIndex(q => q.IlceAdi.Contains(havuz.RizikoIlce));
+                                if (ilceSira >= 0) RizikoIlce.SelectedIndex = ilceSira;
                                 if (RizikoIlce.SelectedIndex==0)
                                     RizikoIlce.Text = havuz.RizikoIlce;
                             }
