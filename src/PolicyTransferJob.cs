@@ -431,7 +431,8 @@ public sealed class PolicyTransferJob
 	/// <summary>
 	/// Runs one scheduling pass for a single interval slot. For every company and every transfer
 	/// setting it checks the hour window, the weekday flag, the slot and the per-service running
-	/// flag, and starts at most one worker thread per insurer and service index.
+	/// flag, and starts at most one worker thread per insurer (per service index for Allianz's and
+	/// Doga's policy and claims workers); a single-worker insurer uses running slot 0 for every index.
 	/// </summary>
 	private void RunScheduledTransfers(int timeSlot)
 	{
@@ -519,9 +520,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422774483))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !akRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !akRunning[0])
 								{
-									akRunning[setting.ServisTanimi] = true;
+									akRunning[0] = true;
 									akCompanyId = company.SirketSifre;
 									akThread = new Thread(TransferAk);
 									akThread.Start();
@@ -529,9 +530,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737842))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !gulfRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !gulfRunning[0])
 								{
-									gulfRunning[setting.ServisTanimi] = true;
+									gulfRunning[0] = true;
 									gulfCompanyId = company.SirketSifre;
 									gulfThread = new Thread(TransferGulf);
 									gulfThread.Start();
@@ -539,9 +540,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422739051))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !anadoluRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !anadoluRunning[0])
 								{
-									anadoluRunning[setting.ServisTanimi] = true;
+									anadoluRunning[0] = true;
 									anadoluCompanyId = company.SirketSifre;
 									anadoluThread = new Thread(TransferAnadolu);
 									anadoluThread.Start();
@@ -549,9 +550,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422738952))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !ankaraRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !ankaraRunning[0])
 								{
-									ankaraRunning[setting.ServisTanimi] = true;
+									ankaraRunning[0] = true;
 									ankaraCompanyId = company.SirketSifre;
 									ankaraThread = new Thread(TransferAnkara);
 									ankaraThread.Start();
@@ -559,9 +560,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737912))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !groupamaRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !groupamaRunning[0])
 								{
-									groupamaRunning[setting.ServisTanimi] = true;
+									groupamaRunning[0] = true;
 									groupamaCompanyId = company.SirketSifre;
 									groupamaThread = new Thread(TransferGroupama);
 									groupamaThread.Start();
@@ -569,9 +570,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422739006))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !unicoRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !unicoRunning[0])
 								{
-									unicoRunning[setting.ServisTanimi] = true;
+									unicoRunning[0] = true;
 									unicoCompanyId = company.SirketSifre;
 									unicoThread = new Thread(TransferUnico);
 									unicoThread.Start();
@@ -579,9 +580,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422673073))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !zurichRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !zurichRunning[0])
 								{
-									zurichRunning[setting.ServisTanimi] = true;
+									zurichRunning[0] = true;
 									zurichCompanyId = company.SirketSifre;
 									zurichThread = new Thread(TransferZurich);
 									zurichThread.Start();
@@ -589,9 +590,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737832))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !turklandRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !turklandRunning[0])
 								{
-									turklandRunning[setting.ServisTanimi] = true;
+									turklandRunning[0] = true;
 									turklandCompanyId = company.SirketSifre;
 									turklandThread = new Thread(TransferTurkland);
 									turklandThread.Start();
@@ -599,9 +600,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737808))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !generaliRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !generaliRunning[0])
 								{
-									generaliRunning[setting.ServisTanimi] = true;
+									generaliRunning[0] = true;
 									generaliCompanyId = company.SirketSifre;
 									generaliThread = new Thread(TransferGenerali);
 									generaliThread.Start();
@@ -609,9 +610,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737892))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !axaRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !axaRunning[0])
 								{
-									axaRunning[setting.ServisTanimi] = true;
+									axaRunning[0] = true;
 									axaCompanyId = company.SirketSifre;
 									axaThread = new Thread(TransferAxa);
 									axaThread.Start();
@@ -619,9 +620,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737818))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !rayRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !rayRunning[0])
 								{
-									rayRunning[setting.ServisTanimi] = true;
+									rayRunning[0] = true;
 									rayCompanyId = company.SirketSifre;
 									rayThread = new Thread(TransferRay);
 									rayThread.Start();
@@ -630,8 +631,8 @@ public sealed class PolicyTransferJob
 							else if (sirketKodu == StringResolver.jur(-1422774573))
 							{
 								// Allianz has a separate thread per service index; only index 0
-								// (policies) and 2 (claims) start a worker, so any other index
-								// sets its running flag with no thread to clear it.
+								// (policies) and 2 (claims) start a worker; any other index
+								// releases its running flag at once.
 								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !allianzRunning[setting.ServisTanimi])
 								{
 									allianzRunning[setting.ServisTanimi] = true;
@@ -648,13 +649,17 @@ public sealed class PolicyTransferJob
 										allianzThreads[2] = new Thread(TransferAllianzClaims);
 										allianzThreads[2].Start();
 									}
+									else
+									{
+										allianzRunning[setting.ServisTanimi] = false;
+									}
 								}
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737798))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !sbnRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !sbnRunning[0])
 								{
-									sbnRunning[setting.ServisTanimi] = true;
+									sbnRunning[0] = true;
 									sbnCompanyId = company.SirketSifre;
 									sbnThread = new Thread(TransferSbn);
 									sbnThread.Start();
@@ -662,9 +667,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422738996))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !mapfreRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !mapfreRunning[0])
 								{
-									mapfreRunning[setting.ServisTanimi] = true;
+									mapfreRunning[0] = true;
 									mapfreCompanyId = company.SirketSifre;
 									mapfreThread = new Thread(TransferMapfre);
 									mapfreThread.Start();
@@ -672,9 +677,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737852))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !nipponRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !nipponRunning[0])
 								{
-									nipponRunning[setting.ServisTanimi] = true;
+									nipponRunning[0] = true;
 									nipponCompanyId = company.SirketSifre;
 									nipponThread = new Thread(TransferNippon);
 									nipponThread.Start();
@@ -682,9 +687,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422738986))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !hdiRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !hdiRunning[0])
 								{
-									hdiRunning[setting.ServisTanimi] = true;
+									hdiRunning[0] = true;
 									hdiCompanyId = company.SirketSifre;
 									hdiThread = new Thread(TransferHdi);
 									hdiThread.Start();
@@ -692,9 +697,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422720928))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !bereketRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !bereketRunning[0])
 								{
-									bereketRunning[setting.ServisTanimi] = true;
+									bereketRunning[0] = true;
 									bereketCompanyId = company.SirketSifre;
 									bereketThread = new Thread(TransferBereket);
 									bereketThread.Start();
@@ -702,9 +707,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737858))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !sompoRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !sompoRunning[0])
 								{
-									sompoRunning[setting.ServisTanimi] = true;
+									sompoRunning[0] = true;
 									sompoCompanyId = company.SirketSifre;
 									sompoThread = new Thread(TransferSompo);
 									sompoThread.Start();
@@ -712,9 +717,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737888))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !neovaRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !neovaRunning[0])
 								{
-									neovaRunning[setting.ServisTanimi] = true;
+									neovaRunning[0] = true;
 									neovaCompanyId = company.SirketSifre;
 									neovaThread = new Thread(TransferNeova);
 									neovaThread.Start();
@@ -722,9 +727,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737902))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !koruRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !koruRunning[0])
 								{
-									koruRunning[setting.ServisTanimi] = true;
+									koruRunning[0] = true;
 									koruCompanyId = company.SirketSifre;
 									koruThread = new Thread(TransferKoru);
 									koruThread.Start();
@@ -758,9 +763,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737878))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !orientRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !orientRunning[0])
 								{
-									orientRunning[setting.ServisTanimi] = true;
+									orientRunning[0] = true;
 									orientCompanyId = company.SirketSifre;
 									orientThread = new Thread(TransferOrient);
 									orientThread.Start();
@@ -768,9 +773,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422737758))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !ethicaRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !ethicaRunning[0])
 								{
-									ethicaRunning[setting.ServisTanimi] = true;
+									ethicaRunning[0] = true;
 									ethicaCompanyId = company.SirketSifre;
 									ethicaThread = new Thread(TransferEthica);
 									ethicaThread.Start();
@@ -778,9 +783,9 @@ public sealed class PolicyTransferJob
 							}
 							else if (sirketKodu == StringResolver.jur(-1422718529))
 							{
-								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !quickRunning[setting.ServisTanimi])
+								if (setting != null && setting.Aktif && isDayEnabled && isTimeSlot && !quickRunning[0])
 								{
-									quickRunning[setting.ServisTanimi] = true;
+									quickRunning[0] = true;
 									quickCompanyId = company.SirketSifre;
 									quickThread = new Thread(TransferQuick);
 									quickThread.Start();

@@ -335,8 +335,8 @@ namespace Syrotec
         /// <summary>
         /// Runs one scheduling pass for the interval code zaman. For every insurer and every one of
         /// its transfer settings, it starts that insurer's worker thread when the setting is
-        /// active, today is allowed, the interval matches, and that service slot is not already
-        /// busy. It runs on the timer thread, so the blocking service call below delays the UI
+        /// active, today is allowed, the interval matches, and its worker is not already busy (one
+        /// busy slot, 0, per insurer; Allianz and Doga keep slots 0 and 2 for their two workers). It runs on the timer thread, so the blocking service call below delays the UI
         /// thread.
         /// </summary>
         private void transferBasla(int zaman)
@@ -428,9 +428,9 @@ namespace Syrotec
                                         break;
                                     case "004":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConAkSigorta[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConAkSigorta[0] == false)
                                         {
-                                            ConAkSigorta[dongu.ServisTanimi] = true;
+                                            ConAkSigorta[0] = true;
                                             IsAkSigortaSifre = sirket.SirketSifre;
                                             trAkSigorta = new System.Threading.Thread(AkBasla);
                                             trAkSigorta.Start();
@@ -438,9 +438,9 @@ namespace Syrotec
                                         break;
                                     case "005":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConAig[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConAig[0] == false)
                                         {
-                                            ConAig[dongu.ServisTanimi] = true;
+                                            ConAig[0] = true;
                                             IsAigSifre = sirket.SirketSifre;
                                             trAig = new System.Threading.Thread(AigBasla);
                                             trAig.Start();
@@ -448,9 +448,9 @@ namespace Syrotec
                                         break;
                                     case "007":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConAnadolu[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConAnadolu[0] == false)
                                         {
-                                            ConAnadolu[dongu.ServisTanimi] = true;
+                                            ConAnadolu[0] = true;
                                             IsAnadoluSifre = sirket.SirketSifre;
                                             trAnadolu = new System.Threading.Thread(AnadoluBasla);
                                             trAnadolu.Start();
@@ -458,9 +458,9 @@ namespace Syrotec
                                         break;
                                     case "009":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConAnkara[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConAnkara[0] == false)
                                         {
-                                            ConAnkara[dongu.ServisTanimi] = true;
+                                            ConAnkara[0] = true;
                                             IsAnkaraSifre = sirket.SirketSifre;
                                             trAnkara = new System.Threading.Thread(AnkaraBasla);
                                             trAnkara.Start();
@@ -468,9 +468,9 @@ namespace Syrotec
                                         break;
                                     case "011":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConGroupama[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConGroupama[0] == false)
                                         {
-                                            ConGroupama[dongu.ServisTanimi] = true;
+                                            ConGroupama[0] = true;
                                             IsGroupamaSifre = sirket.SirketSifre;
                                             trGroupama = new System.Threading.Thread(GroupamaBasla);
                                             trGroupama.Start();
@@ -478,9 +478,9 @@ namespace Syrotec
                                         break;
                                     case "017":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConUnico[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConUnico[0] == false)
                                         {
-                                            ConUnico[dongu.ServisTanimi] = true;
+                                            ConUnico[0] = true;
                                             IsUnicoSifre = sirket.SirketSifre;
                                             trUnico = new System.Threading.Thread(unicoBasla);
                                             trUnico.Start();
@@ -488,9 +488,9 @@ namespace Syrotec
                                         break;
                                     case "018":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConZurich[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConZurich[0] == false)
                                         {
-                                            ConZurich[dongu.ServisTanimi] = true;
+                                            ConZurich[0] = true;
                                             IsZurichSifre = sirket.SirketSifre;
                                             trZurich = new System.Threading.Thread(ZurichBasla);
                                             trZurich.Start();
@@ -498,9 +498,9 @@ namespace Syrotec
                                         break;
                                     case "019":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConTurkland[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConTurkland[0] == false)
                                         {
-                                            ConTurkland[dongu.ServisTanimi] = true;
+                                            ConTurkland[0] = true;
                                             IsTurklandSifre = sirket.SirketSifre;
                                             trTurkland = new System.Threading.Thread(TurklandBasla);
                                             trTurkland.Start();
@@ -508,9 +508,9 @@ namespace Syrotec
                                         break;
                                     case "025":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConGenerali[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConGenerali[0] == false)
                                         {
-                                            ConGenerali[dongu.ServisTanimi] = true;
+                                            ConGenerali[0] = true;
                                             IsGeneraliSifre = sirket.SirketSifre;
                                             trGenerali = new System.Threading.Thread(GeneraliBasla);
                                             trGenerali.Start();
@@ -518,9 +518,9 @@ namespace Syrotec
                                         break;
                                     case "040":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConAxa[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConAxa[0] == false)
                                         {
-                                            ConAxa[dongu.ServisTanimi] = true;
+                                            ConAxa[0] = true;
                                             IsAxaSifre = sirket.SirketSifre;
                                             trAxa = new System.Threading.Thread(AxaBasla);
                                             trAxa.Start();
@@ -528,9 +528,9 @@ namespace Syrotec
                                         break;
                                     case "042":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConRay[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConRay[0] == false)
                                         {
-                                            ConRay[dongu.ServisTanimi] = true;
+                                            ConRay[0] = true;
                                             IsRaySifre = sirket.SirketSifre;
                                             trRay = new System.Threading.Thread(RayBasla);
                                             trRay.Start();
@@ -545,9 +545,8 @@ namespace Syrotec
                                         Calissin = dongu != null && dongu.Aktif == true;
                                         if (Calissin && gunUygun && bayrak == true && ConAllianz[dongu.ServisTanimi] == false)
                                         {
-                                            // For slots 1 and 3 the flag is set but no thread is
-                                            // started. Nothing clears it, so those slots stay
-                                            // marked busy.
+                                            // For slots 1 and 3 no thread is started, so their
+                                            // flag is released at once below.
                                             ConAllianz[dongu.ServisTanimi] = true;
                                             IsAllianzSifre = sirket.SirketSifre;
                                             if (dongu.ServisTanimi == 0)
@@ -560,14 +559,16 @@ namespace Syrotec
                                                 trAllianz[2] = new System.Threading.Thread(AllianzHasarBasla);
                                                 trAllianz[2].Start();
                                             }
+                                            else
+                                                ConAllianz[dongu.ServisTanimi] = false;
 
                                         }
                                         break;
                                     case "049":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConSbn[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConSbn[0] == false)
                                         {
-                                            ConSbn[dongu.ServisTanimi] = true;
+                                            ConSbn[0] = true;
                                             IsSbnSifre = sirket.SirketSifre;
                                             trSbn = new System.Threading.Thread(SbnBasla);
                                             trSbn.Start();
@@ -575,9 +576,9 @@ namespace Syrotec
                                         break;
                                     case "050":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConMapfre[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConMapfre[0] == false)
                                         {
-                                            ConMapfre[dongu.ServisTanimi] = true;
+                                            ConMapfre[0] = true;
                                             IsMapfreSifre = sirket.SirketSifre;
                                             trMapfre = new System.Threading.Thread(MapfreBasla);
                                             trMapfre.Start();
@@ -585,9 +586,9 @@ namespace Syrotec
                                         break;
                                     case "051":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConNippon[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConNippon[0] == false)
                                         {
-                                            ConNippon[dongu.ServisTanimi] = true;
+                                            ConNippon[0] = true;
                                             IsNipponSifre = sirket.SirketSifre;
                                             trNippon = new System.Threading.Thread(NipponBasla);
                                             trNippon.Start();
@@ -595,9 +596,9 @@ namespace Syrotec
                                         break;
                                     case "054":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConHDI[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConHDI[0] == false)
                                         {
-                                            ConHDI[dongu.ServisTanimi] = true;
+                                            ConHDI[0] = true;
                                             IsHdiSifre = sirket.SirketSifre;
                                             trHDI = new System.Threading.Thread(HdiBasla);
                                             trHDI.Start();
@@ -605,9 +606,9 @@ namespace Syrotec
                                         break;
                                     case "057":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConIsik[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConIsik[0] == false)
                                         {
-                                            ConIsik[dongu.ServisTanimi] = true;
+                                            ConIsik[0] = true;
                                             IsIsikSifre = sirket.SirketSifre;
                                             trIsik = new System.Threading.Thread(IsikBasla);
                                             trIsik.Start();
@@ -615,9 +616,9 @@ namespace Syrotec
                                         break;
                                     case "061":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConSompoJapan[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConSompoJapan[0] == false)
                                         {
-                                            ConSompoJapan[dongu.ServisTanimi] = true;
+                                            ConSompoJapan[0] = true;
                                             IsSompoSifre = sirket.SirketSifre;
                                             trSompoJapan = new System.Threading.Thread(SompoJapanBasla);
                                             trSompoJapan.Start();
@@ -625,9 +626,9 @@ namespace Syrotec
                                         break;
                                     case "093":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConNeova[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConNeova[0] == false)
                                         {
-                                            ConNeova[dongu.ServisTanimi] = true;
+                                            ConNeova[0] = true;
                                             IsNeovaSifre = sirket.SirketSifre;
                                             trNeova = new System.Threading.Thread(NeovaBasla);
                                             trNeova.Start();
@@ -635,9 +636,9 @@ namespace Syrotec
                                         break;
                                     case "096":
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConKoru[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConKoru[0] == false)
                                         {
-                                            ConKoru[dongu.ServisTanimi] = true;
+                                            ConKoru[0] = true;
                                             IsKoruSifre = sirket.SirketSifre;
                                             trKoru = new System.Threading.Thread(KoruBasla);
                                             trKoru.Start();
@@ -670,9 +671,9 @@ namespace Syrotec
                                     case "106":
 
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConOrient[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConOrient[0] == false)
                                         {
-                                            ConOrient[dongu.ServisTanimi] = true;
+                                            ConOrient[0] = true;
                                             IsOrientSifre = sirket.SirketSifre;
                                             trOrient = new System.Threading.Thread(OrientBasla);
                                             trOrient.Start();
@@ -681,9 +682,9 @@ namespace Syrotec
                                     case "109":
 
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConEthica[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConEthica[0] == false)
                                         {
-                                            ConEthica[dongu.ServisTanimi] = true;
+                                            ConEthica[0] = true;
                                             IsEthicaSifre = sirket.SirketSifre;
                                             trEthica = new System.Threading.Thread(EthicaBasla);
                                             trEthica.Start();
@@ -692,9 +693,9 @@ namespace Syrotec
                                     case "110":
 
                                         Calissin = dongu != null && dongu.Aktif == true;
-                                        if (Calissin && gunUygun && bayrak == true && ConQuick[dongu.ServisTanimi] == false)
+                                        if (Calissin && gunUygun && bayrak == true && ConQuick[0] == false)
                                         {
-                                            ConQuick[dongu.ServisTanimi] = true;
+                                            ConQuick[0] = true;
                                             IsQuickSifre = sirket.SirketSifre;
                                             trQuick = new System.Threading.Thread(QuickBasla);
                                             trQuick.Start();
