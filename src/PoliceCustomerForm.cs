@@ -1371,7 +1371,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         bool sonuc = allianz.digitalMernis();
         if (allianz.dur && allianz.log != string.Empty)
         {
-            UyariVer(UyariDikkat, allianz.log);
+            btMernisSorgula.Invoke(new Action(() => UyariVer(UyariDikkat, allianz.log)));
         }
 
         if (sonuc)
@@ -1415,7 +1415,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         bool sonuc = mapfre.MusteriSorgu();
         if (mapfre.dur && mapfre.log != string.Empty)
         {
-            UyariVer(UyariDikkat, mapfre.log);
+            btMernisSorgula.Invoke(new Action(() => UyariVer(UyariDikkat, mapfre.log)));
         }
 
         if (sonuc)
@@ -1459,7 +1459,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         bool sonuc = eureko.MusteriSorgu();
         if (eureko.dur && eureko.log != string.Empty)
         {
-            UyariVer(UyariDikkat, eureko.log);
+            btMernisSorgula.Invoke(new Action(() => UyariVer(UyariDikkat, eureko.log)));
         }
 
         if (sonuc)
@@ -1511,7 +1511,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         bool sonuc = koru.MernisSorgu();
         if (koru.dur && koru.log != string.Empty)
         {
-            UyariVer(UyariDikkat, koru.log);
+            btMernisSorgula.Invoke(new Action(() => UyariVer(UyariDikkat, koru.log)));
         }
 
         if (sonuc)
@@ -1562,7 +1562,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         bool sonuc = doga.MernisSorgu();
         if (doga.dur && doga.log != string.Empty)
         {
-            UyariVer(UyariDikkat, doga.log);
+            btMernisSorgula.Invoke(new Action(() => UyariVer(UyariDikkat, doga.log)));
         }
 
         if (sonuc)

@@ -1370,7 +1370,7 @@ namespace Syrotec.Musteri
                         bool mernisBasarili = allianz.digitalMernis();
 
                         if (allianz.dur & allianz.log != "")
-                           mesajkutusu(4, allianz.log);
+                           btnMernis.Invoke(new Action(() => mesajkutusu(4, allianz.log)));
 
                         if (mernisBasarili)
                         {
@@ -1456,7 +1456,7 @@ namespace Syrotec.Musteri
                         bool mernisBasarili = mapfre.MusteriSorgu();
 
                         if (mapfre.dur & mapfre.log != "")
-                           mesajkutusu(4, mapfre.log);
+                           btnMernis.Invoke(new Action(() => mesajkutusu(4, mapfre.log)));
 
                         if (mernisBasarili)
                         {
@@ -1543,7 +1543,7 @@ namespace Syrotec.Musteri
                         bool mernisBasarili = eureko.MusteriSorgu();
 
                         if (eureko.dur & eureko.log != "")
-                           mesajkutusu(4, eureko.log);
+                           btnMernis.Invoke(new Action(() => mesajkutusu(4, eureko.log)));
 
                         if (mernisBasarili)
                         {
@@ -1636,7 +1636,7 @@ namespace Syrotec.Musteri
                         }
                         bool mernisBasarili = koru.MernisSorgu();
                         if (koru.dur & koru.log != "")
-                           mesajkutusu(4, koru.log);
+                           btnMernis.Invoke(new Action(() => mesajkutusu(4, koru.log)));
 
                         if (mernisBasarili)
                         {
@@ -1745,7 +1745,7 @@ namespace Syrotec.Musteri
                         bool mernisBasarili = mapfre.MernisSorgu();
 
                         if (mapfre.dur & mapfre.log != "")
-                           mesajkutusu(4, mapfre.log);
+                           btnMernis.Invoke(new Action(() => mesajkutusu(4, mapfre.log)));
 
                         if (mernisBasarili)
                         {

@@ -295,7 +295,7 @@ namespace Syrotec.Police
                             bool sonuc = mpfr.MusteriSorgu();
                            
                             if (mpfr.dur && mpfr.log != "")
-                                mesajkutusu(4, mpfr.log);
+                                this.Invoke(new Action(() => mesajkutusu(4, mpfr.log)));
 
                             if (sonuc)
                             {
@@ -361,7 +361,7 @@ namespace Syrotec.Police
                             bool sonuc = eur.MusteriSorgu();
                          
                             if (eur.dur && eur.log != "")
-                                mesajkutusu(4, eur.log);
+                                this.Invoke(new Action(() => mesajkutusu(4, eur.log)));
 
                             if (sonuc)
                             {
@@ -434,7 +434,7 @@ namespace Syrotec.Police
                             bool sonuc = kor.MernisSorgu();
                           
                             if (kor.dur && kor.log != "")
-                                mesajkutusu(4, kor.log);
+                                this.Invoke(new Action(() => mesajkutusu(4, kor.log)));
 
                             if (sonuc)
                             {
