@@ -101,6 +101,34 @@ namespace Syrotec.Tests
             Assert.Contains("Kayıt Başarılı", shown);
             Assert.NotNull(stored);
         }
+
+        /// <summary>A dollar policy of a seven-figure premium is stored with its TL amounts to the cent.</summary>
+        [Fact]
+        public void NewForeignCurrencyPolicyIsSavedWithItsTlAmountsToTheCent()
+        {
+            var form = OpenPolicyForm();
+            string no = "P14U-" + DateTime.Now.Ticks % 100000000;
+            Ui.Run(() =>
+            {
+                FillPolicy(form, no, "12345678950");
+                Ui.Field<RadDropDownList>(form, "drpDoviz").Text = "USD";
+                Ui.Field<RadMaskedEditBox>(form, "txtNetPrim").Value = 1234567.89m;
+                Ui.Field<RadMaskedEditBox>(form, "txtBrutPrim").Value = 1481481.47m;
+                Boxes(() =>
+                {
+                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => Ui.Field<PoliceSurrogate>(form, "police").PolId > 0);
+                    Ui.WaitUntil(() => false, 1);
+                });
+            });
+            PoliceSurrogate stored = null;
+            Ui.Run(() => stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
+            Ui.Run(() => form.Close());
+            Assert.Equal("USD", stored.DovizTipi);
+            Assert.Equal(1234567.89m, stored.NetPrimTL);
+            Assert.Equal(1481481.47m, stored.BrutPrimTL);
+        }
     
 
         /// <summary>Saves a policy through the form (cancelling the pool prompt) and closes the form.</summary>
