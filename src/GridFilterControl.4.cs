@@ -76,12 +76,7 @@ public sealed partial class GridFilterControl : UserControl
             }
         }
         catch { }
-        loadingButton.Visible = false;
-        editButton.Enabled = true;
-        filterPanel.Enabled = true;
-        buttonPanel.Enabled = true;
-        clearButton.Enabled = true;
-        cancelButton.Enabled = true;
+        EndPolicyUpdate(this, EventArgs.Empty);
     }
     void OnSearchKeyDown(object sender, KeyEventArgs e)
     {

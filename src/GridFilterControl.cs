@@ -293,12 +293,7 @@ public sealed partial class GridFilterControl : UserControl
       catch (Exception ex)
       {
          MessageBox.Show(ex.Message);
-         this.loadingButton.Visible = false;
-         this.filterPanel.Enabled = true;
-         this.buttonPanel.Enabled = true;
-         this.editButton.Enabled = true;
-         this.cancelButton.Enabled = true;
-         this.clearButton.Enabled = true;
+         this.EndPolicyUpdate(this, EventArgs.Empty);
       }
    }
    private void LoadCommissionList()
@@ -423,12 +418,7 @@ public sealed partial class GridFilterControl : UserControl
       catch (Exception ex)
       {
          MessageBox.Show(ex.Message);
-         this.loadingButton.Visible = false;
-         this.filterPanel.Enabled = true;
-         this.buttonPanel.Enabled = true;
-         this.editButton.Enabled = true;
-         this.cancelButton.Enabled = true;
-         this.clearButton.Enabled = true;
+         this.EndPolicyUpdate(this, EventArgs.Empty);
       }
    }
 }

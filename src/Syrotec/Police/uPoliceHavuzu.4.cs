@@ -89,12 +89,7 @@ namespace Syrotec.Police
                 havuzDoldur();
                 return;
             }
-            yukleniyor.Visible = false;
-            btnSil.Enabled = true;
-            pnlBar.Enabled = true;
-            pnlRapor.Enabled = true;
-            btnPoliceKontrol.Enabled = true;
-            btnOnayla.Enabled = true;
+            yukleniyor_Click(yukleniyor, EventArgs.Empty);
         }
 
         private void radTextBox1_KeyDown(object sender, KeyEventArgs e)

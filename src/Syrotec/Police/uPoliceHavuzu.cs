@@ -369,12 +369,7 @@ namespace Syrotec.Police
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                yukleniyor.Visible = false;
-                btnSil.Enabled = true;
-                pnlBar.Enabled = true;
-                pnlRapor.Enabled = true;
-                btnPoliceKontrol.Enabled = true;
-                btnOnayla.Enabled = true;
+                yukleniyor_Click(yukleniyor, EventArgs.Empty);
             }
         }
 
@@ -521,12 +516,7 @@ namespace Syrotec.Police
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                yukleniyor.Visible = false;
-                btnSil.Enabled = true;
-                pnlBar.Enabled = true;
-                pnlRapor.Enabled = true;
-                btnPoliceKontrol.Enabled = true;
-                btnOnayla.Enabled = true;
+                yukleniyor_Click(yukleniyor, EventArgs.Empty);
             }
         }
 

@@ -112,6 +112,17 @@ namespace Syrotec.Police
 
         void TramerBasla()
         {
+            // Puts the screen back once the query has ended, whether it succeeded or failed.
+            Action sorguBitti = () =>
+            {
+                lblPoliceAdedi.Text = tramerlistesi.Count().ToString();
+                radPanel1.Enabled = true;
+                radGridViewYenileme.Enabled = true;
+                pnlBar.Enabled = true;
+                pnlRapor.Enabled = true;
+                yukleniyor.Visible = false;
+                teklifkaydet();
+            };
             try
             {
                 switch (tanimlama.tramersorgusirket)
@@ -276,16 +287,7 @@ namespace Syrotec.Police
                             break;
                         }
                 }
-                btnSorgulaTek.Invoke(new Action(() =>
-                {
-                    lblPoliceAdedi.Text = tramerlistesi.Count().ToString();
-                    radPanel1.Enabled = true;
-                    radGridViewYenileme.Enabled = true;
-                    pnlBar.Enabled = true;
-                    pnlRapor.Enabled = true;
-                    yukleniyor.Visible = false;
-                    teklifkaydet();
-                }));
+                btnSorgulaTek.Invoke(sorguBitti);
             }
             catch (ThreadAbortException)
             { }
@@ -293,13 +295,7 @@ namespace Syrotec.Police
             {
                 btnSorgulaTek.Invoke(new Action(() =>
                 {
-                    lblPoliceAdedi.Text = tramerlistesi.Count().ToString();
-                    radPanel1.Enabled = true;
-                    radGridViewYenileme.Enabled = true;
-                    pnlBar.Enabled = true;
-                    pnlRapor.Enabled = true;
-                    yukleniyor.Visible = false;
-                    teklifkaydet();
+                    sorguBitti();
                     MessageBox.Show(ex.Message);
                 }));
             }
