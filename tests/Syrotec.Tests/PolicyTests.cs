@@ -200,11 +200,10 @@ namespace Syrotec.Tests
             Assert.Equal(1200m, Assert.Single(plan.Odeme).Tutar);
         }
 
-        [Fact]
-        public void SavedPolicyOpenedFromThePolicyPoolShowsItsFieldsAndIsSavedAgain()
+        /// <summary>Opens the policy pool, finds the policy by its number and opens it through right-click > poliçe
+        /// bilgisi, which shows the policy form modally; returns the pool's tab.</summary>
+        private static Police.uPoliceServisi OpenFromPolicyPool(string no)
         {
-            string no = "P15E-" + DateTime.Now.Ticks % 100000000;
-            SavePolicy(no, "34567890124");
             Police.uPoliceServisi pool = null;
             Ui.Run(() =>
             {
@@ -217,9 +216,17 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible && pool.police.All(p => p.PoliceNo == no));
                 var grid = Ui.Field<RadGridView>(pool, "radGridViewPolice");
                 grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
-                // right-click > poliçe bilgisi opens the policy form modally
                 Ui.Post(() => Ui.Call(pool, "mPolice_Click"));
             });
+            return pool;
+        }
+
+        [Fact]
+        public void SavedPolicyOpenedFromThePolicyPoolShowsItsFieldsAndIsSavedAgain()
+        {
+            string no = "P15E-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "34567890124");
+            var pool = OpenFromPolicyPool(no);
             string policeNo = null;
             decimal brut = 0;
             List<string> shown = null;
@@ -262,20 +269,7 @@ namespace Syrotec.Tests
                 police.SigortaliIlceAdi = "KADIKÖY";
                 Assert.True(Client().PoliceGuncelle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { police }));
             });
-            Police.uPoliceServisi pool = null;
-            Ui.Run(() =>
-            {
-                Ui.Call(Session.Main, "btnPoliceHavuzu_Click");
-                pool = tanimlama.aktifFormlar.OfType<Police.uPoliceServisi>().First();
-                var before = pool.police;
-                Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible);
-                pool.radTextBox1.Text = no;
-                Ui.Call(pool, "radTextBox1_KeyDown", pool.radTextBox1, new KeyEventArgs(Keys.Enter));
-                Ui.WaitUntil(() => pool.police != before && !Ui.Field<Control>(pool, "yukleniyor").Visible && pool.police.All(p => p.PoliceNo == no));
-                var grid = Ui.Field<RadGridView>(pool, "radGridViewPolice");
-                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
-                Ui.Post(() => Ui.Call(pool, "mPolice_Click"));
-            });
+            var pool = OpenFromPolicyPool(no);
             object ilce = null;
             Ui.Run(() =>
             {
