@@ -35,9 +35,9 @@ namespace Syrotec
         {
 
 
-            // Throws NullReferenceException when no collection item has the current AcenteKodu,
-            // because FirstOrDefault then returns null before AcenteNo is read.
-            return h.AcenteKodu == collectionItems.Where(m => m.AcenteKodu == Ortak.AcenteKodu).FirstOrDefault().AcenteNo;
+            // Does not match when no collection item has the current AcenteKodu,
+            // because FirstOrDefault then returns null and no AcenteNo is read.
+            return h.AcenteKodu == collectionItems.Where(m => m.AcenteKodu == Ortak.AcenteKodu).FirstOrDefault()?.AcenteNo;
 
         }
 
