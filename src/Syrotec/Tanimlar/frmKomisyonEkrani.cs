@@ -434,7 +434,7 @@ namespace Syrotec.Tanimlar
         /// </summary>
         private void KomisyonKaydet(object sender, TransferLibrary.ServicePolice.KomisyonEkleCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
             {
                 onay = true;
                 Mesajlar(0, string.Empty);
@@ -643,7 +643,7 @@ namespace Syrotec.Tanimlar
         /// </summary>
         private void KomisyonPaketSil(object sender, TransferLibrary.ServicePolice.KomisyonPaketSilCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
             {
                 Mesajlar(2, string.Empty);
             }
@@ -730,7 +730,7 @@ namespace Syrotec.Tanimlar
         /// </summary>
         private void KomisyonSil(object sender, TransferLibrary.ServicePolice.KomisyonSilCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
             {
                 Mesajlar(2, string.Empty);
                 grupKomisyonGetir();
@@ -804,12 +804,12 @@ namespace Syrotec.Tanimlar
         #region Komisyon Olaylari
         /// <summary>
         /// Adds a zero row to the selected package's limit list. If no package matches PaketID,
-        /// limiter is null and this throws.
+        /// the package being entered (KSur) is used.
         /// </summary>
         private void AltLimitRadTextBoxElement_Click(object sender, EventArgs e)
         {
 
-            var limiter = PaketMSS.Where(k => k.PaketID == PaketID).FirstOrDefault();
+            var limiter = PaketMSS.Where(k => k.PaketID == PaketID).FirstOrDefault() ?? KSur;
 
             limiter.Limit.Add(new Limit()
             {
