@@ -115,6 +115,8 @@ namespace Syrotec.Finans
                 this.cek.SeriNo = this.txtCekNo.Text;
                 this.cek.Sube = this.txtSube.Text;
                 this.cek.Tutar = System.Convert.ToDecimal(this.txtTutar.Value);
+                this.onay = true;
+                base.Close();
             }
         }
 
