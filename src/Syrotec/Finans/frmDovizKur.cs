@@ -75,11 +75,11 @@ namespace Syrotec.Finans
                 if (tanimlama.dovizkurlari.Count > 0)
                 {
                     // DovizSatisi selects the rate kind: 0 transfer buying, 1 transfer selling, 2
-                    // cash buying, 3 cash selling. Only rows dated today are matched.
-                    DovizAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == DateTime.Parse(DateTime.Now.ToShortDateString()) && q.DovizTipi == DovizTipi && q.DovizSatisi == 0).Kur;
-                    DovizSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == DateTime.Parse(DateTime.Now.ToShortDateString()) && q.DovizTipi == DovizTipi && q.DovizSatisi == 1).Kur;
-                    EfektifAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == DateTime.Parse(DateTime.Now.ToShortDateString()) && q.DovizTipi == DovizTipi && q.DovizSatisi == 2).Kur;
-                    EfektifSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == DateTime.Parse(DateTime.Now.ToShortDateString()) && q.DovizTipi == DovizTipi && q.DovizSatisi == 3).Kur;
+                    // cash buying, 3 cash selling. Only rows dated on the requested day are matched.
+                    DovizAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 0).Kur;
+                    DovizSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 1).Kur;
+                    EfektifAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 2).Kur;
+                    EfektifSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 3).Kur;
                 }
             }
             catch { }
