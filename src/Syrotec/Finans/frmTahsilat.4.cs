@@ -89,6 +89,7 @@ namespace Syrotec.Finans
             // instalments gives 33.33 each and a total of 99.99.
             fark = Convert.ToDecimal(String.Format("{0:0.##}", fark / txtTaksitSayisi.Value));
             kalan = Convert.ToDecimal(String.Format("{0:0.##}", fark * txtTaksitSayisi.Value));
+            this.tah.mo = new List<MailOrderSurregate>();
             for (int i = 1; i < txtTaksitSayisi.Value + 1; i++)
             {
                 MailOrderSurregate t = new MailOrderSurregate();
@@ -98,8 +99,7 @@ namespace Syrotec.Finans
                 t.Tarih = i == 1 ? txtIslemTarihi.Value.Date : txtIslemTarihi.Value.Date.AddMonths(i - 1);
                 t.Tutar = fark;
                 t.Aciklama = i.ToString() + ". ÇEKİM";
-                // This appends to whatever tah.mo already holds. Only BtnMOSil_Click empties the
-                // list.
+                // This appends to the fresh tah.mo list created above for this distribution.
                 this.tah.mo.Add(t);
             }
             // Any rounding remainder goes onto the first instalment so the instalments add up to
