@@ -560,7 +560,7 @@ partial class uCekDefteri
         gridViewDateTimeColumn1.Name = "IslemTarihi";
         gridViewDateTimeColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
         gridViewDateTimeColumn1.Width = 83;
-        gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+        gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
         gridViewDateTimeColumn2.FieldName = "KesideTarihi";
         gridViewDateTimeColumn2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         gridViewDateTimeColumn2.FormatString = "{0:d}";
