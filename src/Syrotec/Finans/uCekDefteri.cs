@@ -93,8 +93,16 @@ public partial class uCekDefteri : UserControl
 
     private void PoliceClient_CekListesiCompleted(object sender, TransferLibrary.ServicePolice.CekListesiCompletedEventArgs e)
     {
-        // The result is assumed non-null; Count and Sum below run on it directly, so a failed or
-        // cancelled call (where reading Result throws) surfaces here rather than being caught.
+        // A failed or cancelled call restores the panels and leaves the current list as it is;
+        // otherwise the result is assumed non-null and Count and Sum below run on it directly.
+        if (e.Error != null || e.Cancelled)
+        {
+            yukleniyor.Visible = false;
+            pnlFiltre.Enabled = true;
+            pnlRapor.Enabled = true;
+            return;
+        }
+
         cekler = e.Result;
 
         radGridViewCek.MasterTemplate.BeginUpdate();
@@ -157,8 +165,13 @@ public partial class uCekDefteri : UserControl
 
     private void mCek_Click(object sender, EventArgs e)
     {
-        // Assumes a current row exists; the hidden CekID column is read back to find the matching
-        // cheque in cekler.
+        // Does nothing without a current row; the hidden CekID column is read back to find the
+        // matching cheque in cekler.
+        if (radGridViewCek.CurrentRow == null || radGridViewCek.CurrentRow.Cells["CekID"].Value == null)
+        {
+            return;
+        }
+
         int CekID = int.Parse(radGridViewCek.CurrentRow.Cells["CekID"].Value.ToString());
 
         frmCek frm = new frmCek();
