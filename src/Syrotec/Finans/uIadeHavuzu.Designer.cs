@@ -663,7 +663,7 @@ namespace Syrotec.Finans
             gridViewCheckBoxColumn1.Name = "column3";
             gridViewCheckBoxColumn1.VisibleInColumnChooser = false;
             gridViewCheckBoxColumn1.Width = 30;
-            gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+            gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
             gridViewDateTimeColumn1.FieldName = "Tarih";
             gridViewDateTimeColumn1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             gridViewDateTimeColumn1.FormatString = "{0:d}";
