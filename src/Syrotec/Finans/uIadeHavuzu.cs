@@ -122,6 +122,12 @@ namespace Syrotec.Finans
 
         private void TahsilatAl_IadeListesiCompleted(object sender, IadeListesiCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                yukleniyor_Click(this, EventArgs.Empty);
+                RadMessageBox.Show(e.Error.Message);
+                return;
+            }
             // The result list is kept in iade because closing selected refunds later reads the
             // secim flags from these same objects.
             iade = e.Result;
@@ -430,7 +436,8 @@ namespace Syrotec.Finans
         {
             // A positive count reloads the pool, and the reload's callback re-enables the panels.
             // Zero only removes the overlay, and the list stays as it was.
-            int kapatilan = e.Result;
+            if (e.Error != null) RadMessageBox.Show(e.Error.Message);
+            int kapatilan = e.Error == null ? e.Result : 0;
             if (kapatilan > 0) havuzDoldur();
             else
             {
@@ -463,7 +470,8 @@ namespace Syrotec.Finans
         {
             // On success the pool is reloaded with the current filters. Otherwise the overlay is
             // removed and the panels are re-enabled.
-            bool basarili = e.Result;
+            if (e.Error != null) RadMessageBox.Show(e.Error.Message);
+            bool basarili = e.Error == null && e.Result;
             if (basarili) havuzDoldur();
             else
             {
