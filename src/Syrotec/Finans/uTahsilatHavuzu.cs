@@ -162,6 +162,13 @@ namespace Syrotec.Finans
         {
             // The event-based async pattern raises this handler on the synchronization context
             // that started the call, so controls are updated directly.
+            if (e.Error != null || e.Cancelled)
+            {
+                yukleniyor.Visible = false;
+                pnlFiltre.Enabled = true;
+                pnlRapor.Enabled = true;
+                return;
+            }
             tahsilat = e.Result;
             radGridViewTahsilat.MasterTemplate.BeginUpdate();
             // Clearing DataSource first forces the grid to rebind, even though the list type is
@@ -554,7 +561,7 @@ namespace Syrotec.Finans
 
         private void TahsilatAl_TaksitleriKapatCompleted(object sender, TaksitleriKapatCompletedEventArgs e)
         {
-            int return_ = e.Result;
+            int return_ = e.Error == null && !e.Cancelled ? e.Result : 0;
             // A positive result reloads the list. Otherwise the panels are re-enabled and the
             // current list stays as it is.
             if (return_ > 0)
