@@ -256,11 +256,11 @@ namespace Syrotec.Finans
             radProgressBar1.Maximum = 10;
             radProgressBar1.Value1 = 0;
 
-            // This lookup sits outside the try. SirketSifre must match a loaded company, otherwise
-            // FirstOrDefault returns null and reading SirketKodu throws.
-            string drpsirketsifre = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault().SirketKodu;
             try
             {
+                // This lookup sits inside the try. SirketSifre must match a loaded company, otherwise
+                // FirstOrDefault returns null and reading SirketKodu throws, and the catch swallows it.
+                string drpsirketsifre = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault().SirketKodu;
                 // Codes are compared as exact strings with leading zeros, for example "007" and
                 // not "7". A code with no case, or case "019", starts no thread, so the button
                 // stays in its "Bitir" state until it is pressed again.
@@ -437,7 +437,7 @@ namespace Syrotec.Finans
             allianz.epPolice = tanimlama.epPolice;
             allianz.PerID = tanimlama.KisiselBilgiler.PerID;
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             // No proxy is used only when the configured host equals this machine's address in
             // tanimlama.benimIP. Every other host routes through the proxy.
             if (ipport == tanimlama.benimIP)
