@@ -84,14 +84,14 @@ namespace Syrotec.Formlar
         }
         private void btnKaydet_Click(object sender, System.EventArgs e)
         {
-            // Controls are locked and Yeni/Düzenle/Sil re-enabled before the call returns, so the
-            // user can start another note while this save is still in flight.
+            // Controls are locked and Yeni/Düzenle/Sil stay disabled until the call returns, so the
+            // user cannot start another note while this save is still in flight.
             this.gGenel.Enabled = false;
-            this.btnYeni.Enabled = true;
-            this.btnDuzenle.Enabled = true;
+            this.btnYeni.Enabled = false;
+            this.btnDuzenle.Enabled = false;
             this.btnKaydet.Enabled = false;
             this.btnVazgec.Enabled = false;
-            this.btnSil.Enabled = true;
+            this.btnSil.Enabled = false;
             this.gorusme.MusteriAdi = this.txtMusteriAdi.Text;
             this.gorusme.GorusulenKisi = this.txtGorusulen.Text;
             this.gorusme.Telefon = this.txtTelefon.Text;
@@ -119,9 +119,9 @@ namespace Syrotec.Formlar
 
         private void GorusmeClient_GorusmeKaydetCompleted(object sender, ServiceTeklif.GorusmeKaydetCompletedEventArgs e)
         {
-            // Reading Result rethrows any error from the call, so a transport failure surfaces as
-            // an exception here rather than reaching the else branch.
-            var sonuc = e.Result;
+            // Result is read only when the call succeeded, so a transport failure reaches the
+            // else branch.
+            var sonuc = e.Error == null && !e.Cancelled && e.Result;
             if (sonuc == true)
             {
                 // The main window is looked up by its form name "AnaMenu" and cast, so it must be
@@ -135,6 +135,9 @@ namespace Syrotec.Formlar
             }
             else
             {
+                this.btnYeni.Enabled = true;
+                this.btnDuzenle.Enabled = true;
+                this.btnSil.Enabled = true;
                 System.Windows.Forms.MessageBox.Show("Görüşme Kaydında Hata Oluştu");
             }
         }
