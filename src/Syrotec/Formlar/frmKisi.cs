@@ -133,7 +133,7 @@ namespace Syrotec.Formlar
             drpIlce.Items.Clear();
             // Skips the reload while the city list still shows item type names rather than IlAdi,
             // as can happen when DataSource is set before DisplayMember in ilAl.
-            if (drpIl.Text != "Syrotec.ServiceBB.IlIlceSurregate")
+            if (drpIl.Text != "Syrotec.ServiceBB.IlIlceSurregate" && drpIl.SelectedValue != null)
             {
                 var liste = tanimlama.ilceler.Where(q => q.IlKodu == drpIl.SelectedValue.ToString()).OrderBy(o => o.IlceAdi).ToList();
 
