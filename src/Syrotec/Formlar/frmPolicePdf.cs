@@ -69,9 +69,8 @@ namespace Syrotec.Formlar
             if (police != null)
             {
 
-                // Find returns null when the company code is not in the list, and reading Adi then
-                // throws before any attachment is queued.
-                txtSigortaSirketi.Text = tanimlama.sigortaFirmalari.Find(q => q.kodu == police.SirketKodu).Adi;
+                // When the company code is not in the list, the company name is left empty.
+                txtSigortaSirketi.Text = tanimlama.sigortaFirmalari.Where(q => q.kodu == police.SirketKodu).Select(q => q.Adi).FirstOrDefault();
                 txtSigortaSirketi.Tag = police.SirketKodu;
 
                 txtBrans.Text = police.Brans;
@@ -113,12 +112,11 @@ namespace Syrotec.Formlar
             else
             {
                 // Parse errors are swallowed, so the attachment below is still queued with
-                // whatever fields were filled. If the company lookup failed, Tag stays unset and
-                // ToString throws.
+                // whatever fields were filled. An unknown company code leaves the name empty.
                 try
                 {
 
-                    txtSigortaSirketi.Text = tanimlama.sigortaFirmalari.Find(q => q.kodu == SirketKodu).Adi;
+                    txtSigortaSirketi.Text = tanimlama.sigortaFirmalari.Where(q => q.kodu == SirketKodu).Select(q => q.Adi).FirstOrDefault();
                     txtSigortaSirketi.Tag = SirketKodu;
 
                     txtPoliceNo.Text = PoliceNo;
