@@ -301,7 +301,7 @@ namespace Syrotec.Formlar
 
         private void SbmResimAl()
         {
-            // Any exception from the query is swallowed.
+            // A failed login, an empty history or an exception re-enables the form with a message.
             try
             {
 
@@ -334,11 +334,27 @@ namespace Syrotec.Formlar
                         else if (drpBrans.SelectedIndex == 1) veri = tramer.detayBilgiAlKasko(link, "https://www.sbm.org.tr/trm-police/ksk/list.sbm");
                         btnDurum();
                     }
+                    else ArayuzuAc("Tramer kaydı bulunamadı.");
                 }
+                else ArayuzuAc("Tramer girişi yapılamadı.");
             }
             catch
             {
+                ArayuzuAc("Tramer sorgusu sırasında hata oluştu.");
             }
+        }
+
+        private void ArayuzuAc(string mesaj)
+        {
+            btnSorgula.Invoke(new Action(() =>
+            {
+                btnIleri3.Enabled = true;
+                btnGeri3.Enabled = true;
+                btnSorgula.Enabled = true;
+                yukleniyor.Visible = false;
+                yukleniyor.StopWaiting();
+                MessageBox.Show(mesaj);
+            }));
         }
 
         void btnDurum()
@@ -367,7 +383,7 @@ namespace Syrotec.Formlar
                     string[] isimler = veri.sigortali.Replace("&nbsp;", " ").Split(' ');
                     for (int i = 0; i < isimler.Length; i++)
                     {
-                        if (i != isimler.Length - 1) txtAdi.Text = isimler[i];
+                        if (i != isimler.Length - 1) txtAdi.Text = i == 0 ? isimler[i] : txtAdi.Text + " " + isimler[i];
                         else txtSoyadi.Text = isimler[i];
                     }
                 }
