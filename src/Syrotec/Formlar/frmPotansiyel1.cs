@@ -70,6 +70,11 @@ namespace Syrotec.Formlar
         private void ListeALClient_PersonelAcenteAlCompleted(object sender, ServicePersonel.PersonelAcenteAlCompletedEventArgs e)
         {
             // The same list is used later in btnKaydet to find the agency of the chosen manager.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             personel = e.Result;
             drpTemsilci.DataSource = personel;
             drpTemsilci.DisplayMember = "PerAdi";
@@ -189,25 +194,42 @@ namespace Syrotec.Formlar
                     }
                     else
                     {
-                        // An empty cappa with failed verification starts a new worker thread and
-                        // returns before the counter increases, so these retries are not counted
-                        // toward the limit of 6.
+                        // An empty cappa with failed verification counts an attempt and starts a
+                        // new worker thread while the limit of 6 is not reached.
                         if (!tramer.tramerDogrulama)
                         {
-                            sbm1 = new Thread(new ThreadStart(SbmBasla));
-                            sbm1.Start();
-                            return;
+                            tramerdeneme += 1;
+                            if (tramerdeneme < 6)
+                            {
+                                sbm1 = new Thread(new ThreadStart(SbmBasla));
+                                sbm1.Start();
+                                return;
+                            }
                         }
                     }
                     tramerdeneme += 1;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                btnSorgula.Invoke(new Action(() =>
+                {
+                    btnIleri3.Enabled = true;
+                    btnGeri3.Enabled = true;
+                    btnSorgula.Enabled = true;
+                    waitBar.Visible = false;
+                    waitBar.StopWaiting();
+                    MessageBox.Show(ex.Message);
+                }));
+            }
 
             if (tramerdeneme >= 6)
             {
-                waitBar.Visible = false;
-                waitBar.StopWaiting();
+                waitBar.Invoke(new Action(() =>
+                {
+                    waitBar.Visible = false;
+                    waitBar.StopWaiting();
+                }));
             }
         }
         private void btnDurum()
@@ -226,14 +248,14 @@ namespace Syrotec.Formlar
                     isTC = true;
                     label4.Text = "TC Kimlik No";
                     txtTCVergiNo.Text = veri.tc;
-                    // Every word but the last overwrites txtAdi in turn, and the last word goes to
-                    // txtSoyadi. For example "ALI VELI YILMAZ" leaves txtAdi "VELI" and txtSoyadi
+                    // Every word but the last is joined into txtAdi, and the last word goes to
+                    // txtSoyadi. For example "ALI VELI YILMAZ" leaves txtAdi "ALI VELI" and txtSoyadi
                     // "YILMAZ".
                     string[] sigortali = veri.sigortali.Replace("&nbsp;", " ").Split(' ');
                     for (int i = 0; i < sigortali.Length; i++)
                     {
                         if (i != sigortali.Length - 1)
-                            txtAdi.Text = sigortali[i];
+                            txtAdi.Text = i == 0 ? sigortali[i] : txtAdi.Text + " " + sigortali[i];
                         else
                             txtSoyadi.Text = sigortali[i];
                     }
@@ -382,6 +404,8 @@ namespace Syrotec.Formlar
                 // A pasted plate is split at the first digit found after the first two characters.
                 // For example "34 ABC 123" becomes "34", "ABC" and "123". The text needs at least
                 // two characters.
+                if (clip.Length < 2)
+                    return;
                 txtPlaka0.Text = clip.Substring(0, 2);
                 for (int i = 2; i < clip.Length; i++)
                 {
