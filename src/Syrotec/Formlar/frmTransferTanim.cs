@@ -181,9 +181,9 @@ namespace Syrotec.Formlar
             kayit.GelenEPosta = txtMail.Text;
             kayit.ServisTanimi = ServisTanimi;
 
-            // Only the hour and minute of the picker are kept. ToShortTimeString follows the
-            // current culture, so TimeSpan.Parse depends on that culture giving a form like 14:30.
-            TimeSpan ts = TimeSpan.Parse(txtZaman.Value.ToShortTimeString());
+            // Only the hour and minute of the picker are kept. They are read from the picker value
+            // directly, so the current culture does not affect them.
+            TimeSpan ts = new TimeSpan(txtZaman.Value.Hour, txtZaman.Value.Minute, 0);
             kayit.CalismaZamani = ts;
 
             var ayarclient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
@@ -194,6 +194,11 @@ namespace Syrotec.Formlar
 
         private void ayarclient_TransferAyarKaydetCompleted(object sender, TransferAyarKaydetCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                MessageBox.Show("Kayıt Başarısız.");
+                return;
+            }
             var result = e.Result;
             if (result)
             {
@@ -215,7 +220,8 @@ namespace Syrotec.Formlar
         /// </summary>
         private void HTFirmaAlClient2_TransferSirketBilgileriAlCompleted(object sender, TransferSirketBilgileriAlCompletedEventArgs e)
         {
-            sigortaFirmalari = e.Result;
+            if (e.Error == null && !e.Cancelled)
+                sigortaFirmalari = e.Result;
         }
 
         private void transferdetay()
