@@ -41,7 +41,9 @@ namespace Syrotec.Gorunumler.Ayarlar
 
         private void Ml_YetkiGrubuListesiCompleted(object sender, YetkiGrubuListesiCompletedEventArgs e)
         {
-            // Result throws if the call faulted, because this handler does not check e.Error.
+            // Result throws if the call faulted, so a failed call leaves the list as it was.
+            if (e.Error != null || e.Cancelled)
+                return;
             List<YetkiSurregate> liste = e.Result;
 
             rl_YetkiGrubuList.DataSource = null;
@@ -79,15 +81,18 @@ namespace Syrotec.Gorunumler.Ayarlar
 
         private void Ml_YetkiListesiAlCompleted(object sender, YetkiListesiAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             List<YetkiSurregate> liste = e.Result;
 
             // Appends five "Genel" entries with every right switched off. They are added before
             // the merge below, so server flags can be applied to them by Form name.
-            YetkiEkle();
+            if (!AppData.Permissions.Any(a => a.Menu == "Genel" && a.Form == "Ana Menü"))
+                YetkiEkle();
 
             // Copies the server's flags onto the shared AppData.Permissions entries, matched by
-            // Form name. Find takes the first entry with that name. Entries with no match keep the
-            // flags they already had, so they carry over from the previously shown group.
+            // Form name. Find takes the first entry with that name. Entries with no match have
+            // every right switched off.
             foreach (YetkiSurregate ys in AppData.Permissions) // Form ve Menü
             {
                 YetkiSurregate ms = liste.Find(a => a.Form == ys.Form);
@@ -97,6 +102,12 @@ namespace Syrotec.Gorunumler.Ayarlar
                     ys.Goruntuleme = ms.Goruntuleme;
                     ys.Kaydetme = ms.Kaydetme;
                     ys.Silme = ms.Silme;
+                }
+                else
+                {
+                    ys.Goruntuleme = false;
+                    ys.Kaydetme = false;
+                    ys.Silme = false;
                 }
             }
 
@@ -175,7 +186,9 @@ namespace Syrotec.Gorunumler.Ayarlar
         {
             // On success the group list is reloaded, and that reload moves the selection back to
             // the first group.
-            if (e.Result)
+            if (e.Error != null || e.Cancelled)
+                hata_uyari(1, "");
+            else if (e.Result)
             {
                 hata_uyari(0, "");
                 YetkiGrubuListesiGetir();
