@@ -203,8 +203,10 @@ namespace Syrotec.Hasar
             radProgressBar1.Value1 = 0;
 
             // FirstOrDefault returns null when no company matches SirketSifre, for example while
-            // the list is still loading. The .SirketKodu access then throws outside the try block.
-            string SirketKodu = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault().SirketKodu;
+            // the list is still loading. The run then ends and the button returns to idle.
+            PoliceSirketlerSurragate seciliSirket = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault();
+            if (seciliSirket == null) { havuzDoldur(); return; }
+            string SirketKodu = seciliSirket.SirketKodu;
             try
             {
                 switch (SirketKodu)
