@@ -142,11 +142,17 @@ namespace Syrotec
 			}
 			if (string.IsNullOrEmpty(AppData.SessionToken))
 			{
-				System.Net.WebClient webClient = new System.Net.WebClient();
-				string text = webClient.DownloadString("http://checkip.dyndns.org");
-				text = new System.Text.RegularExpressions.Regex("\\d+\\.\\d+\\.\\d+\\.\\d+").Match(text).Value;
-				webClient.Dispose();
-				AppData.SessionToken = text;
+				try
+				{
+					System.Net.WebClient webClient = new System.Net.WebClient();
+					string text = webClient.DownloadString("http://checkip.dyndns.org");
+					text = new System.Text.RegularExpressions.Regex("\\d+\\.\\d+\\.\\d+\\.\\d+").Match(text).Value;
+					webClient.Dispose();
+					AppData.SessionToken = text;
+				}
+				catch
+				{
+				}
 			}
 		}
 
