@@ -341,12 +341,11 @@ namespace Syrotec
             try
             {
                 var wck = new Uri(ConfigurationManager.SettingsServiceUrl + ConfigurationManager.SettingsServiceDirectory + "Luova/Cpversiyondosyasi.txt");
-                // Dots are stripped from both version strings and the remaining digits are
-                // compared as whole numbers, so a server "3.0.3" (303) beats a local "3.0.2"
-                // (302). A value that is not all digits once the dots are gone makes int.Parse
-                // throw, and the catch below ends the check without a prompt.
-                if (int.Parse(new System.Net.WebClient().DownloadString(wck).Replace(".", string.Empty)) >
-                    int.Parse(AppData.CrmUserRecord.ProgramVersiyonu.Replace(".", string.Empty)))
+                // Both version strings are compared part by part as numbers, so a server
+                // "3.0.3" beats a local "3.0.2". A value that does not parse as a version makes
+                // the parse throw, and the catch below ends the check without a prompt.
+                if (new Version(new System.Net.WebClient().DownloadString(wck).Trim()) >
+                    new Version(AppData.CrmUserRecord.ProgramVersiyonu.Trim()))
                 {
                     if (MessageBox.Show(@"Controle panelinizin yeni bir versiyonu var!"+Environment.NewLine+ @"Yeni bir versiyonu var. Kullanmak için program yeniden başlatılacak.",
                                          @"Haberdar olun",MessageBoxButtons.OKCancel) == DialogResult.OK)
@@ -566,9 +565,9 @@ namespace Syrotec
                             string jsonSettings = Application.StartupPath + "/Settings.json";
                             dynamic jsonObject = JsonConvert.DeserializeObject(File.ReadAllText(jsonSettings));
                             // After the form closes, only the first array element gets Aktif set
-                            // to true, and the file is rewritten indented. Entries after index 0
+                            // to false, and the file is rewritten indented. Entries after index 0
                             // are left as they were.
-                            jsonObject[0]["Aktif"] = true;
+                            jsonObject[0]["Aktif"] = false;
                             string pff = JsonConvert.SerializeObject(jsonObject, Formatting.Indented);
                             File.WriteAllText(jsonSettings, pff);
                         }
