@@ -1398,11 +1398,11 @@ namespace Syrotec.Musteri
                         decimal tutar;
                         tutar = 0;
                         // A rate shown as "1,0000" means TL, so no conversion. Any other rate
-                        // converts through float, which can lose decimal precision.
+                        // multiplies the amount by the rate in decimal.
                         if (txtKur.Text == "1,0000")
                             tutar = tutarTL;
                         else
-                            tutar = Convert.ToDecimal(float.Parse(tutarTL.ToString()) * float.Parse(txtKur.Text));
+                            tutar = tutarTL * decimal.Parse(txtKur.Text);
                         cari.Aciklama = txtAciklama.Text;
                         // The account-side entry takes the opposite side of the choice, and the
                         // sub-agent entry below takes the chosen side, so the pair balances.
@@ -1564,13 +1564,15 @@ namespace Syrotec.Musteri
             yukleniyor.Visible = true;
 
             List<PoliceSurrogate> polListesi = new List<PoliceSurrogate>();
+            Microsoft.Office.Interop.Excel.Application ExcelApp = null;
+            Microsoft.Office.Interop.Excel.Workbook ExcelWorkBook = null;
             try
             {
                 // drpA picks the column, zero-based index to one-based Excel column.
                 int sutunno = drpA.SelectedIndex + 1;
-                Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.Application();
+                ExcelApp = new Microsoft.Office.Interop.Excel.Application();
                 // The workbook is opened read-only.
-                Microsoft.Office.Interop.Excel.Workbook ExcelWorkBook = ExcelApp.Workbooks.Open(this.eDialog.Value, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
+                ExcelWorkBook = ExcelApp.Workbooks.Open(this.eDialog.Value, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
                 Microsoft.Office.Interop.Excel._Worksheet xlWorksheet = (Microsoft.Office.Interop.Excel._Worksheet)ExcelWorkBook.Sheets[1];
                 Microsoft.Office.Interop.Excel.Range xlRange = xlWorksheet.UsedRange;
 
@@ -1629,7 +1631,17 @@ namespace Syrotec.Musteri
             }
             catch
             {
-
+                if (ExcelWorkBook != null)
+                {
+                    try { ExcelWorkBook.Close(false); } catch { }
+                }
+            }
+            finally
+            {
+                if (ExcelApp != null)
+                {
+                    try { ExcelApp.Quit(); } catch { }
+                }
             }
 
             radGridViewKontrol.MasterTemplate.BeginUpdate();
@@ -1651,6 +1663,13 @@ namespace Syrotec.Musteri
                     cariClient.PoliceYakalaCompleted += CariClient_PoliceYakalaCompleted;
                     cariClient.PoliceYakalaAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, polListesi);
                 }
+            }
+            else
+            {
+                btnTemizle.Enabled = true;
+                radPanel20.Enabled = true;
+                radGridViewKontrol.Enabled = true;
+                yukleniyor.Visible = false;
             }
 
         }
@@ -1962,9 +1981,9 @@ namespace Syrotec.Musteri
                         if (result == DialogResult.OK)
                         {
                             YedekSurregate gidenNesne = new YedekSurregate();
-                            // The screen name used here differs from the one used when restoring
+                            // The screen name used here is the same one used when restoring
                             // below.
-                            gidenNesne.EkranAdi = "uCariDefter";
+                            gidenNesne.EkranAdi = "uMutabakatEkrani";
                             gidenNesne.Id = MusID;
                             gidenNesne.PerAdi = tanimlama.KisiselBilgiler.PerAdi;
                             gidenNesne.PerID = tanimlama.KisiselBilgiler.PerID;
