@@ -20,7 +20,7 @@ namespace Syrotec
             {
                 // Some ids use the plural "FilterFunctions" prefix and others the singular
                 // "FilterFunction"; each is matched exactly as written.
-                case "FilterFunctionsBetween":
+                case "FilterFunctionBetween":
                     return "Arasında";
                 case "FilterFunctionContains":
                     return "İçeren";
@@ -274,9 +274,9 @@ namespace Syrotec
                     return "daha az ya da eşittir [değer 1]";
                 case "is between [Value1] and [Value2]":
                     return "is between [değer 1] ve [değer 2]";
-                // This id holds "[Value1]" twice, and it only matches when the caller sends that
+                // This id holds "[Value1]" and "[Value2]", and it only matches when the caller sends that
                 // exact string; the returned text names both values.
-                case "is not between [Value1] and [Value1]":
+                case "is not between [Value1] and [Value2]":
                     return "arasında değil [değer 1] ve [değer 2]";
                 case "ConditionalFormattingLblFormat":
                     return "Biçim";
