@@ -299,7 +299,8 @@ namespace Syrotec.Pdf
         #region Kaydetme
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            // Both buttons stay disabled when validation returns early.
+            // Both buttons are disabled while the save runs and are enabled again when validation
+            // or the save fails.
             btnKaydet.Enabled = false;
             btnVazgec.Enabled = false;
             try
@@ -309,18 +310,24 @@ namespace Syrotec.Pdf
                 if (txtSigortaSirketi.Tag.ToString() == "")
                 {
                     MessageBox.Show("Sigorta Şirketi tanımlanmalıdır!");
+                    btnKaydet.Enabled = true;
+                    btnVazgec.Enabled = true;
                     return;
                 }
 
                 if (txtPoliceNo.Text == "")
                 {
                     MessageBox.Show("Poliçe No zorunlu alandır!");
+                    btnKaydet.Enabled = true;
+                    btnVazgec.Enabled = true;
                     return;
                 }
 
                 if (txtAciklama.Text == "")
                 {
                     MessageBox.Show("Açıklama zorunlu alandır!");
+                    btnKaydet.Enabled = true;
+                    btnVazgec.Enabled = true;
                     return;
                 }
 
@@ -346,11 +353,18 @@ namespace Syrotec.Pdf
             catch
             {
                 MessageBox.Show("Kayıt Başarısız." + "\n\n");
+                btnKaydet.Enabled = true;
+                btnVazgec.Enabled = true;
             }
         }
 
         private void PoliceEkleALClient_PoliceYakalaCompleted(object sender, Syrotec.ServiceTeklif.PoliceYakalaCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                MessageBox.Show("Kayıt Başarısız.");
+                return;
+            }
             var deger = e.Result;
             // 1 means the PDF was attached, and only then does the form close. 2 means the policy
             // is already registered. Any other value is a failure.
@@ -371,6 +385,7 @@ namespace Syrotec.Pdf
         {
             btnKaydet.Enabled = false;
             btnVazgec.Enabled = false;
+            Close();
         }
 
         protected override void Dispose(bool disposing)
