@@ -43,8 +43,12 @@ namespace Syrotec.Police
 
           private void MusteriBulClient_MusteriBilgisiTekAlIsmeGoreCompleted(object sender, ServiceTeklif.MusteriBilgisiTekAlIsmeGoreCompletedEventArgs e)
           {
-               List<ServiceTeklif.MusteriSurregate> surList = e.Result;
                this.wBekleme.Hide();
+               if (e.Error != null || e.Cancelled)
+               {
+                    return;
+               }
+               List<ServiceTeklif.MusteriSurregate> surList = e.Result;
                // Columns are fixed because AutoGenerateColumns is off. Each returned item must
                // expose TC, Adi and Soyadi for the grid to show it.
                this.grdMusteriler.DataSource = surList;
