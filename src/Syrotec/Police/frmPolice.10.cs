@@ -171,7 +171,8 @@ namespace Syrotec.Police
         }
         private void lstEkler_DoubleClick_1(object sender, EventArgs e)
         {
-            var secilen = (PoliceEklerSurregate)lstEkler.SelectedItem.DataBoundItem;
+            var secilen = (PoliceEklerSurregate)lstEkler.SelectedItem?.DataBoundItem;
+            if (secilen == null) return;
             // The name is kept in a field because the completed handler only gets the bytes; a
             // second double-click before the first finishes replaces it.
             gelenDosyaAdi = secilen.DosyaAdi;
@@ -372,6 +373,7 @@ namespace Syrotec.Police
         private void PoliceGuncelle()
         {
             policeler.Clear();
+            try {
             string sirketKod=tanimlama.sirketler.Find(q => q.SirketSifre == (int)drpSirket.SelectedValue).SirketKodu;
             TransferLibrary.ServicePolice.PoliceServiceClient sifreAl = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
             var sifre = sifreAl.Tek_SifreAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, txtAcenteNo.Text, sirketKod);
@@ -395,10 +397,18 @@ namespace Syrotec.Police
                 }
                 catch { }
             }
-            txtTescilKod.Enabled = true;
-            txtTescilNo.Enabled = true;
-            yukleniyor.Visible = false;
-            yukleniyor.StopWaiting();
+            } catch { }
+            try
+            {
+                btnGuncelle.Invoke(new Action(() =>
+                {
+                    txtTescilKod.Enabled = true;
+                    txtTescilNo.Enabled = true;
+                    yukleniyor.Visible = false;
+                    yukleniyor.StopWaiting();
+                }));
+            }
+            catch { }
         }
 
         private void btnVize_Click(object sender, EventArgs e)
@@ -425,8 +435,7 @@ namespace Syrotec.Police
                 }));
             }
             catch { }
-            yukleniyor.Visible = false;
-            yukleniyor.StopWaiting();
+            yukleniyorKapat();
         }
 
         private void btnMusteri_Click(object sender, EventArgs e)
