@@ -54,7 +54,7 @@ namespace Syrotec.Police
                 txtThgTL.Value = havuz.TrafikGelistirmeFonuTL;
                 txtBrutPrimTL.Value = havuz.BrutPrimTL;
                 txtKomisyonTL.Value = havuz.KomisyonTL;
-                txtDKomisyonTL.Value = havuz.DKomisyon;
+                txtDKomisyonTL.Value = havuz.DKomisyonTL;
                 txtPoliceNo.Text = havuz.PoliceNo;
                 try
                 {
