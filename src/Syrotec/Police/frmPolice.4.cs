@@ -214,6 +214,7 @@ namespace Syrotec.Police
                 txtKur.Value = 1;
                 drpKaynak.SelectedValue = 1;
                 pnlOdeme.Controls.Clear();
+                pnlOdeme1.Controls.Clear();
                 // The setting matches on both the Aciklama and Ayar keys. The non-short-circuit &
                 // evaluates both comparisons for every entry.
                 Syrotec.ServicePersonel.AyarSurregate havuz_vergi_hesapla = tanimlama.ayarListesi.Find(q => q.Aciklama == "Genel_Ayarlar" & q.Ayar == "Police_Vergi" );
