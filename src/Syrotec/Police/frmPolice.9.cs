@@ -437,7 +437,7 @@ namespace Syrotec.Police
                                         // number.
                                         PoliceSirketlerSurragate ps = tanimlama.sirketler.Find(q => q.SirketKodu == police.SirketKodu && q.AcenteKodu == police.AcenteNo);
                                         if (ps != null)
-                                            drpSirket.SelectedValue = ps.AcenteKodu;
+                                            drpSirket.SelectedValue = ps.SirketSifre;
 
                                         drpBrans.SelectedIndex = police.BransNo;
 
@@ -455,7 +455,7 @@ namespace Syrotec.Police
 
                                         txtKomOran.Text = string.Format("{0:P}", police.KomOran);
 
-                                        if (police.ZeyilKodu != null)
+                                        if (police.ZeyilKodu != null && (police.ZeyilKodu != "" || police.BrutPrim > 0))
                                             drpZeyilTuru.SelectedIndex = police.ZeyilKodu == "" && police.BrutPrim > 0 ? 0 : int.Parse(police.ZeyilKodu);
 
                                         isAktif.Value = true;
