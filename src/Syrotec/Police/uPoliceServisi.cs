@@ -309,11 +309,11 @@ namespace Syrotec.Police
                             sayfa += 1;
 
 
-                        // The loop runs from 0 to sayfa inclusive, so it makes sayfa + 1 calls.
-                        // With 250 selected that is four calls, taking items 0–99, 100–199,
-                        // 200–249 and then an empty Skip(300) page. Each call is handled by
+                        // The loop runs from 0 to sayfa exclusive, so it makes sayfa calls.
+                        // With 250 selected that is three calls, taking items 0–99, 100–199
+                        // and 200–249. Each call is handled by
                         // policeClient_PolicelerSilCompleted.
-                        for (int i = 0; i <= sayfa; i++)
+                        for (int i = 0; i < sayfa; i++)
                         {
                             // Waits 500 ms on the calling thread before each page request, so the
                             // requests go out spaced apart rather than all at once.
@@ -331,8 +331,8 @@ namespace Syrotec.Police
 
         /// <summary>
         /// Completion handler for one page of a paged delete. sayfa is shared by all pages and
-        /// counts down. The screen is unlocked and reloaded only when it reaches -1, which takes
-        /// sayfa + 1 positive results. A result of 0 or below, other than -100, never decrements,
+        /// counts down. The screen is unlocked and reloaded only when it reaches 0, which takes
+        /// sayfa positive results. A result of 0 or below, other than -100, never decrements,
         /// so the screen stays locked until yukleniyor is clicked.
         /// </summary>
         void policeClient_PolicelerSilCompleted(object sender, PolicelerSilCompletedEventArgs e)
@@ -359,9 +359,8 @@ namespace Syrotec.Police
                     if (ret > 0)
                         sayfa--;
 
-                    // -1 is reached only after every page, including the final extra one, has
-                    // reported a positive count.
-                    if (sayfa == -1)
+                    // 0 is reached only after every page has reported a positive count.
+                    if (sayfa == 0)
                     {
                         cSec.Checked = false;
                         havuzDoldur();
@@ -910,9 +909,8 @@ namespace Syrotec.Police
             try
             {
                 GridCommandCellElement c = (GridCommandCellElement)sender;
-                // gelenDosyaAdi is a field because the async download callback needs it later. If
-                // a second click happens before the first download returns, the callback uses the
-                // newer name.
+                // gelenDosyaAdi holds the clicked row's document name. It is passed with the
+                // download request, so each callback uses the name of its own request.
                 gelenDosyaAdi = c.RowInfo.Cells["Dokuman"].Value.ToString();
                 int polID = int.Parse(c.RowInfo.Cells["PolId"].Value.ToString());
                 if (gelenDosyaAdi != "")
@@ -927,7 +925,7 @@ namespace Syrotec.Police
                     {
                         PoliceServiceClient EklerAlClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                         EklerAlClient.PoliceEkAlCompleted += new EventHandler<PoliceEkAlCompletedEventArgs>(EklerAlClient_PoliceEkAlCompleted);
-                        EklerAlClient.PoliceEkAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, polID);
+                        EklerAlClient.PoliceEkAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, polID, gelenDosyaAdi);
                     }
                     else
                         System.Diagnostics.Process.Start(yol);
@@ -941,8 +939,8 @@ namespace Syrotec.Police
             }
         }
         /// <summary>
-        /// Document name of the most recently clicked row. It is shared between
-        /// radGridViewPolice_CommandCellClick and the download callback.
+        /// Document name of the most recently clicked row. radGridViewPolice_CommandCellClick
+        /// passes it with the download request.
         /// </summary>
         string gelenDosyaAdi = "";
 
@@ -963,13 +961,16 @@ namespace Syrotec.Police
         }
 
         /// <summary>
-        /// Writes the downloaded bytes to the temp path derived from gelenDosyaAdi and opens the
-        /// file with its associated program. An existing file with the same name is overwritten.
+        /// Writes the downloaded bytes to the temp path derived from the document name passed with
+        /// the request and opens the file with its associated program. An existing file with the
+        /// same name is overwritten. A failed call does nothing.
         /// </summary>
         void EklerAlClient_PoliceEkAlCompleted(object sender, PoliceEkAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             var bytes = e.Result;
-            string yol = TempDosyaYolu(gelenDosyaAdi);
+            string yol = TempDosyaYolu((string)e.UserState);
             if (yol == null)
                 return;
             File.WriteAllBytes(yol, bytes);
