@@ -373,12 +373,18 @@ namespace Syrotec.Police
             }
             catch
             {
+                MessageBox.Show("Kayıt başarısız!");
+                yukleniyor.Visible = false;
+                btnSil.Enabled = true;
+                pnlFiltre.Enabled = true;
+                pnlRapor.Enabled = true;
+                btnKaydet.Enabled = true;
             }
         }
 
         private void PoliceClient_PotansiyelPoliceKaydetCompleted(object sender, PotansiyelPoliceKaydetCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
             {
                 yenikayit();
                 havuzDoldur();
@@ -473,7 +479,7 @@ namespace Syrotec.Police
                     {
                         foreach (var item in aa)
                         {
-                            id++;
+                            id = drpIlce.Items.Count;
                             if (item.HdiIlce)
                             {
                                 drpIlce.Items.Add(item.IlceAdi);
