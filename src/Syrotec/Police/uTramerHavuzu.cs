@@ -84,6 +84,8 @@ namespace Syrotec.Police
 
         private void tramerClient_TramerListesiCompleted(object sender, ServiceTeklif.TramerListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             tramerlist = e.Result;
 
             // Setting the source to null first makes the grid rebind even when the same list
@@ -391,7 +393,7 @@ namespace Syrotec.Police
 
         private void tramerClient_TramerSilCompleted(object sender, ServiceTeklif.TramerSilCompletedEventArgs e)
         {
-            bool result = e.Result;
+            bool result = e.Error == null && !e.Cancelled && e.Result;
 
             // The controls are re-enabled whatever the result was. The grid is reloaded only when
             // the service reports success.
@@ -522,7 +524,7 @@ namespace Syrotec.Police
 
         private void policeClient_YenilemeEkleCompleted(object sender, TransferLibrary.ServicePolice.YenilemeEkleCompletedEventArgs e)
         {
-            bool result = e.Result;
+            bool result = e.Error == null && !e.Cancelled && e.Result;
 
             // Same rule as after delete: the controls always come back, but a reload happens only
             // on a true result.
