@@ -101,7 +101,7 @@ namespace Syrotec.Police
                 hepiyi.isKosullu = radPageView2.SelectedPage == radPageViewPage2 ? true : false;
               
                 int ln = sirketFirma.IP.IndexOf(":");
-                string write = sirketFirma.IP.Substring(0, ln);
+                string write = ln >= 0 ? sirketFirma.IP.Substring(0, ln) : sirketFirma.IP;
                 if ((write) == tanimlama.benimIP)
                     hepiyi.isProxy = false;
                 else
@@ -209,7 +209,7 @@ namespace Syrotec.Police
                 emaa.SirketAdi = sirketFirma.SirketAdi;
                 emaa.isKosullu = radPageView2.SelectedPage == radPageViewPage2 ? true : false;
                 int ln = sirketFirma.IP.IndexOf(":");
-                string write = sirketFirma.IP.Substring(0, ln);
+                string write = ln >= 0 ? sirketFirma.IP.Substring(0, ln) : sirketFirma.IP;
                 if ((write) == tanimlama.benimIP)
                     emaa.isProxy = false;
                 else
@@ -319,7 +319,7 @@ namespace Syrotec.Police
                 acnTurk.isKosullu = radPageView2.SelectedPage == radPageViewPage2 ? true : false;
                 acnTurk.EkranSecimi = sirketFirma.EkranSecimi;
                 int ln = sirketFirma.IP.IndexOf(":");
-                string write = sirketFirma.IP.Substring(0, ln);
+                string write = ln >= 0 ? sirketFirma.IP.Substring(0, ln) : sirketFirma.IP;
                 if ((write) == tanimlama.benimIP)
                     acnTurk.isProxy = false;
                 else
