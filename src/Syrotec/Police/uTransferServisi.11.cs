@@ -66,6 +66,8 @@ namespace Syrotec.Police
             radPanel20.Enabled = false;
             radGridViewKontrol.Enabled = false;
             yukleniyor1.Visible = true;
+            Microsoft.Office.Interop.Excel.Application xlExcel = null;
+            Microsoft.Office.Interop.Excel.Workbook xlWorkBook = null;
             try
             {
                 // Dropdown indexes are zero-based while Excel Interop cell columns are one-based,
@@ -73,8 +75,8 @@ namespace Syrotec.Police
                 int policeNoAddr = drpA.SelectedIndex + 1;
                 int zeyilNoAddr = drpB.SelectedIndex + 1;
 
-                Microsoft.Office.Interop.Excel.Application xlExcel = new Microsoft.Office.Interop.Excel.Application();
-                Microsoft.Office.Interop.Excel.Workbook xlWorkBook = xlExcel.Workbooks.Open(ePoliceDialog.Value, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
+                xlExcel = new Microsoft.Office.Interop.Excel.Application();
+                xlWorkBook = xlExcel.Workbooks.Open(ePoliceDialog.Value, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
                 Microsoft.Office.Interop.Excel._Worksheet xlWorkSheet = (Microsoft.Office.Interop.Excel._Worksheet)xlWorkBook.Sheets[1];
                 Microsoft.Office.Interop.Excel.Range xlRange = xlWorkSheet.UsedRange;
 
@@ -112,17 +114,26 @@ namespace Syrotec.Police
                     basSatir++;
                 }
 
-                // Close and Quit run only if every step before them succeeds. If opening or
-                // reading throws, the outer catch skips them and the grid still receives whatever
-                // rows were collected.
-                xlWorkBook.Close(Type.Missing, Type.Missing, Type.Missing);
-                xlExcel.Quit();
+                // Close and Quit run in the finally block, even if opening or reading throws; the
+                // grid still receives whatever rows were collected.
 
             }
 
             catch
             {
 
+            }
+            finally
+            {
+                try
+                {
+                    if (xlWorkBook != null) xlWorkBook.Close(Type.Missing, Type.Missing, Type.Missing);
+                }
+                catch
+                {
+
+                }
+                if (xlExcel != null) xlExcel.Quit();
             }
             // The grid is always rebound after the read, even after a failure, so it shows exactly
             // the rows read in this pass.
