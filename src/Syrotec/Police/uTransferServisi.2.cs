@@ -728,7 +728,7 @@ namespace Syrotec.Police
                             havuz = unico.Transfer();
                             unico.barDurum.Durum++;
                             havuzDoldur(unico.isDisAcente);
-
+                            return;
                         }
                         else
                         {
