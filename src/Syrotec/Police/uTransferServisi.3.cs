@@ -129,7 +129,7 @@ namespace Syrotec.Police
 
 
                 int indis = sigorta.IP.IndexOf(":");
-                string ip = sigorta.IP.Substring(0, indis);
+                string ip = indis >= 0 ? sigorta.IP.Substring(0, indis) : sigorta.IP;
                 if (ip == tanimlama.benimIP)
                     anadolu.isProxy = false;
                 else
@@ -386,7 +386,7 @@ namespace Syrotec.Police
                 koru.SirketAdi = sigorta.SirketAdi;
                 koru.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
                 int indis = sigorta.IP.IndexOf(":");
-                string ip = sigorta.IP.Substring(0, indis);
+                string ip = indis >= 0 ? sigorta.IP.Substring(0, indis) : sigorta.IP;
                 if (ip == tanimlama.benimIP)
                     koru.isProxy = false;
                 else
@@ -533,7 +533,7 @@ namespace Syrotec.Police
                 try
                 {
                     int indis = sigorta.IP.IndexOf(":");
-                    string gelenip = sigorta.IP.Substring(0, indis);
+                    string gelenip = indis >= 0 ? sigorta.IP.Substring(0, indis) : sigorta.IP;
                     if (gelenip == tanimlama.benimIP)
                         ak.isProxy = false;
                     else
@@ -657,7 +657,7 @@ namespace Syrotec.Police
                 sifree = sigorta.SirketSifre;
 
                 int indis = sigorta.IP.IndexOf(":");
-                string ip = sigorta.IP.Substring(0, indis);
+                string ip = indis >= 0 ? sigorta.IP.Substring(0, indis) : sigorta.IP;
                 if (ip == tanimlama.benimIP)
                     sompo.isProxy = false;
                 else
