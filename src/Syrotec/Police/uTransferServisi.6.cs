@@ -85,7 +85,7 @@ namespace Syrotec.Police
                 dubai.sifre = bilgiler.Sifre;
                 dubai.isDisAcente = bilgiler.isShare ? dubai.isDisAcente = true : dubai.isDisAcente = false;
                 int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = bilgiler.IP.Substring(0, ipSell);
+                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
                 dubai.proxy = bilgiler.IP;
                 if (ipString == tanimlama.benimIP)
                     dubai.isProxy = false;
@@ -286,7 +286,7 @@ namespace Syrotec.Police
                 bereket.sifre = bilgiler.Sifre;
                 bereket.proxy = bilgiler.IP;
                 int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = bilgiler.IP.Substring(0, ipSell);
+                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
                 bereket.Ip = ipString;
                 if (ipString == tanimlama.benimIP)
                     bereket.isProxy = false;
@@ -513,7 +513,7 @@ namespace Syrotec.Police
                 zurich.isDisAcente = bilgiler.isShare ? zurich.isDisAcente = true : zurich.isDisAcente = false;
                 zurich.proxy = bilgiler.IP;
                 int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = bilgiler.IP.Substring(0, ipSell);
+                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
                 if (ipString == tanimlama.benimIP)
                     zurich.isProxy = false;
                 else
@@ -625,7 +625,7 @@ namespace Syrotec.Police
                 quick.acentekodu = bilgiler.AcenteKodu;
                 quick.isDisAcente = bilgiler.isShare ? quick.isDisAcente = true : quick.isDisAcente = false;
                 int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = bilgiler.IP.Substring(0, ipSell);
+                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
                 quick.SirketSifre = bilgiler.SirketSifre;
                 if (ipString == tanimlama.benimIP)
                     quick.isProxy = false;
