@@ -312,8 +312,11 @@ namespace Syrotec.Police
                     }
 
                 }
-                havuz = atlas.Transfer();
-                havuzDoldur(atlas.isDisAcente);
+                if (eDialog.Value != null)
+                {
+                    havuz = atlas.Transfer();
+                    havuzDoldur(atlas.isDisAcente);
+                }
             }
             catch
             { }
@@ -375,8 +378,11 @@ namespace Syrotec.Police
                 teklif.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cer);
 
                 sonuc = atlas.login3();
-                trAtlas = new Thread(atlasBasla);
-                trAtlas.Start();
+                if (sonuc)
+                {
+                    trAtlas = new Thread(atlasBasla);
+                    trAtlas.Start();
+                }
             }));
             return sonuc;
 
