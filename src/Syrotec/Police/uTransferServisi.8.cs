@@ -305,9 +305,9 @@ namespace Syrotec.Police
                 }
                 if (!sir.isAktif)
                 {
-                    turkiye.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
-                    turkiye.dur = true;
-                    turkiye.barDurum.Durum++;
+                    nnhayat.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
+                    nnhayat.dur = true;
+                    nnhayat.barDurum.Durum++;
                 }
                 nnhayat.SanalPos = sir.SanalPos;
                 nnhayat.barDurum.DurumChange += NNHayatbarDurum_DurumChange;
