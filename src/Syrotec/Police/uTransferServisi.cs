@@ -405,6 +405,19 @@ namespace Syrotec.Police
         }
 
         /// <summary>
+        /// The idle UI is restored and the error is shown to the user.
+        /// </summary>
+        private void transferHatasi(Exception ex)
+        {
+            btnTransfer.Image = Resources.transfer_basla;
+            btnTransfer.Tag = "Transfer";
+            yukleniyor.Visible = false;
+            radProgressBar1.Visible = false;
+            eDialog.Visible = true;
+            MessageBox.Show(ex.Message);
+        }
+
+        /// <summary>
         /// Each stored import thread is stopped with Thread.Abort. Fields still null, meaning their
         /// insurer never ran, are skipped.
         /// </summary>
@@ -459,6 +472,11 @@ namespace Syrotec.Police
                 if (trAcnTurk != null) trAcnTurk.Abort();
                 if (trRota != null) trRota.Abort();
                 if (trEmaa != null) trEmaa.Abort();
+                if (trBereket != null) trBereket.Abort();
+                if (trDubai != null) trDubai.Abort();
+                if (trAtlas != null) trAtlas.Abort();
+                if (trTurkiyeKatilim != null) trTurkiyeKatilim.Abort();
+                if (trHdiKatilim != null) trHdiKatilim.Abort();
                 // Aborting this thread is wrapped on its own, so an exception from it is swallowed
                 // and does not escape the Invoke delegate.
                 try
@@ -474,13 +492,14 @@ namespace Syrotec.Police
             try
             {
                 // The server result replaces KontrolList entirely, so anything added before the
-                // call is dropped. If the call failed, reading Result throws and no transfer
-                // starts.
+                // call is dropped. If the call failed, reading Result throws, no transfer starts
+                // and the idle screen is restored with the error shown.
                 KontrolList = e.Result;
                 transferiBaslat();
             }
-            catch
+            catch (Exception ex)
             {
+                transferHatasi(ex);
             }
         }
 
