@@ -209,10 +209,11 @@ namespace Syrotec.Police
 
 
         /// <summary>
-        /// e.Result is read without checking e.Error, so a failed call throws here on the callback.
+        /// If the call failed or was cancelled, the menu is left as it was.
         /// </summary>
         private void HTFirmaAlClient_Tramer_SirketleriAlCompleted(object sender, ServiceTeklif.Tramer_SirketleriAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled) return;
             List<ServiceTeklif.SirketlerSurragate> listeGelen = e.Result;
 
             // Only insurers with codes 000, 096 and 104 are offered for claims-history queries; if
@@ -271,8 +272,8 @@ namespace Syrotec.Police
 
         /// <summary>
         /// The panels are disabled before the request and re-enabled only in the completion
-        /// handler. If building the filter or starting the call throws, the catch leaves the screen
-        /// disabled with the loading overlay showing.
+        /// handler. If building the filter or starting the call throws, the catch re-enables the
+        /// panels and hides the loading overlay.
         /// </summary>
         private void havuzDoldur()
         {
@@ -344,13 +345,21 @@ namespace Syrotec.Police
 
                 
             }
-            catch { }
+            catch
+            {
+                yukleniyor.Visible = false;
+                pnlBar.Enabled = true;
+                radPanel1.Enabled = true;
+                btnSorgulaTek.Enabled = true;
+                pnlTemsilci.Enabled = true;
+            }
         }
 
         private void yenilemeClient_YenilemeListesiCompleted(object sender, TransferLibrary.ServicePolice.YenilemeListesiCompletedEventArgs e)
         {
             try
             {
+                if (e.Error != null) MessageBox.Show("Yenileme listesi alınamadı: " + e.Error.Message);
                 yenileme = e.Result;
                 radGridViewYenileme.DataSource = yenileme;
                 // Only rows with Durum 0, the "Bekliyor" status, count toward the pending figure;
