@@ -206,6 +206,10 @@ namespace Syrotec
         void OnCompaniesLoaded(object sender, Tramer_SirketleriAlCompletedEventArgs e)
         {
             // Only companies whose Durum is true are offered for new quotes.
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             AppData.ActiveOfferCompanies = e.Result.Where(sadasd => sadasd.Durum == true).ToList();
             // The registry key and both values are optional. A missing value leaves the earlier
             // AppData value unchanged.
@@ -334,7 +338,11 @@ namespace Syrotec
             }
             catch
             {
-
+                busyButton.Visible = false;
+                filterPanel.Enabled = true;
+                queryPanel.Enabled = true;
+                refreshButton.Enabled = true;
+                filterPanel2.Enabled = true;
             }
         }
 
@@ -375,9 +383,11 @@ namespace Syrotec
             // DaysInMonth gives the last day of the current month, for example 29 for month 2 of a
             // leap year and 30 for month 4. The range therefore covers the whole month.
             endDatePicker.Value = DateTime.Parse(DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + StringResolver.okuben(-1422772189) + DateTime.Now.Month.ToString() + StringResolver.okuben(-1422772189) + DateTime.Now.Year.ToString());
-            // This appends to the static list without clearing it, so every call adds eight more
-            // entries.
-            LoadStatuses();
+            // The static list is filled only once, so later calls reuse the same eight entries.
+            if (statuses.Count == 0)
+            {
+                LoadStatuses();
+            }
             // Column 14 is cast to a combo box column. The designer's column order must keep the
             // status column at that index.
             GridViewComboBoxColumn colDurum = ((GridViewComboBoxColumn)gridView.MasterTemplate.Columns[14]);
