@@ -870,8 +870,8 @@ namespace Syrotec
             try
             {
                 GridCommandCellElement cell = (GridCommandCellElement)sender;
-                // The name is kept in a field because the completion handler needs it later. A
-                // second click before the download returns replaces it.
+                // The name is also passed with the request, so each download is written under the
+                // name it was requested for.
                 attachmentName = cell.RowInfo.Cells[StringResolver.jur(-1422749786)].Value.ToString();
                 Int32 PoliceID = Int32.Parse(cell.RowInfo.Cells[StringResolver.jur(-1422769599)].Value.ToString());
 
@@ -889,7 +889,7 @@ namespace Syrotec
                     {
                         PoliceServiceClient Clientx = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
                         Clientx.PoliceEkAlCompleted += PoliceEkAl_Completed;
-                        Clientx.PoliceEkAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, PoliceID);
+                        Clientx.PoliceEkAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, PoliceID, attachmentName);
                     }
                     else
                     {
@@ -902,10 +902,14 @@ namespace Syrotec
 
         private void PoliceEkAl_Completed(object sender, PoliceEkAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             byte[] Veri = e.Result;
-            // The path is rebuilt from the stored name and checked again before any bytes are
-            // written.
-            string Yol = AttachmentPath(attachmentName);
+            // The path is rebuilt from the name sent with the request and checked again before
+            // any bytes are written.
+            string Yol = AttachmentPath(e.UserState as string);
             if (Yol == null)
             {
                 return;
