@@ -156,11 +156,17 @@ namespace Syrotec.Rapor
         }
 
         /// <summary>
-        /// Runs when the service call returns. If the call failed, reading e.Result throws instead
-        /// of returning a list.
+        /// Runs when the service call returns. A failed call shows its error and leaves the viewer
+        /// as it was.
         /// </summary>
         private void Client_BorcAlacakListesiCompleted(object sender, BorcAlacakListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null)
+                    MessageBox.Show(this, e.Error.Message);
+                return;
+            }
             // A local list that hides the cari field. It is unrelated to the ledger used by the
             // other reports.
             List<CariHareketlerSurregate> cari = e.Result;
