@@ -166,11 +166,11 @@ namespace Syrotec.Rapor
                 {
                     // A group row's totals come only from rows whose Hesap starts with its own
                     // Hesap and that are not themselves HesapIzni 3, so nested groups never count
-                    // each other. Main-account rows added above are included if their code matches
-                    // the prefix.
-                    decimal borc = hesapplani.Where(q => q.HesapIzni != 3 && q.Hesap.StartsWith(hp.Hesap)).Sum(q => q.Borc);
-                    decimal alacak = hesapplani.Where(q => q.HesapIzni != 3 && q.Hesap.StartsWith(hp.Hesap)).Sum(q => q.Alacak);
-                    decimal bakiye = hesapplani.Where(q => q.HesapIzni != 3 && q.Hesap.StartsWith(hp.Hesap)).Sum(q => q.Bakiye);
+                    // each other. Main-account rows added above are left out, since their
+                    // sub-accounts are already counted.
+                    decimal borc = hesapplani.Where(q => q.HesapIzni != 3 && !q.isAnaHesap && q.Hesap.StartsWith(hp.Hesap)).Sum(q => q.Borc);
+                    decimal alacak = hesapplani.Where(q => q.HesapIzni != 3 && !q.isAnaHesap && q.Hesap.StartsWith(hp.Hesap)).Sum(q => q.Alacak);
+                    decimal bakiye = hesapplani.Where(q => q.HesapIzni != 3 && !q.isAnaHesap && q.Hesap.StartsWith(hp.Hesap)).Sum(q => q.Bakiye);
 
                     hp.Borc = borc;
                     hp.Alacak = alacak;
@@ -261,9 +261,10 @@ namespace Syrotec.Rapor
             // Before the 15th, the previous month is selected. In January this also rolls back to
             // the previous year.
             drpYil.Text = DateTime.Now.Day < 15 & DateTime.Now.Month == 1 ? (DateTime.Now.Year - 1).ToString() : DateTime.Now.Year.ToString();
-            // Month - 1 is the zero-based index of the previous month, and Month is the index of
-            // the next month. Before the 15th in January this gives index 0.
-            drpAy.SelectedIndex = DateTime.Now.Day < 15 ? DateTime.Now.Month - 1 : DateTime.Now.Month;
+            // drpAy is indexed from zero, so Month - 2 is the previous month's index and Month - 1
+            // the current month's, as when the screen loads. Before the 15th in January index 11,
+            // December, is used.
+            drpAy.SelectedIndex = DateTime.Now.Day < 15 ? (DateTime.Now.Month == 1 ? 11 : DateTime.Now.Month - 2) : DateTime.Now.Month - 1;
         }
 
         private void btnAy1_Click(object sender, EventArgs e)
