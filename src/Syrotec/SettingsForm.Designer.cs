@@ -429,7 +429,7 @@ namespace Syrotec
 
         private void OnSaveCompleted(object sender, Syrotec.ServicePersonel.AyarGuncelleCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
             {
                 configRefresher.ShowNotification(StringResolver.jur(-1422914429), StringResolver.jur(-1422914402), Resources2.ahb());
                 LoadSettings();
