@@ -100,9 +100,9 @@ namespace Syrotec
       {
        try
        {
-        // The menu title is looked up in MenuEntries by the group value Aciklama, while Ayar
-        // becomes the key of the new item.
-        menuItems.Add(new AppData.MenuItem(){Title=AppData.MenuEntries.Find(u=>u.Key==t.Personel.Aciklama).Title,kisayol=t.Personel.Aciklama2,Key=t.Personel.Ayar});
+        // The menu title is looked up in MenuEntries by the key Ayar, which also becomes the key
+        // of the new item.
+        menuItems.Add(new AppData.MenuItem(){Title=AppData.MenuEntries.Find(u=>u.Key==t.Personel.Ayar).Title,kisayol=t.Personel.Aciklama2,Key=t.Personel.Ayar});
        }
        catch
        {
