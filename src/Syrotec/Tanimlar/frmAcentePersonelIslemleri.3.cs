@@ -54,6 +54,8 @@ namespace Syrotec.Tanimlar
             btnAKaydet.Enabled = true;
             btnAVazgec.Enabled = true;
             btnASil.Enabled = false;
+            txtAcenteAdi.Enabled = true;
+            chcMerkezSubeMi.Enabled = true;
             txtAcenteAdi.Text = "";
             groubBoxAcenteBilgileri.Enabled = true;
             groupBoxEmail.Enabled = true;
@@ -220,6 +222,7 @@ namespace Syrotec.Tanimlar
             }
             catch
             {
+                MessageBox.Show("Acente kaydedilemedi...");
             }
 
         }
@@ -240,6 +243,7 @@ namespace Syrotec.Tanimlar
             }
             catch
             {
+                MessageBox.Show("Yeni acente eklenemedi...");
             }
 
         }
