@@ -154,7 +154,7 @@ namespace Syrotec.Tanimlar
         /// </summary>
         void ayarClient_AyarGuncelleCompleted(object sender, AyarGuncelleCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && e.Result)
             {
                 frmAna.UyariEkrani("Ayar Ekranı", "Ayarlar güncellenmiştir.", Syrotec.Properties.Resources.Reminder48);
                 ayarlariAl();
@@ -363,7 +363,7 @@ namespace Syrotec.Tanimlar
                 ayarClient2.AyarSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, name, tanimlama.KisiselBilgiler.PerID);
                 // The local entry is matched by shortcut text, so if two entries share the same
                 // text, the first one found is removed.
-                tanimlama.MenuItem secilen = kisayollar.Find(q => q.adi == (string)((GridCellElement)(GridCommandCellElement)sender).RowInfo.Cells["kisayol"].Value);
+                tanimlama.MenuItem secilen = kisayollar.Find(q => q.kisayol == (string)((GridCellElement)(GridCommandCellElement)sender).RowInfo.Cells["kisayol"].Value);
                 kisayollar.Remove(secilen);
                 
                 e.Row.Delete();
@@ -380,7 +380,7 @@ namespace Syrotec.Tanimlar
         /// </summary>
         void AyarClient2_AyarSilCompleted(object sender, AyarSilCompletedEventArgs e)
         {
-            bool output = e.Result;
+            bool output = e.Error == null && e.Result;
 
             if (output)
             {
