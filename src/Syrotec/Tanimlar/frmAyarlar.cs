@@ -178,13 +178,15 @@ namespace Syrotec.Tanimlar
         /// <summary>
         /// Runs when the asynchronous settings call completes. It stores the result as the shared
         /// settings list, builds the free-shortcut list, then pushes each stored value onto its
-        /// control and binds this user's shortcuts to the grid. e.Result is read without checking
-        /// e.Error, so a failed call surfaces here as an exception instead of leaving the form
-        /// empty.
+        /// control and binds this user's shortcuts to the grid. A failed or cancelled call returns
+        /// before e.Result is read, leaving the form empty.
         /// </summary>
         private void ayarClient_AyarListesiGetirCompleted(object sender, Syrotec.ServicePersonel.AyarListesiGetirCompletedEventArgs e)
         {
            
+            if (e.Error != null || e.Cancelled)
+                return;
+
             // The shared list is replaced, not merged, so other forms reading
             // tanimlama.ayarListesi see this latest copy.
             tanimlama.ayarListesi = e.Result;
