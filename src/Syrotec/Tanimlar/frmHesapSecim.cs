@@ -84,6 +84,7 @@ namespace Syrotec.Tanimlar
             }
             // The service result replaces the list cleared in HesapPlaniListele. The heading rows
             // below are added to this same list, so they also count when a selection is looked up.
+            if (e.Cancelled) return;
             hesapplani = e.Result;
 
             // Each parent in the shared list gets one heading row, but only if at least one
@@ -266,6 +267,7 @@ namespace Syrotec.Tanimlar
         {
             // onay is set only for rows with a non-empty HesapKodu. Double-clicking a heading
             // closes the form without a confirmed choice.
+            if (radGridViewHesap.CurrentRow == null) return;
             if (radGridViewHesap.CurrentRow.Cells["HesapKodu"].Value.ToString() != "") onay = true;
             this.Close();
         }
