@@ -50,8 +50,11 @@ namespace Syrotec.Tanimlar
             p.isCrmMi = false;
 
             MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
-            string sifre = Sifrele(txtSifre.Text, md5);
-            p.Sifre = sifre;
+            if (txtSifre.Text != p.Sifre)
+            {
+                string sifre = Sifrele(txtSifre.Text, md5);
+                p.Sifre = sifre;
+            }
 
             ImageConverter ic = new ImageConverter();
             p.Resim = ic.ConvertTo(picP_Logo.Image, typeof(byte[])) as byte[];
@@ -63,7 +66,7 @@ namespace Syrotec.Tanimlar
 
         private void personelKaydetClient_PersonelKaydetCompleted(object sender, PersonelKaydetCompletedEventArgs e)
         {
-            bool ind = e.Result;
+            bool ind = e.Error == null && !e.Cancelled && e.Result;
             if (ind) MessageBox.Show("Kayıt başarılı.");
             else MessageBox.Show("Kayıt başarısız.");
         }
@@ -158,7 +161,7 @@ namespace Syrotec.Tanimlar
 
         private void personelResimClient_personelResimKaydetCompleted(object sender, personelResimKaydetCompletedEventArgs e)
         {
-            bool ind = e.Result;
+            bool ind = e.Error == null && !e.Cancelled && e.Result;
             if (ind) MessageBox.Show("Resim kaydedildi.");
             else MessageBox.Show("Resim kaydedilemedi.");
         }
@@ -176,8 +179,14 @@ namespace Syrotec.Tanimlar
 
         private void personelResimClient_personelResimSilCompleted(object sender, personelResimSilCompletedEventArgs e)
         {
-            bool ind = e.Result;
-            if (ind) MessageBox.Show("Resim silindi.");
+            bool ind = e.Error == null && !e.Cancelled && e.Result;
+            if (ind)
+            {
+                picP_Logo.Image = null;
+                p.Resim = null;
+                picP_Logo.BorderStyle = BorderStyle.FixedSingle;
+                MessageBox.Show("Resim silindi.");
+            }
             else MessageBox.Show("Resim silinemedi.");
         }
 
