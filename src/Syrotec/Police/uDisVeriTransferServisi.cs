@@ -54,8 +54,8 @@ namespace Syrotec.Police
 
         public uDisVeriTransferServisi()
         {
-            // Turned off so that barDurumChange, raised from the reader thread, can set grid,
-            // label and progress bar properties directly without Invoke.
+            // Turned off so that working(), run on the reader thread, can read the company
+            // selection and file path directly without Invoke.
             CheckForIllegalCrossThreadCalls = false;
             InitializeComponent();
         }
@@ -135,6 +135,11 @@ namespace Syrotec.Police
 
         private void barDurumChange(object sender,DurumChangeEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() => barDurumChange(sender, e)));
+                return;
+            }
             try
             {
                 // Any failure while updating the counters is swallowed so that the finish check
@@ -155,6 +160,7 @@ namespace Syrotec.Police
                     lbl_Iptal.Visible = false;
                     rp_EditMenu.Enabled = true;
                     this.btn_dosya.Enabled = true;
+                    this.btn_dosya.Visible = true;
                     this.prb_Status.Visible = false;
                     // Clearing the data source first makes the grid rebind even when the same list
                     // instance is assigned again.
@@ -248,6 +254,7 @@ namespace Syrotec.Police
             this.lbl_Iptal.Visible = false; 
             this.rp_EditMenu.Enabled = true;
             this.btn_dosya.Enabled = true;
+            this.btn_dosya.Visible = true;
             this.prb_Status.Visible = false;
             this.btn_Kaydet.Enabled = true;
         }
