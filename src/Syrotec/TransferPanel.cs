@@ -80,7 +80,7 @@ namespace Syrotec
 
                     
                 }
-                else
+                if (!bb.isAktif)
                 {
                     allianzInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     allianzInsurer.dur = true;
@@ -111,11 +111,10 @@ namespace Syrotec
                 // separate flag.
                 allianzInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
                 // The proxy field is read as a string with a ';' separator, and the part before
-                // the first ';' is compared with the session token. If IP has no ';', IndexOf
-                // returns -1 and Substring throws. The outer catch then reports the run as failed
-                // through ShowResult(false).
+                // the first ';' is compared with the session token. If IP has no ';', the whole
+                // value is compared instead.
                 int isProxyMi = bb.IP.IndexOf(";");
-                string dd = bb.IP.Substring(0, isProxyMi);
+                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
                 // When the first segment equals the session token, the importer is told to connect
                 // directly. Any other first segment is treated as a proxy.
                 if (dd == AppData.SessionToken)
@@ -210,7 +209,7 @@ namespace Syrotec
 
                     
                 }
-                else
+                if (!bb.isAktif)
                 {
                     dogaInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     dogaInsurer.dur = true;
@@ -244,7 +243,7 @@ namespace Syrotec
                 dogaInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
                 int isProxyMi = bb.IP.IndexOf(";");
-                string dd = bb.IP.Substring(0, isProxyMi);
+                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
                 if (dd == AppData.SessionToken)
                 {
                     dogaInsurer.isProxy = false;
@@ -376,17 +375,17 @@ namespace Syrotec
 
                     
                 }
-                else
+                if (!bb.isAktif)
                 {
                     ankaraInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     ankaraInsurer.dur = true;
                     ankaraInsurer.barDurum.Durum = ankaraInsurer.barDurum.Durum + 1;
                 }
 
-                // Here the proxy check runs before the other fields are set. A missing ';' throws
-                // before any login data reaches the importer.
+                // Here the proxy check runs before the other fields are set. Without a ';', the
+                // whole value is compared.
                 int isProxyMi = bb.IP.IndexOf(";");
-                string dd = bb.IP.Substring(0, isProxyMi);
+                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
                 if (dd == AppData.SessionToken)
                 {
                     ankaraInsurer.isProxy = false;
@@ -489,7 +488,7 @@ namespace Syrotec
 
 
                 }
-                else
+                if (!bb.isAktif)
                 {
                     mapfreInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     mapfreInsurer.dur = true;
@@ -509,7 +508,7 @@ namespace Syrotec
                 mapfreInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
                 int isProxyMi = bb.IP.IndexOf(";");
-                string dd = bb.IP.Substring(0, isProxyMi);
+                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
                 if (dd == AppData.SessionToken)
                 {
                     mapfreInsurer.isProxy = false;
@@ -618,7 +617,7 @@ namespace Syrotec
 
 
                 }
-                else
+                if (!bb.isAktif)
                 {
                     neovaInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     neovaInsurer.dur = true;
@@ -647,7 +646,7 @@ namespace Syrotec
                 neovaInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
                 int isProxyMi = bb.IP.IndexOf(";");
-                string dd = bb.IP.Substring(0, isProxyMi);
+                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
                 if (dd == AppData.SessionToken)
                 {
                     neovaInsurer.isProxy = false;
@@ -862,7 +861,7 @@ namespace Syrotec
 
 
                 }
-                else
+                if (!bb.isAktif)
                 {
                     hdiInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     hdiInsurer.dur = true;
@@ -954,7 +953,7 @@ namespace Syrotec
 
                     
                 }
-                else
+                if (!bb.isAktif)
                 {
                     hdiKatilimTransfer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     hdiKatilimTransfer.dur = true;
