@@ -604,7 +604,7 @@ namespace Syrotec.Finans
         private void TahsilatAl_TaksitleriKapat2Completed(object sender, TaksitleriKapat2CompletedEventArgs e)
         {
             // A true result reloads the list. A false result only restores the panels.
-            bool return_ = e.Result;
+            bool return_ = e.Error == null && !e.Cancelled && e.Result;
             if (return_)
                 havuzDoldur();
             else
