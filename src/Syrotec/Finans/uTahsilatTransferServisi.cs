@@ -482,7 +482,7 @@ namespace Syrotec.Finans
 
             ankara = new tAnkara();
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 ankara.isProxy = false;
             else
@@ -563,7 +563,7 @@ namespace Syrotec.Finans
             if (eDialog.Value == null)
             {
                 int port = ayar.IP.IndexOf(":");
-                string ipport = ayar.IP.Substring(0, port);
+                string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
                 if (ipport == tanimlama.benimIP)
                     neova.isProxy = false;
                 else
@@ -725,7 +725,7 @@ namespace Syrotec.Finans
             {
                 orient.SirketSifre = ayar.SirketSifre;
                 int port = ayar.IP.IndexOf(":");
-                string ipport = ayar.IP.Substring(0, port);
+                string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
                 if (ipport == tanimlama.benimIP)
                     orient.isProxy = false;
                 else
@@ -775,9 +775,9 @@ namespace Syrotec.Finans
             unico.perSifre = tanimlama.KisiselBilgiler.Sifre;
             unico.epPolice = tanimlama.epPolice;
             unico.PerID = tanimlama.KisiselBilgiler.PerID;
-            // The proxy choice is made even in file mode, so ayar.IP must still contain ":".
+            // The proxy choice is made even in file mode.
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 unico.isProxy = false;
             else
@@ -841,7 +841,7 @@ namespace Syrotec.Finans
             anadolu.acenteKodu = ayar.AcenteKodu;
             anadolu.isDisAcente = ayar.isShare;
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 anadolu.isProxy = false;
             else
@@ -952,7 +952,7 @@ namespace Syrotec.Finans
             doga.sifre = ayar.Sifre;
             doga.proxy = ayar.IP.Trim();
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 doga.isProxy = false;
             else
@@ -1080,7 +1080,7 @@ namespace Syrotec.Finans
             sompo.SirketSifre = ayar.SirketSifre;
             sompo.isDisAcente = ayar.isShare;
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 sompo.isProxy = false;
             else
@@ -1273,7 +1273,7 @@ namespace Syrotec.Finans
             axa.sifre = ayar.Sifre;
             axa.proxy = ayar.IP;
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 axa.isProxy = false;
             else
@@ -1330,7 +1330,7 @@ namespace Syrotec.Finans
             ray.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             ray.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 ray.isProxy = false;
             else
@@ -1381,7 +1381,7 @@ namespace Syrotec.Finans
             if (eDialog.Value == null)
             {
                 int port = ayar.IP.IndexOf(":");
-                string ipport = ayar.IP.Substring(0, port);
+                string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
                 if (ipport == tanimlama.benimIP)
                     generali.isProxy = false;
                 else
@@ -1426,9 +1426,9 @@ namespace Syrotec.Finans
             sbn.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", String.Empty);
             sbn.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", String.Empty);
 
-            // The host is taken out but not used. IP must still contain ":" or Substring throws.
+            // The host is taken out but not used.
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (eDialog.Value != null)
             {
                 sbn.Dosya = eDialog.Value;
@@ -1468,7 +1468,7 @@ namespace Syrotec.Finans
             nippon.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             nippon.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 nippon.isProxy = false;
             else
@@ -1512,7 +1512,7 @@ namespace Syrotec.Finans
             aig.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             aig.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             if (ipport == tanimlama.benimIP)
                 aig.isProxy = false;
             else
@@ -1557,7 +1557,7 @@ namespace Syrotec.Finans
             ethica.sifre = ayar.Sifre;
             ethica.proxy = ayar.IP;
             int port = ayar.IP.IndexOf(":");
-            string ipport = ayar.IP.Substring(0, port);
+            string ipport = port >= 0 ? ayar.IP.Substring(0, port) : ayar.IP;
             // Ethica also receives the host without the port, as ethica.ip.
             ethica.ip = ipport;
             if (ipport == tanimlama.benimIP)
