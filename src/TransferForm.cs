@@ -270,11 +270,12 @@ public sealed partial class TransferForm : UserControl
 		// their own threads.
 		progressBar.Maximum = 10;
 		progressBar.Value1 = 0;
-		// selectedCompanyId comes from the first company at load or from the drop-down, so it
-		// normally matches a loaded record.
-		string sirket = companies.Where(r => r.SirketSifre == selectedCompanyId).FirstOrDefault().SirketKodu;
 		try
 		{
+			// selectedCompanyId comes from the first company at load or from the drop-down, so it
+			// normally matches a loaded record; if not, reading SirketKodu throws and the catch
+			// swallows it.
+			string sirket = companies.Where(r => r.SirketSifre == selectedCompanyId).FirstOrDefault().SirketKodu;
 			if (sirket == StringResolver.jur(-1422739051))
 			{
 				anadoluThread = new Thread(RunAnadolu);
@@ -431,7 +432,7 @@ public sealed partial class TransferForm : UserControl
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
 		// If the host equals AppData.SessionToken, the transfer connects directly; any other host
 		// is used as a proxy.
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			allianzTransfer.isProxy = false;
 		}
@@ -469,7 +470,7 @@ public sealed partial class TransferForm : UserControl
 		PoliceSirketlerSurragate policeSirketlerSurragate = companies.Where(r => r.SirketSifre == selectedCompanyId).FirstOrDefault();
 		ankaraTransfer = new tAnkara();
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			ankaraTransfer.isProxy = false;
 		}
@@ -545,7 +546,7 @@ public sealed partial class TransferForm : UserControl
 		if (fileBrowseEditor.Value == null)
 		{
 			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				neovaTransfer.isProxy = false;
 			}
@@ -688,7 +689,7 @@ public sealed partial class TransferForm : UserControl
 		{
 			orientTransfer.SirketSifre = policeSirketlerSurragate.SirketSifre;
 			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				orientTransfer.isProxy = false;
 			}
@@ -738,7 +739,7 @@ public sealed partial class TransferForm : UserControl
 		unicoTransfer.epPolice = AppData.PoliceEndpoint;
 		unicoTransfer.PerID = AppData.CurrentPersonel.PerID;
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			unicoTransfer.isProxy = false;
 		}
@@ -805,7 +806,7 @@ public sealed partial class TransferForm : UserControl
 		anadoluTransfer.acenteKodu = policeSirketlerSurragate.AcenteKodu;
 		anadoluTransfer.isDisAcente = policeSirketlerSurragate.isShare;
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			anadoluTransfer.isProxy = false;
 		}
@@ -893,7 +894,7 @@ public sealed partial class TransferForm : UserControl
 		dogaTransfer.sifre = policeSirketlerSurragate.Sifre;
 		dogaTransfer.proxy = policeSirketlerSurragate.IP.Trim();
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			dogaTransfer.isProxy = false;
 		}
@@ -1009,7 +1010,7 @@ public sealed partial class TransferForm : UserControl
 			sompoJapanTransfer.SirketSifre = policeSirketlerSurragate.SirketSifre;
 			sompoJapanTransfer.isDisAcente = policeSirketlerSurragate.isShare;
 			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				sompoJapanTransfer.isProxy = false;
 			}
@@ -1191,7 +1192,7 @@ public sealed partial class TransferForm : UserControl
 		axaTransfer.sifre = policeSirketlerSurragate.Sifre;
 		axaTransfer.proxy = policeSirketlerSurragate.IP;
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			axaTransfer.isProxy = false;
 		}
@@ -1248,7 +1249,7 @@ public sealed partial class TransferForm : UserControl
 		rayTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 		rayTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			rayTransfer.isProxy = false;
 		}
@@ -1296,7 +1297,7 @@ public sealed partial class TransferForm : UserControl
 		if (fileBrowseEditor.Value == null)
 		{
 			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				generaliTransfer.isProxy = false;
 			}
@@ -1343,9 +1344,8 @@ public sealed partial class TransferForm : UserControl
 		sbnTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace("-", string.Empty);
 		sbnTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace("-", string.Empty);
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		// The host part is computed but not used, so this still requires the IP to contain a colon
-		// or it throws.
-		policeSirketlerSurragate.IP.Substring(0, length);
+		// The host part is computed but not used.
+		policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length);
 		if (fileBrowseEditor.Value != null)
 		{
 			sbnTransfer.Dosya = fileBrowseEditor.Value;
@@ -1382,7 +1382,7 @@ public sealed partial class TransferForm : UserControl
 		nipponTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 		nipponTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			nipponTransfer.isProxy = false;
 		}
@@ -1426,7 +1426,7 @@ public sealed partial class TransferForm : UserControl
 		gulfTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 		gulfTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			gulfTransfer.isProxy = false;
 		}
@@ -1471,7 +1471,7 @@ public sealed partial class TransferForm : UserControl
 		ethicaTransfer.sifre = policeSirketlerSurragate.Sifre;
 		ethicaTransfer.proxy = policeSirketlerSurragate.IP;
 		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		string ip = policeSirketlerSurragate.IP.Substring(0, length);
+		string ip = policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length);
 		ethicaTransfer.ip = ip;
 		if (ip == AppData.SessionToken)
 		{
