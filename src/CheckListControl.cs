@@ -96,6 +96,13 @@ public sealed class CheckListControl : UserControl
     /// </summary>
     private void OnChecksLoaded(object sender, CekListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            radButton1.Visible = false;
+            radPanel1.Enabled = true;
+            radPanel5.Enabled = true;
+            return;
+        }
         Checks = e.Result;
         radGridView1.MasterTemplate.BeginUpdate();
         // Clearing the source first makes the grid drop the old rows before binding the new list.
@@ -167,7 +174,11 @@ public sealed class CheckListControl : UserControl
     private void OnEditChequeClick(object sender, EventArgs e)
     {
         // The hidden Column12 cell holds the SairTakipNo used to find the cheque. If no cheque
-        // matches, the form receives null.
+        // matches, the form receives null. Without a current row nothing happens.
+        if (radGridView1.CurrentRow == null || radGridView1.CurrentRow.Cells["Column12"].Value == null)
+        {
+            return;
+        }
         int cek = int.Parse(radGridView1.CurrentRow.Cells["Column12"].Value.ToString());
         ChequeEntryForm fm = new ChequeEntryForm();
         fm.Cheque = Checks.Where(d => d.SairTakipNo == cek).FirstOrDefault();
@@ -684,7 +695,7 @@ public sealed class CheckListControl : UserControl
         gridViewDateTimeColumn1.Name = StringResolver.jur(-1422754343);
         gridViewDateTimeColumn1.TextAlignment = ContentAlignment.MiddleCenter;
         gridViewDateTimeColumn1.Width = 83;
-        gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+        gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
         gridViewDateTimeColumn2.FieldName = StringResolver.jur(-1422761510);
         gridViewDateTimeColumn2.Format = DateTimePickerFormat.Short;
         gridViewDateTimeColumn2.FormatString = StringResolver.jur(-1422785237);
