@@ -135,6 +135,12 @@ public sealed class PaymentReportControl : UserControl
 
     private void OnRefundListCompleted(object sender, IadeListesiCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            LoadingButton_Click(this, EventArgs.Empty);
+            RadMessageBox.Show(e.Error.Message);
+            return;
+        }
         // The service result replaces the list that the close-selected action later reads Selected
         // flags from.
         refundItems = e.Result;
@@ -492,7 +498,8 @@ public sealed class PaymentReportControl : UserControl
     {
         // A positive result counts as success. LoadRefundList then keeps the UI locked until the
         // reload completes. Zero or a negative result just unlocks it.
-        if (e.Result > 0)
+        if (e.Error != null) RadMessageBox.Show(e.Error.Message);
+        if (e.Error == null && e.Result > 0)
         {
             LoadRefundList();
             return;
@@ -535,7 +542,8 @@ public sealed class PaymentReportControl : UserControl
     {
         // On success the list is reloaded, which keeps the overlay up until new data arrives. On
         // failure the UI is unlocked with the current rows left in place.
-        if (e.Result)
+        if (e.Error != null) RadMessageBox.Show(e.Error.Message);
+        if (e.Error == null && e.Result)
         {
             LoadRefundList();
             return;
