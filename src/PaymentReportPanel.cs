@@ -175,6 +175,13 @@ public sealed class PaymentReportPanel : UserControl
     /// </summary>
     private void read_Click(object h, TransferLibrary.ServicePolice.TahsilatListesiCompletedEventArgs p)
     {
+        if (p.Error != null || p.Cancelled)
+        {
+            btnLoading.Visible = false;
+            panel_DateTimePickers.Enabled = true;
+            panel_Export.Enabled = true;
+            return;
+        }
         this.payments = p.Result;
         // The source is set to null and then assigned again between BeginUpdate and EndUpdate.
         // This makes the grid rebuild its rows even when the same list instance comes back, and it
@@ -512,7 +519,7 @@ public sealed class PaymentReportPanel : UserControl
         TransferLibrary.ServicePolice.PoliceServiceClient _db = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_PoliceService", AppData.PoliceEndpoint);
         _db.TaksitleriKapatCompleted += new EventHandler<TransferLibrary.ServicePolice.TaksitleriKapatCompletedEventArgs>(delegate(object s, TransferLibrary.ServicePolice.TaksitleriKapatCompletedEventArgs p)
         {
-            if (p.Result > 0)
+            if (p.Error == null && !p.Cancelled && p.Result > 0)
             {
                 LoadPayments();
             }
@@ -551,7 +558,7 @@ public sealed class PaymentReportPanel : UserControl
         TransferLibrary.ServicePolice.PoliceServiceClient _db = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_PoliceService", AppData.PoliceEndpoint);
         _db.TaksitleriKapat2Completed += new EventHandler<TransferLibrary.ServicePolice.TaksitleriKapat2CompletedEventArgs>(delegate(object s, TransferLibrary.ServicePolice.TaksitleriKapat2CompletedEventArgs p)
         {
-            if (p.Result)
+            if (p.Error == null && !p.Cancelled && p.Result)
             {
                 LoadPayments();
             }
