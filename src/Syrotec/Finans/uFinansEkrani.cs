@@ -800,7 +800,7 @@ public sealed class uFinansEkrani : UserControl
         this.gridGrid1.MasterTemplate.AllowColumnHeaderContextMenu = false;
         this.gridGrid1.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
         gridViewDateTimeColumn1.EnableExpressionEditor = false;
-        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
         gridViewDateTimeColumn1.FieldName = StringResolver.jur(-1422754343);
         gridViewDateTimeColumn1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         gridViewDateTimeColumn1.FormatString = StringResolver.jur(-1422785237);
@@ -811,7 +811,7 @@ public sealed class uFinansEkrani : UserControl
         gridViewDateTimeColumn1.ReadOnly = true;
         gridViewDateTimeColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
         gridViewDateTimeColumn1.Width = 80;
-        gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+        gridViewDateTimeColumn2.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
         gridViewDateTimeColumn2.FieldName = StringResolver.jur(-1422785320);
         gridViewDateTimeColumn2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         gridViewDateTimeColumn2.FormatString = StringResolver.jur(-1422785237);
