@@ -1207,7 +1207,7 @@ public sealed class PaymentReportPanel : UserControl
         gridViewCheckBoxColumn1.Name = StringResolver.Resolve(-1422754357);
         gridViewCheckBoxColumn1.VisibleInColumnChooser = false;
         gridViewCheckBoxColumn1.Width = 30;
-        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
         gridViewDateTimeColumn1.FieldName = StringResolver.Resolve(-1422759338);
         gridViewDateTimeColumn1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         gridViewDateTimeColumn1.FormatString = StringResolver.Resolve(-1422785237);
