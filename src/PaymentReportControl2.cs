@@ -1184,7 +1184,7 @@ public sealed class PaymentReportControl2 : UserControl {
         gridViewCheckBoxColumn1.Name = StringResolver.jur(-1422754357);
         gridViewCheckBoxColumn1.VisibleInColumnChooser = false;
         gridViewCheckBoxColumn1.Width = 30;
-        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
         gridViewDateTimeColumn1.FieldName = StringResolver.jur(-1422759338);
         gridViewDateTimeColumn1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         gridViewDateTimeColumn1.FormatString = StringResolver.jur(-1422785237);
