@@ -158,7 +158,7 @@ partial class TramerListControl
         gridViewCheckBoxColumn1.Name = StringResolver.Get(-1422754305);
         gridViewCheckBoxColumn1.VisibleInColumnChooser = false;
         gridViewCheckBoxColumn1.Width = 30;
-        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortTime;
+        gridViewDateTimeColumn1.ExcelExportType = Telerik.WinControls.UI.Export.DisplayFormatType.ShortDate;
         gridViewDateTimeColumn1.FieldName = StringResolver.Get(-1422746967);
         gridViewDateTimeColumn1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         gridViewDateTimeColumn1.FormatString = StringResolver.Get(-1422785237);
