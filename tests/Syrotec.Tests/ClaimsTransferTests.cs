@@ -528,6 +528,29 @@ namespace Syrotec.Tests
             Assert.Equal(7430m, acik.Sum(t => t.Tutar));
         }
 
+        /// <summary>An insurer whose address is stored without a port (no ':') is downloaded like the others.</summary>
+        [Fact]
+        public void CollectionsOfAnInsurerWhoseAddressHasNoPortAreDownloaded()
+        {
+            Hazirla();
+            const int allianzPortsuz = 47;
+            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            teklif.SirketSifreKaydet(K, S, new List<Syrotec.ServiceTeklif.SirketlerSurragate>
+            {
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = allianzPortsuz, SirketKodu = "045", SirketAdi = "Allianz Sigorta (3)", AcenteKodu = "45047", isAktif = true, IP = "127.0.0.1",
+                                               Kullanici = "acente47", Sifre = "portal47" },
+            });
+            // May, a month with no Allianz collections, so the pool the other tests read stays as it is
+            string log = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
+                log = Indir(ekran, allianzPortsuz, new DateTime(2025, 5, 1), new DateTime(2025, 5, 31));
+                Kapat(ekran);
+            });
+            Assert.Contains("0 tahsilat okundu", log);
+        }
+
         [Fact]
         public void SeededAnadoluWithNoFileDownloadsPoliciesAndCollectionsPastItsPortalLogin()
         {
