@@ -469,7 +469,9 @@ namespace Syrotec.Finans
         private void TahsilatAl_TaksitleriKapatCompleted(object sender, TaksitleriKapatCompletedEventArgs e)
         {
             // A positive count reloads the list, and the reload's own handler enables the panels
-            // again. Any other count leaves the list as it is and enables the panels here.
+            // again. Any other count leaves the list as it is and enables the panels here; a failed
+            // call also shows its error.
+            if (e.Error != null) RadMessageBox.Show(e.Error.Message);
             if (e.Error == null && !e.Cancelled && e.Result > 0)
                 havuzDoldur();
             else
