@@ -596,7 +596,9 @@ public sealed class PaymentReportControl2 : UserControl {
     private void Client_TaksitleriKapatCompleted(object sender, TaksitleriKapatCompletedEventArgs e)
     {
         // When the result is above zero, LoadPayments keeps the overlay up until the fresh list
-        // arrives. In every other case the controls are released right here.
+        // arrives. In every other case the controls are released right here; a failed call also
+        // shows its error.
+        if (e.Error != null) RadMessageBox.Show(e.Error.Message);
         if (e.Error == null && !e.Cancelled && e.Result > 0)
         {
             LoadPayments();
