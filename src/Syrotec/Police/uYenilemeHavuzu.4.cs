@@ -210,6 +210,9 @@ namespace Syrotec.Police
             Thread th = new Thread(TescilGuncelle);
             th.Start();
         }
+        // Registration updates started and not yet returned; the loading overlay stays until
+        // the last one returns.
+        private int bekleyenTescil;
         void TescilGuncelle()
         {
             // Policies are grouped by agency number; credentials are fetched once per agency using
@@ -230,9 +233,9 @@ namespace Syrotec.Police
                 {
                     try
                     {
-                        // Only selected policies of that insurer with branch 0 or 1 and no
-                        // registration number yet are sent.
-                        List<PoliceSurrogate> police = yenileme.Where(q => q.secim == true && q.SirketKodu == item.FirstOrDefault().SirketKodu && (q.BransNo == 0 || q.BransNo == 1) && string.IsNullOrEmpty(q.tescilNo)).ToList();
+                        // Only selected policies of this agency and that insurer with branch 0 or 1
+                        // and no registration number yet are sent.
+                        List<PoliceSurrogate> police = yenileme.Where(q => q.secim == true && q.AcenteNo == item.Key && q.SirketKodu == item.FirstOrDefault().SirketKodu && (q.BransNo == 0 || q.BransNo == 1) && string.IsNullOrEmpty(q.tescilNo)).ToList();
                         PoliceGuncelle pg = new PoliceGuncelle();
                         police = pg.Basla(susers2, police,false).ToList();
                         // The async call is started through Invoke so its completion event is
@@ -241,6 +244,7 @@ namespace Syrotec.Police
                         {
                             policeClient.TescilBelgeGuncelleCompleted += new EventHandler<TescilBelgeGuncelleCompletedEventArgs>(PoliceClient_TescilBelgeGuncelleCompleted);
                             policeClient.TescilBelgeGuncelleAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
+                            bekleyenTescil++;
                         }));
 
                     }
@@ -249,13 +253,21 @@ namespace Syrotec.Police
 
 
             }
-            // This runs on the worker thread, off the UI thread, and it runs before the async
-            // updates above have finished.
-            yukleniyor.Visible = false;
+            // The overlay is hidden on the UI thread, here only when no update is still pending;
+            // otherwise the last update to return hides it.
+            btnPoliceKontrol.Invoke((Action)(() =>
+            {
+                if (bekleyenTescil == 0)
+                    yukleniyor.Visible = false;
+            }));
         }
 
         private void PoliceClient_TescilBelgeGuncelleCompleted(object sender, TescilBelgeGuncelleCompletedEventArgs e)
         {
+            if (--bekleyenTescil == 0)
+                yukleniyor.Visible = false;
+            if (e.Error != null || e.Cancelled)
+                return;
             int polId = e.Result;
         }
 
