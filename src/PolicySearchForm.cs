@@ -745,7 +745,7 @@ public sealed partial class PolicySearchForm : UserControl
             currentPolicy.YenilemeNo = "0";
             currentPolicy.ZeyilKodu = "0";
             // This needs a selected company. A null SelectedValue throws, and the outer catch then
-            // skips the save, leaving the overlay up.
+            // skips the save and takes the overlay down.
             currentPolicy.SirketKodu = rdd_sigorta_sirketi.SelectedValue.ToString();
             currentPolicy.SirketAdi = rdd_sigorta_sirketi.SelectedItem.Text.ToString();
 
@@ -753,14 +753,18 @@ public sealed partial class PolicySearchForm : UserControl
             kaydetPoliceBekleyen.PotansiyelPoliceKaydetCompleted += new EventHandler<TransferLibrary.ServicePolice.PotansiyelPoliceKaydetCompletedEventArgs>(kaydetPoliceBekleyen_Compllete);
             kaydetPoliceBekleyen.PotansiyelPoliceKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, currentPolicy);
         }
-        catch { }
+        catch
+        {
+            MessageBox.Show(StringResolver.jur(-1422702887));
+            cmbIptal3_Click(rbtn_Kaydet, EventArgs.Empty);
+        }
     }
 
     private void kaydetPoliceBekleyen_Compllete(object sender, TransferLibrary.ServicePolice.PotansiyelPoliceKaydetCompletedEventArgs e)
     {
         // On success the form is cleared and the list is reloaded from the service, so the grid
         // shows the saved record.
-        if (e.Result == true)
+        if (e.Error == null && !e.Cancelled && e.Result == true)
         {
             SigortaliTemizle();
             SearchPolicies();
@@ -861,7 +865,7 @@ public sealed partial class PolicySearchForm : UserControl
                 {
                     foreach (var item in ilcelistesi)
                     {
-                        count++;
+                        count = rdd_ilce.Items.Count;
                         // Districts flagged HdiIlce are shown in red and all others in black. Each
                         // item's Value holds the district code, and saving reads it back.
                         if (item.HdiIlce)
