@@ -396,11 +396,9 @@ namespace Syrotec.Police
             // default range covers the whole month; for example, in February 2024 the text is
             // "29.2.2024". It is parsed under the same culture rule as tarih1.
             tarih2.Value = DateTime.Parse(System.DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString() + "." + DateTime.Now.Month.ToString() + "." + DateTime.Now.Year.ToString());
-            // durumListesi appends to the static list without clearing it, and nothing shown
-            // assigns the list first. Each load adds the eight statuses again, so a second
-            // instance or a repeated load would show duplicates in the grid column and the status
-            // filter.
-            durumListesi();
+            // The static list is filled only once, so a second instance or a repeated load reuses
+            // the same eight statuses.
+            if (yenilemedurum.Count == 0) durumListesi();
 
             // Column 14 is the status combo column; its values resolve against DurumNo, so the
             // numbers 0 to 7 in durumListesi must match the Durum values the service returns.
