@@ -46,6 +46,8 @@ namespace Syrotec.Police
 
         private void ListeALClient_SirketListesiAlCompleted(object sender, ServiceTeklif.SirketListesiAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             List<ServiceTeklif.SirketlerSurragate> sirketlistesi = e.Result;
             drpSirket.DataSource = sirketlistesi.Distinct().ToList();
             drpSirket.DisplayMember = "SirketAdi";
