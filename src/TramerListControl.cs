@@ -24,6 +24,8 @@ public sealed partial class TramerListControl : System.Windows.Forms.UserControl
     }
     private void OnCompaniesLoaded(object sender, Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+            return;
         System.Collections.Generic.List<Syrotec.ServiceTeklif.SirketlerSurragate> liste = e.Result;
         companyDropDown.DataSource = liste.Distinct().ToList();
         companyDropDown.DisplayMember = StringResolver.Get(-1422759229);
@@ -61,6 +63,8 @@ public sealed partial class TramerListControl : System.Windows.Forms.UserControl
     {
         // The grid is unbound before rebinding so it rebuilds from the new list even if the same
         // list instance came back.
+        if (e.Error != null || e.Cancelled)
+            return;
         tramerList = e.Result;
         tramerGrid.DataSource = null;
         tramerGrid.DataSource = tramerList;
@@ -348,7 +352,7 @@ public sealed partial class TramerListControl : System.Windows.Forms.UserControl
     }
     private void OnTramerDeleted(object sender, Syrotec.ServiceTeklif.TramerSilCompletedEventArgs e)
     {
-        bool cevap = e.Result;
+        bool cevap = e.Error == null && !e.Cancelled && e.Result;
         loadingButton.Visible = false;
         deleteButton.Enabled = true;
         renewalButton.Enabled = true;
@@ -487,7 +491,7 @@ public sealed partial class TramerListControl : System.Windows.Forms.UserControl
     }
     private void OnRenewalAdded(object sender, TransferLibrary.ServicePolice.YenilemeEkleCompletedEventArgs e)
     {
-        bool cevap = e.Result;
+        bool cevap = e.Error == null && !e.Cancelled && e.Result;
         loadingButton.Visible = false;
         deleteButton.Enabled = true;
         renewalButton.Enabled = true;
