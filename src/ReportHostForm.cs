@@ -160,12 +160,17 @@ public sealed class ReportHostForm : RadForm
     }
 
     /// <summary>
-    /// Runs when BorcAlacakListesiAsync completes. Reading e.Result rethrows the call's error if
-    /// the service call failed or was cancelled, so a failed fetch surfaces here instead of drawing
-    /// an empty report.
+    /// Runs when BorcAlacakListesiAsync completes. A failed fetch shows its error and leaves the
+    /// viewer as it was.
     /// </summary>
     private void Borclar(object sender, BorcAlacakListesiCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled)
+        {
+            if (e.Error != null)
+                MessageBox.Show(this, e.Error.Message);
+            return;
+        }
         List<CariHareketlerSurregate> sonuc = e.Result;
         AccountMovementsReport rpt = new AccountMovementsReport();
         rpt.Movements = sonuc;
