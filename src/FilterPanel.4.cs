@@ -177,7 +177,7 @@ public sealed partial class FilterPanel : UserControl
     private void SetCurrentYearAndMonth(object sender, EventArgs e)
     {
         YearDropDown.Text = (DateTime.Now.Day < 15 & DateTime.Now.Month == 1 ? (DateTime.Now.Year - 1).ToString() : DateTime.Now.Year.ToString());
-        MonthDropDown.SelectedIndex = DateTime.Now.Day < 15 ? DateTime.Now.Month - 1 : DateTime.Now.Month;
+        MonthDropDown.SelectedIndex = DateTime.Now.Day < 15 ? (DateTime.Now.Month == 1 ? 11 : DateTime.Now.Month - 2) : DateTime.Now.Month - 1;
     }
     private void SetSecondPeriodDates(object sender, EventArgs e)
     {
