@@ -510,9 +510,8 @@ namespace Syrotec.Rapor
                 this.radGridViewPolice.Columns[1].IsVisible = (drpSablon.SelectedIndex == 0 | drpSablon.SelectedIndex == 2 | drpSablon.SelectedIndex == 4);
                 this.radGridViewPolice.Columns[2].IsVisible = (drpSablon.SelectedIndex == 1 | drpSablon.SelectedIndex == 2 | drpSablon.SelectedIndex == 4);
                 // Template 5 reuses the source column for representative names. Only the header
-                // text is swapped.
-                if (drpSablon.SelectedIndex == 5)
-                    this.radGridViewPolice.Columns[0].HeaderText = "Temsilci Adı";
+                // text is swapped, and the other templates get the designer's header back.
+                this.radGridViewPolice.Columns[0].HeaderText = drpSablon.SelectedIndex == 5 ? "Temsilci Adı" : "Satış Kaynağı";
                 // Clearing the data source on a template change keeps rows shaped for the previous
                 // breakdown from being shown under the new column set.
                 radGridViewPolice.DataSource = null;
