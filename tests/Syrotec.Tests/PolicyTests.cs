@@ -366,6 +366,31 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void ProspectSaveWithNoSalesSourceGivesAMessageAndFreesTheScreen()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> shown = null;
+            bool saveEnabled = false;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<Police.uPotansiyelHavuzu>("btnPotansiyelEkle_Click");
+                Ui.WaitUntil(() => Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").Items.Count > 0 && Ui.Field<RadDropDownList>(screen, "drpSatisKaynagi").Items.Count > 0);
+                Ui.WaitUntil(() => Ui.Field<RadButton>(screen, "btnKaydet").Enabled);
+                Ui.Field<RadDropDownList>(screen, "drpSigortaSirketi").SelectedIndex = 0;
+                // the sales source is left with no choice
+                Ui.Field<RadDropDownList>(screen, "drpSatisKaynagi").SelectedIndex = -1;
+                Ui.Field<RadTextBox>(screen, "txtPoliceNo").Text = "P14C-" + DateTime.Now.Ticks % 100000000;
+                Ui.Field<RadTextBox>(screen, "txtKimlikNo").Text = "34567890124";
+                Ui.Field<RadTextBox>(screen, "txtSigortaliAdi").Text = "Ayşe Demir";
+                shown = Ui.MessageBoxes(() => Ui.Call(screen, "btnKaydet_Click"));
+                saveEnabled = Ui.Field<RadButton>(screen, "btnKaydet").Enabled;
+                Session.CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Kayıt başarısız!" }, shown);
+            Assert.True(saveEnabled, "the screen is usable again");
+        }
+
+        [Fact]
         public void CrossSellQueryBecomesARenewalCandidate()
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
