@@ -493,6 +493,21 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void RenewalsPoolOpenedAgainListsEachStatusOnce()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            List<string> statuses = null;
+            Ui.Run(() =>
+            {
+                Session.CloseTab(Session.OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click"));
+                var screen = Session.OpenTab<Police.uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                statuses = Ui.Field<RadCheckedDropDownList>(screen, "drpDurum").Items.Select(i => i.Text).ToList();
+                Session.CloseTab(screen);
+            });
+            Assert.Equal(new[] { "Bekliyor", "İptal", "Yenilendi", "Yenilenmedi", "Teklif", "Oto Pilot", "Yenilenmedi (P)", "Oto Pilot (Sbm)" }, statuses);
+        }
+
+        [Fact]
         public void RenewalsPoolSaveWithNoRepresentativeChosenSendsNothing()
         {
             string no = "P17T-" + DateTime.Now.Ticks % 100000000;
