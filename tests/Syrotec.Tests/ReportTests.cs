@@ -435,6 +435,28 @@ namespace Syrotec.Tests
             Assert.DoesNotContain(content.Blocks, b => b.IsTable && b.Rows.Any(r => r.Contains("R-9111")));
         }
 
+        /// <summary>The reconciliation's month button picks the month and year the screen opens on.</summary>
+        [Fact]
+        public void ReconciliationMonthButtonPicksTheMonthTheScreenOpensOn()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string opened = null, clicked = null;
+            Exception error = null;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<Syrotec.Rapor.uRapor>("btnRaporlar_Click");
+                var ay = Ui.Field<RadDropDownList>(screen, "drpAy");
+                var yil = Ui.Field<RadDropDownList>(screen, "drpYil");
+                opened = yil.Text + "/" + ay.SelectedIndex;
+                ay.SelectedIndex = ay.SelectedIndex == 5 ? 6 : 5;
+                error = Record.Exception(() => Ui.Call(screen, "btnAy2_Click"));
+                clicked = yil.Text + "/" + ay.SelectedIndex;
+                Session.CloseTab(screen);
+            });
+            Assert.Null(error);
+            Assert.Equal(opened, clicked);
+        }
+
         /// <summary>The group debit/credit statement: the group customer's two policies as its debt.</summary>
         [Fact]
         public void GroupStatementTotalsTheGroupCustomersPolicies()
