@@ -104,7 +104,7 @@ namespace Syrotec.Police
                 hdi.proxy = sirket.IP;
 
                 int start = sirket.IP.IndexOf(":");
-                string ipproxy = sirket.IP.Substring(0, start);
+                string ipproxy = start >= 0 ? sirket.IP.Substring(0, start) : sirket.IP;
                 if (ipproxy == tanimlama.benimIP)
                     hdi.isProxy = false;
                 else
@@ -437,7 +437,7 @@ namespace Syrotec.Police
                 orient.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
 
                 int start = sirket.IP.IndexOf(":");
-                string ipproxy = sirket.IP.Substring(0, start);
+                string ipproxy = start >= 0 ? sirket.IP.Substring(0, start) : sirket.IP;
                 if (ipproxy == tanimlama.benimIP)
                     orient.isProxy = false;
                 else
@@ -661,7 +661,7 @@ namespace Syrotec.Police
                 unico.Doviz = drpDoviz.Text;
 
                 int start = sirket.IP.IndexOf(":");
-                string ipproxy = sirket.IP.Substring(0, start);
+                string ipproxy = start >= 0 ? sirket.IP.Substring(0, start) : sirket.IP;
                 if (ipproxy == tanimlama.benimIP)
                     unico.isProxy = false;
                 else
