@@ -151,7 +151,7 @@ namespace Syrotec.Police
 
                 groupama.proxy = sirket.IP.Trim();
                 int index = sirket.IP.IndexOf(":");
-                string ipSirket = sirket.IP.Substring(0, index);
+                string ipSirket = index >= 0 ? sirket.IP.Substring(0, index) : sirket.IP;
                 if (ipSirket == tanimlama.benimIP) groupama.isProxy = false;
                 else groupama.isProxy = true;
                 groupama.SanalPos = sirket.SanalPos;
@@ -321,7 +321,7 @@ namespace Syrotec.Police
                 axa.kontrol = KontrolList;
 
                 int index = sirket.IP.IndexOf(":");
-                string ipsirket = sirket.IP.Substring(0, index);
+                string ipsirket = index >= 0 ? sirket.IP.Substring(0, index) : sirket.IP;
 
                 axa.isDisAcente = sirket.isShare == true ? true : false;
 
@@ -450,7 +450,7 @@ namespace Syrotec.Police
                 }
                 ray.acenteKodu = sirket.AcenteKodu;
                 int index = sirket.IP.IndexOf(":");
-                string ipsirket = sirket.IP.Substring(0, index);
+                string ipsirket = index >= 0 ? sirket.IP.Substring(0, index) : sirket.IP;
                 ray.SirketSifre = sirket.SirketSifre;
                 if (ipsirket == tanimlama.benimIP) ray.isProxy = false;
                 else ray.isProxy = true;
@@ -561,7 +561,7 @@ namespace Syrotec.Police
                 generali.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
 
                 int index = sirket.IP.IndexOf(":");
-                string ipsirket = sirket.IP.Substring(0, index);
+                string ipsirket = index >= 0 ? sirket.IP.Substring(0, index) : sirket.IP;
 
                 if (ipsirket == tanimlama.benimIP) generali.isProxy = false;
                 else generali.isProxy = true;
