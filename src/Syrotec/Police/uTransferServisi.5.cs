@@ -90,7 +90,7 @@ namespace Syrotec.Police
                 }
                 nippon.isKosullu = (radPageView2.SelectedPage == radPageViewPage2 ? true : false);
                 int indis = bilgiler.IP.IndexOf(":");
-                string IP = bilgiler.IP.Substring(0, indis);
+                string IP = indis >= 0 ? bilgiler.IP.Substring(0, indis) : bilgiler.IP;
                 nippon.SirketSifre = bilgiler.SirketSifre;
                 if (IP == tanimlama.benimIP)
                     nippon.isProxy = false;
@@ -327,7 +327,7 @@ namespace Syrotec.Police
                 aig.isDisAcente = bilgiler.isShare ? true : false;
                 aig.SirketSifre = bilgiler.SirketSifre;
                 int indis = bilgiler.IP.IndexOf(":");
-                string IP = bilgiler.IP.Substring(0, indis);
+                string IP = indis >= 0 ? bilgiler.IP.Substring(0, indis) : bilgiler.IP;
                 aig.Limit = (int)sLimit.Value;
                 aig.Fark = fark;
                 aig.perKullanici = tanimlama.KisiselBilgiler.Kullanici;
@@ -429,7 +429,7 @@ namespace Syrotec.Police
                 ethica.sifre = bilgiler.Sifre;
                 ethica.proxy = bilgiler.IP;
                 int indis = bilgiler.IP.IndexOf(":");
-                string IP = bilgiler.IP.Substring(0, indis);
+                string IP = indis >= 0 ? bilgiler.IP.Substring(0, indis) : bilgiler.IP;
                 ethica.ip = IP;
                 if (IP == tanimlama.benimIP)
                     ethica.isProxy = false;
@@ -549,7 +549,7 @@ namespace Syrotec.Police
                 turkland.AcenteNo = bilgiler.AcenteKodu;
                 turkland.isKosullu = (radPageView2.SelectedPage == radPageViewPage2 ? true : false);
                 int indis = bilgiler.IP.IndexOf(":");
-                string IP = bilgiler.IP.Substring(0, indis);
+                string IP = indis >= 0 ? bilgiler.IP.Substring(0, indis) : bilgiler.IP;
 
                 if (IP == tanimlama.benimIP)
                     turkland.isProxy = false;
