@@ -113,7 +113,7 @@ namespace Syrotec.Police
                 quickhayat.isDisAcente = sigorta.isShare ? true : false;
 
                 var b = sigorta.IP.IndexOf(":");
-                var ip = sigorta.IP.Substring(0, b);
+                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
                 quickhayat.SirketSifre = sigorta.SirketSifre;
                 if (ip == tanimlama.benimIP)
                     quickhayat.isProxy = false;
@@ -223,7 +223,7 @@ namespace Syrotec.Police
                 atlas.Doviz = drpDoviz.Text;
                 atlas.apiCode = sigorta.ApiCode;
                 var b = sigorta.IP.IndexOf(":");
-                var ip = sigorta.IP.Substring(0, b);
+                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
                 if (ip == tanimlama.benimIP)
                     atlas.isProxy = false;
                 else
@@ -455,7 +455,7 @@ namespace Syrotec.Police
                 magdeburger.isDisAcente = sigorta.isShare ? true : false;
 
                 var b = sigorta.IP.IndexOf(":");
-                var ip = sigorta.IP.Substring(0, b);
+                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
                 magdeburger.SirketSifre = sigorta.SirketSifre;
                 if (!string.IsNullOrEmpty(sigorta.WebServiceKullaniciAdi))
                 {
@@ -570,7 +570,7 @@ namespace Syrotec.Police
                 demirhayat.isDisAcente = sigorta.isShare ? true : false;
 
                 var b = sigorta.IP.IndexOf(":");
-                var ip = sigorta.IP.Substring(0, b);
+                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
                 demirhayat.SirketSifre = sigorta.SirketSifre;
                 if (ip == tanimlama.benimIP)
                     demirhayat.isProxy = false;
