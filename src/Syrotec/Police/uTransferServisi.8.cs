@@ -106,7 +106,7 @@ namespace Syrotec.Police
                 tmt.SirketAdi = sir.SirketAdi;
                 tmt.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
                 var sayi = sir.IP.IndexOf(":");
-                string sonuc = sir.IP.Substring(0, sayi);
+                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
                 if (sonuc == tanimlama.benimIP)
                     tmt.isProxy = false;
                 else
@@ -220,7 +220,7 @@ namespace Syrotec.Police
                     turkiye.isWebServis = sir.WebServiceKullaniciAdi.Length > 0;
                 }
                 var sayi = sir.IP.IndexOf(":");
-                string sonuc = sir.IP.Substring(0, sayi);
+                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
                 if (sonuc == tanimlama.benimIP)
                     turkiye.isProxy = false;
                 else
@@ -331,7 +331,7 @@ namespace Syrotec.Police
                 nnhayat.SirketAdi = sir.SirketAdi;
                 nnhayat.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
                 var sayi = sir.IP.IndexOf(":");
-                string sonuc = sir.IP.Substring(0, sayi);
+                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
                 if (sonuc == tanimlama.benimIP)
                     nnhayat.isProxy = false;
                 else
@@ -551,7 +551,7 @@ namespace Syrotec.Police
                 gri.SirketAdi = sir.SirketAdi;
                 gri.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
                 var sayi = sir.IP.IndexOf(":");
-                string sonuc = sir.IP.Substring(0, sayi);
+                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
                 if (sonuc == tanimlama.benimIP)
                     gri.isProxy = false;
                 else
