@@ -92,7 +92,7 @@ namespace Syrotec.Police
                 ana.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
 
                 int index = s.IP.IndexOf(":");
-                var str = s.IP.Substring(0, index);
+                var str = index >= 0 ? s.IP.Substring(0, index) : s.IP;
                 if (str == tanimlama.benimIP)
                     ana.isProxy = false;
                 else
@@ -235,7 +235,7 @@ namespace Syrotec.Police
                 arex.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
 
                 int index = s.IP.IndexOf(":");
-                var str = s.IP.Substring(0, index);
+                var str = index >= 0 ? s.IP.Substring(0, index) : s.IP;
                 if (str == tanimlama.benimIP)
                     arex.isProxy = false;
                 else
@@ -374,7 +374,7 @@ namespace Syrotec.Police
                     acibadem.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
 
                     int index = s.IP.IndexOf(":");
-                    var str = s.IP.Substring(0, index);
+                    var str = index >= 0 ? s.IP.Substring(0, index) : s.IP;
                     if (str == tanimlama.benimIP)
                         acibadem.isProxy = false;
                     else
@@ -632,7 +632,7 @@ namespace Syrotec.Police
                     prive.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
 
                     int index = s.IP.IndexOf(":");
-                    var str = s.IP.Substring(0, index);
+                    var str = index >= 0 ? s.IP.Substring(0, index) : s.IP;
                     if (str == tanimlama.benimIP)
                         prive.isProxy = false;
                     else
@@ -781,7 +781,7 @@ namespace Syrotec.Police
                     aveon.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
 
                     int index = s.IP.IndexOf(":");
-                    var str = s.IP.Substring(0, index);
+                    var str = index >= 0 ? s.IP.Substring(0, index) : s.IP;
                     if (str == tanimlama.benimIP)
                         aveon.isProxy = false;
                     else
