@@ -63,7 +63,7 @@ namespace Syrotec.Police
                     }
                     #endregion
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     hdi.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!"; hdi.dur = true; hdi.barDurum.Durum++;
                 }
@@ -205,7 +205,7 @@ namespace Syrotec.Police
                     }
                     #endregion
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     hdikatilim.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!"; hdikatilim.dur = true; hdikatilim.barDurum.Durum++;
                 }
@@ -305,7 +305,7 @@ namespace Syrotec.Police
                     }
                     #endregion
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     turkiyekatilim.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!"; turkiyekatilim.dur = true; turkiyekatilim.barDurum.Durum++;
                 }
@@ -411,7 +411,7 @@ namespace Syrotec.Police
                     }
                     #endregion
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     orient.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!"; orient.dur = true; orient.barDurum.Durum++;
                 }
@@ -633,7 +633,7 @@ namespace Syrotec.Police
                     }
                     #endregion
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     unico.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!"; unico.dur = true; unico.barDurum.Durum++;
                 }
