@@ -120,7 +120,7 @@ namespace Syrotec.Police
                         #endregion
                     }
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     anadolu.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     anadolu.dur = true;
@@ -354,7 +354,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     koru.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     koru.dur = true;
@@ -508,7 +508,7 @@ namespace Syrotec.Police
                         #endregion
                     }
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     ak.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     ak.dur = true;
@@ -625,7 +625,7 @@ namespace Syrotec.Police
                         #endregion
                     }
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     sompo.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     sompo.dur = true;
