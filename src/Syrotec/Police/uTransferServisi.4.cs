@@ -138,7 +138,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     groupama.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     groupama.dur = true;
@@ -303,7 +303,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     axa.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     axa.dur = true;
@@ -419,7 +419,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     ray.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     ray.dur = true;
@@ -532,7 +532,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     generali.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     generali.dur = true;
@@ -643,7 +643,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirket.isAktif)
                 {
                     sbn.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     sbn.dur = true;
