@@ -56,7 +56,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     nippon.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     nippon.dur = true;
@@ -309,7 +309,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     aig.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     aig.dur = true;
@@ -417,7 +417,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     ethica.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     ethica.dur = true;
@@ -522,7 +522,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     turkland.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     turkland.dur = true;
