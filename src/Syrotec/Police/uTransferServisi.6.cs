@@ -55,7 +55,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     dubai.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     dubai.dur = true;
@@ -172,7 +172,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     eureko.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     eureko.dur = true;
@@ -276,7 +276,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     bereket.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     bereket.dur = true;
@@ -483,7 +483,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     zurich.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     zurich.dur = true;
@@ -600,7 +600,7 @@ namespace Syrotec.Police
                         }
                     }
                 }
-                else
+                if (!bilgiler.isAktif)
                 {
                     quick.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     quick.dur = true;
