@@ -88,7 +88,7 @@ namespace Syrotec.Police
                     }
 
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     quickhayat.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     quickhayat.dur = true;
@@ -196,7 +196,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     atlas.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     atlas.dur = true;
@@ -429,7 +429,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     magdeburger.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     magdeburger.dur = true;
@@ -545,7 +545,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sigorta.isAktif)
                 {
                     demirhayat.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     demirhayat.dur = true;
