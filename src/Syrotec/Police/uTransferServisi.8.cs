@@ -80,7 +80,7 @@ namespace Syrotec.Police
                     }
 
                 }
-                else
+                if (!sir.isAktif)
                 {
                     tmt.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     tmt.dur = true;
@@ -526,7 +526,7 @@ namespace Syrotec.Police
                     }
 
                 }
-                else
+                if (!sir.isAktif)
                 {
                     gri.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     gri.dur = true;
