@@ -58,7 +58,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!s.isAktif)
                 {
                     ana.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     ana.dur = true;
@@ -204,7 +204,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!s.isAktif)
                 {
                     arex.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     arex.dur = true;
@@ -343,7 +343,7 @@ namespace Syrotec.Police
 
                         }
                     }
-                    else
+                    if (!s.isAktif)
                     {
                         acibadem.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                         acibadem.dur = true;
@@ -479,7 +479,7 @@ namespace Syrotec.Police
 
                         }
                     }
-                    else
+                    if (!s.isAktif)
                     {
                         mobilAsistance.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                         mobilAsistance.dur = true;
@@ -602,7 +602,7 @@ namespace Syrotec.Police
 
                         }
                     }
-                    else
+                    if (!s.isAktif)
                     {
                         prive.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                         prive.dur = true;
@@ -751,7 +751,7 @@ namespace Syrotec.Police
 
                         }
                     }
-                    else
+                    if (!s.isAktif)
                     {
                         aveon.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                         aveon.dur = true;
