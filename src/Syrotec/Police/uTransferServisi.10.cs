@@ -77,7 +77,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirketFirma.isAktif)
                 {
                     hepiyi.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     hepiyi.dur = true;
@@ -186,7 +186,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else 
+                if (!sirketFirma.isAktif) 
                 {
                     emaa.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     emaa.dur = true;
@@ -291,7 +291,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirketFirma.isAktif)
                 {
                     acnTurk.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     acnTurk.dur = true;
@@ -405,7 +405,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirketFirma.isAktif)
                 {
                     rotAssist.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     rotAssist.dur = true;
@@ -508,7 +508,7 @@ namespace Syrotec.Police
 
                     }
                 }
-                else
+                if (!sirketFirma.isAktif)
                 {
                     gnc.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
                     gnc.dur = true;
