@@ -576,6 +576,30 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void AnadoluDefinedWithAnAddressWithoutAPortDownloadsItsPolicies()
+        {
+            Hazirla();
+            // an Anadolu login whose address field holds a plain address, no ":port"; July, a month the other tests leave empty
+            const int AnadoluPortsuz = 77;
+            DateTime temmuz = new DateTime(2025, 7, 1), temmuzSonu = new DateTime(2025, 7, 31);
+            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            teklif.SirketSifreKaydet(K, S, new List<Syrotec.ServiceTeklif.SirketlerSurragate>
+            {
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = AnadoluPortsuz, SirketKodu = "007", SirketAdi = "Anadolu Sigorta (2)", AcenteKodu = "10001", isAktif = true, IP = "127.0.0.1" },
+            });
+            List<PoliceSurrogate> liste = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uTransferServisi>("btnTransfer_Click");
+                Indir(ekran, AnadoluPortsuz, temmuz, temmuzSonu);
+                liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                Kapat(ekran);
+            });
+            Assert.Equal(new[] { "AN-7700799" }, liste.Select(p => p.PoliceNo));
+            Assert.Equal(new[] { "AN-7700799" }, Servis().HavuzKontrol(K, S, temmuz, temmuzSonu, "007", "10001").Select(p => p.PoliceNo));
+        }
+
+        [Fact]
         public void CollectionTransferPoolConfirmsClosesAndDeletes()
         {
             Hazirla();
