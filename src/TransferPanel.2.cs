@@ -49,7 +49,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!enPoliceSirket.isAktif)
             {
                 akInsurer.log = "Sigorta Şirketinde Sorun Var..";
                 akInsurer.dur = true;
@@ -74,7 +74,7 @@ public sealed partial class TransferPanel : UserControl
             try
             {
                 var enson = enPoliceSirket.IP.IndexOf("\\");
-                var ipadres = enPoliceSirket.IP.Substring(0, enson);
+                var ipadres = enson == -1 ? enPoliceSirket.IP : enPoliceSirket.IP.Substring(0, enson);
                 if (ipadres == AppData.SessionToken)
                 {
                     akInsurer.isProxy = false;
@@ -144,7 +144,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!sompoPolice.isAktif)
             {
                 sompoJapanInsurer.log = "Sigorta Şirketinde Sorun Var..";
                 sompoJapanInsurer.dur = true;
@@ -170,7 +170,7 @@ public sealed partial class TransferPanel : UserControl
             sompoJapanInsurer.isDisAcente = sompoPolice.isShare == true ? true : false;
             insurerCount = sompoPolice.SirketSifre;
             var enson = sompoPolice.IP.IndexOf("\\");
-            var ipadres = sompoPolice.IP.Substring(0, enson);
+            var ipadres = enson == -1 ? sompoPolice.IP : sompoPolice.IP.Substring(0, enson);
             if (ipadres == AppData.SessionToken)
             {
                 sompoJapanInsurer.isProxy = false;
@@ -350,7 +350,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!sompoPol.isAktif)
             {
                 groupamaInsurer.log = "Sigorta Şirketinde Sorun Var..";
                 groupamaInsurer.dur = true;
@@ -361,7 +361,7 @@ public sealed partial class TransferPanel : UserControl
             groupamaInsurer.acenteKodu = sompoPol.AcenteKodu;
             groupamaInsurer.proxy = sompoPol.IP.Trim();
             var enson = sompoPol.IP.IndexOf("\\");
-            var ipadres = sompoPol.IP.Substring(0, enson);
+            var ipadres = enson == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, enson);
             if (ipadres == AppData.SessionToken)
             {
                 groupamaInsurer.isProxy = false;
@@ -483,7 +483,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!sompoPol.isAktif)
             {
                 axaInsurer.log = "Sigorta Şirketinde Sorun Var..";
                 axaInsurer.dur = true;
@@ -496,7 +496,7 @@ public sealed partial class TransferPanel : UserControl
             axaInsurer.proxy = sompoPol.IP;
             axaInsurer.kontrol = poolControls;
             var enson = sompoPol.IP.IndexOf("\\");
-            var ipadres = sompoPol.IP.Substring(0, enson);
+            var ipadres = enson == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, enson);
             axaInsurer.isDisAcente = sompoPol.isShare == true ? true : false;
             if (ipadres == AppData.SessionToken)
             {
@@ -573,7 +573,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!rayPolice.isAktif)
             {
                 rayInsurer.log = "Sigorta Şirketinde Sorun Var..";
                 rayInsurer.dur = true;
@@ -603,7 +603,7 @@ public sealed partial class TransferPanel : UserControl
             }
             rayInsurer.acenteKodu = rayPolice.AcenteKodu;
             var enson = rayPolice.IP.IndexOf("\\");
-            var ipadres = rayPolice.IP.Substring(0, enson);
+            var ipadres = enson == -1 ? rayPolice.IP : rayPolice.IP.Substring(0, enson);
             rayInsurer.SirketSifre = rayPolice.SirketSifre;
             if (ipadres == AppData.SessionToken)
             {
@@ -668,7 +668,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!sompoPol.isAktif)
             {
                 generaliInsurer.log = "Sigorta Şirketinde Sorun Var..";
                 generaliInsurer.dur = true;
@@ -693,7 +693,7 @@ public sealed partial class TransferPanel : UserControl
             generaliInsurer.SirketAdi = sompoPol.SirketAdi;
             generaliInsurer.isKosullu = (pageView.SelectedPage == conditionalPage) ? true : false;
             var enson = sompoPol.IP.IndexOf("\\");
-            var ipadres = sompoPol.IP.Substring(0, enson);
+            var ipadres = enson == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, enson);
             if (ipadres == AppData.SessionToken)
             {
                 generaliInsurer.isProxy = false;
