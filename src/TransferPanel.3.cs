@@ -71,7 +71,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!policeSirketlerSurragate.isAktif)
             {
                 // An inactive company is only marked as stopped with a log line and one progress
                 // step. Setup and transferAl still run below, so the insurer object is expected to
@@ -166,7 +166,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!policeSirketlerSurragate.isAktif)
             {
                 bereketInsurer.log = StringResolver.Resolve(-1422673897);
                 bereketInsurer.dur = true;
@@ -176,7 +176,7 @@ public sealed partial class TransferPanel : UserControl
             bereketInsurer.sifre = policeSirketlerSurragate.Sifre;
             bereketInsurer.proxy = policeSirketlerSurragate.IP;
             int num = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string text = policeSirketlerSurragate.IP.Substring(0, num);
+            string text = num == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, num);
             bereketInsurer.Ip = text;
             // A prefix equal to the session token means the connection goes out directly, and
             // anything else is sent through the proxy stored in IP.
@@ -361,7 +361,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!policeSirketlerSurragate.isAktif)
             {
                 zurichInsurer.log = StringResolver.Resolve(-1422673897);
                 zurichInsurer.dur = true;
@@ -394,7 +394,7 @@ public sealed partial class TransferPanel : UserControl
             // The same address-prefix rule as the other insurers applies. A value without the
             // separator aborts the run through the outer catch.
             var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string ip = policeSirketlerSurragate.IP.Substring(0, ipx);
+            string ip = ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx);
             if (ip == AppData.SessionToken)
             {
                 zurichInsurer.isProxy = false;
@@ -468,7 +468,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!policeSirketlerSurragate.isAktif)
             {
                 quickInsurer.log = StringResolver.Resolve(-1422673897);
                 quickInsurer.dur = true;
@@ -497,7 +497,7 @@ public sealed partial class TransferPanel : UserControl
             _ = policeSirketlerSurragate.isShare;
             tQuick.isDisAcente = policeSirketlerSurragate.isShare;
             var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string ip = policeSirketlerSurragate.IP.Substring(0, ipx);
+            string ip = ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx);
             quickInsurer.SirketSifre = policeSirketlerSurragate.SirketSifre;
             if (ip == AppData.SessionToken)
             {
@@ -644,7 +644,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!policeSirketlerSurragate.isAktif)
             {
                 atlasInsurer.log = StringResolver.Resolve(-1422673897);
                 atlasInsurer.dur = true;
@@ -675,7 +675,7 @@ public sealed partial class TransferPanel : UserControl
             atlasInsurer.Doviz = currencyDropDown.Text;
             atlasInsurer.apiCode = policeSirketlerSurragate.ApiCode;
             var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            if (policeSirketlerSurragate.IP.Substring(0, ipx) == AppData.SessionToken)
+            if ((ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx)) == AppData.SessionToken)
             {
                 atlasInsurer.isProxy = false;
             }
@@ -832,7 +832,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!policeSirketlerSurragate.isAktif)
             {
                 magdeburgerInsurer.log = StringResolver.Resolve(-1422673897);
                 magdeburgerInsurer.dur = true;
@@ -858,7 +858,7 @@ public sealed partial class TransferPanel : UserControl
             _ = policeSirketlerSurragate.isShare;
             tMagdeburger.isDisAcente = policeSirketlerSurragate.isShare;
             var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string ip = policeSirketlerSurragate.IP.Substring(0, ipx);
+            string ip = ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx);
             magdeburgerInsurer.SirketSifre = policeSirketlerSurragate.SirketSifre;
             // Web-service mode is only switched on when a web-service user name is stored. With an
             // empty or null name, these three fields keep the insurer object's own defaults.
