@@ -46,7 +46,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
                 
                 }
             }
-            else
+            if (!pd.isAktif)
             {
                 demirHayatInsurer.log = "Pasif Firma";
                 demirHayatInsurer.dur = true;
@@ -69,7 +69,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             demirHayatInsurer.acenteKodu = pd.AcenteKodu;
              demirHayatInsurer.isDisAcente = pd.isShare;
             int nsa = pd.IP.IndexOf('-');
-            var work9a = pd.IP.Substring(0, nsa);
+            var work9a = nsa == -1 ? pd.IP : pd.IP.Substring(0, nsa);
             demirHayatInsurer.SirketSifre = pd.SirketSifre;
             if (work9a == AppData.SessionToken)
             {
@@ -350,7 +350,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
                     }
                 }
             }
-            else
+            if (!pd.isAktif)
             {
                 tmtInsurer.log = "Pasif Firma";
                 tmtInsurer.dur = true;
@@ -377,7 +377,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             tmtInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             int nsa = pd.IP.IndexOf('-');
-            var work9a = pd.IP.Substring(0, nsa);
+            var work9a = nsa == -1 ? pd.IP : pd.IP.Substring(0, nsa);
             if (work9a == AppData.SessionToken)
             {
                 tmtInsurer.isProxy = false;
@@ -473,7 +473,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             }
 
             int nsa = ptk.IP.IndexOf('-');
-            var work9a = ptk.IP.Substring(0, nsa);
+            var work9a = nsa == -1 ? ptk.IP : ptk.IP.Substring(0, nsa);
             if (work9a == AppData.SessionToken)
             {
                 turkiyeInsurer.isProxy = false;
@@ -559,7 +559,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             nnHayatInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             int nsa = pnn.IP.IndexOf('-');
-            var work9a = pnn.IP.Substring(0, nsa);
+            var work9a = nsa == -1 ? pnn.IP : pnn.IP.Substring(0, nsa);
             if (work9a == AppData.SessionToken)
             {
                 nnHayatInsurer.isProxy = false;
@@ -708,7 +708,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
                     }
                 }
             }
-            else
+            if (!pg.isAktif)
             {
                 griInsurer.log = "Pasif Firma";
                 griInsurer.dur = true;
@@ -735,7 +735,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             griInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             int nsa = pg.IP.IndexOf('-');
-            var work9a = pg.IP.Substring(0, nsa);
+            var work9a = nsa == -1 ? pg.IP : pg.IP.Substring(0, nsa);
             if (work9a == AppData.SessionToken)
             {
                 griInsurer.isProxy = false;
@@ -807,7 +807,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
 
                 }
             }
-            else
+            if (!pn.isAktif)
             {
                 anaInsurer.log = "Pasif Firma";
                 anaInsurer.dur = true;
@@ -838,7 +838,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             anaInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             int nsa = pn.IP.IndexOf('-');
-            var work9a = pn.IP.Substring(0, nsa);
+            var work9a = nsa == -1 ? pn.IP : pn.IP.Substring(0, nsa);
             if (work9a == AppData.SessionToken)
             {
                 anaInsurer.isProxy = false;
