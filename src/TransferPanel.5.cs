@@ -52,7 +52,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 arexInsurer.log = "Şirket Pasif";
                 arexInsurer.dur = true;
@@ -81,7 +81,7 @@ public sealed partial class TransferPanel : UserControl
             arexInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             var index = deger.IP.IndexOf("arexefes");
-            var value = deger.IP.Substring(0, index);
+            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -157,7 +157,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 acibademInsurer.log = "Şirket Pasif";
                 acibademInsurer.dur = true;
@@ -186,7 +186,7 @@ public sealed partial class TransferPanel : UserControl
             acibademInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             var index = deger.IP.IndexOf("arexefes");
-            var value = deger.IP.Substring(0, index);
+            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -262,7 +262,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 mobilAsistanceJob.log = "Şirket Pasif";
                 mobilAsistanceJob.dur = true;
@@ -354,7 +354,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 priveInsurer.log = "Şirket Pasif";
                 priveInsurer.dur = true;
@@ -381,7 +381,7 @@ public sealed partial class TransferPanel : UserControl
             priveInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             var index = deger.IP.IndexOf("arexefes");
-            var value = deger.IP.Substring(0, index);
+            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -460,7 +460,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 aveonInsurer.log = "Şirket Pasif";
                 aveonInsurer.dur = true;
@@ -487,7 +487,7 @@ public sealed partial class TransferPanel : UserControl
             aveonInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             var index = deger.IP.IndexOf("arexefes");
-            var value = deger.IP.Substring(0, index);
+            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -566,7 +566,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 hepiyiInsurer.log = "Şirket Pasif";
                 hepiyiInsurer.dur = true;
@@ -591,7 +591,7 @@ public sealed partial class TransferPanel : UserControl
             hepiyiInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             var index = deger.IP.IndexOf("arexefes");
-            var value = deger.IP.Substring(0, index);
+            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -669,7 +669,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 emaaInsurer.log = "Şirket Pasif";
                 emaaInsurer.dur = true;
@@ -694,7 +694,7 @@ public sealed partial class TransferPanel : UserControl
             emaaInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
             var index = deger.IP.IndexOf("arexefes");
-            var value = deger.IP.Substring(0, index);
+            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -769,7 +769,7 @@ public sealed partial class TransferPanel : UserControl
                     }
                 }
             }
-            else
+            if (!deger.isAktif)
             {
                 acnTurkInsurer.log = "Şirket Pasif";
                 acnTurkInsurer.dur = true;
@@ -799,7 +799,7 @@ public sealed partial class TransferPanel : UserControl
             acnTurkInsurer.EkranSecimi = deger.EkranSecimi;
 
             var index = deger.IP.IndexOf("arexefes");
-            var value = deger.IP.Substring(0, index);
+            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
