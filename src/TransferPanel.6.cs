@@ -242,6 +242,31 @@ public sealed partial class TransferPanel : UserControl
             this.taskThread48.Abort();
         }
 
+        if (this.taskThread28 != null)
+        {
+            this.taskThread28.Abort();
+        }
+
+        if (this.taskThread27 != null)
+        {
+            this.taskThread27.Abort();
+        }
+
+        if (this.taskThread30 != null)
+        {
+            this.taskThread30.Abort();
+        }
+
+        if (this.taskThread47 != null)
+        {
+            this.taskThread47.Abort();
+        }
+
+        if (this.taskThread46 != null)
+        {
+            this.taskThread46.Abort();
+        }
+
 
         // This is the only guarded Abort. Any exception it raises is swallowed, so the method
         // always returns normally once it gets this far.
