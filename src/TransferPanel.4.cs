@@ -534,9 +534,9 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             }
             if (pnn.isAktif == false)
             {
-                turkiyeInsurer.log = "Pasif Firma";
-                turkiyeInsurer.dur = true;
-                turkiyeInsurer.barDurum.Durum += 1;
+                nnHayatInsurer.log = "Pasif Firma";
+                nnHayatInsurer.dur = true;
+                nnHayatInsurer.barDurum.Durum += 1;
             }
             nnHayatInsurer.SanalPos = pnn.SanalPos;
             nnHayatInsurer.barDurum.DurumChange += OnNNHayatStatusChanged;
