@@ -1074,7 +1074,7 @@ namespace Syrotec
                     unico.isDisAcente = bilgiler.isShare == true ? false : true;
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         unico.isProxy = false;
                     else
@@ -1175,7 +1175,7 @@ namespace Syrotec
 
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         generali.isProxy = false;
                     else
@@ -1309,7 +1309,7 @@ namespace Syrotec
                     neova.kontrol = KontrolList.Where(q => q.SirketKodu == bilgiler.SirketKodu && q.AcenteKodu == bilgiler.AcenteKodu).ToList();
                     neova.isDisAcente = bilgiler.isShare == true ? false : true;
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         neova.isProxy = false;
                     else
@@ -1435,7 +1435,7 @@ namespace Syrotec
                     allianz[0].sifre = bilgiler.WebServiceSifre;
                     allianz[0].proxy = bilgiler.IP;
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         allianz[0].isProxy = false;
                     else
@@ -1543,7 +1543,7 @@ namespace Syrotec
                 allianz[2].SirketAdi = bilgiler.SirketAdi;
                 allianz[2].proxy = bilgiler.IP;
                 int i1 = bilgiler.IP.IndexOf(":");
-                string port = bilgiler.IP.Substring(0, i1);
+                string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                 if (port == tanimlama.benimIP)
                     allianz[2].isProxy = false;
                 else
@@ -1624,7 +1624,7 @@ namespace Syrotec
                 if (AnkaraDosya == "")
                 {
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         ankara.isProxy = false;
                     else
@@ -1843,7 +1843,7 @@ namespace Syrotec
                     sompo.EkranSecimi = 4;
                     sompo.kontrol = KontrolList.Where(q => q.SirketKodu == bilgiler.SirketKodu && q.AcenteKodu == bilgiler.AcenteKodu).ToList();
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         sompo.isProxy = false;
                     else
@@ -1942,7 +1942,7 @@ namespace Syrotec
                 if (AnadoluDosya == "")
                 {
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         anadolu.isProxy = false;
                     else
@@ -2139,7 +2139,7 @@ namespace Syrotec
                     doga.isDisAcente = bilgiler.isShare == true ? false : true;
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         doga.isProxy = false;
                     else
@@ -2265,7 +2265,7 @@ namespace Syrotec
                 doga.SirketAdi = bilgiler.SirketAdi;
                 doga.isDisAcente = bilgiler.isShare == true ? false : true;
                 int i1 = bilgiler.IP.IndexOf(":");
-                string port = bilgiler.IP.Substring(0, i1);
+                string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                 if (port == tanimlama.benimIP)
                     doga.isProxy = false;
                 else
@@ -2370,7 +2370,7 @@ namespace Syrotec
 
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         koru.isProxy = false;
                     else
@@ -2602,7 +2602,7 @@ namespace Syrotec
                 axa.PerID = tanimlama.KisiselBilgiler.PerID;
                 axa.SirketAdi = bilgiler.SirketAdi;
                 int i1 = bilgiler.IP.IndexOf(":");
-                string port = bilgiler.IP.Substring(0, i1);
+                string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                 if (port == tanimlama.benimIP)
                     axa.isProxy = false;
                 else
@@ -2749,7 +2749,7 @@ namespace Syrotec
                     orient.isDisAcente = bilgiler.isShare == true ? false : true;
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         orient.isProxy = false;
                     else
@@ -2841,7 +2841,7 @@ namespace Syrotec
                     nippon.isDisAcente = bilgiler.isShare == true ? false : true;
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         nippon.isProxy = false;
                     else
@@ -2991,7 +2991,7 @@ namespace Syrotec
                     turkland.baslangicTarihi = tarih1.ToShortDateString();
                     turkland.bitisTarihi = tarih2.ToShortDateString();
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         turkland.isProxy = false;
                     else
@@ -3143,7 +3143,7 @@ namespace Syrotec
                     aig.isDisAcente = bilgiler.isShare == true ? false : true;
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         aig.isProxy = false;
                     else
@@ -3224,7 +3224,7 @@ namespace Syrotec
                     ak.isDisAcente = bilgiler.isShare == true ? false : true;
 
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         ak.isProxy = false;
                     else
@@ -3373,7 +3373,7 @@ namespace Syrotec
                     // Only the host part before ':' is passed on. There is no proxy decision for
                     // this insurer.
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     ethica.ip = port;
                     ethica.isDisAcente = bilgiler.isShare == true ? false : true;
                 }
@@ -3463,7 +3463,7 @@ namespace Syrotec
                     quick.Fark = fark;
                     quick.isDisAcente = bilgiler.isShare == true ? false : true;
                     int i1 = bilgiler.IP.IndexOf(":");
-                    string port = bilgiler.IP.Substring(0, i1);
+                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
                     if (port == tanimlama.benimIP)
                         quick.isProxy = false;
                     else
