@@ -181,7 +181,7 @@ namespace Syrotec
                 // directly. An address with no colon makes Substring throw, and the catch below
                 // ends the run with the list unchanged.
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -207,7 +207,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -229,7 +229,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -251,7 +251,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -275,7 +275,7 @@ namespace Syrotec
                 anadolu.sifre = bilgiler.Sifre;
                 anadolu.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
 
                 if (ip == tanimlama.benimIP)
                     anadolu.isProxy = false;
@@ -370,7 +370,7 @@ namespace Syrotec
                 // Screen choice 3 is set the same way in both Sompo paths.
                 sompo.EkranSecimi = 3;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     sompo.isProxy = false;
                 else
@@ -412,7 +412,7 @@ namespace Syrotec
                 transfer.Sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -434,7 +434,7 @@ namespace Syrotec
                 transfer.Sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -456,7 +456,7 @@ namespace Syrotec
                 transfer.Sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -478,7 +478,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -499,7 +499,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -528,7 +528,7 @@ namespace Syrotec
                 sompo.proxy = bilgiler.IP;
                 sompo.EkranSecimi = 3;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     sompo.isProxy = false;
                 else
@@ -574,7 +574,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -597,7 +597,7 @@ namespace Syrotec
                 transfer.Sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -619,7 +619,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -640,7 +640,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -662,7 +662,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -684,7 +684,7 @@ namespace Syrotec
                 transfer.sifre = bilgiler.Sifre;
                 transfer.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
@@ -707,7 +707,7 @@ namespace Syrotec
                 axa.sifre = bilgiler.Sifre;
                 axa.proxy = bilgiler.IP;
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     axa.isProxy = false;
                 else
@@ -855,7 +855,7 @@ namespace Syrotec
                 transfer.proxy = bilgiler.IP;
 
                 int nokta = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, nokta);
+                string ip = nokta >= 0 ? bilgiler.IP.Substring(0, nokta) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     transfer.isProxy = false;
                 else
