@@ -110,7 +110,7 @@ namespace Syrotec.Police
        
         private void HTFirmaAlClient_Tramer_SirketleriAlCompleted(object sender, ServiceTeklif.Tramer_SirketleriAlCompletedEventArgs e)
         {
-            if (e.Error != null || e.Cancelled)
+            if (e.Error != null || e.Cancelled || e.Result == null)
                 return;
             List<ServiceTeklif.SirketlerSurragate> sirketler = e.Result;          
             // The saved insurer is read from the registry before the menu is built, so the
