@@ -569,9 +569,9 @@ public sealed partial class PolicyForm : ShapedForm
 	}
 	private void OnInsurersLoaded(object h, Tramer_SirketleriAlCompletedEventArgs p)
 	{
-		// Result throws if the insurer call failed. A failed or cancelled call therefore leaves
-		// the menu and the offered insurers as they were.
-		if (p.Error != null || p.Cancelled)
+		// Result throws if the insurer call failed. A failed or cancelled call, or a null reply,
+		// therefore leaves the menu and the offered insurers as they were.
+		if (p.Error != null || p.Cancelled || p.Result == null)
 		{
 			return;
 		}
