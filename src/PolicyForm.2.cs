@@ -53,7 +53,7 @@ public sealed partial class PolicyForm : ShapedForm
             trafficFundTlBox.Value = PoolPolicy.TrafikGelistirmeFonuTL;
             grossPremiumTlBox.Value = PoolPolicy.BrutPrimTL;
             commissionAmountTlBox.Value = PoolPolicy.KomisyonTL;
-            commissionTlBox.Value = PoolPolicy.DKomisyon;
+            commissionTlBox.Value = PoolPolicy.DKomisyonTL;
             policyNoBox.Text = PoolPolicy.PoliceNo;
 
             try
