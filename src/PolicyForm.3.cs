@@ -187,6 +187,7 @@ public sealed partial class PolicyForm : ShapedForm
             this.exchangeRateBox.Value = 1;
             this.agencyDropDown.SelectedValue = 1;
             this.installmentPanel.Controls.Clear();
+            this.paymentPanel.Controls.Clear();
             AyarSurregate surregate = AppData.AppSettings.Find(l => l.Anahtar == ApplicalitySetting.PoliceDeğişiklikGönderme);
             if (surregate != null)
             {
