@@ -106,7 +106,7 @@ namespace Syrotec
 									productCodeBox.Text = Policy.UrunKodu;
 									PoliceSirketlerSurragate policeSirketler = AppData.PolicyCompanies.Find(MatchesPrimaryCompany);
 									if (policeSirketler != null)
-										companyList.SelectedValue = policeSirketler.AcenteKodu;
+										companyList.SelectedValue = policeSirketler.SirketSifre;
 									branchList.SelectedIndex = Policy.BransNo;
 									agencyNoBox.Text = Policy.AcenteNo;
 									issueDatePicker.Value = Policy.TanzimTarihi;
@@ -122,7 +122,7 @@ namespace Syrotec
 									commissionBox.Value = Policy.Komisyon;
 									commissionRateLabel.Text = string.Format("Komisyon Oranı: %{0:N2}", Policy.KomOran);
 
-									if (Policy.ZeyilKodu != null)
+									if (Policy.ZeyilKodu != null && (Policy.ZeyilKodu != string.Empty || Policy.BrutPrim > 0))
 										endorsementCodeList.SelectedIndex = (Policy.ZeyilKodu == string.Empty && Policy.BrutPrim > 0) ? 0 : int.Parse(Policy.ZeyilKodu);
 
 									activeSwitch.Value = true;
