@@ -93,9 +93,10 @@ namespace Syrotec.Police
                     List<PoliceSurrogate> surrogateList = new List<PoliceSurrogate>();
                     // Any failure while opening or reading the file is swallowed. Rows already
                     // added are still sent.
+                    Excel.Application excelApp = null;
                     try
                     {
-                         Excel.Application excelApp = new Excel.Application();
+                         excelApp = new Excel.Application();
                          // Opens the file read-only without updating links. Only the first
                          // worksheet is read.
                          Excel.Workbook excelWorkbook = excelApp.Workbooks.Open(eDialog.Value, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
@@ -134,6 +135,10 @@ namespace Syrotec.Police
                     catch
                     {
 
+                    }
+                    finally
+                    {
+                         try { if (excelApp != null) excelApp.Quit(); } catch { }
                     }
 
 
