@@ -80,9 +80,10 @@ public sealed partial class PoliceCheckForm : ShapedForm
         {
             List<ServicePolice.PoliceSurrogate> Polices = new List<ServicePolice.PoliceSurrogate>();
 
+            Excel.Application app = null;
             try
             {
-                Excel.Application app = new Excel.Application();
+                app = new Excel.Application();
                 // Opens the workbook read-only, so the chosen file is left unchanged.
                 Excel.Workbook workBook = app.Workbooks.Open(radBrowseEditor7.Value, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
                 Excel._Worksheet worksheet = (Excel._Worksheet)workBook.Worksheets[1];
@@ -111,12 +112,15 @@ public sealed partial class PoliceCheckForm : ShapedForm
                     {
                     }
                 }
-                // Only the workbook is closed; the Excel instance created above stays open.
                 workBook.Close();
             }
             catch
             {
 
+            }
+            finally
+            {
+                try { if (app != null) app.Quit(); } catch { }
             }
             // With no rows there is no service call, so the controls must be restored here or the
             // form would stay locked with the waiting bar running.
