@@ -113,13 +113,14 @@ namespace Syrotec.Police{
             }
             // The list is cleared in place because it may still be bound to the grid.
             taksit2.Clear();
+            TaksitlerSurregate ilk = taksit.FirstOrDefault() ?? new TaksitlerSurregate();
             for (int i = 1; i < txtTaksitSayisi.Value + 1; i++)
             {
-                // Policy, customer and card fields come from the first incoming installment, so
-                // taksit must hold at least one entry before distributing.
+                // Policy, customer and card fields come from the first incoming installment, and
+                // keep their default values for a new plan.
                 TaksitlerSurregate yeni = new TaksitlerSurregate(){
-                    isPolice = taksit.First().isPolice,
-                    PolID = taksit.First().PolID,
+                    isPolice = ilk.isPolice,
+                    PolID = ilk.PolID,
                     TaksitNo = i,
                     Tarih = i != 1 ? txtTarih.Value.Date.AddMonths(i - 1) : txtTarih.Value.Date,
                     Tutar = i == 1 && Convert.ToDecimal(txtPesinat.Value) != 0 ? Convert.ToDecimal(txtPesinat.Value) : miktar,
@@ -133,12 +134,12 @@ namespace Syrotec.Police{
                 yeni.Bakiye = isSirket ? yeni.Tutar - yeni.OdenenTutar : yeni.Tutar - yeni.AlinanTutar;
                 yeni.Ay = yeni.Tarih.Month;
                 yeni.Yil = yeni.Tarih.Year;
-                yeni.MusID = taksit.First().MusID;
+                yeni.MusID = ilk.MusID;
                 yeni.isSirket = isSirket;
-                yeni.KKAdi = taksit.First().KKAdi;
-                yeni.KKNo = taksit.First().KKNo;
-                yeni.KKSK = taksit.First().KKSK;
-                yeni.KKGv = taksit.First().KKGv;
+                yeni.KKAdi = ilk.KKAdi;
+                yeni.KKNo = ilk.KKNo;
+                yeni.KKSK = ilk.KKSK;
+                yeni.KKGv = ilk.KKGv;
                 yeni.Aciklama = i.ToString() + ". Taksit";
                 taksit2.Add(yeni);
             }
@@ -223,7 +224,7 @@ namespace Syrotec.Police{
         {
             // Clearing is refused under the same rule as redistributing: a policy plan with
             // collected money must stay.
-            if (taksit2.Sum(q => q.AlinanTutar) != 0 && taksit.First().isPolice == true){
+            if (taksit2.Sum(q => q.AlinanTutar) != 0 && taksit.FirstOrDefault()?.isPolice == true){
                 mesajkutusu(4, "İşlem görmüş ödeme planını temizleyemezsiniz");
             }else{
                 radGridViewTaksitler.DataSource = null;
