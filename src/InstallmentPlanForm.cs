@@ -273,7 +273,7 @@ public sealed class InstallmentPlanForm : ShapedForm
     private void BtnReset_Click(object sender, EventArgs e)
     {
         // This applies the same lock as Calculate: calculated policy plans cannot be cleared.
-        if (installments.Sum(s => s.Tutar) != 0 && originalInstallments.First().isPolice == true)
+        if (installments.Sum(s => s.Tutar) != 0 && originalInstallments.FirstOrDefault()?.isPolice == true)
         {
             BildirimGoster(4, "Taksitler Hesaplandığı İçin Değişiklik Yapılamaz");
             return;
