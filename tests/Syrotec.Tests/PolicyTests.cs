@@ -200,6 +200,49 @@ namespace Syrotec.Tests
             Assert.Equal(1200m, Assert.Single(plan.Odeme).Tutar);
         }
 
+        /// <summary>A policy of no premium whose plan was cleared (Temizle, Kaydet) gets a new plan from Dağıt when its installment dialog opens again.</summary>
+        [Fact]
+        public void ClearedPlanOfAPolicyWithNoPremiumIsDistributedAgain()
+        {
+            string no = "P15N-" + DateTime.Now.Ticks % 100000000;
+            SavePolicy(no, "34567890127");
+            Ui.Run(() =>
+            {
+                var stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single();
+                var police = Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId);
+                police.BrutPrim = 0; police.BrutPrimTL = 0; police.NetPrim = 0; police.NetPrimTL = 0;
+                police.Taksit = new List<TaksitlerSurregate>();
+                police.Odeme = new List<TaksitlerSurregate>();
+                Assert.True(Client().PoliceGuncelle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { police }));
+            });
+            var pool = OpenFromPolicyPool(no);
+            Police.frmPolice form = null;
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+            });
+            Police.frmTaksit dialog = null;
+            // first the plan is cleared and the empty plan kept, then the dialog is opened again and distributes
+            foreach (string button in new[] { "btnTemizle", "btnDagit" })
+            {
+                Ui.Run(() => Ui.Post(() => Ui.Field<RadButton>(form, "btnTaksit").PerformClick()));
+                Assert.True(Ui.Poll(() => (dialog = Open<Police.frmTaksit>()) != null && Ui.Field<RadButton>(dialog, button).Enabled));
+                Ui.Run(() =>
+                {
+                    Ui.Field<RadButton>(dialog, button).PerformClick();
+                    Ui.Field<RadButton>(dialog, "btnKaydet").PerformClick();
+                });
+                Assert.True(Ui.Poll(() => Open<Police.frmTaksit>() == null));
+            }
+            List<TaksitlerSurregate> plan = null;
+            Ui.Run(() => { plan = Ui.Field<PoliceSurrogate>(form, "police").Taksit; form.Close(); });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(pool));
+            Assert.Equal(0m, Assert.Single(plan).Tutar);
+        }
+
         /// <summary>Opens the policy pool, finds the policy by its number and opens it through right-click > poliçe
         /// bilgisi, which shows the policy form modally; returns the pool's tab.</summary>
         private static Police.uPoliceServisi OpenFromPolicyPool(string no)
