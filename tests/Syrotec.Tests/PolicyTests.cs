@@ -663,6 +663,47 @@ namespace Syrotec.Tests
             Assert.Equal("Beşiktaş", stored.SigortaEttirenIlceAdi);
         }
 
+        /// <summary>A staged dollar policy opened from the transfer pool shows its sub-agent commission in TL, not in dollars.</summary>
+        [Fact]
+        public void ForeignCurrencyPoolRecordOpensWithItsTlSubAgentCommission()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P16K-" + DateTime.Now.Ticks % 100000000;
+            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
+            {
+                new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
+                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Murat", SigortaEttirenSoyadi = "Kaya",
+                    SigortaEttirenTCVergi = "78901234568", isTC = true, BrutPrim = 1200m, NetPrim = 1000m, Komisyon = 200m, DKomisyon = 100m, DovizTipi = "USD", Kur = 1.5f,
+                    TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
+            }));
+            Police.uPoliceHavuzu screen = null;
+            Ui.Run(() =>
+            {
+                screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+                screen.radTextBox1.Text = no;
+                var before = screen.havuz;
+                screen.havuzDoldur();
+                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
+                Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
+            });
+            decimal tl = 0, usd = 0;
+            Assert.True(Ui.Poll(() => Open<Police.frmPolice>() != null && Ui.Field<RadTextBox>(Open<Police.frmPolice>(), "txtPoliceNo").Text == no));
+            Ui.Run(() =>
+            {
+                var form = Open<Police.frmPolice>();
+                usd = Convert.ToDecimal(Ui.Field<RadMaskedEditBox>(form, "txtDKomisyon").Value);
+                tl = Convert.ToDecimal(Ui.Field<RadMaskedEditBox>(form, "txtDKomisyonTL").Value);
+                form.Close();
+            });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(screen));
+            Assert.Equal(100m, usd);
+            // 100 USD at 1.5
+            Assert.Equal(150m, tl);
+        }
+
         [Fact]
         public void TransferPoolCommitWithNothingTickedGivesTheScreensOwnMessage()
         {
