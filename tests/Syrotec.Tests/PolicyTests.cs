@@ -162,6 +162,21 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
         }
 
+        /// <summary>A double-click on the documents list of a new policy, which lists none, opens nothing and leaves the form open.</summary>
+        [Fact]
+        public void DoubleClickOnAnEmptyDocumentsListOpensNothing()
+        {
+            var form = OpenPolicyForm();
+            bool open = false;
+            Ui.Run(() =>
+            {
+                Ui.Call(form, "lstEkler_DoubleClick_1", Ui.Field<RadListView>(form, "lstEkler"), EventArgs.Empty);
+                open = !form.IsDisposed && form.Visible;
+                form.Close();
+            });
+            Assert.True(open);
+        }
+
         [Fact]
         public void PolicyPoolFindsASavedPolicyByItsNumber()
         {
