@@ -321,7 +321,8 @@ namespace Syrotec
 			attachments = p.Result; BindDocumentList();
 		}
 		void OnDownloadDocumentClicked(object h, EventArgs p) {
-			TransferLibrary.ServicePolice.PoliceEklerSurregate esr = (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
+			TransferLibrary.ServicePolice.PoliceEklerSurregate esr = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
+			if (esr == null) return;
 			downloadFileName = esr.DosyaAdi;
 			try {
 				TransferLibrary.ServicePolice.PoliceServiceClient ust = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
@@ -443,7 +444,7 @@ namespace Syrotec
 				query.tuvTurkInsurer.MuayeneBilgisiAl(plateBox.Text);
 				uploadButton.Invoke(new Action(query.ShowResult));
 			} catch {}
-			waitingBar.Visible = false; waitingBar.StopWaiting();
+			try { uploadButton.Invoke(new Action(() => { waitingBar.Visible = false; waitingBar.StopWaiting(); })); } catch {}
 		}
 		void OnOpenReferenceClicked(object h, EventArgs p) {
 			try {
