@@ -49,14 +49,14 @@ public sealed partial class MeetingRecordForm : ShapedForm
     }
     void btnEkle_Click(object sender, EventArgs e)
     {
-        // The buttons are locked before the asynchronous save starts. If the save fails, they stay
-        // in this locked state and grpGenel stays disabled, so the user only sees the message box.
+        // The buttons are locked before the asynchronous save starts and New/Change/Delete are
+        // enabled again only when the save fails, so no second save or new record starts meanwhile.
         grpGenel.Enabled                    = false;
-        NewButton.Enabled                   = true;
-        btnDegistir.Enabled                 = true;
+        NewButton.Enabled                   = false;
+        btnDegistir.Enabled                 = false;
         btnEkle.Enabled                     = false;
         btnTemizle.Enabled                  = false;
-        btnKapat.Enabled                    = true;
+        btnKapat.Enabled                    = false;
 
         CurrentRecord.MusteriAdi            = CustomerNameBox.Text;
         CurrentRecord.GorusulenKisi         = txtGorusulenKisi.Text;
@@ -104,6 +104,9 @@ public sealed partial class MeetingRecordForm : ShapedForm
         }
         else
         {
+            NewButton.Enabled = true;
+            btnDegistir.Enabled = true;
+            btnKapat.Enabled = true;
             MessageBox.Show("Kayıt Yapılamadı.");
         }
     }
