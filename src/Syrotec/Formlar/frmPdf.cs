@@ -151,7 +151,9 @@ namespace Syrotec.Formlar
                         trAig.Start();
                         break;
                     case "019":
-                       
+                    default:
+                        yukleniyor.Visible = false;
+                        radPanel1.Enabled = true;
                         break;
                     case "109":
                         trEthica = new Thread(EthicaBasla);
@@ -196,6 +198,14 @@ namespace Syrotec.Formlar
             if (basarili)
             {
                 pdfKaydet(allianz.ekler);
+            }
+            else
+            {
+                btnPdf.Invoke(new Action(() =>
+                {
+                    yukleniyor.Visible = false;
+                    radPanel1.Enabled = true;
+                }));
             }
         }
         tAnkara ankara;
@@ -378,6 +388,14 @@ namespace Syrotec.Formlar
                     if (basarili)
                     {
                         pdfKaydet(doga.ekler);
+                    }
+                    else
+                    {
+                        btnPdf.Invoke(new Action(() =>
+                        {
+                            yukleniyor.Visible = false;
+                            radPanel1.Enabled = true;
+                        }));
                     }
                 }
         tKoru koru;
@@ -592,6 +610,7 @@ namespace Syrotec.Formlar
             PoliceSurrogate gelen = e.Result;
             if (gelen != null)
             {
+                policeler.Clear();
                 policeler.Add(gelen);
                 drpSirket.SelectedValue = gelen.SirketID;
                 if (gelen.PolId > 0 && gelen.Dokuman != "")
