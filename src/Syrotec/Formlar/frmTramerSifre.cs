@@ -65,8 +65,9 @@ namespace Syrotec.Formlar
         private void client_PersonelBilgisiAlCompleted(object sender, ServicePersonel.PersonelBilgisiAlCompletedEventArgs e)
         {
             // This replaces the cached profile that tramerBilgisiAl reads from. The form shows the
-            // new values the next time it loads.
-            tanimlama.KisiselBilgiler = e.Result;
+            // new values the next time it loads. A failed call keeps the cached profile.
+            if (e.Error == null && !e.Cancelled)
+                tanimlama.KisiselBilgiler = e.Result;
         }
 
         private void frmTanimlar_Load(object sender, EventArgs e)
