@@ -82,7 +82,8 @@ public sealed class LoginForm2 : RadForm
         , ServicePersonel.PersonelBilgisiAlCompletedEventArgs e)
     {
         // This replaces the shared profile object; the form's fields are not refreshed from it.
-        AppData.CurrentPersonel = e.Result;
+        if (e.Error == null && !e.Cancelled)
+            AppData.CurrentPersonel = e.Result;
     }
 
     private void frmKurumSayfasi_Load(object sender, EventArgs e)
