@@ -196,10 +196,9 @@ public sealed partial class TransferSettingsForm : Telerik.WinControls.UI.RadFor
         transferayar.isEPosta = isEPosta.Checked;
         transferayar.GelenEPosta = txtGelen.Text;
         transferayar.ServisTanimi = servistanimi;
-        // Passing the picker value through ToShortTimeString drops the date and seconds, so
-        // 14:30:45 is saved as 14:30:00; the parse depends on the current culture's short time
-        // format being readable by TimeSpan.Parse.
-        TimeSpan ts = TimeSpan.Parse(CalismaZaman.Value.ToShortTimeString());
+        // Only the hour and minute of the picker are kept, so 14:30:45 is saved as 14:30:00;
+        // they are read from the picker value directly, so the current culture does not affect them.
+        TimeSpan ts = new TimeSpan(CalismaZaman.Value.Hour, CalismaZaman.Value.Minute, 0);
         transferayar.CalismaZamani = ts;
 
         TransferLibrary.ServicePolice.PoliceServiceClient servis = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpsBinding_IPoliceService", AppData.PoliceEndpoint);
@@ -209,7 +208,7 @@ public sealed partial class TransferSettingsForm : Telerik.WinControls.UI.RadFor
 
     private void Servis_TransferAyarKaydetCompleted(object sender, TransferLibrary.ServicePolice.TransferAyarKaydetCompletedEventArgs e)
     {
-        if (e.Result == true)
+        if (e.Error == null && !e.Cancelled && e.Result == true)
         {
             MessageBox.Show("Kaydedildi");
             // After a successful save the company list is fetched again so that later saves and
@@ -227,7 +226,8 @@ public sealed partial class TransferSettingsForm : Telerik.WinControls.UI.RadFor
 
     private void Servis_TransferSirketBilgileriAlCompleted1(object sender, TransferLibrary.ServicePolice.TransferSirketBilgileriAlCompletedEventArgs e)
     {
-        sirketler = e.Result;
+        if (e.Error == null && !e.Cancelled)
+            sirketler = e.Result;
     }
 
     /// <summary>
