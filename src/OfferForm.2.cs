@@ -350,6 +350,7 @@ public sealed partial class OfferForm : ShapedForm
     {
         UploadButton.Enabled = false;
         CloseButton.Enabled = false;
+        Close();
     }
 
     protected override void Dispose(bool disposing)
