@@ -299,7 +299,7 @@ public sealed partial class SettingsForm : ShapedForm
         /// the row removed earlier stays gone from the grid.
         /// </summary>
         private void OnMenuItemDeleted(object sender, Syrotec.ServicePersonel.AyarSilCompletedEventArgs e) {
-            if (e.Result) {
+            if (e.Error == null && !e.Cancelled && e.Result) {
                 // Setting DataSource to null first makes the grid rebind; assigning the same list
                 // instance again would not refresh it.
                 ResultsGrid.DataSource = null;
@@ -373,10 +373,12 @@ public sealed partial class SettingsForm : ShapedForm
 
         /// <summary>
         /// Order matters: AppSettings has to be replaced before the refresher applies shortcuts and
-        /// permissions, and before the drop-downs are rebound from AppData. A failed call makes
-        /// e.Result throw here.
+        /// permissions, and before the drop-downs are rebound from AppData. A failed or cancelled
+        /// call returns before e.Result is read.
         /// </summary>
         private void OnSettingsLoaded(object sender, Syrotec.ServicePersonel.AyarListesiGetirCompletedEventArgs e) {
+            if (e.Error != null || e.Cancelled)
+                return;
             AppData.AppSettings = e.Result;
             this.configRefresher.ApplyMenuShortcutsAndPermissions();
             BindDropDowns();
