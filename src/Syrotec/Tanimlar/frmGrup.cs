@@ -67,7 +67,7 @@ namespace Syrotec.Tanimlar
             lstGrup.ValueMember = "GrupID";
             // Restores the row saved before a save, add or remove, so the same group stays
             // selected after the reload.
-            lstGrup.SelectedIndex = satir;
+            lstGrup.SelectedIndex = Math.Min(satir, lstGrup.Items.Count - 1);
             GrupFiltre();
         }
 
@@ -163,9 +163,8 @@ namespace Syrotec.Tanimlar
                 }
                 TransferLibrary.ServicePolice.PoliceServiceClient Client = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                 Client.GrupSilCompleted += Client_GrupSilCompleted;
-                // Sends grup.GrupID, the group last loaded by GrupFiltre, rather than the parsed
-                // selected value used for the check above.
-                Client.GrupSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, grup.GrupID);
+                // Sends the parsed selected value used for the check above.
+                Client.GrupSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, GrupID);
             }
             catch
             {
@@ -174,7 +173,7 @@ namespace Syrotec.Tanimlar
 
         private void Client_GrupSilCompleted(object sender, TransferLibrary.ServicePolice.GrupSilCompletedEventArgs e)
         {
-            bool Bilgi = e.Result;
+            bool Bilgi = e.Error == null && !e.Cancelled && e.Result;
             if (Bilgi)
             {
                 mesajkutusu(2, "");
