@@ -73,7 +73,7 @@ public sealed partial class GroupManagementForm : ShapedForm
         lstGroups.ValueMember = StringResolver.jur(-1422784870);
         // Puts back the index saved before the change, so the rebound list shows the group the
         // user was working on.
-        lstGroups.SelectedIndex = lastSelectedIndex;
+        lstGroups.SelectedIndex = Math.Min(lastSelectedIndex, lstGroups.Items.Count - 1);
         ShowSelectedGroup();
     }
 
@@ -167,8 +167,8 @@ public sealed partial class GroupManagementForm : ShapedForm
             }
             PoliceServiceClient client = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
             client.GrupSilCompleted += new EventHandler<GrupSilCompletedEventArgs>(OnGroupDeleted);
-            // The id sent is currentGroup's, which ShowSelectedGroup sets from the selected row.
-            client.GrupSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, currentGroup.GrupID);
+            // The id sent is the selected row's, the one checked above.
+            client.GrupSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, filter.GroupId);
         }
         catch
         {
@@ -177,7 +177,7 @@ public sealed partial class GroupManagementForm : ShapedForm
 
     private void OnGroupDeleted(object sender, GrupSilCompletedEventArgs e)
     {
-        if (e.Result)
+        if (e.Error == null && !e.Cancelled && e.Result)
         {
             // On success the list is reloaded and the buttons are put back in view mode.
             ShowStatus(2, string.Empty);
