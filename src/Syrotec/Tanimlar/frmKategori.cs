@@ -91,7 +91,7 @@ namespace Syrotec.Tanimlar
         {
             btnYeni.Enabled = btnDuzenle.Enabled = btnSil.Enabled = true;
             btnKaydet.Enabled = btnVazgec.Enabled = radPanel1.Enabled = false;
-
+            KategoriFiltre();
         }
 
         private void btnSil_Click(object sender, EventArgs e)
