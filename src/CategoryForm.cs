@@ -116,8 +116,8 @@ public sealed class CategoryForm : ShapedForm
     }
 
     /// <summary>
-    /// Only leaves edit mode; the text typed into the fields stays until another category is
-    /// selected.
+    /// Leaves edit mode and shows the selected category again, so a fresh surrogate from
+    /// addButton is not kept for a later save or delete.
     /// </summary>
     private void cancelButton_Click(object sender, EventArgs e)
     {
@@ -128,6 +128,7 @@ public sealed class CategoryForm : ShapedForm
         cancelButton.Enabled = false;
         deleteButton.Enabled = true;
         detailPanel.Enabled = false;
+        ShowSelectedCategory();
     }
     private void deleteButton_Click(object sender, EventArgs e)
     {
