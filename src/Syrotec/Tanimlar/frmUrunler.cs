@@ -150,11 +150,11 @@ namespace Syrotec.Tanimlar
             {
                 // Any row without these cells, or with an empty or non-numeric value, ends
                 // silently here. The previous field values are left as they were.
+                UrunID = int.Parse(radGridViewUrun.CurrentRow.Cells["UrunID"].Value.ToString());
                 txtUrunKodu.Text = radGridViewUrun.CurrentRow.Cells["UrunKodu"].Value.ToString();
                 // This is the reverse of the save mapping. The grid's BransNo is used directly as
                 // the dropdown index, so number N selects the (N+1)th designer item.
                 drpBrans.SelectedIndex = int.Parse(radGridViewUrun.CurrentRow.Cells["BransNo"].Value.ToString());
-                UrunID = int.Parse(radGridViewUrun.CurrentRow.Cells["UrunID"].Value.ToString());
             }
             catch { };
         }
