@@ -301,10 +301,9 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
 
     /// <summary>
     /// Runs on the worker thread started by btnSorgulaTamamla_Click. It logs in, runs the traffic
-    /// or comprehensive query, and reads the detail page of the first history entry. The empty
-    /// catch swallows every failure. Login failure, an empty history and exceptions all skip
-    /// UIThreadTr, so the buttons stay disabled and the waiting bar keeps running until the form is
-    /// reopened.
+    /// or comprehensive query, and reads the detail page of the first history entry. Login
+    /// failure, an empty history and exceptions re-enable the buttons and stop the waiting bar
+    /// through ArayuzuAc, with a message.
     /// </summary>
     private void ThrTramerBaslat()
     {
@@ -350,11 +349,27 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
                     }
                     UIThreadTr();
                 }
+                else ArayuzuAc("Tramer kaydı bulunamadı.");
             }
+            else ArayuzuAc("Tramer girişi yapılamadı.");
         }
         catch
         {
+            ArayuzuAc("Tramer sorgusu sırasında hata oluştu.");
         }
+    }
+
+    private void ArayuzuAc(string mesaj)
+    {
+        btnSorgulaTamamla.Invoke(new Action(() =>
+        {
+            btnIleri.Enabled = true;
+            btnGeri.Enabled = true;
+            btnSorgulaTamamla.Enabled = true;
+            radWaitingBar1.Visible = false;
+            this.radWaitingBar1.StopWaiting();
+            MessageBox.Show(mesaj);
+        }));
     }
 
 
@@ -393,15 +408,15 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
             lbTCVKO.Text = "Vergi Kimlik No";
             txtTCVKO.Text = aracT.tc;
             // The insured name is split on spaces after "TL." is replaced. Every token but the
-            // last overwrites txtAd, so only the second-to-last token remains as the first name,
-            // and the last token becomes the surname. For "AHMET CAN YILMAZ", txtAd ends as "CAN"
-            // and txtSoyad as "YILMAZ". With a single token, txtAd keeps its previous text.
+            // last is joined into txtAd, and the last token becomes the surname. For
+            // "AHMET CAN YILMAZ", txtAd ends as "AHMET CAN" and txtSoyad as "YILMAZ". With a single
+            // token, txtAd keeps its previous text.
             string[] sAd = aracT.sigortali.Replace("TL.", " ").Split(' ');
             for (int i = 0; i < sAd.Length; i++)
             {
                 if (i != (sAd.Length - 1))
                 {
-                    txtAd.Text = sAd[i];
+                    txtAd.Text = i == 0 ? sAd[i] : txtAd.Text + " " + sAd[i];
                 }
                 else
                 {
