@@ -234,6 +234,11 @@ public sealed partial class TramerRenewalForm : RadForm
 
 	private void OnPersonnelLoaded(object sender, PersonelAcenteAlCompletedEventArgs e)
 	{
+		if (e.Error != null)
+		{
+			MessageBox.Show(e.Error.Message);
+			return;
+		}
 		this.personnelList = e.Result;
 		this.representativeDropDown.DataSource = this.personnelList;
 		this.representativeDropDown.DisplayMember = StringResolver.jur(-1422740928);
@@ -317,8 +322,8 @@ public sealed partial class TramerRenewalForm : RadForm
 	}
 
 	/// <summary>
-	/// Runs on a worker thread. It retries by starting a fresh thread rather than looping, and any
-	/// exception ends the attempt silently through the empty catch.
+	/// Runs on a worker thread. It retries by starting a fresh thread rather than looping, and an
+	/// exception re-enables the query buttons and shows its message.
 	/// </summary>
 	private void RunQuery()
 	{
@@ -339,8 +344,7 @@ public sealed partial class TramerRenewalForm : RadForm
 			{
 				this.trafikSession.kasko();
 			}
-			// At most six counted attempts. A restart from the empty-cappa path returns before the
-			// increment, so it does not count toward this limit.
+			// At most six counted attempts. A restart from the empty-cappa path counts as one.
 			if (this.attemptCount < 6)
 			{
 				if (this.trafikSession.cappa != string.Empty)
@@ -358,8 +362,8 @@ public sealed partial class TramerRenewalForm : RadForm
 					}
 					if (this.plateRadioButton.IsChecked)
 					{
-						// First throws when TramerGecmisi is empty. The catch below swallows that,
-						// so the query just stops with no details shown.
+						// First throws when TramerGecmisi is empty. The catch below then re-enables
+						// the query buttons and shows the message.
 						string link = Enumerable.First<TrafikSession.tramerListe>(this.trafikSession.TramerGecmisi).Link;
 						if (this.branchDropDown.SelectedIndex == 0)
 						{
@@ -379,21 +383,38 @@ public sealed partial class TramerRenewalForm : RadForm
 				else if (!this.trafikSession.tramerDogrulama)
 				{
 					// Restarts the whole query on a new thread while cappa is empty and
-					// verification has not passed. The current thread ends here.
-					this.queryThread = new Thread(new ThreadStart(this.RunQuery));
-					this.queryThread.Start();
-					return;
+					// verification has not passed, until the limit is reached. The current thread
+					// ends here.
+					this.attemptCount++;
+					if (this.attemptCount < 6)
+					{
+						this.queryThread = new Thread(new ThreadStart(this.RunQuery));
+						this.queryThread.Start();
+						return;
+					}
 				}
 				this.attemptCount++;
 			}
 		}
-		catch
+		catch (Exception ex)
 		{
+			this.queryButton.Invoke(new Action(() =>
+			{
+				this.queryNextButton.Enabled = true;
+				this.queryBackButton.Enabled = true;
+				this.queryButton.Enabled = true;
+				this.waitingBar.Visible = false;
+				this.waitingBar.StopWaiting();
+				MessageBox.Show(ex.Message);
+			}));
 		}
 		if (this.attemptCount >= 6)
 		{
-			this.waitingBar.Visible = false;
-			this.waitingBar.StopWaiting();
+			this.waitingBar.Invoke(new Action(() =>
+			{
+				this.waitingBar.Visible = false;
+				this.waitingBar.StopWaiting();
+			}));
 		}
 	}
 
@@ -1754,12 +1775,12 @@ public sealed partial class TramerRenewalForm : RadForm
 			this.taxIdTextBox.Text = this.vehicleInfo.tc;
 			string[] array = this.vehicleInfo.sigortali.Replace(StringResolver.jur(-1422743685), StringResolver.jur(-1422774438)).Split(new char[] { ' ' });
 			// Splits the insured name on spaces. The last word becomes the surname and the other
-			// words are written into the name box in turn.
+			// words are joined into the name box.
 			for (int i = 0; i < array.Length; i++)
 			{
 				if (i != array.Length - 1)
 				{
-					this.nameTextBox.Text = array[i];
+					this.nameTextBox.Text = i == 0 ? array[i] : this.nameTextBox.Text + " " + array[i];
 				}
 				else
 				{
