@@ -301,6 +301,30 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void GroupDeletedAfterACancelledNewIsTheSelectedOne()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            string name = Unique("Silinecek Grup ");
+            int id = Police().GrupKaydet(k, s, new GrupSurregate { GrupAdi = name, GrupTipi = 1 });
+            var form = OpenModal<Tanimlar.frmGrup>("btnGruplar_Click");
+            Ui.Run(() =>
+            {
+                var list = Ui.Field<RadListControl>(form, "lstGrup");
+                Assert.True(Ui.WaitUntil(() => list.Items.Any(i => i.Text == name)));
+                list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == name));
+                Click(form, "btnYeni");
+                Click(form, "btnVazgec");
+                Messages(() =>
+                {
+                    Click(form, "btnSil");
+                    Ui.WaitUntil(() => !list.Items.Any(i => i.Text == name), 10);
+                });
+                form.Close();
+            });
+            Assert.DoesNotContain(Police().GrupListesi(k, s, 0), g => g.GrupID == id);
+        }
+
+        [Fact]
         public void CategoryIsAddedAndListed()
         {
             var form = Open<Tanimlar.frmKategori>("btnKategoriler_Click");
@@ -315,6 +339,31 @@ namespace Syrotec.Tests
                 form.Close();
             });
             Assert.Contains(Police().KategoriListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre), c => c.KategoriAdi == name);
+        }
+
+        [Fact]
+        public void CategoryEditedAfterACancelledNewIsChangedNotAddedAgain()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            string name = Unique("Kategori "), renamed = name + " B";
+            int id = Police().KategoriKaydet(k, s, new KategoriSurregate { KategoriAdi = name });
+            var form = Open<Tanimlar.frmKategori>("btnKategoriler_Click");
+            Ui.Run(() =>
+            {
+                var list = Ui.Field<RadListControl>(form, "lstKategori");
+                Assert.True(Ui.WaitUntil(() => list.Items.Any(i => i.Text == name)));
+                list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == name));
+                Click(form, "btnYeni");
+                Click(form, "btnVazgec");
+                Click(form, "btnDuzenle");
+                Ui.Field<RadTextBox>(form, "txtKategoriAdi").Text = renamed;
+                Click(form, "btnKaydet");
+                Assert.True(Ui.WaitUntil(() => list.Items.Any(i => i.Text == renamed)));
+                form.Close();
+            });
+            var stored = Police().KategoriListesi(k, s);
+            Assert.DoesNotContain(stored, c => c.KategoriAdi == name);
+            Assert.Equal(id, stored.Single(c => c.KategoriAdi == renamed).KategoriID);
         }
 
         [Fact]
@@ -550,6 +599,28 @@ namespace Syrotec.Tests
             string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
             int paket = Police().KomisyonPaketAl(k, s).Single(p => p.PaketAdi == name).PaketID;
             Assert.Equal(12m, Police().KomisyonAl(k, s).Single(c => c.PaketID == paket).Oran);
+        }
+
+        [Fact]
+        public void LimitRowIsAddedToANewCommissionPackage()
+        {
+            string k = tanimlama.KisiselBilgiler.Kullanici, s = tanimlama.KisiselBilgiler.Sifre;
+            int paket = Police().KomisyonPaketEkle(k, s, new KomisyonPaketSurregate { PaketAdi = Unique("Limit ") });
+            var form = Open<Tanimlar.frmKomisyonEkrani>("btnKomisyonTanimi_Click");
+            int rows = -1;
+            Ui.Run(() =>
+            {
+                var paketler = Ui.Field<RadListControl>(form, "paketlerRadListControl");
+                Assert.True(Ui.WaitUntil(() => paketler.Items.Any(i => Equals(i.Value, paket))), "packages");
+                Click(form, "yeniPaketRadButton");
+                try
+                {
+                    Click(form, "limitEkleRadButton");
+                    rows = Ui.Field<RadGridView>(form, "komisyonYazRadGridView").Rows.Count;
+                }
+                finally { form.Close(); }
+            });
+            Assert.Equal(1, rows);
         }
 
         [Fact]
