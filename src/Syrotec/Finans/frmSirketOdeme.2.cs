@@ -134,6 +134,7 @@ namespace Syrotec.Finans
                 {
                     // When refunds are being spread in mode 1, each row with a negative remaining
                     // first takes its full negative balance. ekdagitim collects these amounts.
+                    List<GridViewRowInfo> iadeSatirlar = new List<GridViewRowInfo>();
                     if (cIadedagit.Checked && drpOdemeSekli.SelectedIndex == 1)
                     {
                         foreach (GridViewRowInfo item in radGridViewTaksitler.ChildRows)
@@ -143,6 +144,7 @@ namespace Syrotec.Finans
                                 item.Cells["Dagitilan"].Value = ((decimal)item.Cells["OdemeBakiye"].Value);
                                 item.Cells["OdemeKalan"].Value = ((decimal)item.Cells["Dagitilan"].Value);
                                 ekdagitim += (decimal)item.Cells["Dagitilan"].Value;
+                                iadeSatirlar.Add(item);
                             }
                         }
                         // The refund total is turned positive and added to the amount, so refunds
@@ -153,8 +155,9 @@ namespace Syrotec.Finans
                     foreach (GridViewRowInfo item in radGridViewTaksitler.ChildRows)
                     {
                         // Rows are filled in grid order until the pool is used up. With a pool of
-                        // 250 and balances 100, 100 and 100, the rows get 100, 100 and 50.
-                        if (Convert.ToDecimal(txtTutar.Value) + ekdagitim > dagitim)
+                        // 250 and balances 100, 100 and 100, the rows get 100, 100 and 50. Refund
+                        // rows already spread above are skipped.
+                        if (!iadeSatirlar.Contains(item) && Convert.ToDecimal(txtTutar.Value) + ekdagitim > dagitim)
                         {
                             odemebakiye = (decimal)item.Cells["OdemeBakiye"].Value;
                             if ((Convert.ToDecimal(txtTutar.Value) + ekdagitim - dagitim) < odemebakiye)
@@ -225,9 +228,11 @@ namespace Syrotec.Finans
         private void radTextBox2_TextChanged(object sender, EventArgs e)
         {
             // A row matches if any of the three fields contains the text. String.Contains is
-            // case-sensitive here. Empty text does not change the data source.
+            // case-sensitive here. Empty text shows the full list again.
             if (radTextBox2.Text != "")
                 radGridViewTaksitler.DataSource = odeme.FindAll(q => q.PoliceNo.Contains(radTextBox2.Text) | q.SigortaliUnvan.Contains(radTextBox2.Text) | q.SirketAdi.Contains(radTextBox2.Text));
+            else
+                radGridViewTaksitler.DataSource = odeme;
         }
 
         private void drpTahsilat_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
@@ -311,7 +316,7 @@ namespace Syrotec.Finans
                 btn.Image = global::Syrotec.Properties.Resources.new_file;
                 btn.ImageAlignment = ContentAlignment.MiddleCenter;
                 btn.Location = new Point(229, 0);
-                btn.Name = "btn";
+                btn.Name = txtCekNo.Text;
                 btn.Size = new Size(18, 18);
                 // The button shows the running count of cheques. Its Tag carries the serial
                 // number, which Btn_Click and btnCekSil use to find the cheque again.
