@@ -43,7 +43,7 @@ namespace Syrotec.Finans
                 btn.Image = Properties.Resources.new_file;
                 btn.ImageAlignment = ContentAlignment.MiddleCenter;
                 btn.Location = new System.Drawing.Point(229, 0);
-                btn.Name = "btn";
+                btn.Name = c.SeriNo;
                 btn.Size = new System.Drawing.Size(18, 18);
                 // Numbered from the count after the add, so the third cheque chosen shows "3".
                 btn.Text = (cekler.Count).ToString();
