@@ -52,6 +52,7 @@ namespace Syrotec.Finans
         }
         private void Client_KrediKartiBilgileriAlCompleted(object sender, KrediKartiBilgileriAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled) return;
             kartlar = e.Result;
             int i = 1;
             foreach (var k in kartlar)
@@ -237,6 +238,8 @@ namespace Syrotec.Finans
         {
             if (radTextBox2.Text!="")
                 radGridViewTaksitler.DataSource = taksit.FindAll(q => q.PoliceNo.Contains(radTextBox2.Text) | q.SigortaliUnvan.Contains(radTextBox2.Text) | q.SirketAdi.Contains(radTextBox2.Text));
+            else
+                radGridViewTaksitler.DataSource = taksit;
         }
 
         private void radGridViewTaksitler_CustomFiltering(object sender, GridViewCustomFilteringEventArgs e)
@@ -375,6 +378,7 @@ namespace Syrotec.Finans
             }
             else
             {
+                txtKur.ReadOnly = false;
                 frmDovizKur f = new frmDovizKur();
                 f.DovizKuru(txtIslemTarihi.Value.Date,drpDoviz.Text);
                 f.ShowDialog();
