@@ -92,10 +92,6 @@ namespace Syrotec.Finans
                 }
 
 
-                btnYeni.Enabled = true;
-                btnKaydet.Enabled = false;
-                btnVazgec.Enabled = false;
-
                 try
                 {
                     tah.cari = new List<CariHareketlerSurregate>() { };
@@ -126,7 +122,6 @@ namespace Syrotec.Finans
                     if ((drpTahsilat.SelectedValue.ToString() == "0" & tekpolice == false))
                     {
                         mesajkutusu(4, "Sanal Pos tahsilatı tek poliçe seçimi ile yapılabilir!");
-                        btnKaydet.Enabled = true;
                         return;
                     }
                     else if (drpTahsilat.SelectedValue.ToString() == "0" & tekpolice == true)
@@ -138,7 +133,6 @@ namespace Syrotec.Finans
                             if (sirketsnck.HesapID == 0)
                             {
                                 mesajkutusu(4, "Şirket hesabı tanımlanmamıştır");
-                                btnKaydet.Enabled = true;
                                 return;
                             }
                         }
@@ -302,7 +296,7 @@ namespace Syrotec.Finans
                         {
                             PoliceServiceClient pc = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                             HesapPlaniSurregate hps = new HesapPlaniSurregate();
-                            var snck = sirketler.Find(q => q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
+                            var snck = sirketler.Find(q => q.SirketKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().SirketKodu & q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
                             if (snck != null)
                             {
                                 hps = pc.HesapPlaniGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, snck.HesapID);
@@ -330,6 +324,16 @@ namespace Syrotec.Finans
                                     cari.Taksit = null;
                                     tah.cari.Add(cari);
                                 }
+                                else
+                                {
+                                    mesajkutusu(4, "Şirket hesabı tanımlanmamıştır");
+                                    return;
+                                }
+                            }
+                            else
+                            {
+                                mesajkutusu(4, "Şirket hesabı tanımlanmamıştır");
+                                return;
                             }
 
                         }
@@ -457,6 +461,10 @@ namespace Syrotec.Finans
                     }
 
 
+                    btnYeni.Enabled = true;
+                    btnKaydet.Enabled = false;
+                    btnVazgec.Enabled = false;
+
                     PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                     client.PoliceTahsilatCompleted += tahsilatKaydet_PoliceTahsilatCompleted;
                     client.PoliceTahsilatAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, tah);
@@ -472,8 +480,7 @@ namespace Syrotec.Finans
 
         private void tahsilatKaydet_PoliceTahsilatCompleted(object sender, PoliceTahsilatCompletedEventArgs e)
         {
-            int result = e.Result;
-            if (result > 0)
+            if (e.Error == null && !e.Cancelled && e.Result > 0)
             {
                 onay = true;
                 mesajkutusu(0, "");
