@@ -440,6 +440,7 @@ namespace Syrotec.Finans
             }
             else
             {
+                txtKur.ReadOnly = false;
                 frmDovizKur fKur = new frmDovizKur();
                 fKur.DovizKuru(txtIslemTarihi.Value.Date, drpDoviz.Text);
                 fKur.ShowDialog();
