@@ -728,6 +728,8 @@ namespace Syrotec.Finans
         {
             if (radTextBox2.Text != "")
                 radGridViewTaksitler.DataSource = taksit.FindAll(q => q.PoliceNo.Contains(radTextBox2.Text) | q.SigortaliUnvan.Contains(radTextBox2.Text) | q.SirketAdi.Contains(radTextBox2.Text));
+            else
+                radGridViewTaksitler.DataSource = taksit;
         }
 
         /// <summary>
@@ -775,6 +777,7 @@ namespace Syrotec.Finans
             if (drpDoviz.SelectedIndex == 0) { txtKur.Value = 1; txtKur.ReadOnly = true; }
             else
             {
+                txtKur.ReadOnly = false;
                 Syrotec.Finans.frmDovizKur f = new frmDovizKur();
                 f.DovizKuru(txtIslemTarihi.Value.Date, drpDoviz.Text); f.ShowDialog();
                 if (f.onay) txtKur.Value = f.Kur;
