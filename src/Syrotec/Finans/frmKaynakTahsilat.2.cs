@@ -217,9 +217,11 @@ namespace Syrotec.Finans
 
     private void radTextBox2_TextChanged(object sender, EventArgs e)
     {
-      // An empty filter text does not rebind the grid, so the last filtered list stays in view.
+      // An empty filter text shows the full list again.
       if (this.radTextBox2.Text != "")
         this.radGridViewTaksitler.DataSource = (object) this.taksit.FindAll((Predicate<TahsilatSurregate>) (q => q.PoliceNo.Contains(this.radTextBox2.Text) | q.SigortaliUnvan.Contains(this.radTextBox2.Text) | q.SirketAdi.Contains(this.radTextBox2.Text)));
+      else
+        this.radGridViewTaksitler.DataSource = (object) this.taksit;
     }
 
     private void drpTahsilat_SelectedIndexChanged(
@@ -329,10 +331,11 @@ namespace Syrotec.Finans
       }
       else
       {
+        this.txtKur.ReadOnly = false;
         frmDovizKur frmDovizKur = new frmDovizKur();
         frmDovizKur.DovizKuru(this.txtIslemTarihi.Value.Date, this.drpDoviz.Text);
         int num = (int) frmDovizKur.ShowDialog();
-        // If the rate dialog is cancelled, txtKur keeps its previous value and read-only state.
+        // If the rate dialog is cancelled, txtKur keeps its previous value.
         if (!frmDovizKur.onay)
           return;
         this.txtKur.Value = (object) frmDovizKur.Kur;
