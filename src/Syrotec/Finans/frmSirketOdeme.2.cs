@@ -127,6 +127,8 @@ namespace Syrotec.Finans
                             dagitim += (decimal)item.Cells["Dagitilan"].Value;
 
                         }
+                        else
+                            item.Cells["Dagitilan"].Value = 0m;
                         item.Cells["OdemeKalan"].Value = (decimal)item.Cells["OdemeBakiye"].Value - (decimal)item.Cells["Dagitilan"].Value;
                     }
                 }
@@ -171,6 +173,8 @@ namespace Syrotec.Finans
                             dagitim += (decimal)item.Cells["Dagitilan"].Value;
 
                         }
+                        else if (!iadeSatirlar.Contains(item))
+                            item.Cells["Dagitilan"].Value = 0m;
                         // Remaining is refreshed on every row, including those skipped once the
                         // pool is exhausted.
                         item.Cells["OdemeKalan"].Value = (decimal)item.Cells["OdemeBakiye"].Value - (decimal)item.Cells["Dagitilan"].Value;
