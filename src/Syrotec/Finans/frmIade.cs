@@ -669,6 +669,7 @@ namespace Syrotec.Finans
                         else { i.Cells["Dagitilan"].Value = _bakiye; }
                         dagitilan += (decimal)i.Cells["Dagitilan"].Value;
                     }
+                    else i.Cells["Dagitilan"].Value = 0m;
                     i.Cells["Kalan"].Value = (decimal)i.Cells["Bakiye"].Value - (decimal)i.Cells["Dagitilan"].Value;
 
                 }
