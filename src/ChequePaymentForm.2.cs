@@ -129,6 +129,8 @@ public sealed partial class ChequePaymentForm : ShapedForm
 							}
     						Toplam += (decimal)rowInfo.Cells["VeresiyeKapatmaTutari"].Value;
     					}
+						else
+							rowInfo.Cells["VeresiyeKapatmaTutari"].Value = 0m;
     					rowInfo.Cells["Bakiye"].Value = (decimal)rowInfo.Cells["Tutar"].Value - (decimal)rowInfo.Cells["VeresiyeKapatmaTutari"].Value;
 					}
 				}
@@ -137,6 +139,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
 					// With split on and entry type index 1, rows with a negative Bakiye are closed
 					// in full first. Their sum is then subtracted from the amount spread in the
 					// next loop.
+					List<GridViewRowInfo> refundRows = new List<GridViewRowInfo>();
 					if (splitCheckBox.Checked && entryTypeList.SelectedIndex == 1)
 					{
 				        foreach (GridViewRowInfo rowInfo in paymentGrid.ChildRows)
@@ -146,17 +149,18 @@ public sealed partial class ChequePaymentForm : ShapedForm
 							    rowInfo.Cells["VeresiyeKapatmaTutari"].Value = (decimal)rowInfo.Cells["Tutar"].Value;
 							    rowInfo.Cells["Bakiye"].Value = (decimal)rowInfo.Cells["VeresiyeKapatmaTutari"].Value;
 							    TutarToplam += (decimal)rowInfo.Cells["VeresiyeKapatmaTutari"].Value;
+							    refundRows.Add(rowInfo);
 							}
 						}
 				        TutarToplam *= -1;
 					}
 				    // Spreads the total over the rows in grid order, each up to its Tutar. For
 				    // example, a total of 150 over rows of 100 and 80 gives allocations of 100 and
-				    // 50 and balances of 0 and 30. Rows reached after the total is used up keep
-				    // their allocation, and only Bakiye is refreshed.
+				    // 50 and balances of 0 and 30. Rows reached after the total is used up are set to
+				    // nothing; refund rows closed above are skipped.
 				    foreach (GridViewRowInfo rowInfo in paymentGrid.ChildRows)
 				    {
-					    if (Convert.ToDecimal(totalAmountBox.Value) + TutarToplam > Toplam)
+					    if (!refundRows.Contains(rowInfo) && Convert.ToDecimal(totalAmountBox.Value) + TutarToplam > Toplam)
 				        {
 						    Kalan = (decimal)rowInfo.Cells["Tutar"].Value;
 						    if (Convert.ToDecimal(totalAmountBox.Value) + TutarToplam - Toplam < Kalan)
@@ -169,6 +173,8 @@ public sealed partial class ChequePaymentForm : ShapedForm
 						    }
 						    Toplam += (decimal)rowInfo.Cells["VeresiyeKapatmaTutari"].Value;
 				        }
+					    else if (!refundRows.Contains(rowInfo))
+						    rowInfo.Cells["VeresiyeKapatmaTutari"].Value = 0m;
 				        rowInfo.Cells["Bakiye"].Value = (decimal)rowInfo.Cells["Tutar"].Value - (decimal)rowInfo.Cells["VeresiyeKapatmaTutari"].Value;
 			        }
 				}
@@ -221,11 +227,14 @@ public sealed partial class ChequePaymentForm : ShapedForm
 	void FilterPaymentRows(object sender, EventArgs e)
     {
     
-        // An empty search leaves the current data source in place. It does not restore the full
-        // list.
+        // An empty search shows the full list again.
         if (searchTextBox.Text != string.Empty)
         {
         	paymentGrid.DataSource = payments.FindAll(MatchesPaymentSearch);
+        }
+        else
+        {
+        	paymentGrid.DataSource = payments;
         }
     }
 	
@@ -426,6 +435,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
 		}
 		else
 		{
+			exchangeRateBox.ReadOnly = false;
 			CurrencyPickerForm picker = new CurrencyPickerForm();
 			picker.LoadRates(entryDatePicker.Value.Date, currencyList.Text);
 			picker.ShowDialog();
