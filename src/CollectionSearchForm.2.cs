@@ -29,6 +29,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
         }
         else
         {
+            installmentBox.ReadOnly = false;
             CurrencyPickerForm picker = new CurrencyPickerForm();
             picker.LoadRates(dueDatePicker.Value.Date, paymentTypeList.Text);
             picker.ShowDialog();
@@ -145,8 +146,8 @@ public sealed partial class CollectionSearchForm : ShapedForm
     }
 
     /// <summary>
-    /// Splits amountBox into cariAmountSpinner monthly instalments and appends them to
-    /// collection.mo; ClearInstallments is what empties that list.
+    /// Splits amountBox into cariAmountSpinner monthly instalments and puts them in a fresh
+    /// collection.mo list.
     /// </summary>
     private void CreateInstallments(object sender, EventArgs e)
     {
@@ -161,6 +162,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
         // short of, or overshoot, the amount.
         odkYuksekTaksit = Convert.ToDecimal(string.Format(StringResolver.jur(-1422773743), odkDusukTaksit * cariAmountSpinner.Value));
 
+        collection.mo = new List<TransferLibrary.ServicePolice.MailOrderSurregate>();
         for (int i = 1; i < cariAmountSpinner.Value + 1; i++)
         {
             TransferLibrary.ServicePolice.MailOrderSurregate installment = new TransferLibrary.ServicePolice.MailOrderSurregate();
@@ -205,6 +207,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
 
         // Buttons are numbered from 1 in result order. The Tag keeps the card id as a string for
         // OnCardButtonClick to look up.
+        if (e.Error != null || e.Cancelled) return;
         creditCards = e.Result;
         int cardIndex = 1;
         foreach (TransferLibrary.ServicePolice.PoliceKrediKartiSurregate card in creditCards)
@@ -403,9 +406,13 @@ public sealed partial class CollectionSearchForm : ShapedForm
     {
         if (descriptionBox.Text != string.Empty)
         {
-            // The match ignores case and skips items with no Tanim. Clearing the text leaves the
-            // last filtered list bound.
+            // The match ignores case and skips items with no Tanim. Clearing the text shows the
+            // full list again.
             policyGrid.DataSource = collectionItems.FindAll(item => item.Tanim != null && item.Tanim.ToLower().Contains(descriptionBox.Text.ToLower()));
+        }
+        else
+        {
+            policyGrid.DataSource = collectionItems;
         }
     }
 
