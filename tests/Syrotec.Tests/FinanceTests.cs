@@ -624,6 +624,55 @@ namespace Syrotec.Tests
             Assert.Contains(Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, banka, false).cari, c => c.AlacakTL == owed);
         }
 
+        /// <summary>Job 28: paying an insurer 50 in the payment mode with refunds spread, where a refund of 30 (listed first) and 100 are owed: the refund
+        /// is counted once, so the 100 row gets 80 and the spread nets to the 50 paid.</summary>
+        [Fact]
+        public void SpreadingAPaymentWithARefundCountsTheRefundOnce()
+        {
+            var menu = Session.Main;
+            var c = Client();
+            Assert.NotNull(insurer.Value); // it saves the main account 320 that the one below stands under
+            Assert.True(c.HesapPlaniKaydet(U, P, new HesapPlaniSurregate { AnaHesap = "320", HesapKodu = "08", HesapAdi = "Sekiz Sigorta", isMutabakat = true }));
+            int hesap = c.HesapPlani(U, P, 0, "").Single(h => h.Hesap == "320.08").HesapPlaniID;
+            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            Assert.True(teklif.SirketAcenteEkle(U, P, new Syrotec.ServiceTeklif.SirketlerSurragate { SirketKodu = "078", SirketAdi = "Sekiz Sigorta", AcenteKodu = "78008", HesapID = hesap, isAktif = true }));
+            var s = teklif.SirketAcenteBilgileriAl(U, P).Single(x => x.AcenteKodu == "78008");
+            var polIds = new List<int>();
+            foreach (var owed in new[] { -30m, 100m })
+            {
+                string no = owed < 0 ? "7200801" : "7200802";
+                var saved = c.PoliceKaydet(U, P, new PoliceSurrogate
+                {
+                    SirketKodu = s.SirketKodu, SirketAdi = s.SirketAdi, AcenteNo = s.AcenteKodu, PoliceNo = no, YenilemeNo = "0", ZeyilNo = "0",
+                    BransNo = 1, Brans = "TRAFİK", TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                    BrutPrim = owed, NetPrim = owed, DovizTipi = "TL", AcenteID = 1, SigortaliUnvan = "Iade Deneme " + no,
+                    Musteri = new PoliceMusteriSurregate { MusteriAdi = "Iade Deneme " + no, TC = "4" + no.PadLeft(10, '0').Substring(0, 10) },
+                    Taksit = new List<TaksitlerSurregate>(),
+                    Odeme = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = DateTime.Today, Tutar = owed } },
+                });
+                Assert.True(saved.PolId > 0, saved.HataLog);
+                polIds.Add(saved.PolId);
+            }
+            decimal[] spread = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmSirketOdeme>("btnSirketOdemeIslemi_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpSirket");
+                Ui.WaitUntil(() => drp.Items.Count > 0);
+                drp.SelectedValue = s.SirketSifre;
+                Ui.Field<RadDropDownList>(form, "drpOdemeSekli").SelectedIndex = 1;
+                Ui.Call(form, "btnListele_Click");
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 2);
+                Ui.Field<RadCheckBox>(form, "cIadedagit").Checked = true;
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 50m;
+                Ui.Call(form, "btnDagit_Click");
+                spread = polIds.Select(id => (decimal)taksitler.ChildRows.Single(r => (int)r.Cells["PolID"].Value == id).Cells["Dagitilan"].Value).ToArray();
+                form.Close();
+            });
+            Assert.Equal(new[] { -30m, 80m }, spread);
+        }
+
         /// <summary>Job 33: the reconciliation with an insurer lists its policy and what is still owed to it, and nets them into the balance.</summary>
         [Fact]
         public void InsurerReconciliationListsPoliciesAndWhatIsOwed()
