@@ -209,6 +209,57 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { 0m, 600m }, plan.Select(t => t.Bakiye));
         }
 
+        /// <summary>Job 26: a virtual-POS collection debits the account of the policy's own insurer, not that of another insurer given the same
+        /// agency code before it.</summary>
+        [Fact]
+        public void VirtualPosCollectionDebitsThePolicysOwnInsurer()
+        {
+            var menu = Session.Main;
+            var c = Client();
+            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            Assert.NotNull(insurer.Value); // it saves the main account 320 that the ones below stand under
+            var hesap = new Dictionary<string, int>();
+            foreach (var kod in new[] { "091", "092" })
+            {
+                Assert.True(c.HesapPlaniKaydet(U, P, new HesapPlaniSurregate { AnaHesap = "320", HesapKodu = kod.Substring(1), HesapAdi = "Sigorta " + kod, isMutabakat = true }));
+                hesap[kod] = c.HesapPlani(U, P, 0, "").Single(h => h.Hesap == "320." + kod.Substring(1)).HesapPlaniID;
+                Assert.True(teklif.SirketAcenteEkle(U, P, new Syrotec.ServiceTeklif.SirketlerSurragate { SirketKodu = kod, SirketAdi = "Sigorta " + kod, AcenteKodu = "99009", HesapID = hesap[kod], isAktif = true }));
+            }
+            var saved = c.PoliceKaydet(U, P, new PoliceSurrogate
+            {
+                SirketKodu = "092", SirketAdi = "Sigorta 092", AcenteNo = "99009", PoliceNo = "7100901", YenilemeNo = "0", ZeyilNo = "0",
+                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1),
+                BrutPrim = 500m, NetPrim = 500m, DovizTipi = "TL", AcenteID = 1, SigortaliUnvan = "Sanal Pos Deneme",
+                Musteri = new PoliceMusteriSurregate { MusteriAdi = "Sanal Pos Deneme", TC = "27100901000" },
+                Taksit = new List<TaksitlerSurregate> { new TaksitlerSurregate { TaksitNo = 1, Tarih = DateTime.Today, Tutar = 500m } },
+                Odeme = new List<TaksitlerSurregate>(),
+            });
+            Assert.True(saved.PolId > 0, saved.HataLog);
+            List<string> shown = null;
+            Ui.Run(() =>
+            {
+                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+                var drp = Ui.Field<RadDropDownList>(form, "drpTahsilat");
+                Assert.True(Ui.WaitUntil(() => drp.Items.Count > 0), "accounts");
+                form.radTextBox1.Text = "Sanal Pos Deneme";
+                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+                Ui.WaitUntil(() => taksitler.Rows.Count == 1);
+                Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 500m;
+                Ui.Call(form, "btnDagit_Click");
+                drp.SelectedValue = 0;
+                shown = Boxes(() =>
+                {
+                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => form.onay);
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            Assert.Contains(Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, hesap["092"], false).cari, x => x.BorcTL == 500m);
+            Assert.DoesNotContain(Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, hesap["091"], false).cari, x => x.BorcTL == 500m);
+        }
+
         /// <summary>Job 26: distributing a smaller amount again clears the installments it no longer reaches.</summary>
         [Fact]
         public void DistributingASmallerAmountAgainClearsTheLaterInstallments()
