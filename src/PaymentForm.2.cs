@@ -203,12 +203,14 @@ public sealed partial class PaymentForm : ShapedForm
     }
 
     /// <summary>
-    /// An empty receipt number leaves the current data source in place.
+    /// An empty receipt number shows the full list again.
     /// </summary>
     void FilterRows(object sender, EventArgs e)
     {
         if (receiptNoBox.Text != string.Empty)
             policyGrid.DataSource = collectionRows.FindAll(MatchesSearchText);
+        else
+            policyGrid.DataSource = collectionRows;
     }
 
     /// <summary>
@@ -317,6 +319,7 @@ public sealed partial class PaymentForm : ShapedForm
         }
         else
         {
+            exchangeRateBox.ReadOnly = false;
             CurrencyPickerForm picker = new CurrencyPickerForm();
             picker.LoadRates(documentDatePicker.Value.Date, currencyDropDown.Text);
             picker.ShowDialog();
