@@ -877,11 +877,14 @@ public sealed partial class PolicyPaymentForm : ShapedForm
     }
     private void txbFiltre_TextChanged(object sender, EventArgs e)
     {
-        // Clearing the filter text does not rebind the grid, so the last filtered view stays until
-        // the customer is reselected.
+        // Clearing the filter text shows the full list again.
         if(txbFiltre.Text != string.Empty)
         {
             rgvOdemePlani.DataSource = TahsilatSurregates.FindAll(txbFiltreCall);
+        }
+        else
+        {
+            rgvOdemePlani.DataSource = TahsilatSurregates;
         }
     }
     private void searchTextBox_KeyDown(object sender, KeyEventArgs e)
@@ -932,6 +935,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
         }
         else
         {
+            rtbAktar.ReadOnly = false;
             CurrencyPickerForm rBKur = new CurrencyPickerForm();
             rBKur.LoadRates(rdtBelgeTarihi.Value.Date, rcbDoviz.Text);
             rBKur.ShowDialog();
