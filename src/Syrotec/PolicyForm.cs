@@ -416,7 +416,8 @@ namespace Syrotec
 			if (currencyList.SelectedIndex == 0) {
 				exchangeRateBox.Value = 1;
 				exchangeRateBox.ReadOnly = true;
-			}
+			} else
+				exchangeRateBox.ReadOnly = false;
 		}
 		void UpdateVerifyButtonVisibility(object h, EventArgs p) {
 			verifyButton.Visible = (registrationNoBox.Text.Length >= 6);

@@ -345,11 +345,12 @@ namespace Syrotec.Police
         {
             if (drpDoviz.SelectedIndex == 0)
             {
-                // Index 0 fixes the rate at 1 and locks it; other currencies do not unlock the
-                // field here.
+                // Index 0 fixes the rate at 1 and locks it; other currencies unlock the field.
                 txtKur.Value = 1;
                 txtKur.ReadOnly = true;
             }
+            else
+                txtKur.ReadOnly = false;
         }
 
         private void txtTescilNo_TextChanged(object sender, EventArgs e)
