@@ -750,10 +750,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
         {
             agencyPhoneBox.Value = e.Result;
             // When the currency is not the local one, the foreign amount is multiplied by the
-            // exchange rate and rounded to 2 places. For example, 150 × 30.5 gives 4575.00. The
-            // float parse follows the current culture's decimal separator and keeps only about 7
-            // significant digits.
-            commissionTlBox.Value = (string)currencyList.Text == jur(-1422754709) ? agencyPhoneBox.Value : Math.Round(Convert.ToDecimal(float.Parse(agencyPhoneBox.Value.ToString()) * float.Parse(exchangeRateBox.Value.ToString())), 2);
+            // exchange rate and rounded to 2 places. For example, 150 × 30.5 gives 4575.00.
+            commissionTlBox.Value = (string)currencyList.Text == jur(-1422754709) ? agencyPhoneBox.Value : Math.Round(Convert.ToDecimal(agencyPhoneBox.Value.ToString()) * Convert.ToDecimal(exchangeRateBox.Value.ToString()), 2);
             
         }
         catch
@@ -766,7 +764,7 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
         try
         {
             agencyPhoneBox.Value = e.Result;
-            commissionTlBox.Value = (string)currencyList.Text == jur(-1422754709) ? agencyPhoneBox.Value : Math.Round(Convert.ToDecimal(float.Parse(agencyPhoneBox.Value.ToString()) * float.Parse(exchangeRateBox.Value.ToString())), 2);
+            commissionTlBox.Value = (string)currencyList.Text == jur(-1422754709) ? agencyPhoneBox.Value : Math.Round(Convert.ToDecimal(agencyPhoneBox.Value.ToString()) * Convert.ToDecimal(exchangeRateBox.Value.ToString()), 2);
            
         }
         catch
@@ -791,7 +789,7 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
                 if (externalCommission.KomisyonDagilimi > 0)
                 {
                     agencyPhoneBox.Value = ComputeCommissionAmount(Convert.ToDecimal(commissionBox.Value), Convert.ToDecimal(netPremiumBox.Value), externalCommission.KomisyonDagilimi, context.companyCode, agencyNoBox.Text, branchList.SelectedIndex);
-                    commissionTlBox.Value = (string)currencyList.Text == jur(-1422754709) ? agencyPhoneBox.Value : Math.Round(Convert.ToDecimal(float.Parse(agencyPhoneBox.Value.ToString()) * float.Parse(exchangeRateBox.Value.ToString())), 2);
+                    commissionTlBox.Value = (string)currencyList.Text == jur(-1422754709) ? agencyPhoneBox.Value : Math.Round(Convert.ToDecimal(agencyPhoneBox.Value.ToString()) * Convert.ToDecimal(exchangeRateBox.Value.ToString()), 2);
                 }
             }
             else

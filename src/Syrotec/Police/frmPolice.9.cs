@@ -70,9 +70,8 @@ namespace Syrotec.Police
                 // e.Result throws, and the empty catch leaves the fields unchanged.
                 txtDKomisyon.Value = e.Result;
                 // Foreign currency amounts are turned into TL at the rate in txtKur and rounded to
-                // 2 places. For example, 100 at a rate of 30.5 gives 3050.00. The product is
-                // computed in float before being rounded as a decimal.
-                txtDKomisyonTL.Value = drpDoviz.Text == "TL" ? txtDKomisyon.Value : Math.Round(Convert.ToDecimal((float.Parse(txtDKomisyon.Value.ToString())) * (float.Parse(txtKur.Value.ToString()))), 2);
+                // 2 places. For example, 100 at a rate of 30.5 gives 3050.00.
+                txtDKomisyonTL.Value = drpDoviz.Text == "TL" ? txtDKomisyon.Value : Math.Round(Convert.ToDecimal(txtDKomisyon.Value.ToString()) * Convert.ToDecimal(txtKur.Value.ToString()), 2);
             }
             catch
             {
@@ -83,7 +82,7 @@ namespace Syrotec.Police
             try
             {
                 txtDKomisyon.Value = e.Result;
-                txtDKomisyonTL.Value = drpDoviz.Text == "TL" ? txtDKomisyon.Value : Math.Round(Convert.ToDecimal(float.Parse(txtDKomisyon.Value.ToString()) * float.Parse(txtKur.Value.ToString())), 2);
+                txtDKomisyonTL.Value = drpDoviz.Text == "TL" ? txtDKomisyon.Value : Math.Round(Convert.ToDecimal(txtDKomisyon.Value.ToString()) * Convert.ToDecimal(txtKur.Value.ToString()), 2);
             }
             catch
             {
@@ -108,7 +107,7 @@ namespace Syrotec.Police
                     if (d.KomisyonDagilimi > 0)
                     {
                         txtDKomisyon.Value = komisyonHesapla(Convert.ToDecimal(txtKomisyon.Value), Convert.ToDecimal(txtNetPrim.Value), d.KomisyonDagilimi, SirketKodu, txtAcenteNo.Text, drpBrans.SelectedIndex);
-                        txtDKomisyonTL.Value = drpDoviz.Text == "TL" ? txtDKomisyon.Value : Math.Round(Convert.ToDecimal(float.Parse(txtDKomisyon.Value.ToString()) * float.Parse(txtKur.Value.ToString())), 2);
+                        txtDKomisyonTL.Value = drpDoviz.Text == "TL" ? txtDKomisyon.Value : Math.Round(Convert.ToDecimal(txtDKomisyon.Value.ToString()) * Convert.ToDecimal(txtKur.Value.ToString()), 2);
                     }
                 }
                 else
