@@ -328,6 +328,14 @@ namespace Syrotec.Hasar
             txtEksperEPosta.Text = "";
             txtMuallakTutar.Value = 0;
             txtOdemeTutari.Value = 0;
+            txtSigortaBedeli.Value = 0;
+            txtDosyaNo.Text = "";
+            txtIhbarEden.Text = "";
+            txtServisAdi.Text = "";
+            txtServisAdres.Text = "";
+            txtServisTelefon.Text = "";
+            txtAciklama.Text = "";
+            drpHasarNedeni.SelectedIndex = 0;
             // The status is left unselected, so it has to be chosen before saving.
             drpDurum.SelectedIndex = -1;
         }
