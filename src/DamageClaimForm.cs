@@ -397,7 +397,7 @@ public sealed partial class DamageClaimForm : ShapedForm
         this.cancelButton.Enabled = true;
         this.closeButton.Enabled = false;
         // A fresh object resets HasarID, so the next save is sent as a new claim rather than an
-        // update. Fields not cleared below keep what they showed from the previous claim.
+        // update.
         this.Claim = new HasarSurregate();
         this.noticeDatePicker.Value = DateTime.Now;
         this.damageDatePicker.Value = DateTime.Now;
@@ -417,6 +417,14 @@ public sealed partial class DamageClaimForm : ShapedForm
         this.expertMailTextBox.Text = string.Empty;
         this.pendingAmountBox.Value = 0;
         this.paidAmountBox.Value = 0;
+        this.insuredAmountBox.Value = 0;
+        this.fileNoTextBox.Text = string.Empty;
+        this.reporterTextBox.Text = string.Empty;
+        this.repairShopNameTextBox.Text = string.Empty;
+        this.repairShopAddressTextBox.Text = string.Empty;
+        this.repairShopPhoneBox.Text = string.Empty;
+        this.descriptionTextBox.Text = string.Empty;
+        this.damageCauseDropDown.SelectedIndex = 0;
         // The status is cleared, so saving a new claim without choosing a status is refused
         // at the start of saveButton_Click.
         this.statusDropDown.SelectedIndex = -1;
