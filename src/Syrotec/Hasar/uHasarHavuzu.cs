@@ -30,6 +30,7 @@ namespace Syrotec.Hasar
         private List<PoliceSirketlerSurragate> sigortaSifreleri = new List<PoliceSirketlerSurragate>();
         public string arama = "";
         private int? AllianzSifre = null;
+        private readonly object allianzKilit = new object();
         private TransferLibrary.tAllianz allianz;
         private TransferLibrary.tAnkara ankara;
         private TransferLibrary.tMapfre mapfre;
@@ -558,9 +559,9 @@ namespace Syrotec.Hasar
                     case "007": trAnadolu = new Thread(AnadoluBasla); trAnadolu.Start(); break;
                     case "009": trAnkara = new Thread(AnkaraBasla); trAnkara.Start(); break;
                     case "017": trUnico = new Thread(UnicoBasla); trUnico.Start(); break;
-                    // AllianzSifre must be set before Start, because AllianzBasla reads it on the
-                    // new thread to pick both the credentials and the selected rows.
-                    case "045": AllianzSifre = SirketSifre; trAllianz = new Thread(AllianzBasla); trAllianz.Start(); break;
+                    // AllianzSifre is set on the new thread under a lock, because AllianzBasla reads
+                    // it to pick both the credentials and the selected rows, and keys may share this code.
+                    case "045": trAllianz = new Thread(() => { lock (allianzKilit) { AllianzSifre = SirketSifre; AllianzBasla(); } }); trAllianz.Start(); break;
                     case "050": trMapfre = new Thread(MapfreBasla); trMapfre.Start(); break;
                     case "054": trHDI = new Thread(HdiBasla); trHDI.Start(); break;
                     case "093": trNeova = new Thread(NeovaBasla); trNeova.Start(); break;
@@ -1000,8 +1001,8 @@ namespace Syrotec.Hasar
 
         void HasarKaydet()
         {
-            // A null result from the portal skips saving. In that case nothing here re-enables the
-            // buttons and panels.
+            // A null result from the portal skips saving. In that case the buttons and panels are
+            // re-enabled directly.
             if (hasarlist != null)
             {
                 // The save is started through Invoke so that the WCF client and its completion
@@ -1012,6 +1013,17 @@ namespace Syrotec.Hasar
                     PoliceServiceClient hasarClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                     hasarClient.HasarEkleCompleted += hasarClient_HasarEkleCompleted;
                     hasarClient.HasarEkleAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, hasarlist);
+                }));
+            }
+            else
+            {
+                btnDosyaKontrol.Invoke(new Action(delegate ()
+                {
+                    yukleniyor.Visible = false;
+                    btnDosyaKontrol.Enabled = true;
+                    btnSil.Enabled = true;
+                    pnlFiltre.Enabled = true;
+                    pnlRapor.Enabled = true;
                 }));
             }
         }
