@@ -1554,7 +1554,7 @@ namespace Syrotec.Musteri
                                     if (drpKimlikTipi.SelectedIndex == 0)
                                     {
                                         txtAdi.Text = eureko.AdiUnvan;
-                                        txtSoyadi.Text = eureko.AdSoyadUnvan;
+                                        txtSoyadi.Text = eureko.SoyadiUnvan;
                                         txtAdres.Text = eureko.AcikAdres;
                                         txtDogumTarihi.Text = eureko.DogumTarihi;
                                         txtCinsiyet.SelectedIndex = eureko.Cinsiyet == "K" ? 1 : 0;
