@@ -251,8 +251,8 @@ namespace Syrotec.Musteri
         {
             try
             {
-                // Bakiye is always zero here, so the "taksit farkı" branch further down compares
-                // the instalment total against 0.
+                // Bakiye is always zero here. The "taksit farkı" branch further down compares
+                // the instalment total against the ledger total.
                 Bakiye = 0;
                 // TaksitToplam is only recomputed when the reply contains instalments. With a null
                 // list it keeps the previous customer's total.
@@ -267,6 +267,7 @@ namespace Syrotec.Musteri
 
                 // The grid is unbound first so that the new list is picked up even when it is the
                 // same list instance.
+                polID = 0;
                 radGridViewCari.DataSource = null;
                 radGridViewCari.DataSource = cari.cari;
 
@@ -326,8 +327,8 @@ namespace Syrotec.Musteri
                 radPanel9.Visible = false;
 
                 // A non-zero instalment total builds a per-month list. Otherwise a "taksit farkı"
-                // row is shown only when the total differs from Bakiye or the server flagged an
-                // instalment error.
+                // row is shown only when the total differs from the ledger total or the server
+                // flagged an instalment error.
                 if (TaksitToplam != 0)
                 {
                     System.Drawing.Font fonts = new System.Drawing.Font(new FontFamily("Segoe UI"), 12);
@@ -469,7 +470,7 @@ namespace Syrotec.Musteri
                     radPanel9.Controls.Add(radPanel);
                     radPanel9.Visible = true;
                 }
-                else if (TaksitToplam != Bakiye | cari.TaksitHata)
+                else if (TaksitToplam != cari.ToplamBakiye | cari.TaksitHata)
                 {
                     System.Drawing.Font fonts = new System.Drawing.Font(new FontFamily("Segoe UI"), 12);
                     RadPanel radPanel = new RadPanel();
@@ -533,9 +534,8 @@ namespace Syrotec.Musteri
                     radLabelTutar.Height = 20;
                     radLabelTutar.Font = fonts;
                     radLabelTutar.ForeColor = Color.FromArgb(0, 109, 192);
-                    // The shown difference is TaksitToplam minus Bakiye. Since Bakiye is 0 here,
-                    // it equals the instalment total.
-                    radLabelTutar.Text = string.Format("{0:0.00}", TaksitToplam - Bakiye);
+                    // The shown difference is TaksitToplam minus the ledger total.
+                    radLabelTutar.Text = string.Format("{0:0.00}", TaksitToplam - cari.ToplamBakiye);
                     radPanelY.Controls.Add(radLabelTutar);
 
                     radPanel.Controls.Add(radPanelY);
@@ -1293,12 +1293,9 @@ namespace Syrotec.Musteri
                             radPanel3.Enabled = false;
                             pnlRapor.Enabled = false;
 
-                            // The stored snapshot text has its backslashes stripped and its outer
-                            // quote pair cut off before parsing. A one-character payload would
-                            // make the Substring length negative and throw an exception that the
-                            // JsonSerializationException catch does not handle.
-                            string jsontext = frm.yedek.YedekDetay.Replace("\\", "");
-                            jsontext = jsontext.Substring(1, jsontext.Length - 2);
+                            // A stored snapshot text that is a quoted JSON string is unwrapped
+                            // before parsing; the ledger object saved above is parsed as it is.
+                            string jsontext = frm.yedek.YedekDetay.StartsWith("\"") ? JsonConvert.DeserializeObject<string>(frm.yedek.YedekDetay) : frm.yedek.YedekDetay;
 
                             CariDefterSurregate yedek = JsonConvert.DeserializeObject<CariDefterSurregate>(jsontext);
                             foreach (CariHareketlerSurregate ch in yedek.cari)
@@ -1327,9 +1324,11 @@ namespace Syrotec.Musteri
                     }
                 }
             }
-            catch (JsonSerializationException)
+            catch (JsonException)
             {
-
+                yukleniyor.Visible = false;
+                radPanel3.Enabled = true;
+                pnlRapor.Enabled = true;
             }
             
         }
