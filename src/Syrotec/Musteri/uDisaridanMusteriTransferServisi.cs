@@ -177,6 +177,7 @@ namespace Syrotec.Musteri
             btnTransfer.Image = Syrotec.Properties.Resources.transfer_basla;
             btnTransfer.Tag = "Transfer";
             btnTransfer.Enabled = true;
+            cKaynak.Enabled = true;
             yukleniyor.Visible = false;
             radProgressBar1.Visible = false;
             eDialog.Visible = true;
