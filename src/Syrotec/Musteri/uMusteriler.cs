@@ -384,7 +384,8 @@ namespace Syrotec.Musteri
             catch { }
         }
         /// <summary>
-        /// Needs a current row; unlike the other row actions, this one has no catch around it.
+        /// Needs a current row; unlike the other row actions, this one has no catch around it, so
+        /// it does nothing without one.
         /// </summary>
         private void mHesapIslemi_Click(object sender, EventArgs e)
         {
@@ -399,6 +400,7 @@ namespace Syrotec.Musteri
             }
             if (exist == false)
             {
+                if (dgvMusteriListesi.CurrentRow == null) return;
                 frmHesapIslem f = new frmHesapIslem();
                 f.radTitleBar1.Text = "Hesap İşlemi [" + dgvMusteriListesi.CurrentRow.Cells["MusteriAdi"].Value.ToString() + "]";
                 f.MusID = int.Parse(dgvMusteriListesi.CurrentRow.Cells["MusID"].Value.ToString());
