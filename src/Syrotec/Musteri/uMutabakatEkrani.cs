@@ -2014,10 +2014,9 @@ namespace Syrotec.Musteri
                             radPanel2.Enabled = false;
                             pnlRapor.Enabled = false;
                             btnOnayla.Enabled = false;
-                            // Backup JSON is stored as a serialized string: backslashes are
-                            // stripped and the outer quotes removed before it is deserialized.
-                            string jsonString = yedek.yedek.YedekDetay.Replace("\\", "");
-                            jsonString = jsonString.Substring(1, jsonString.Length - 2);
+                            // Backup JSON stored as a serialized string is unwrapped before it is
+                            // deserialized; the object saved above is deserialized as it is.
+                            string jsonString = yedek.yedek.YedekDetay.StartsWith("\"") ? JsonConvert.DeserializeObject<string>(yedek.yedek.YedekDetay) : yedek.yedek.YedekDetay;
                             MutabakatSurregate mutabakat2 = JsonConvert.DeserializeObject<MutabakatSurregate>(jsonString);
                             foreach (var item in mutabakat2.cari)
                             {
@@ -2031,8 +2030,12 @@ namespace Syrotec.Musteri
                     }
                 }
             }
-            catch (JsonSerializationException)
+            catch (JsonException)
             {
+                yukleniyor1.Visible = false;
+                radPanel2.Enabled = true;
+                pnlRapor.Enabled = true;
+                btnOnayla.Enabled = !mutabakat.Mutabakat;
             }
         }
         private void CariClient_YedekEkleCompleted(object sender, YedekEkleCompletedEventArgs e)
