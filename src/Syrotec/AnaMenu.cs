@@ -348,9 +348,9 @@ namespace Syrotec
             {
                 Uri adr = new Uri(System.Configuration.ConfigurationManager.AppSettings["GuncellemeAdresi"] ?? "http://updates.example/update/ver.txt");
                 var ver = new WebClient().DownloadString(adr);
-                // Versions are compared by removing the dots and parsing the rest as one integer,
-                // so "2.1.4" becomes 214 and is newer than "2.1.3", which becomes 213.
-                if (int.Parse(ver.Replace(".", "")) > int.Parse(tanimlama.kullaniciKayit.ProgramVersiyonu.Replace(".", "")))
+                // Versions are compared part by part as numbers, so "2.1.4" is newer than "2.1.3"
+                // and "2.1.10" is older than "2.2.1".
+                if (new Version(ver.Trim()) > new Version(tanimlama.kullaniciKayit.ProgramVersiyonu.Trim()))
                 {
                     var dialog = MessageBox.Show("Güncelleme tespit edilmiştir. Güncelleme için yeniden başlatılsın mı?", "Güncelleme Servisi", MessageBoxButtons.OKCancel);
                     if (dialog == DialogResult.OK)
