@@ -129,12 +129,16 @@ namespace Syrotec
 
             if (string.IsNullOrEmpty(tanimlama.benimIP))
             {
-                WebClient wc = new WebClient();
-                string IP;
-                IP = wc.DownloadString(System.Configuration.ConfigurationManager.AppSettings["IPSorguAdresi"] ?? "http://checkip.dyndns.org");
-                IP = (new Regex(@"\b\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\b")).Match(IP).Value;
-                wc.Dispose();
-                tanimlama.benimIP = IP;
+                try
+                {
+                    WebClient wc = new WebClient();
+                    string IP;
+                    IP = wc.DownloadString(System.Configuration.ConfigurationManager.AppSettings["IPSorguAdresi"] ?? "http://checkip.dyndns.org");
+                    IP = (new Regex(@"\b\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\b")).Match(IP).Value;
+                    wc.Dispose();
+                    tanimlama.benimIP = IP;
+                }
+                catch { }
             }
         }
 
