@@ -63,6 +63,8 @@ namespace Syrotec.Tanimlar
         /// </summary>
         private void AyarClient_YetkiGrubuListesiCompleted(object sender, YetkiGrubuListesiCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             List<YetkiSurregate> list = e.Result;
             // The list is unbound first so it refreshes after a save, when the same kind of list
             // arrives again.
@@ -105,6 +107,8 @@ namespace Syrotec.Tanimlar
         /// </summary>
         private void AyarClient_YetkiListesiAlCompleted(object sender, YetkiListesiAlCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             List<YetkiSurregate> YetkilerList = e.Result;
             GenelYetkiler();
             foreach (var y in tanimlama.yetkiler)
@@ -205,7 +209,7 @@ namespace Syrotec.Tanimlar
         {
             // On success the group list is fetched again, which moves the selection back to the
             // first group.
-            if (e.Result)
+            if (e.Error == null && !e.Cancelled && e.Result)
             {
                 mesajkutusu(0, "");
                 YetkiGrubuListesi();
