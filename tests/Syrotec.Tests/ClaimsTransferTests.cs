@@ -336,6 +336,56 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void ClaimFileNewClaimAfterAnOpenedClaimKeepsNoneOfItsFields()
+        {
+            Hazirla();
+            var gun = new DateTime(2025, 6, 12);
+            string dosyaNo = "ESKI-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.Equal(0, Servis().HasarKaydet(K, S, new HasarSurregate
+            {
+                DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
+                HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m, Durum = 1, HasarNedeni = 5,
+                IhbarEden = "Eski İhbar", TamirhaneAdi = "Eski Servis", Aciklama = "Eski dosyanın açıklaması", SigortaBedeli = 50000m,
+            }));
+            string yeniPolice = "YENI-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            uHasarHavuzu havuz = null;
+            Ui.Run(() =>
+            {
+                havuz = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = gun;
+                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = gun;
+                Ui.Call(havuz, "btnListele_Click");
+                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.DosyaNo == dosyaNo)));
+                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == dosyaNo);
+                Ui.Post(() => Ui.Call(havuz, "radGridViewHasar_DoubleClick"));
+            });
+            List<string> mesaj = null;
+            Ui.Run(() =>
+            {
+                frmHasar dosya = null;
+                Assert.True(Ui.WaitUntil(() => (dosya = Application.OpenForms.OfType<frmHasar>().FirstOrDefault()) != null));
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadTextBox>(dosya, "txtDosyaNo").Text == dosyaNo));
+                // Vazgeç, then Yeni: a new claim with its own policy number, status and cause
+                Ui.Call(dosya, "btnVazgec_Click");
+                Ui.Call(dosya, "btnYeni_Click");
+                Ui.Field<RadTextBox>(dosya, "txtPoliceNo").Text = yeniPolice;
+                Ui.Field<RadDropDownList>(dosya, "drpDurum").SelectedValue = "1";
+                Ui.Field<RadDropDownList>(dosya, "drpHasarNedeni").SelectedValue = "1";
+                mesaj = Mesajlar(() => Ui.Call(dosya, "btnKaydet_Click"), m => m.Count > 0);
+                dosya.Close();
+                Kapat(havuz);
+            });
+            Assert.Single(mesaj);
+            var yeni = Assert.Single(Servis().HasarListesi(K, S, new HasarFiltreSurregate { AcenteID = 0, Tarih1 = DateTime.Today, Tarih2 = DateTime.Today }), h => h.PoliceNo == yeniPolice);
+            Assert.NotEqual(dosyaNo, yeni.DosyaNo);
+            Assert.True(string.IsNullOrEmpty(yeni.IhbarEden), "the new claim got the opened claim's reporter");
+            Assert.True(string.IsNullOrEmpty(yeni.TamirhaneAdi), "the new claim got the opened claim's repair shop");
+            Assert.True(string.IsNullOrEmpty(yeni.Aciklama), "the new claim got the opened claim's description");
+            Assert.Equal(0m, yeni.SigortaBedeli);
+        }
+
+        [Fact]
         public void ClaimsPoolFileCheckSavesTheInsurersStateOfTheTickedClaim()
         {
             Hazirla();
