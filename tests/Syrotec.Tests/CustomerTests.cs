@@ -971,6 +971,52 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void LedgerBackupIsRestoredIntoTheLedger()
+        {
+            var musteri = MusteriEkle("Sena", "Geri" + YeniTc().Substring(6));
+            PoliceKaydet(musteri, 640m, 0m);
+            uCariDefter defter = null;
+            Ui.Run(() =>
+            {
+                defter = DefterAc(musteri.MusID);
+                var dugme = Ui.Field<RadButton>(defter, "btnYedek");
+                var resim = dugme.Image;
+                Mesajlar(() =>
+                {
+                    dugme.PerformClick();
+                    Ui.WaitUntil(() => dugme.Image != resim);
+                    Ui.WaitUntil(() => defter.Enabled);
+                }, evet: true);
+                // listed again, the ledger knows it has a backup: Yedek then opens the backups to restore one
+                Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+                Assert.True(Ui.WaitUntil(() => Ui.Field<CariDefterSurregate>(defter, "cari").Yedek));
+                Assert.Equal(musteri.MusID, Ui.Field<int>(defter, "MusID"));
+            });
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnYedek").PerformClick());
+            var yedekler = Bul<frmYedek>();
+            var liste = Ui.Field<RadGridView>(yedekler, "radGridViewYedek");
+            Assert.True(Ui.Poll(() => liste.Rows.Count > 0));
+            List<string> sorular = null;
+            Ui.Run(() =>
+            {
+                liste.CurrentRow = liste.Rows[0];
+                sorular = Mesajlar(() => Ui.Field<RadButton>(yedekler, "btnGeriAl").PerformClick(), evet: true);
+            });
+            var etiket = Ui.Field<RadLabel>(defter, "lblYedek");
+            bool geriAlindi = Ui.Poll(() => etiket.Text.StartsWith("yedek zamanı"), 30);
+            List<CariHareketlerSurregate> satirlar = null;
+            Ui.Run(() =>
+            {
+                satirlar = Ui.Field<RadGridView>(defter, "radGridViewCari").DataSource as List<CariHareketlerSurregate>;
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Yedek geri alma işlemi başlayacaktır. Devam edilsin mi?" }, sorular);
+            Assert.True(geriAlindi, "the chosen backup was not restored into the ledger");
+            Assert.NotNull(satirlar);
+            Assert.Contains(satirlar, c => c.MusID == musteri.MusID && !c.Hata);
+        }
+
+        [Fact]
         public void LedgerTransferWithoutDescriptionIsRefused()
         {
             var musteri = MusteriEkle("Ilgaz", "Virman" + YeniTc().Substring(6));
