@@ -365,6 +365,31 @@ namespace Syrotec.Tests
             Assert.Empty(sonra);
             Assert.Null(Kayitli(musteri.TC));
         }
+
+        [Fact]
+        public void CustomerPoolAccountActionWithNoCustomerListedOpensNothing()
+        {
+            bool bos = false, acildi = false;
+            Ui.Run(() =>
+            {
+                Ui.Call(Session.Main, "btnMusteriHavuzu_Click", Ui.Field<RadMenuItem>(Session.Main, "btnMusteriHavuzu"), EventArgs.Empty);
+                var havuz = Sekme<uMusteriler>();
+                var grid = Ui.Field<RadGridView>(havuz, "dgvMusteriListesi");
+                var ara = Ui.Field<Control>(havuz, "filterTextBox");
+                // a search that finds nobody, then Hesap İşlemi from the list's menu
+                ara.Text = "Yok" + YeniTc();
+                Ui.Call(havuz, "filterTextBox_KeyPress", ara, new KeyPressEventArgs('\r'));
+                bos = Ui.WaitUntil(() => grid.DataSource is List<PoliceMusteriSurregate> l && l.Count == 0);
+                try { Ui.Call(havuz, "mHesapIslemi_Click"); }
+                finally
+                {
+                    acildi = Application.OpenForms.OfType<Finans.frmHesapIslem>().Any();
+                    SekmeKapat<uMusteriler>();
+                }
+            });
+            Assert.True(bos);
+            Assert.False(acildi);
+        }
         /// <summary>A policy of the customer, saved through the program's policy client (the policy area's operation).</summary>
         private static PoliceSurrogate PoliceKaydet(PoliceMusteriSurregate musteri, decimal brut, decimal komisyon)
         {
