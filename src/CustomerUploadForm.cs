@@ -54,6 +54,7 @@ public sealed partial class CustomerUploadForm : UserControl {
             rptbl.Visible = true;
             rptbl.Text = string.Empty;
             mnTamam.Enabled = true;
+            mnPrimitoplam.Enabled = true;
             MessageBox.Show("Lütfen Bir Control Txt Dosyası Giriniz");
         }
         else {
@@ -156,6 +157,7 @@ public sealed partial class CustomerUploadForm : UserControl {
     /// </summary>
     private void radButton1_Click(object sender, EventArgs e) {
         mnTamam.Enabled = true;
+        mnPrimitoplam.Enabled = true;
         mnTamam.Image = Resources2.addup;
         mnTamam.Tag = "BAŞLAT";
         radButton1.Visible = false;
