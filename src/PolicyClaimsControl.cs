@@ -75,6 +75,7 @@ public sealed class PolicyClaimsControl : UserControl
 
 	int sirketIDFiltre;
 	int? aktarilanSirketId;
+	readonly object allianzKilit = new object();
 
 	private System.ComponentModel.IContainer components;
 	private Telerik.WinControls.UI.RadPanel rightPanel;
@@ -554,10 +555,9 @@ public sealed class PolicyClaimsControl : UserControl
 			}
 			else if (sirketKodu == StringResolver.jur(-1422774573))
 			{
-				// The worker reads this field instead of taking a parameter, so the field must be
-				// set before Start.
-				aktarilanSirketId = sirketId;
-				allianzThread = new Thread(new ThreadStart(thrAllianz));
+				// The worker reads this field instead of taking a parameter, so the field is set on
+				// the new thread under a lock: two ticked companies may share this code.
+				allianzThread = new Thread(() => { lock (allianzKilit) { aktarilanSirketId = sirketId; thrAllianz(); } });
 				allianzThread.Start();
 			}
 			else if (sirketKodu == StringResolver.jur(-1422738996))
@@ -1197,6 +1197,17 @@ public sealed class PolicyClaimsControl : UserControl
 			// so the WCF client is created there and its completed handler can touch controls
 			// directly.
 			this.btn_AktarHasar.Invoke(new Action(hasarlariGonder));
+		}
+		else
+		{
+			this.btn_AktarHasar.Invoke(new Action(() =>
+			{
+				btnBekleyin.Visible = false;
+				btn_AktarHasar.Enabled = true;
+				btn_HepsiniKaldir.Enabled = true;
+				panel7.Enabled = true;
+				panel2.Enabled = true;
+			}));
 		}
 	}
 
