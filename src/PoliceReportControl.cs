@@ -1493,8 +1493,8 @@ public sealed partial class PoliceReportControl : UserControl
         gridPoliceYakala.Enabled = false;
         btnExcelYukleniyor.Visible = true;
         List<PoliceSurrogate> myData = new List<PoliceSurrogate>();
-        Excel.Application myApp;
-        Excel.Workbook myBook;
+        Excel.Application myApp = null;
+        Excel.Workbook myBook = null;
         Excel.Range Myrange;
 
         try
@@ -1557,13 +1557,23 @@ public sealed partial class PoliceReportControl : UserControl
                 }
             }
 
-            // Only the workbook is closed here; the Excel application object created above is not
-            // quit in this method.
+            // The workbook is closed here, and the Excel application is quit below.
             myBook.Close();
 
         }
         catch
         {
+            if (myBook != null)
+            {
+                try { myBook.Close(false); } catch { }
+            }
+        }
+        finally
+        {
+            if (myApp != null)
+            {
+                try { myApp.Quit(); } catch { }
+            }
         }
 
         // The grid first shows the raw rows read, and is replaced by the service result when it
