@@ -1601,6 +1601,13 @@ public sealed partial class PoliceReportControl : UserControl
 
             }
         }
+        else
+        {
+            btnExcelOku.Enabled = true;
+            pnlYakalaButonlar.Enabled = true;
+            gridPoliceYakala.Enabled = true;
+            btnExcelYukleniyor.Visible = false;
+        }
     }
     private void servis_PoliceListeKontrolCompleted(object sender, PoliceListeKontrolCompletedEventArgs e)
     {
