@@ -441,7 +441,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
             }
             else
             {
-                if ((TahsilEdilen != Taksit) | cariDefter.TaksitHata)
+                if ((TahsilEdilen != cariDefter.ToplamBakiye) | cariDefter.TaksitHata)
                 {
                     var fontSetText = new Font(new FontFamily("Segoe UI"), 12f);
                     var cmDgr = new RadPanel();
@@ -495,7 +495,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
                     label2.Height = 20;
                     label2.Font = fontSetText;
                     label2.ForeColor = Color.FromArgb(0, 109, 192);
-                    label2.Text = string.Format("{0:0.00}", (TahsilEdilen - Taksit));
+                    label2.Text = string.Format("{0:0.00}", (TahsilEdilen - cariDefter.ToplamBakiye));
                     panelH.Controls.Add(label2);
 
                     cmDgr.Controls.Add(panelH);
