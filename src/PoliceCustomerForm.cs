@@ -1240,7 +1240,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         int pos = sirket.IP.IndexOf(":");
 
-        if (sirket.IP.Substring(0, pos) == AppData.SessionToken)
+        if ((pos >= 0 ? sirket.IP.Substring(0, pos) : sirket.IP) == AppData.SessionToken)
         {
             axa.isProxy = false;
         }
@@ -1304,7 +1304,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         int pos = sirket.IP.IndexOf(":");
 
-        if (sirket.IP.Substring(0, pos) == AppData.SessionToken)
+        if ((pos >= 0 ? sirket.IP.Substring(0, pos) : sirket.IP) == AppData.SessionToken)
         {
             ak.isProxy = false;
         }
@@ -1348,7 +1348,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         int pos = sirket.IP.IndexOf(":");
 
-        if (sirket.IP.Substring(0, pos) == AppData.SessionToken)
+        if ((pos >= 0 ? sirket.IP.Substring(0, pos) : sirket.IP) == AppData.SessionToken)
         {
             allianz.isProxy = false;
         }
@@ -1400,7 +1400,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         int pos = sirket.IP.IndexOf(":");
 
-        if (sirket.IP.Substring(0, pos) == AppData.SessionToken)
+        if ((pos >= 0 ? sirket.IP.Substring(0, pos) : sirket.IP) == AppData.SessionToken)
         {
             mapfre.isProxy = false;
         }
@@ -1444,7 +1444,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         int pos = sirket.IP.IndexOf(":");
 
-        if (sirket.IP.Substring(0, pos) == AppData.SessionToken)
+        if ((pos >= 0 ? sirket.IP.Substring(0, pos) : sirket.IP) == AppData.SessionToken)
         {
             eureko.isProxy = false;
         }
@@ -1488,7 +1488,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         int pos = sirket.IP.IndexOf(":");
 
-        if (sirket.IP.Substring(0, pos) == AppData.SessionToken)
+        if ((pos >= 0 ? sirket.IP.Substring(0, pos) : sirket.IP) == AppData.SessionToken)
         {
             koru.isProxy = false;
         }
@@ -1540,7 +1540,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         int pos = sirket.IP.IndexOf(":");
 
-        if (sirket.IP.Substring(0, pos) == AppData.SessionToken)
+        if ((pos >= 0 ? sirket.IP.Substring(0, pos) : sirket.IP) == AppData.SessionToken)
         {
             doga.isProxy = false;
         }
