@@ -55,7 +55,7 @@ public sealed partial class PoliceListControl : UserControl
                sbmClient.sifre = sbmCompany.Sifre;
                sbmClient.proxy = sbmCompany.IP.Trim();
                int sbmPortIndex = sbmCompany.IP.IndexOf(":");
-               if (sbmCompany.IP.Substring(0, sbmPortIndex) == AppData.SessionToken)
+               if ((sbmPortIndex >= 0 ? sbmCompany.IP.Substring(0, sbmPortIndex) : sbmCompany.IP) == AppData.SessionToken)
                {
                   sbmClient.isProxy = false;
                }
@@ -94,7 +94,7 @@ public sealed partial class PoliceListControl : UserControl
                dogaClient.proxy = dogaCompany.IP.Trim();
                dogaClient.acentekodu = dogaCompany.AcenteKodu;
                int dogaPortIndex = dogaCompany.IP.IndexOf(":");
-               if (dogaCompany.IP.Substring(0, dogaPortIndex) == AppData.SessionToken)
+               if ((dogaPortIndex >= 0 ? dogaCompany.IP.Substring(0, dogaPortIndex) : dogaCompany.IP) == AppData.SessionToken)
                {
                   dogaClient.isProxy = false;
                }
