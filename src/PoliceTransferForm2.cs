@@ -165,7 +165,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         taallianz.sifre = firma.Sifre;
         taallianz.proxy = firma.IP;
         taallianz.SirketSifre = firma.SirketSifre;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             taallianz.isProxy = false;
         }
@@ -183,7 +183,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
     {
         PoliceSirketlerSurragate firma = listFirma.Where(a => a.SirketSifre == SirketNo).FirstOrDefault();
         taankara = new tAnkara();
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             taankara.isProxy = false;
         }
@@ -203,7 +203,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         tamapfre.kullaniciAdi = firma.Kullanici;
         tamapfre.sifre = firma.Sifre;
         tamapfre.proxy = firma.IP.Trim();
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             tamapfre.isProxy = false;
         }
@@ -224,7 +224,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         taneova.acenteNo = firma.AcenteKodu;
         taneova.SirketSifre = firma.SirketSifre;
         CookiesSerregate gelen;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             taneova.isProxy = false;
         }
@@ -293,7 +293,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         taorient.proxy = firma.IP.Trim();
         taorient.acenteNo = firma.AcenteKodu;
         taorient.SirketSifre = firma.SirketSifre;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             taorient.isProxy = false;
         }
@@ -311,7 +311,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         taunico.Sifre = firma.Sifre;
         taunico.proxy = firma.IP.Trim();
         taunico.SirketSifre = firma.SirketSifre;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             taunico.isProxy = false;
         }
@@ -335,7 +335,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         tadoga.kullaniciAdi = firma.Kullanici;
         tadoga.sifre = firma.Sifre;
         tadoga.proxy = firma.IP.Trim();
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             tadoga.isProxy = false;
         }
@@ -395,7 +395,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         taaxa.kullaniciAdi = firma.Kullanici;
         taaxa.sifre = firma.Sifre;
         taaxa.proxy = firma.IP;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             taaxa.isProxy = false;
         }
@@ -418,7 +418,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         taray.sifre = firma.Sifre;
         taray.SanalPos = firma.SanalPos;
         taray.proxy = firma.IP;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             taray.isProxy = false;
         }
@@ -448,7 +448,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         tasbn.SanalPos = firma.SanalPos;
 
 
-        string sip = firma.IP.Substring(0, firma.IP.IndexOf("|"));
+        string sip = firma.IP.Split('|')[0];
     }
     private void nipponLogin()
     {
@@ -459,7 +459,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         tanippon.Sifre = firma.Sifre;
         tanippon.proxy = firma.IP;
         tanippon.SanalPos = firma.SanalPos;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             tanippon.isProxy = false;
         }
@@ -478,7 +478,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         tagülf.sifre = firma.Sifre;
         tagülf.proxy = firma.IP;
         tagülf.SanalPos = firma.SanalPos;
-        if (firma.IP.Substring(0, firma.IP.IndexOf("|")) == AppData.SessionToken)
+        if (firma.IP.Split('|')[0] == AppData.SessionToken)
         {
             tagülf.isProxy = false;
         }
@@ -494,7 +494,7 @@ public sealed partial class PoliceTransferForm2 : RadForm
         PoliceSirketlerSurragate firma = listFirma.Where(a => a.SirketSifre == SirketNo).FirstOrDefault();
         taethica.kullaniciAdi = firma.Kullanici;
         taethica.sifre = firma.Sifre;
-        string ip = firma.IP.Substring(0, firma.IP.IndexOf("|"));
+        string ip = firma.IP.Split('|')[0];
         taethica.ip = ip;
     }
     private void dubaiLogin()
