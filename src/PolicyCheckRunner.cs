@@ -52,9 +52,8 @@ public sealed class PolicyCheckRunner
             // matches, the checker connects directly instead of through the proxy.
             int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
 
-            // Without a separator, IndexOf gives -1, Substring throws, and the catch below skips
-            // this insurer.
-            if (company.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+            // Without a separator, the whole value is compared.
+            if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
                 checker.isProxy = false;
             else
                 checker.isProxy = true;
@@ -81,7 +80,7 @@ public sealed class PolicyCheckRunner
 
             int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
 
-            if (company.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+            if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
                 checker.isProxy = false;
             else
                 checker.isProxy = true;
