@@ -675,7 +675,7 @@ public sealed class PolicyClaimsControl : UserControl
 		// and Substring throws ArgumentOutOfRangeException on this worker thread. Only the host
 		// part is compared with the session token.
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		// When the host equals the session token, the transfer connects directly. Any other host
 		// is treated as a proxy.
 		if (ssd == AppData.SessionToken)
@@ -705,7 +705,7 @@ public sealed class PolicyClaimsControl : UserControl
 		ankara = new tAnkara();
 
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			ankara.isProxy = false;
@@ -742,7 +742,7 @@ public sealed class PolicyClaimsControl : UserControl
 		neova.SirketSifre = psl.SirketSifre;
 
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			neova.isProxy = false;
@@ -818,7 +818,7 @@ public sealed class PolicyClaimsControl : UserControl
 		orient.acenteNo = psl.AcenteKodu;
 		orient.SirketSifre = psl.SirketSifre;
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			orient.isProxy = false;
@@ -840,7 +840,7 @@ public sealed class PolicyClaimsControl : UserControl
 		unico.proxy = psl.IP.Trim();
 		unico.SirketSifre = psl.SirketSifre;
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			unico.isProxy = false;
@@ -874,7 +874,7 @@ public sealed class PolicyClaimsControl : UserControl
 		doga1.sifre = psl.Sifre;
 		doga1.proxy = psl.IP.Trim();
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			doga1.isProxy = false;
@@ -944,7 +944,7 @@ public sealed class PolicyClaimsControl : UserControl
 		tx.proxy = psl.IP;
 
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			tx.isProxy = false;
@@ -967,7 +967,7 @@ public sealed class PolicyClaimsControl : UserControl
 		tr.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
 		tr.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			tr.isProxy = false;
@@ -1022,7 +1022,7 @@ public sealed class PolicyClaimsControl : UserControl
 		tnk.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
 		tnk.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			tnk.isProxy = false;
@@ -1046,7 +1046,7 @@ public sealed class PolicyClaimsControl : UserControl
 		tgf.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
 		tgf.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		if (ssd == AppData.SessionToken)
 		{
 			tgf.isProxy = false;
@@ -1066,7 +1066,7 @@ public sealed class PolicyClaimsControl : UserControl
 		tet.sifre = psl.Sifre;
 
 		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = psl.IP.Substring(0, indisUrl);
+		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
 		// Only the host part before ":808" is passed on, not the full address.
 		tet.ip = ssd;
 
