@@ -45,7 +45,7 @@ public sealed partial class PolicyForm : ShapedForm
                         formState.proxy = Axa.IP.Trim();
 
                         int axaAyirac = Axa.IP.IndexOf("_");
-                        if (Axa.IP.Substring(0, axaAyirac) == AppData.SessionToken)
+                        if ((axaAyirac >= 0 ? Axa.IP.Substring(0, axaAyirac) : Axa.IP) == AppData.SessionToken)
                         {
                             formState.isProxy = false;
                         }
@@ -148,7 +148,7 @@ public sealed partial class PolicyForm : ShapedForm
                         akTransfer.proxy = akSirket.IP.Trim();
 
                         int akAyirac = akSirket.IP.IndexOf("_");
-                        if (akSirket.IP.Substring(0, akAyirac) == AppData.SessionToken)
+                        if ((akAyirac >= 0 ? akSirket.IP.Substring(0, akAyirac) : akSirket.IP) == AppData.SessionToken)
                         {
                             akTransfer.isProxy = false;
                         }
@@ -236,7 +236,7 @@ public sealed partial class PolicyForm : ShapedForm
                         dogaTransfer.proxy = Doga.IP.Trim();
 
                         int dogaAyirac = Doga.IP.IndexOf("_");
-                        if (Doga.IP.Substring(0, dogaAyirac) == AppData.SessionToken)
+                        if ((dogaAyirac >= 0 ? Doga.IP.Substring(0, dogaAyirac) : Doga.IP) == AppData.SessionToken)
                         {
                             dogaTransfer.isProxy = false;
                         }
@@ -324,7 +324,7 @@ public sealed partial class PolicyForm : ShapedForm
                         eurekoTransfer.proxy = Kati.IP.Trim();
 
                         int eurekoAyirac = Kati.IP.IndexOf("_");
-                        if (Kati.IP.Substring(0, eurekoAyirac) == AppData.SessionToken)
+                        if ((eurekoAyirac >= 0 ? Kati.IP.Substring(0, eurekoAyirac) : Kati.IP) == AppData.SessionToken)
                         {
                             eurekoTransfer.isProxy = false;
                         }
@@ -407,7 +407,7 @@ public sealed partial class PolicyForm : ShapedForm
                         koruTransfer.proxy = Koru.IP.Trim();
 
                         int koruAyirac = Koru.IP.IndexOf("_");
-                        if (Koru.IP.Substring(0, koruAyirac) == AppData.SessionToken)
+                        if ((koruAyirac >= 0 ? Koru.IP.Substring(0, koruAyirac) : Koru.IP) == AppData.SessionToken)
                         {
                             koruTransfer.isProxy = false;
                         }
@@ -489,7 +489,7 @@ public sealed partial class PolicyForm : ShapedForm
                         mapfreTransfer.proxy = Mapfre.IP.Trim();
 
                         int mapfreAyirac = Mapfre.IP.IndexOf("_");
-                        if (Mapfre.IP.Substring(0, mapfreAyirac) == AppData.SessionToken)
+                        if ((mapfreAyirac >= 0 ? Mapfre.IP.Substring(0, mapfreAyirac) : Mapfre.IP) == AppData.SessionToken)
                         {
                             mapfreTransfer.isProxy = false;
                         }
@@ -571,7 +571,7 @@ public sealed partial class PolicyForm : ShapedForm
                         allianzTransfer.proxy = Alman.IP.Trim();
 
                         int allianzAyirac = Alman.IP.IndexOf("_");
-                        if (Alman.IP.Substring(0, allianzAyirac) == AppData.SessionToken)
+                        if ((allianzAyirac >= 0 ? Alman.IP.Substring(0, allianzAyirac) : Alman.IP) == AppData.SessionToken)
                         {
                             allianzTransfer.isProxy = false;
                         }
