@@ -1480,7 +1480,7 @@ public sealed class PolicyTransferJob
 				// Proxy is chosen from the part of IP before the separator, same rule as the other
 				// workers; a missing separator throws and ends the run.
 				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
-				if (company.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					allianz[0].isProxy = false;
 				}
@@ -1580,7 +1580,7 @@ public sealed class PolicyTransferJob
 			allianz[2].SirketAdi = policeSirketlerSurragate.SirketAdi;
 			allianz[2].proxy = policeSirketlerSurragate.IP;
 			int separatorIndex = policeSirketlerSurragate.IP.IndexOf(StringResolver.jur(-1422774454));
-			if (policeSirketlerSurragate.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+			if ((separatorIndex >= 0 ? policeSirketlerSurragate.IP.Substring(0, separatorIndex) : policeSirketlerSurragate.IP) == AppData.SessionToken)
 			{
 				allianz[2].isProxy = false;
 			}
@@ -1653,7 +1653,7 @@ public sealed class PolicyTransferJob
 			if (ankaraFile == string.Empty)
 			{
 				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
-				if (company.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					ankara.isProxy = false;
 				}
@@ -2554,7 +2554,7 @@ public sealed class PolicyTransferJob
 			axa.PerID = AppData.CurrentPersonel.PerID;
 			axa.SirketAdi = company.SirketAdi;
 			int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
-			if (company.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+			if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 			{
 				axa.isProxy = false;
 			}
@@ -2683,7 +2683,7 @@ public sealed class PolicyTransferJob
 				orient.isFolder = isFolder;
 				orient.isDisAcente = company.isShare;
 				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
-				if (company.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					orient.isProxy = false;
 				}
@@ -2906,7 +2906,7 @@ public sealed class PolicyTransferJob
 				turkland.baslangicTarihi = startDate.ToShortDateString();
 				turkland.bitisTarihi = endDate.ToShortDateString();
 				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
-				if (company.IP.Substring(0, separatorIndex) == AppData.SessionToken)
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					turkland.isProxy = false;
 				}
@@ -3269,7 +3269,7 @@ public sealed class PolicyTransferJob
 				ethica.baslangicTarihi = startDate.ToShortDateString();
 				ethica.bitisTarihi = endDate.ToShortDateString();
 				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
-				string ipAddress = company.IP.Substring(0, separatorIndex);
+				string ipAddress = separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP;
 				ethica.ip = ipAddress;
 				ethica.isDisAcente = company.isShare;
 			}
