@@ -597,13 +597,12 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         allianz.PerID = AppData.CurrentPersonel.PerID;
 
-        // The IP field must contain the resolved separator. IndexOf returns -1 when it is absent,
-        // and Substring(0, -1) then throws ArgumentOutOfRangeException. The text before the
-        // separator is compared with the session token, and only an exact match disables the
+        // The text before the resolved separator in the IP field (the whole field when it has
+        // none) is compared with the session token, and only an exact match disables the
         // proxy.
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sss.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
         {
             allianz.isProxy = false;
         }
@@ -681,7 +680,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sss.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
         {
             ankara.isProxy = false;
         }
@@ -794,7 +793,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sss.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
         {
             neova.isProxy = false;
         }
@@ -933,7 +932,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
             var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-            if (sss.IP.Substring(0, num) == AppData.SessionToken)
+            if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
             {
                 orient.isProxy = false;
             }
@@ -1001,7 +1000,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var len = sam.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sam.IP.Substring(0, len) == AppData.SessionToken)
+        if ((len >= 0 ? sam.IP.Substring(0, len) : sam.IP) == AppData.SessionToken)
         {
             unico.isProxy = false;
         }
@@ -1119,7 +1118,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sss.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
         {
             doga.isProxy = false;
         }
@@ -1250,7 +1249,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sss.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
         {
             ak.isProxy = false;
         }
@@ -1327,7 +1326,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
             var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-            var flag = sss.IP.Substring(0, num) == AppData.SessionToken;
+            var flag = (num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken;
 
             if (flag)
             {
@@ -1550,7 +1549,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = Sirket.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (Sirket.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? Sirket.IP.Substring(0, num) : Sirket.IP) == AppData.SessionToken)
         {
             axa.isProxy = false;
         }
@@ -1612,7 +1611,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sss.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
         {
             ray.isProxy = false;
         }
@@ -1680,7 +1679,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sam.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sam.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sam.IP.Substring(0, num) : sam.IP) == AppData.SessionToken)
         {
             generali.isProxy = false;
         }
@@ -1763,9 +1762,8 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        // The Substring result is discarded and isProxy is never set for Sbn. The line still
-        // throws when the IP lacks the separator.
-        sss.IP.Substring(0, num);
+        // The Substring result is discarded and isProxy is never set for Sbn.
+        if (num >= 0) sss.IP.Substring(0, num);
 
         if (folderBrowser.Value != null)
         {
@@ -1819,7 +1817,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (sss.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
         {
             nippon.isProxy = false;
         }
@@ -1880,7 +1878,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (pSSRgt.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? pSSRgt.IP.Substring(0, num) : pSSRgt.IP) == AppData.SessionToken)
         {
             gulf.isProxy = false;
         }
@@ -1947,7 +1945,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         var num = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if (pSSRgt.IP.Substring(0, num) == AppData.SessionToken)
+        if ((num >= 0 ? pSSRgt.IP.Substring(0, num) : pSSRgt.IP) == AppData.SessionToken)
         {
             ethica.isProxy = false;
         }
