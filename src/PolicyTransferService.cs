@@ -85,13 +85,12 @@ public sealed class PolicyTransferService
                 allianz.kullanici = h.Kullanici;
                 allianz.sifre = h.Sifre;
                 allianz.proxy = h.IP;
-                // h.IP is expected to hold "host:port". Without a colon, IndexOf returns -1 and
-                // Substring throws. The catch then swallows that, the update is skipped, and
-                // araliste is returned as it came in. Direct access is used only when the host
+                // h.IP is expected to hold "host:port"; without a colon the whole value is the
+                // host. Direct access is used only when the host
                 // part equals AppData.SessionToken; any other host sends the requests through the
                 // proxy.
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     allianz.isProxy = false;
                 else
                     allianz.isProxy = true;
@@ -116,7 +115,7 @@ public sealed class PolicyTransferService
                 allianz.sifre = h.Sifre;
                 allianz.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     allianz.isProxy = false;
                 else
                     allianz.isProxy = true;
@@ -139,7 +138,7 @@ public sealed class PolicyTransferService
                 generali.Sifre = h.Sifre;
                 generali.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     generali.isProxy = false;
                 else
                     generali.isProxy = true;
@@ -162,7 +161,7 @@ public sealed class PolicyTransferService
                 unico.Sifre = h.Sifre;
                 unico.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     unico.isProxy = false;
                 else
                     unico.isProxy = true;
@@ -183,7 +182,7 @@ public sealed class PolicyTransferService
                 doga.sifre = h.Sifre;
                 doga.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     doga.isProxy = false;
                 else
                     doga.isProxy = true;
@@ -203,7 +202,7 @@ public sealed class PolicyTransferService
                 doga.sifre = h.Sifre;
                 doga.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     doga.isProxy = false;
                 else
                     doga.isProxy = true;
@@ -227,7 +226,7 @@ public sealed class PolicyTransferService
                 CookiesSerregate serc;
                 CookieBilgisi c;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     anadolu.isProxy = false;
                 else
                     anadolu.isProxy = true;
@@ -317,7 +316,7 @@ public sealed class PolicyTransferService
                 // should be made in pdfAl9 as well.
                 sompo.EkranSecimi = 3;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     sompo.isProxy = false;
                 else
                     sompo.isProxy = true;
@@ -352,7 +351,7 @@ public sealed class PolicyTransferService
                 orient.Sifre = h.Sifre;
                 orient.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     orient.isProxy = false;
                 else
                     orient.isProxy = true;
@@ -375,7 +374,7 @@ public sealed class PolicyTransferService
                 turkland.sifre = h.Sifre;
                 turkland.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     turkland.isProxy = false;
                 else
                     turkland.isProxy = true;
@@ -398,7 +397,7 @@ public sealed class PolicyTransferService
                 neova.sifre = h.Sifre;
                 neova.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     neova.isProxy = false;
                 else
                     neova.isProxy = true;
@@ -429,7 +428,7 @@ public sealed class PolicyTransferService
                 CookiesSerregate serc;
                 CookieBilgisi c;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     sompo.isProxy = false;
                 else
                     sompo.isProxy = true;
@@ -470,7 +469,7 @@ public sealed class PolicyTransferService
                 quick.sifre = h.Sifre;
                 quick.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     quick.isProxy = false;
                 else
                     quick.isProxy = true;
@@ -493,7 +492,7 @@ public sealed class PolicyTransferService
                 nippon.Sifre = h.Sifre;
                 nippon.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     nippon.isProxy = false;
                 else
                     nippon.isProxy = true;
@@ -516,7 +515,7 @@ public sealed class PolicyTransferService
                 ankara.sifre = h.Sifre;
                 ankara.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     ankara.isProxy = false;
                 else
                     ankara.isProxy = true;
@@ -539,7 +538,7 @@ public sealed class PolicyTransferService
                 ray.sifre = h.Sifre;
                 ray.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     ray.isProxy = false;
                 else
                     ray.isProxy = true;
@@ -562,7 +561,7 @@ public sealed class PolicyTransferService
                 ak.sifre = h.Sifre;
                 ak.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     ak.isProxy = false;
                 else
                     ak.isProxy = true;
@@ -585,7 +584,7 @@ public sealed class PolicyTransferService
                 ethica.sifre = h.Sifre;
                 ethica.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     ethica.isProxy = false;
                 else
                     ethica.isProxy = true;
@@ -608,7 +607,7 @@ public sealed class PolicyTransferService
                 CookiesSerregate serc;
                 CookieBilgisi c;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     axa.isProxy = false;
                 else
                     axa.isProxy = true;
@@ -741,7 +740,7 @@ public sealed class PolicyTransferService
                 ethica.sifre = h.Sifre;
                 ethica.proxy = h.IP;
                 int a = h.IP.IndexOf(":");
-                if (h.IP.Substring(0, a) == AppData.SessionToken)
+                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
                     ethica.isProxy = false;
                 else
                     ethica.isProxy = true;
