@@ -187,7 +187,7 @@ namespace Syrotec.Formlar
 
              SonKarekter= bilgiler.IP.IndexOf(":");
 
-            string myIP = bilgiler.IP.Substring(0, SonKarekter);
+            string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
 
             if (myIP == tanimlama.benimIP)
                 allianz.isProxy = false;
@@ -218,7 +218,7 @@ namespace Syrotec.Formlar
 
             SonKarekter = bilgiler.IP.IndexOf(":");
 
-            string myIP = bilgiler.IP.Substring(0, SonKarekter);
+            string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
             if (myIP == tanimlama.benimIP)
                 ankara.isProxy = false;
             else
@@ -238,7 +238,7 @@ namespace Syrotec.Formlar
 
                SonKarekter = bilgiler.IP.IndexOf(":");
 
-               string myIP = bilgiler.IP.Substring(0, SonKarekter);
+               string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
                    if (myIP == tanimlama.benimIP)
                     mapfre.isProxy = false;
                    else
@@ -260,7 +260,7 @@ namespace Syrotec.Formlar
 
                    SonKarekter= bilgiler.IP.IndexOf(":");
 
-                   string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
 
                     if (myIP == tanimlama.benimIP)
                         neova.isProxy = false;
@@ -331,7 +331,7 @@ namespace Syrotec.Formlar
 
           SonKarekter= bilgiler.IP.IndexOf(":");
           
-            string myIP = bilgiler.IP.Substring(0, SonKarekter);
+            string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
             if (myIP == tanimlama.benimIP)
                 orient.isProxy = false;
             else
@@ -351,7 +351,7 @@ namespace Syrotec.Formlar
 
                    SonKarekter= bilgiler.IP.IndexOf(":");
 
-                    string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
 
                     if (myIP == tanimlama.benimIP)
                         unico.isProxy = false;
@@ -378,7 +378,7 @@ namespace Syrotec.Formlar
 
                     SonKarekter= bilgiler.IP.IndexOf(":");
 
-                    string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
                     if (myIP == tanimlama.benimIP)
                         doga.isProxy = false;
                     else
@@ -448,7 +448,7 @@ namespace Syrotec.Formlar
                     axa.proxy = bilgiler.IP;
                     int SonKarekter;
                     SonKarekter= bilgiler.IP.IndexOf(":");
-                    string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
 
                     if (myIP == tanimlama.benimIP)
                         axa.isProxy = false;
@@ -468,7 +468,7 @@ namespace Syrotec.Formlar
 
                    SonKarekter= bilgiler.IP.IndexOf(":");
 
-                   string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
 
                     if (myIP == tanimlama.benimIP)
                         ray.isProxy = false;
@@ -500,7 +500,7 @@ namespace Syrotec.Formlar
 
                    SonKarekter= bilgiler.IP.IndexOf(":");
 
-                    string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
         }
 
         tNippon nippon;
@@ -516,7 +516,7 @@ namespace Syrotec.Formlar
 
                    SonKarekter= bilgiler.IP.IndexOf(":");
 
-                   string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
 
                     if (myIP == tanimlama.benimIP)
                         nippon.isProxy = false;
@@ -536,7 +536,7 @@ namespace Syrotec.Formlar
 
                    SonKarekter= bilgiler.IP.IndexOf(":");
 
-                    string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
 
                     if (myIP == tanimlama.benimIP)
                         aig.isProxy = false;
@@ -555,7 +555,7 @@ namespace Syrotec.Formlar
 
                    SonKarekter= bilgiler.IP.IndexOf(":");
 
-                   string myIP = bilgiler.IP.Substring(0, SonKarekter);
+                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
                     ethica.ip = myIP;
         }
         tDubai dubai;
