@@ -605,7 +605,7 @@ namespace Syrotec.Hasar
             allianz.bitistarihi = tarih2.Value.ToShortDateString();
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) allianz.isProxy = false; else allianz.isProxy = true;
             // Only rows the user ticked that belong to this insurer key are handed over, so one
             // run never mixes claims from different insurers.
@@ -622,7 +622,7 @@ namespace Syrotec.Hasar
             ankara = new TransferLibrary.tAnkara();
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) ankara.isProxy = false; else ankara.isProxy = true;
             ankara.SanalPos = bilgiler.SanalPos;
         }
@@ -648,7 +648,7 @@ namespace Syrotec.Hasar
             neova.SirketSifre = bilgiler.SirketSifre;
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) neova.isProxy = false; else neova.isProxy = true;
 
             TeklifServiceClient CookieAlClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
@@ -711,7 +711,7 @@ namespace Syrotec.Hasar
             unico.proxy = bilgiler.IP.Trim();
             unico.SirketSifre = bilgiler.SirketSifre;
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) unico.isProxy = false; else unico.isProxy = true;
         }
 
@@ -729,7 +729,7 @@ namespace Syrotec.Hasar
             orient.SirketSifre = bilgiler.SirketSifre;
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) orient.isProxy = false; else orient.isProxy = true;
         }
 
@@ -753,7 +753,7 @@ namespace Syrotec.Hasar
             doga.sifre = bilgiler.Sifre;
             doga.proxy = bilgiler.IP.Trim();
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) doga.isProxy = false; else doga.isProxy = true;
             doga.pdftransfer();
         }
@@ -813,7 +813,7 @@ namespace Syrotec.Hasar
             axa.proxy = bilgiler.IP;
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) axa.isProxy = false; else axa.isProxy = true;
         }
 
@@ -829,7 +829,7 @@ namespace Syrotec.Hasar
             ray.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) ray.isProxy = false; else ray.isProxy = true;
         }
 
@@ -861,7 +861,7 @@ namespace Syrotec.Hasar
             sbn.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", string.Empty);
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
         }
 
         private void NipponBasla()
@@ -877,7 +877,7 @@ namespace Syrotec.Hasar
             nippon.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) nippon.isProxy = false; else nippon.isProxy = true;
         }
 
@@ -894,7 +894,7 @@ namespace Syrotec.Hasar
             aig.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
 
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             if (IP == tanimlama.benimIP) aig.isProxy = false; else aig.isProxy = true;
         }
 
@@ -905,7 +905,7 @@ namespace Syrotec.Hasar
             ethica.kullaniciAdi = bilgiler.Kullanici;
             ethica.sifre = bilgiler.Sifre;
             int deger = bilgiler.IP.IndexOf(":");
-            string IP = bilgiler.IP.Substring(0, deger);
+            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
             // Only the host part of the "host:port" string is passed on. The port is dropped.
             ethica.ip = IP;
 
