@@ -327,7 +327,7 @@ namespace Syrotec.Hasar
             allianz.epPolice = tanimlama.epPolice;
             allianz.PerID = tanimlama.KisiselBilgiler.PerID;
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
             // Proxy use is off only when the configured host equals this machine's own address in
@@ -382,7 +382,7 @@ namespace Syrotec.Hasar
             ankara.epPolice = tanimlama.epPolice;
             ankara.PerID = tanimlama.KisiselBilgiler.PerID;
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
             if (IPx == tanimlama.benimIP) ankara.isProxy = false;
@@ -455,7 +455,7 @@ namespace Syrotec.Hasar
             neova.epPolice = tanimlama.epPolice;
             neova.PerID = tanimlama.KisiselBilgiler.PerID;
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
             if (IPx == tanimlama.benimIP) neova.isProxy = false;
@@ -553,7 +553,7 @@ namespace Syrotec.Hasar
             {
                 orient.SirketSifre = sigorta.SirketSifre;
                 int ix = sigorta.IP.IndexOf(":");
-                string IPx = sigorta.IP.Substring(0, ix);
+                string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
                 if (IPx == tanimlama.benimIP) orient.isProxy = false;
@@ -596,7 +596,7 @@ namespace Syrotec.Hasar
             unico.epPolice = tanimlama.epPolice;
             unico.PerID = tanimlama.KisiselBilgiler.PerID;
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
             if (IPx == tanimlama.benimIP) unico.isProxy = false;
@@ -685,7 +685,7 @@ namespace Syrotec.Hasar
             doga.sifre = sigorta.Sifre;
             doga.proxy = sigorta.IP.Trim();
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
             if (IPx == tanimlama.benimIP) doga.isProxy = false;
@@ -768,7 +768,7 @@ namespace Syrotec.Hasar
             ak.BaslangicTarihi = tarih1.Value.ToShortDateString();
             ak.BitisTarihi = tarih2.Value.ToShortDateString();
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
             if (IPx == tanimlama.benimIP) ak.isProxy = false;
@@ -819,7 +819,7 @@ namespace Syrotec.Hasar
                 sompo.PerID = tanimlama.KisiselBilgiler.PerID;
                 sompo.isDisAcente = sigorta.isShare;
                 int ix = sigorta.IP.IndexOf(":");
-                string IPx = sigorta.IP.Substring(0, ix);
+                string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
                 if (IPx == tanimlama.benimIP) sompo.isProxy = false;
@@ -1020,7 +1020,7 @@ namespace Syrotec.Hasar
             axa.sifre = sigorta.Sifre;
             axa.proxy = sigorta.IP;
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
 
 
             if (IPx == tanimlama.benimIP) axa.isProxy = false;
@@ -1066,7 +1066,7 @@ namespace Syrotec.Hasar
             ray.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             ray.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
             if (IPx == tanimlama.benimIP) ray.isProxy = false;
             else ray.isProxy = true;
             if (eDialog.Value != null)
@@ -1111,7 +1111,7 @@ namespace Syrotec.Hasar
             generali.epPolice = tanimlama.epPolice;
             generali.PerID = tanimlama.KisiselBilgiler.PerID;
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
             if (IPx == tanimlama.benimIP) generali.isProxy = false;
             else generali.isProxy = true;
             try
@@ -1168,7 +1168,7 @@ namespace Syrotec.Hasar
             sbn.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", string.Empty);
             sbn.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", string.Empty);
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
             if (eDialog.Value != null)
             {
                 sbn.Dosya = eDialog.Value;
@@ -1208,7 +1208,7 @@ namespace Syrotec.Hasar
             nippon.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             nippon.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
             if (IPx == tanimlama.benimIP) nippon.isProxy = false;
             else nippon.isProxy = true;
             if (eDialog.Value != null)
@@ -1250,7 +1250,7 @@ namespace Syrotec.Hasar
             aig.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             aig.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
             if (IPx == tanimlama.benimIP) aig.isProxy = false;
             else aig.isProxy = true;
             if (eDialog.Value != null)
@@ -1296,7 +1296,7 @@ namespace Syrotec.Hasar
             ethica.epPolice = tanimlama.epPolice;
             ethica.PerID = tanimlama.KisiselBilgiler.PerID;
             int ix = sigorta.IP.IndexOf(":");
-            string IPx = sigorta.IP.Substring(0, ix);
+            string IPx = ix >= 0 ? sigorta.IP.Substring(0, ix) : sigorta.IP;
             if (IPx == tanimlama.benimIP) ethica.isProxy = false;
             else ethica.isProxy = true;
             try
