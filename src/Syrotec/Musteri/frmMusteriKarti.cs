@@ -1131,7 +1131,7 @@ namespace Syrotec.Musteri
                         axa.proxy = bilgiler.IP.Trim();
 
                         int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = bilgiler.IP.Substring(0, iPkac);
+                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
                         if (poro == tanimlama.benimIP)
                             axa.isProxy = false;
                         else
@@ -1234,7 +1234,7 @@ namespace Syrotec.Musteri
                         aksigorta.proxy = bilgiler.IP.Trim();
 
                         int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = bilgiler.IP.Substring(0, iPkac);
+                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
                         if (poro == tanimlama.benimIP)
                             aksigorta.isProxy = false;
                         else
@@ -1349,7 +1349,7 @@ namespace Syrotec.Musteri
                         allianz.sifre = bilgiler.Sifre;
                         allianz.proxy = bilgiler.IP.Trim();
                         int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = bilgiler.IP.Substring(0, iPkac);
+                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
                         if (poro == tanimlama.benimIP)
                             allianz.isProxy = false;
                         else
@@ -1445,7 +1445,7 @@ namespace Syrotec.Musteri
                         mapfre.sifre = bilgiler.Sifre;
                         mapfre.proxy = bilgiler.IP.Trim();
                         int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = bilgiler.IP.Substring(0, iPkac);
+                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
                         if (poro == tanimlama.benimIP)
                             mapfre.isProxy = false;
                         else
@@ -1531,7 +1531,7 @@ namespace Syrotec.Musteri
                         eureko.sifre = bilgiler.Sifre;
                         eureko.proxy = bilgiler.IP.Trim();
                         int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = bilgiler.IP.Substring(0, iPkac);
+                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
                         if (poro == tanimlama.benimIP)
                             eureko.isProxy = false;
                         else
@@ -1618,7 +1618,7 @@ namespace Syrotec.Musteri
                         koru.sifre = bilgiler.Sifre;
                         koru.proxy = bilgiler.IP.Trim();
                         int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = bilgiler.IP.Substring(0, iPkac);
+                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
                         if (poro == tanimlama.benimIP)
                             koru.isProxy = false;
                         else
@@ -1731,7 +1731,7 @@ namespace Syrotec.Musteri
                         mapfre.sifre = bilgiler.Sifre;
                         mapfre.proxy = bilgiler.IP.Trim();
                         int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = bilgiler.IP.Substring(0, iPkac);
+                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
                         if (poro == tanimlama.benimIP)
                             mapfre.isProxy = false;
                         else
