@@ -104,7 +104,7 @@ namespace Syrotec.Police
                 i.sifre = bilgiler.Sifre;
                 i.proxy = bilgiler.IP;
                 int ipstart = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, ipstart);
+                string ip = ipstart >= 0 ? bilgiler.IP.Substring(0, ipstart) : bilgiler.IP;
                 // When the host matches this machine's own address, the checker connects directly;
                 // any other host is used as a proxy.
                 if (ip == tanimlama.benimIP)
@@ -131,7 +131,7 @@ namespace Syrotec.Police
                 i.sifre = bilgiler.Sifre;
                 i.proxy = bilgiler.IP;
                 int ipstart = bilgiler.IP.IndexOf(":");
-                string ip = bilgiler.IP.Substring(0, ipstart);
+                string ip = ipstart >= 0 ? bilgiler.IP.Substring(0, ipstart) : bilgiler.IP;
                 if (ip == tanimlama.benimIP)
                     i.isProxy = false;
                 else
