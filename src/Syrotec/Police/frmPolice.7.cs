@@ -38,7 +38,7 @@ namespace Syrotec.Police
                             axa.sifre = sirket.Sifre;
                             axa.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = sirket.IP.Substring(0, bol);
+                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
 
                             if (xx == tanimlama.benimIP)
                                 axa.isProxy = false;
@@ -137,7 +137,7 @@ namespace Syrotec.Police
                             HD.sifre = sirket.Sifre;
                             HD.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = sirket.IP.Substring(0, bol);
+                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
                             if (xx == tanimlama.benimIP)
                                 HD.isProxy = false;
                             else
@@ -213,7 +213,7 @@ namespace Syrotec.Police
                             Alz.sifre = sirket.Sifre;
                             Alz.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = sirket.IP.Substring(0, bol);
+                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
                             if (xx == tanimlama.benimIP)
                                 Alz.isProxy = false;
                             else
@@ -283,7 +283,7 @@ namespace Syrotec.Police
                             mpfr.sifre = sirket.Sifre;
                             mpfr.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = sirket.IP.Substring(0, bol);
+                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
                             if (xx == tanimlama.benimIP)
                                 mpfr.isProxy = false;
                             else
@@ -349,7 +349,7 @@ namespace Syrotec.Police
                             eur.sifre = sirket.Sifre;
                             eur.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = sirket.IP.Substring(0, bol);
+                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
                             if (xx == tanimlama.benimIP)
                                 eur.isProxy = false;
                             else
@@ -415,7 +415,7 @@ namespace Syrotec.Police
                             kor.sifre = sirket.Sifre;
                             kor.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = sirket.IP.Substring(0, bol);
+                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
                             if (xx == tanimlama.benimIP)
                                 kor.isProxy = false;
                             else
@@ -484,7 +484,7 @@ namespace Syrotec.Police
                             dga.sifre = sirket.Sifre;
                             dga.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = sirket.IP.Substring(0, bol);
+                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
                             if (xx == tanimlama.benimIP)
                                 dga.isProxy = false;
                             else
