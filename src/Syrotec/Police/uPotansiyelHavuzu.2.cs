@@ -44,7 +44,7 @@ namespace Syrotec.Police
                             sbm.sifre = firmaSommpo.Sifre;
                             sbm.proxy = firmaSommpo.IP.Trim();
                             int ix2 = firmaSommpo.IP.IndexOf(":");
-                            string ip2 = firmaSommpo.IP.Substring(0, ix2);
+                            string ip2 = ix2 >= 0 ? firmaSommpo.IP.Substring(0, ix2) : firmaSommpo.IP;
                             if (ip2 == tanimlama.benimIP) sbm.isProxy = false; else sbm.isProxy = true;
 
                             sbm.kimlikTipi = txtKimlikNo.Text.Length == 11 ? "1" : "2";
@@ -137,7 +137,7 @@ namespace Syrotec.Police
                             koru.sifre = firmaKoru1.Sifre;
                             koru.proxy = firmaKoru1.IP.Trim();
                             int ix2 = firmaKoru1.IP.IndexOf(":");
-                            string ip2 = firmaKoru1.IP.Substring(0, ix2);
+                            string ip2 = ix2 >= 0 ? firmaKoru1.IP.Substring(0, ix2) : firmaKoru1.IP;
                             if (ip2 == tanimlama.benimIP) koru.isProxy = false; else koru.isProxy = true;
 
                             koru.tcNo = txtKimlikNo.Text;
@@ -210,7 +210,7 @@ namespace Syrotec.Police
                             doga.proxy = firmaDoga.IP.Trim();
                             doga.acentekodu = firmaDoga.AcenteKodu;
                             int ix2 = firmaDoga.IP.IndexOf(":");
-                            string ip2 = firmaDoga.IP.Substring(0, ix2);
+                            string ip2 = ix2 >= 0 ? firmaDoga.IP.Substring(0, ix2) : firmaDoga.IP;
                             if (ip2 == tanimlama.benimIP) doga.isProxy = false; else doga.isProxy = true;
                             doga.tcNo = txtKimlikNo.Text;
                             doga.urunKodu = drpBranslar.SelectedIndex == 0 ? "310" : "340";
