@@ -66,7 +66,7 @@ namespace Syrotec.Police
                             tramer.sifre = SirketKodSurrogate.Sifre;
                             tramer.proxy = SirketKodSurrogate.IP.Trim();
                             int port = SirketKodSurrogate.IP.IndexOf(":");
-                            string ip = SirketKodSurrogate.IP.Substring(0, port);
+                            string ip = port >= 0 ? SirketKodSurrogate.IP.Substring(0, port) : SirketKodSurrogate.IP;
                             if (ip == tanimlama.benimIP) tramer.isProxy = false; else tramer.isProxy = true;
                         }
                         break;
@@ -99,7 +99,7 @@ namespace Syrotec.Police
                             doga.proxy = SirketKodSurrogate.IP.Trim();
                             doga.acentekodu = SirketKodSurrogate.AcenteKodu;
                             int port = SirketKodSurrogate.IP.IndexOf(":");
-                            string ip = SirketKodSurrogate.IP.Substring(0, port);
+                            string ip = port >= 0 ? SirketKodSurrogate.IP.Substring(0, port) : SirketKodSurrogate.IP;
                             if (ip == tanimlama.benimIP) doga.isProxy = false; else doga.isProxy = true;
                         }
                         break;
