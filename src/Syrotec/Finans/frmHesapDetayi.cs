@@ -86,12 +86,6 @@ namespace Syrotec.Finans
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            ((Control)btnYeni).Enabled = true;
-            ((Control)btnKaydet).Enabled = false;
-            ((Control)btnVazgec).Enabled = false;
-            ((Control)btnEkle).Enabled = false;
-            ((Control)btnHesapSecim).Enabled = false;
-
             // When MusID is positive there is no balance check. Saving only requires that at least
             // one line carries a non-zero debit or credit.
             if (this.MusID > 0)
@@ -116,6 +110,12 @@ namespace Syrotec.Finans
                 }
             }
 
+            // The buttons are reset once the lines pass the checks, before the save result arrives.
+            ((Control)btnYeni).Enabled = true;
+            ((Control)btnKaydet).Enabled = false;
+            ((Control)btnVazgec).Enabled = false;
+            ((Control)btnEkle).Enabled = false;
+            ((Control)btnHesapSecim).Enabled = false;
 
             // This index-to-code mapping (0→3, 1→4, 2→8, 3→10) must stay the inverse of the one in
             // CariClient_HesapDetayiCompleted. Any other index leaves IslemTipi unchanged.
@@ -140,8 +140,15 @@ namespace Syrotec.Finans
 
         private void cariClient_HesapIslemKaydetCompleted(object sender, HesapIslemKaydetCompletedEventArgs e)
         {
-            // Reading Result raises the call's exception if the service call failed. Only a
-            // positive id counts as success; zero or negative shows nothing and leaves onay false.
+            // Only a positive id counts as success. A failed call, zero or negative enables saving
+            // again, shows a message and leaves onay false.
+            if (e.Error != null || e.Cancelled || e.Result <= 0)
+            {
+                ((Control)btnKaydet).Enabled = true;
+                ((Control)btnVazgec).Enabled = true;
+                mesajkutusu(1, "");
+                return;
+            }
             int onaylananID = e.Result;
             if (onaylananID > 0)
             {
@@ -182,9 +189,9 @@ namespace Syrotec.Finans
             this.radGridViewCari.Columns[2].ReadOnly = hesaplar.Where(q => q.PolID > 0).Count() > 0;
             this.radGridViewCari.Columns[3].ReadOnly = hesaplar.Where(q => q.PolID > 0).Count() > 0;
             ((Control)btnYeni).Enabled = hesaplar.Where(q => q.PolID > 0).Count() == 0;
-            // First() throws on an empty result. The first line's type is taken as the type of the
-            // whole voucher.
-            IslemTipi = hesaplar.First().IslemTipi;
+            // An empty result keeps the current type. The first line's type is taken as the type of
+            // the whole voucher.
+            if (hesaplar.Count > 0) IslemTipi = hesaplar.First().IslemTipi;
             if (IslemTipi == 3) drpIslem.SelectedIndex = 0;
             else if (IslemTipi == 4) drpIslem.SelectedIndex = 1;
             else if (IslemTipi == 8) drpIslem.SelectedIndex = 2;
