@@ -101,7 +101,7 @@ namespace Syrotec.Finans
                 kart.HesapKodu  = txtHesapKodu.Text;
                 // The colour is stored as a single ARGB int and restored with Color.FromArgb when
                 // a card is selected.
-                kart.Renk       = Renk.ColorDialog.SelectedColor.ToArgb();
+                kart.Renk       = Renk.Value.ToArgb();
 
                 TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                 client.HesapKartiKaydetCompleted += new EventHandler<TransferLibrary.ServicePolice.HesapKartiKaydetCompletedEventArgs>(Client_HesapKartiKaydetCompleted);
@@ -184,6 +184,9 @@ namespace Syrotec.Finans
             // fails.
             txtYil.Value           = DateTime.Now.Year;
             txtGv.Text             = string.Empty;
+            txtHesapKodu.Text      = string.Empty;
+            txtHesapKodu.Tag       = string.Empty;
+            txtHesapAdi.Text       = string.Empty;
 
             // A fresh surrogate has HesapID 0. Save therefore sends a new card, and Edit and
             // Delete treat 0 as "no card selected".
