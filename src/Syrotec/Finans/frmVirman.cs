@@ -107,6 +107,12 @@ namespace Syrotec.Finans
                 return;
             }
 
+            if (drpBorcCari.SelectedValue == null | drpAlacakCari.SelectedValue == null)
+            {
+                mesajkutusu(4, "Cari hesap seçilmelidir.");
+                return;
+            }
+
             // The buttons switch to the saved state before the service call, so a second click on
             // Kaydet cannot send the same list twice while the call runs.
             btnYeni.Enabled = true;
@@ -238,15 +244,24 @@ namespace Syrotec.Finans
 
         void cariClient_CariHareketKaydetCompleted(object sender, CariHareketKaydetCompletedEventArgs e)
         {
-            // Reading e.Result throws if the call failed; only a positive result counts as
-            // success, and it sets onay and starts a new record.
-            int sonuc = e.Result;
+            // e.Result is read only if the call did not fail; only a positive result counts as
+            // success, and it sets onay and starts a new record. Otherwise the entries are dropped
+            // and saving is enabled again.
+            int sonuc = (e.Error == null && !e.Cancelled) ? e.Result : 0;
             if (sonuc > 0)
             {
                 onay = true;
                 mesajkutusu(0, "");
                 
                 btnYeni.PerformClick();
+            }
+            else
+            {
+                cari = new List<CariHareketlerSurregate>();
+                btnYeni.Enabled = false;
+                btnKaydet.Enabled = true;
+                btnVazgec.Enabled = true;
+                mesajkutusu(1, "");
             }
         }
 
