@@ -392,8 +392,7 @@ namespace Syrotec.Finans
         {
             try
             {
-                // Search starts at two characters; clearing the box does not restore the full
-                // list.
+                // Search starts at two characters; clearing the box restores the full list.
                 if (radTextBox1.Text != "")
                 {
                     // Case-sensitive match on code or name; the filtered list is not ordered by
@@ -401,6 +400,8 @@ namespace Syrotec.Finans
                     if (radTextBox1.Text.Length > 1)
                         radGridViewHesap.DataSource = hesapplani.FindAll(q => q.Hesap.Contains(radTextBox1.Text) | q.HesapAdi.Contains(radTextBox1.Text));
                 }
+                else
+                    radGridViewHesap.DataSource = hesapplani.OrderBy(q => q.Hesap);
             }
             catch
             { }
@@ -543,6 +544,7 @@ namespace Syrotec.Finans
                     if (radTextBox2.Text.Length > 1)
                         radGridViewCari.DataSource = cariekstre.cari.FindAll(q => (q.BelgeNo != null && q.BelgeNo.Contains(radTextBox2.Text)) | q.Aciklama.Contains(radTextBox2.Text));
                 }
+                else radGridViewCari.DataSource = cariekstre.cari;
             }
             catch
             { }
