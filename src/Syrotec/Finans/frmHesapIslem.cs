@@ -324,9 +324,10 @@ namespace Syrotec.Finans
 
         private void radTextBox1_TextChanged(object sender, EventArgs e)
         {
-            // Clearing the box leaves the last filtered list shown. Matching is a case-sensitive
-            // substring test on name or code.
+            // Clearing the box shows the full list again. Matching is a case-sensitive substring
+            // test on name or code.
             if (radTextBox1.Text != "") radGridViewHesap.DataSource = hesapplani.FindAll(q => q.HesapAdi.Contains(radTextBox1.Text) | q.Hesap.Contains(radTextBox1.Text));
+            else radGridViewHesap.DataSource = hesapplani.OrderBy(q => q.Hesap);
         }
 
         private void radGridViewCari_ViewCellFormatting(object sender, CellFormattingEventArgs e)
