@@ -364,8 +364,8 @@ public sealed class AccountLedgerControl : UserControl
     {
         try
         {
-            // Filtering starts at two characters. Clearing the box or typing one character leaves
-            // the last filtered list in place.
+            // Filtering starts at two characters. Typing one character leaves the last filtered
+            // list in place; clearing the box shows the full list again.
             if (this.accountSearchBox.Text != string.Empty)
             {
                 if (this.accountSearchBox.Text.Length > 1)
@@ -375,6 +375,8 @@ public sealed class AccountLedgerControl : UserControl
                     accountsGrid.DataSource = accounts.FindAll(FilterByText);
                 }
             }
+            else
+                accountsGrid.DataSource = accounts.OrderBy(p => p.HesapKodu);
         }
         catch { }
 
@@ -503,6 +505,8 @@ public sealed class AccountLedgerControl : UserControl
                     ledgerGrid.DataSource = ledger.cari.FindAll(FilterByText);
                 }
             }
+            else
+                ledgerGrid.DataSource = ledger.cari;
         }
         catch { }
     }
