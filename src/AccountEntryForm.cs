@@ -384,13 +384,19 @@ public sealed class AccountEntryForm : ShapedForm
 	}
 
 	/// <summary>
-	/// An empty search text leaves the grid bound as it is.
+	/// An empty search text shows the full list again.
 	/// </summary>
 	private void Ara(object h, EventArgs p)
 	{
 		if (this.searchTextBox.Text != string.Empty)
 		{
 			this.accountsGrid.DataSource = this.accounts.FindAll(new Predicate<HesapPlaniSurregate>(this.HesapEslesir));
+		}
+		else
+		{
+			this.accountsGrid.DataSource = (from k in this.accounts
+			orderby k.Hesap
+			select k);
 		}
 	}
 
