@@ -77,7 +77,7 @@ public sealed partial class AccountCardForm : ShapedForm
             _hesapKarti.KartSK = nmrCardNoYil.Value.ToString();
             _hesapKarti.IslemTipi = txtCariHesapKodu.Tag == null || txtCariHesapKodu.Tag.ToString() == string.Empty ? 0 : int.Parse(txtCariHesapKodu.Tag.ToString());
             _hesapKarti.HesapKodu = txtCariHesapKodu.Text;
-            _hesapKarti.Renk = cldrKart.ColorDialog.SelectedColor.ToArgb();
+            _hesapKarti.Renk = cldrKart.Value.ToArgb();
             PoliceServiceClient serviceClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
             serviceClient.HesapKartiKaydetCompleted += ServiceClient_HesapKartiKaydetCompleted;
             serviceClient.HesapKartiKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, _hesapKarti);
@@ -149,6 +149,9 @@ public sealed partial class AccountCardForm : ShapedForm
         nmrCardNoAy.Value = 1;
         nmrCardNoYil.Value = DateTime.Now.Year;
         txtCardNoSecurityNumber.Text = string.Empty;
+        txtCariHesapKodu.Text = string.Empty;
+        txtCariHesapKodu.Tag = string.Empty;
+        txtCariHesapAdi.Text = string.Empty;
         _hesapKarti = new HesapKartiSurregate();
         txtHesapTanım.Focus();
     }
