@@ -100,9 +100,14 @@ public sealed class TransactionEntryForm : Telerik.WinControls.UI.ShapedForm
             return;
         }
 
+        if (this.fromCustomerList.SelectedValue == null | this.toCustomerList.SelectedValue == null)
+        {
+            this.ShowStatus(4, "Cari hesap seçilmelidir.");
+            return;
+        }
+
         // The buttons are switched before the rows are built and sent. If the service result is
-        // not positive, they stay in the post-save state and TransactionRows keeps the rows just
-        // added.
+        // not positive, SaveCompleted drops the rows and switches them back.
         this.newButton.Enabled = true;
         this.saveButton.Enabled = this.cancelButton.Enabled = false;
 
@@ -231,14 +236,21 @@ public sealed class TransactionEntryForm : Telerik.WinControls.UI.ShapedForm
 
     private void SaveCompleted(object sender, CariHareketKaydetCompletedEventArgs e)
     {
-        // Only a positive result counts as saved. Any other result leaves the form as it is, with
-        // no message shown.
-        if (e.Result > 0)
+        // Only a positive result counts as saved. A failed call or any other result drops the
+        // rows, enables saving again and shows a message.
+        if (e.Error == null && !e.Cancelled && e.Result > 0)
         {
             this.IsSaved = true;
 
             this.ShowStatus(0, string.Empty);
             this.newButton.PerformClick();
+        }
+        else
+        {
+            this.TransactionRows = new System.Collections.Generic.List<CariHareketlerSurregate>();
+            this.newButton.Enabled = false;
+            this.saveButton.Enabled = this.cancelButton.Enabled = true;
+            this.ShowStatus(1, string.Empty);
         }
     }
 
