@@ -46,9 +46,6 @@ public sealed partial class TransactionEntryForm2 : ShapedForm
 
     private void SaveButton_Click(object sender, EventArgs e)
     {
-        NewButton.Enabled = true;
-        saveButton.Enabled = cancelButton.Enabled = addEntryButton.Enabled = selectAccountButton.Enabled = false;
-
         if (EntryMode > 0)
         {
             if (Entries.Sum(x => x.Borc) == 0 && Entries.Sum(x => x.Alacak) == 0)
@@ -66,6 +63,9 @@ public sealed partial class TransactionEntryForm2 : ShapedForm
                 return;
             }
         }
+
+        NewButton.Enabled = true;
+        saveButton.Enabled = cancelButton.Enabled = addEntryButton.Enabled = selectAccountButton.Enabled = false;
 
         if (transactionTypeDropDown.SelectedIndex == 0)
             TransactionType = 3;
@@ -92,6 +92,12 @@ public sealed partial class TransactionEntryForm2 : ShapedForm
 
     private void SaveClient_HesapIslemKaydetCompleted(object sender, TransferLibrary.ServicePolice.HesapIslemKaydetCompletedEventArgs e)
     {
+        if (e.Error != null || e.Cancelled || e.Result <= 0)
+        {
+            saveButton.Enabled = cancelButton.Enabled = true;
+            ShowStatus(1, string.Empty);
+            return;
+        }
         if (e.Result > 0)
         {
             IsSaved = true;
