@@ -344,6 +344,81 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Kart Tanımı yapılmamıştır!" }, shown);
         }
 
+        /// <summary>Saves a card as the Kredi Kartları window stores it, then opens that window with the card chosen from its list.</summary>
+        private static Finans.frmKrediKarti OpenCard(HesapKartiSurregate card)
+        {
+            card.HesapTipi = 1;
+            card.BankaAdi = tanimlama.bankalar[0].BankaAdi;
+            card.KartNo = "5400111122223333";
+            card.KartSahibi = "MERKEZ ACENTE";
+            card.KartSKAy = "1";
+            card.KartSK = DateTime.Now.Year.ToString();
+            card.HesapValor = 1;
+            Assert.True(Client().HesapKartiKaydet(U, P, card));
+            var form = OpenWindow<Finans.frmKrediKarti>("btnKrediKarti_Click");
+            Ui.WaitUntil(() => form.kartlar.Exists(k => k.HesapAdi == card.HesapAdi));
+            var grid = Ui.Field<RadGridView>(form, "radGridViewKart");
+            grid.CurrentRow = grid.Rows.First(r => ((HesapKartiSurregate)r.DataBoundItem).HesapAdi == card.HesapAdi);
+            Ui.Call(form, "radGridViewKart_CommandCellClick", grid, null);
+            return form;
+        }
+
+        /// <summary>Job 36a: a card edited without opening the colour dialog keeps the colour it was stored with.</summary>
+        [Fact]
+        public void EditedCreditCardKeepsItsColour()
+        {
+            var menu = Session.Main;
+            int colour = System.Drawing.Color.DarkOrange.ToArgb();
+            HesapKartiSurregate saved = null;
+            Ui.Run(() =>
+            {
+                var form = OpenCard(new HesapKartiSurregate { HesapAdi = "Renkli Kart 7", Renk = colour });
+                Ui.Call(form, "btnDuzenle_Click");
+                Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = "Renkli Kart 8";
+                // the card edited is the list's own object: wait for the list read again after the save
+                var before = form.kartlar;
+                Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.kartlar != before && form.kartlar.Exists(k => k.HesapAdi == "Renkli Kart 8"));
+                });
+                saved = form.kartlar.Find(k => k.HesapAdi == "Renkli Kart 8");
+                form.Close();
+            });
+            Assert.NotNull(saved);
+            Assert.Equal(colour, saved.Renk);
+        }
+
+        /// <summary>Job 36a: a new card entered after choosing a card linked to an account is saved with no account.</summary>
+        [Fact]
+        public void NewCreditCardAfterALinkedOneHasNoAccount()
+        {
+            var menu = Session.Main;
+            int banka = Account("102.01");
+            HesapKartiSurregate saved = null;
+            Ui.Run(() =>
+            {
+                var form = OpenCard(new HesapKartiSurregate { HesapAdi = "Hesapli Kart 7", IslemTipi = banka, HesapKodu = "102.01" });
+                Ui.Call(form, "btnYeni_Click");
+                Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = "Hesapsiz Kart 7";
+                Ui.Field<RadMaskedEditBox>(form, "kart1").Text = "4543";
+                Ui.Field<RadMaskedEditBox>(form, "kart2").Text = "4444";
+                Ui.Field<RadMaskedEditBox>(form, "kart3").Text = "5555";
+                Ui.Field<RadMaskedEditBox>(form, "kart4").Text = "6666";
+                Ui.Field<RadTextBox>(form, "txtKartIsim").Text = "MERKEZ ACENTE";
+                Boxes(() =>
+                {
+                    Ui.Call(form, "btnKaydet_Click");
+                    Ui.WaitUntil(() => form.kartlar.Exists(k => k.HesapAdi == "Hesapsiz Kart 7"));
+                });
+                saved = form.kartlar.Find(k => k.HesapAdi == "Hesapsiz Kart 7");
+                form.Close();
+            });
+            Assert.NotNull(saved);
+            Assert.Equal(0, saved.IslemTipi);
+            Assert.Equal("", saved.HesapKodu ?? "");
+        }
+
         /// <summary>Job 29: the refund pool lists a policy's refund installment as still to pay.</summary>
         [Fact]
         public void RefundPoolListsTheOpenRefundInstallment()
