@@ -1067,6 +1067,33 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void LedgerTransferWithoutTheOtherAccountIsRefused()
+        {
+            var musteri = MusteriEkle("Irmak", "Virman" + YeniTc().Substring(6));
+            PoliceKaydet(musteri, 300m, 0m);
+            uCariDefter defter = null;
+            Ui.Run(() => defter = DefterAc(musteri.MusID));
+            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
+            var virman = Bul<Finans.frmVirman>();
+            List<string> kayit = null;
+            Ui.Run(() =>
+            {
+                Ui.Field<RadTextBox>(virman, "txtBorcAciklama").Text = "Borç devri";
+                Ui.Field<RadTextBox>(virman, "txtAlacakAciklama").Text = "Borç devri";
+                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 100m;
+                kayit = Mesajlar(() =>
+                {
+                    Ui.Field<RadButton>(virman, "btnKaydet").PerformClick();
+                    Ui.WaitUntil(() => virman.Enabled);
+                });
+                virman.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(new[] { "Cari hesap seçilmelidir." }, kayit);
+            Assert.False(virman.onay);
+        }
+
+        [Fact]
         public void GroupRefusesACustomerOfAnotherGroup()
         {
             string k = tanimlama.KisiselBilgiler.Kullanici, sf = tanimlama.KisiselBilgiler.Sifre;
