@@ -472,6 +472,54 @@ namespace Syrotec.Tests
             Assert.Contains(bankaDefteri.cari, c => c.Aciklama == "Bankadan kasaya 7" && c.AlacakTL == 250m);
         }
 
+        /// <summary>Job 30: the account detail of a ledger's carried-over row opens, with no lines to show.</summary>
+        [Fact]
+        public void AccountDetailOfTheCarriedOverRowOpens()
+        {
+            int kasa = Account("100.01"), banka = Account("102.01");
+            DateTime earlier = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            Assert.True(Client().HesapIslemKaydet(U, P, new List<CariHareketlerSurregate> {
+                new CariHareketlerSurregate { HesapID = kasa, Borc = 45m, BorcTL = 45m, Doviz = "TL", IslemTarihi = earlier, VadeTarihi = earlier, Aciklama = "Devir 7", HesapReferans = "devir-7" },
+                new CariHareketlerSurregate { HesapID = banka, Alacak = 45m, AlacakTL = 45m, Doviz = "TL", IslemTarihi = earlier, VadeTarihi = earlier, Aciklama = "Devir 7", HesapReferans = "devir-7" } }, null) > 0);
+            Finans.uHesapDefteri ledger = null;
+            Exception error = null;
+            Ui.Run(() =>
+            {
+                ledger = Session.OpenTab<Finans.uHesapDefteri>("btnHesapDefteri_Click");
+                var hesaplar = Ui.Field<RadGridView>(ledger, "radGridViewHesap");
+                Ui.WaitUntil(() => hesaplar.Rows.Any(r => (int)r.Cells["HesapPlaniID"].Value == kasa));
+                Select(ledger, "radGridViewHesap", "radGridViewHesap_SelectionChanged", r => (int)r.Cells["HesapPlaniID"].Value == kasa);
+                var cari = Ui.Field<RadGridView>(ledger, "radGridViewCari");
+                Ui.WaitUntil(() => cari.Rows.Any(r => ((CariHareketlerSurregate)r.DataBoundItem).IslemTipi == 8));
+                cari.CurrentRow = cari.Rows.First(r => ((CariHareketlerSurregate)r.DataBoundItem).IslemTipi == 8);
+                // the window is modal: the click is queued, and an error it throws is kept
+                Ui.Post(() => { try { Ui.Call(ledger, "mHesapDetayi_Click"); } catch (Exception e) { error = e; } });
+            });
+            string failure = null;
+            bool loaded = false;
+            Ui.Run(() =>
+            {
+                Func<Form> failed = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "ThreadExceptionDialog");
+                Ui.WaitUntil(() => error != null || Application.OpenForms.OfType<Finans.frmHesapDetayi>().Any());
+                var window = Application.OpenForms.OfType<Finans.frmHesapDetayi>().LastOrDefault();
+                if (window != null)
+                {
+                    Ui.WaitUntil(() => error != null || failed() != null || Ui.Field<RadButton>(window, "btnKaydet").Enabled);
+                    if (failed() != null)
+                    {
+                        failure = failed().Text;
+                        failed().Close();
+                    }
+                    loaded = Ui.Field<RadButton>(window, "btnKaydet").Enabled;
+                    window.Close();
+                }
+                Session.CloseTab(ledger);
+            });
+            Assert.True(error == null, "hesap detayı failed: " + error);
+            Assert.Null(failure);
+            Assert.True(loaded, "the detail window did not finish loading");
+        }
+
         /// <summary>Job 36: the cash book shows the day's entries of the cash account and its balance as the ledger computes it.</summary>
         [Fact]
         public void CashBookShowsTheCashAccountsBalance()
