@@ -291,6 +291,32 @@ namespace Syrotec.Tests
             Assert.False(bekliyor, "the pool's wait overlay stays after a delete that removed nothing");
         }
 
+        /// <summary>The claims pool listed for one day, and the claim file of dosyaNo opened from it by a double-click
+        /// (the file opens modally, so it is waited for in a second UI step).</summary>
+        static frmHasar DosyaAc(DateTime gun, string dosyaNo, out uHasarHavuzu havuz)
+        {
+            uHasarHavuzu acilan = null;
+            Ui.Run(() =>
+            {
+                acilan = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
+                Ui.Field<RadDateTimePicker>(acilan, "tarih1").Value = gun;
+                Ui.Field<RadDateTimePicker>(acilan, "tarih2").Value = gun;
+                Ui.Call(acilan, "btnListele_Click");
+                Assert.True(Ui.WaitUntil(() => acilan.hasar.Any(h => h.DosyaNo == dosyaNo)));
+                var grid = Ui.Field<RadGridView>(acilan, "radGridViewHasar");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == dosyaNo);
+                Ui.Post(() => Ui.Call(acilan, "radGridViewHasar_DoubleClick"));
+            });
+            havuz = acilan;
+            frmHasar dosya = null;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => (dosya = Application.OpenForms.OfType<frmHasar>().FirstOrDefault()) != null));
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadTextBox>(dosya, "txtDosyaNo").Text == dosyaNo));
+            });
+            return dosya;
+        }
+
         [Fact]
         public void ClaimFileNewClaimSavedWithoutAStatusStaysOpenForEditing()
         {
@@ -302,25 +328,12 @@ namespace Syrotec.Tests
                 DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
                 HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m, Durum = 1,
             }));
-            uHasarHavuzu havuz = null;
-            Ui.Run(() =>
-            {
-                havuz = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
-                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = gun;
-                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = gun;
-                Ui.Call(havuz, "btnListele_Click");
-                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.DosyaNo == dosyaNo)));
-                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
-                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == dosyaNo);
-                Ui.Post(() => Ui.Call(havuz, "radGridViewHasar_DoubleClick"));
-            });
+            uHasarHavuzu havuz;
+            frmHasar dosya = DosyaAc(gun, dosyaNo, out havuz);
             List<string> mesaj = null;
             bool duzenlenir = false;
             Ui.Run(() =>
             {
-                frmHasar dosya = null;
-                Assert.True(Ui.WaitUntil(() => (dosya = Application.OpenForms.OfType<frmHasar>().FirstOrDefault()) != null));
-                Assert.True(Ui.WaitUntil(() => Ui.Field<RadTextBox>(dosya, "txtDosyaNo").Text == dosyaNo));
                 // a new claim (the file opens in edit mode: Vazgeç, then Yeni), saved before a status is chosen
                 Ui.Call(dosya, "btnVazgec_Click");
                 Assert.True(Ui.Field<RadButton>(dosya, "btnYeni").Enabled);
@@ -348,24 +361,11 @@ namespace Syrotec.Tests
                 IhbarEden = "Eski İhbar", TamirhaneAdi = "Eski Servis", Aciklama = "Eski dosyanın açıklaması", SigortaBedeli = 50000m,
             }));
             string yeniPolice = "YENI-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            uHasarHavuzu havuz = null;
-            Ui.Run(() =>
-            {
-                havuz = Ac<uHasarHavuzu>("btnHasarHavuzu_Click");
-                Ui.Field<RadDateTimePicker>(havuz, "tarih1").Value = gun;
-                Ui.Field<RadDateTimePicker>(havuz, "tarih2").Value = gun;
-                Ui.Call(havuz, "btnListele_Click");
-                Assert.True(Ui.WaitUntil(() => havuz.hasar.Any(h => h.DosyaNo == dosyaNo)));
-                var grid = Ui.Field<RadGridView>(havuz, "radGridViewHasar");
-                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["DosyaNo"].Value == dosyaNo);
-                Ui.Post(() => Ui.Call(havuz, "radGridViewHasar_DoubleClick"));
-            });
+            uHasarHavuzu havuz;
+            frmHasar dosya = DosyaAc(gun, dosyaNo, out havuz);
             List<string> mesaj = null;
             Ui.Run(() =>
             {
-                frmHasar dosya = null;
-                Assert.True(Ui.WaitUntil(() => (dosya = Application.OpenForms.OfType<frmHasar>().FirstOrDefault()) != null));
-                Assert.True(Ui.WaitUntil(() => Ui.Field<RadTextBox>(dosya, "txtDosyaNo").Text == dosyaNo));
                 // Vazgeç, then Yeni: a new claim with its own policy number, status and cause
                 Ui.Call(dosya, "btnVazgec_Click");
                 Ui.Call(dosya, "btnYeni_Click");
@@ -578,26 +578,38 @@ namespace Syrotec.Tests
             Assert.Equal(7430m, acik.Sum(t => t.Tutar));
         }
 
-        /// <summary>An insurer whose address is stored without a port (no ':') is downloaded like the others.</summary>
+        /// <summary>Insurers whose address is stored without a port (no ':') are downloaded like the others, on the
+        /// policy and on the collection transfer screens.</summary>
         [Fact]
-        public void CollectionsOfAnInsurerWhoseAddressHasNoPortAreDownloaded()
+        public void InsurersWhoseAddressHasNoPortAreDownloaded()
         {
             Hazirla();
-            const int allianzPortsuz = 47;
+            // an Anadolu and an Allianz login whose address field holds a plain address, no ":port"
+            const int anadoluPortsuz = 77, allianzPortsuz = 47;
+            DateTime temmuz = new DateTime(2025, 7, 1), temmuzSonu = new DateTime(2025, 7, 31);
             var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
             teklif.SirketSifreKaydet(K, S, new List<Syrotec.ServiceTeklif.SirketlerSurragate>
             {
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = anadoluPortsuz, SirketKodu = "007", SirketAdi = "Anadolu Sigorta (2)", AcenteKodu = "10001", isAktif = true, IP = "127.0.0.1" },
                 new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = allianzPortsuz, SirketKodu = "045", SirketAdi = "Allianz Sigorta (3)", AcenteKodu = "45047", isAktif = true, IP = "127.0.0.1",
                                                Kullanici = "acente47", Sifre = "portal47" },
             });
-            // May, a month with no Allianz collections, so the pool the other tests read stays as it is
+            List<PoliceSurrogate> liste = null;
             string log = null;
             Ui.Run(() =>
             {
-                var ekran = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
-                log = Indir(ekran, allianzPortsuz, new DateTime(2025, 5, 1), new DateTime(2025, 5, 31));
+                // July, a month the other tests leave empty
+                var ekran = Ac<uTransferServisi>("btnTransfer_Click");
+                Indir(ekran, anadoluPortsuz, temmuz, temmuzSonu);
+                liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
                 Kapat(ekran);
+                // May, a month with no Allianz collections, so the pool the other tests read stays as it is
+                var tahsilatEkrani = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
+                log = Indir(tahsilatEkrani, allianzPortsuz, new DateTime(2025, 5, 1), new DateTime(2025, 5, 31));
+                Kapat(tahsilatEkrani);
             });
+            Assert.Equal(new[] { "AN-7700799" }, liste.Select(p => p.PoliceNo));
+            Assert.Equal(new[] { "AN-7700799" }, Servis().HavuzKontrol(K, S, temmuz, temmuzSonu, "007", "10001").Select(p => p.PoliceNo));
             Assert.Contains("0 tahsilat okundu", log);
         }
 
@@ -623,30 +635,6 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "AN-7700601", "AN-7700602" }, liste.Select(p => p.PoliceNo).OrderBy(p => p));
             Assert.Equal(new[] { "AN-7700601", "AN-7700602" }, havuz.Select(p => p.PoliceNo).OrderBy(p => p));
             Assert.Equal(new[] { "AN-7700601/2100", "AN-7700602/3200" }, tahsilatlar.Select(t => t.PoliceNo + "/" + t.Tutar.ToString("0")).OrderBy(t => t));
-        }
-
-        [Fact]
-        public void AnadoluDefinedWithAnAddressWithoutAPortDownloadsItsPolicies()
-        {
-            Hazirla();
-            // an Anadolu login whose address field holds a plain address, no ":port"; July, a month the other tests leave empty
-            const int AnadoluPortsuz = 77;
-            DateTime temmuz = new DateTime(2025, 7, 1), temmuzSonu = new DateTime(2025, 7, 31);
-            var teklif = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
-            teklif.SirketSifreKaydet(K, S, new List<Syrotec.ServiceTeklif.SirketlerSurragate>
-            {
-                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = AnadoluPortsuz, SirketKodu = "007", SirketAdi = "Anadolu Sigorta (2)", AcenteKodu = "10001", isAktif = true, IP = "127.0.0.1" },
-            });
-            List<PoliceSurrogate> liste = null;
-            Ui.Run(() =>
-            {
-                var ekran = Ac<uTransferServisi>("btnTransfer_Click");
-                Indir(ekran, AnadoluPortsuz, temmuz, temmuzSonu);
-                liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
-                Kapat(ekran);
-            });
-            Assert.Equal(new[] { "AN-7700799" }, liste.Select(p => p.PoliceNo));
-            Assert.Equal(new[] { "AN-7700799" }, Servis().HavuzKontrol(K, S, temmuz, temmuzSonu, "007", "10001").Select(p => p.PoliceNo));
         }
 
         [Fact]

@@ -1042,7 +1042,7 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void LedgerTransferWithoutDescriptionIsRefused()
+        public void LedgerTransferWithoutDescriptionOrTheOtherAccountIsRefused()
         {
             var musteri = MusteriEkle("Ilgaz", "Virman" + YeniTc().Substring(6));
             PoliceKaydet(musteri, 300m, 0m);
@@ -1050,46 +1050,25 @@ namespace Syrotec.Tests
             Ui.Run(() => defter = DefterAc(musteri.MusID));
             Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
             var virman = Bul<Finans.frmVirman>();
-            List<string> kayit = null;
+            List<string> aciklamasiz = null, hesapsiz = null;
             Ui.Run(() =>
             {
-                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 100m;
-                kayit = Mesajlar(() =>
+                Func<List<string>> kaydet = () => Mesajlar(() =>
                 {
                     Ui.Field<RadButton>(virman, "btnKaydet").PerformClick();
                     Ui.WaitUntil(() => virman.Enabled);
                 });
-                virman.Close();
-                SekmeKapat<uCariDefter>();
-            });
-            Assert.Equal(new[] { "Açıklama boş bırakılamaz." }, kayit);
-            Assert.False(virman.onay);
-        }
-
-        [Fact]
-        public void LedgerTransferWithoutTheOtherAccountIsRefused()
-        {
-            var musteri = MusteriEkle("Irmak", "Virman" + YeniTc().Substring(6));
-            PoliceKaydet(musteri, 300m, 0m);
-            uCariDefter defter = null;
-            Ui.Run(() => defter = DefterAc(musteri.MusID));
-            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
-            var virman = Bul<Finans.frmVirman>();
-            List<string> kayit = null;
-            Ui.Run(() =>
-            {
+                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 100m;
+                aciklamasiz = kaydet();
+                // with both descriptions given, the other side's account is still unchosen
                 Ui.Field<RadTextBox>(virman, "txtBorcAciklama").Text = "Borç devri";
                 Ui.Field<RadTextBox>(virman, "txtAlacakAciklama").Text = "Borç devri";
-                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 100m;
-                kayit = Mesajlar(() =>
-                {
-                    Ui.Field<RadButton>(virman, "btnKaydet").PerformClick();
-                    Ui.WaitUntil(() => virman.Enabled);
-                });
+                hesapsiz = kaydet();
                 virman.Close();
                 SekmeKapat<uCariDefter>();
             });
-            Assert.Equal(new[] { "Cari hesap seçilmelidir." }, kayit);
+            Assert.Equal(new[] { "Açıklama boş bırakılamaz." }, aciklamasiz);
+            Assert.Equal(new[] { "Cari hesap seçilmelidir." }, hesapsiz);
             Assert.False(virman.onay);
         }
 

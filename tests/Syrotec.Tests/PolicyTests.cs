@@ -220,16 +220,11 @@ namespace Syrotec.Tests
         public void ClearedPlanOfAPolicyWithNoPremiumIsDistributedAgain()
         {
             string no = "P15N-" + DateTime.Now.Ticks % 100000000;
-            SavePolicy(no, "34567890127");
-            Ui.Run(() =>
+            SavePolicyAndChangeItsRecord(no, "34567890127", police =>
             {
-                var stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
-                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single();
-                var police = Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId);
                 police.BrutPrim = 0; police.BrutPrimTL = 0; police.NetPrim = 0; police.NetPrimTL = 0;
                 police.Taksit = new List<TaksitlerSurregate>();
                 police.Odeme = new List<TaksitlerSurregate>();
-                Assert.True(Client().PoliceGuncelle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { police }));
             });
             var pool = OpenFromPolicyPool(no);
             Police.frmPolice form = null;
@@ -256,6 +251,21 @@ namespace Syrotec.Tests
             Ui.Poll(() => Open<Police.frmPolice>() == null);
             Ui.Run(() => Session.CloseTab(pool));
             Assert.Equal(0m, Assert.Single(plan).Tutar);
+        }
+
+        /// <summary>Saves a policy through the form, then changes its stored record through the service, as a transfer or
+        /// another screen leaves it.</summary>
+        private static void SavePolicyAndChangeItsRecord(string no, string tc, Action<PoliceSurrogate> change)
+        {
+            SavePolicy(no, tc);
+            Ui.Run(() =>
+            {
+                var stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single();
+                var police = Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId);
+                change(police);
+                Assert.True(Client().PoliceGuncelle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { police }));
+            });
         }
 
         /// <summary>Opens the policy pool, finds the policy by its number and opens it through right-click > poliçe
@@ -315,17 +325,12 @@ namespace Syrotec.Tests
         public void SavedPolicyWithOnlyADistrictNameOpensWithThatDistrictChosen()
         {
             string no = "P15I-" + DateTime.Now.Ticks % 100000000;
-            SavePolicy(no, "34567890126");
-            Ui.Run(() =>
+            SavePolicyAndChangeItsRecord(no, "34567890126", police =>
             {
-                var stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
-                    new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single();
-                var police = Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId);
                 police.SigortaliIlKodu = "34";
                 police.SigortaliIlAdi = "İSTANBUL";
                 police.SigortaliIlceKodu = "";
                 police.SigortaliIlceAdi = "KADIKÖY";
-                Assert.True(Client().PoliceGuncelle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { police }));
             });
             var pool = OpenFromPolicyPool(no);
             object ilce = null;
