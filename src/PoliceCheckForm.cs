@@ -169,16 +169,21 @@ public sealed partial class PoliceCheckForm : ShapedForm
         this.radButton5.Enabled = true;
     }
 
+    private void ServicePolice_IptalPoliceKontrolCompleted(object sender, ServicePolice.IptalPoliceKontrolCompletedEventArgs e)
+    {
+        ShowCounts(() => e.Result);
+    }
+
     /// <summary>
     /// The result list is read positionally: index 0 is the total and index 1 the found count.
     /// A failed call or a list shorter than two is reported to the user and the controls are
     /// re-enabled.
     /// </summary>
-    private void ServicePolice_IptalPoliceKontrolCompleted(object sender, ServicePolice.IptalPoliceKontrolCompletedEventArgs e)
+    private void ShowCounts(Func<List<int>> result)
     {
         try
         {
-            List<int> Rakams = e.Result;
+            List<int> Rakams = result();
             radLabel8.Text = Rakams[0].ToString();
             radLabel5.Text = Rakams[1].ToString();
             // Set only from a completed count; it stays false until a call finds at least one record.
@@ -235,22 +240,7 @@ public sealed partial class PoliceCheckForm : ShapedForm
     /// </summary>
     private void ServicePolice_IptalPoliceKontrol2Completed(object sender, ServicePolice.IptalPoliceKontrol2CompletedEventArgs e)
     {
-        try
-        {
-            List<int> Rakams = e.Result;
-            radLabel8.Text = Rakams[0].ToString();
-            radLabel5.Text = Rakams[1].ToString();
-            this.HasPoliceRecords = Rakams[1] > 0;
-        }
-        catch (Exception ex)
-        {
-            MessageBox.Show(this, (ex.InnerException ?? ex).Message);
-        }
-        this.radWaitingBar1.Visible = false;
-        this.radWaitingBar1.StopWaiting();
-        this.radButton1.Enabled = true;
-        this.btnProcess.Enabled = true;
-        this.radButton5.Enabled = true;
+        ShowCounts(() => e.Result);
     }
 
     /// <summary>

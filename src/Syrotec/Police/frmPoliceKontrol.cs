@@ -189,13 +189,19 @@ namespace Syrotec.Police
 
           private void Client_IptalPoliceKontrolCompleted(object sender, IptalPoliceKontrolCompletedEventArgs e)
           {
+               SayilariGoster(() => e.Result);
+          }
 
-               // The reply is read by position: index 0 goes to the read-count label and index 1
-               // to the checked-count label. A failed call or a list shorter than two is reported
-               // to the user.
+          /// <summary>
+          /// The reply is read by position: index 0 goes to the read-count label and index 1 to the
+          /// checked-count label. A failed call or a list shorter than two is reported to the user;
+          /// the form is unlocked either way.
+          /// </summary>
+          private void SayilariGoster(Func<List<int>> sonuc)
+          {
                try
                {
-                    List<int> Sonuc = e.Result;
+                    List<int> Sonuc = sonuc();
 
                     lblOkunanPolice.Text = Sonuc[0].ToString();
                     lblKontrolPolice.Text = Sonuc[1].ToString();
@@ -252,26 +258,8 @@ namespace Syrotec.Police
 
           private void Client_IptalPoliceKontrol2Completed(object sender, IptalPoliceKontrol2CompletedEventArgs e)
           {
-
-               // Uses the same positional layout and error handling as the scan reply: index 0 is
-               // the read count and index 1 the checked count.
-               try
-               {
-                    List<int> Sonuc = e.Result;
-
-                    lblOkunanPolice.Text = Sonuc[0].ToString();
-                    lblKontrolPolice.Text = Sonuc[1].ToString();
-                    onay = Sonuc[1] > 0;
-               }
-               catch (Exception ex)
-               {
-                    MessageBox.Show(this, (ex.InnerException ?? ex).Message);
-               }
-               bekle.Visible = false;
-               bekle.StopWaiting();
-               btnIptalTara.Enabled = true;
-               btnPoliceKapat.Enabled = true;
-               btnPoliceTuru.Enabled = true;
+               // The same positional layout and error handling as the scan reply.
+               SayilariGoster(() => e.Result);
           }
 
           private void Client_HavuzPoliceKapatCompleted(object sender, HavuzPoliceKapatCompletedEventArgs e)
