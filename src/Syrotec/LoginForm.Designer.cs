@@ -123,12 +123,18 @@ namespace Syrotec
 			}
 			catch
 			{
-				System.Net.WebClient webClient = new System.Net.WebClient();
-				string text = webClient.DownloadString("http://checkip.dyndns.org");
-				text = new System.Text.RegularExpressions.Regex("\\d+\\.\\d+\\.\\d+\\.\\d+").Match(text).Value;
-				webClient.Dispose();
-				AppData.SessionToken = text;
+				AppData.SessionToken = LookUpOutsideIp();
 			}
+		}
+
+		/// <summary>The outside address from the IP query page: the first a.b.c.d in its text.</summary>
+		private static string LookUpOutsideIp()
+		{
+			System.Net.WebClient webClient = new System.Net.WebClient();
+			string text = webClient.DownloadString("http://checkip.dyndns.org");
+			text = new System.Text.RegularExpressions.Regex("\\d+\\.\\d+\\.\\d+\\.\\d+").Match(text).Value;
+			webClient.Dispose();
+			return text;
 		}
 
 		private void IpVerCompleted(object sender, ServiceBB.ipVerCompletedEventArgs e)
@@ -144,11 +150,7 @@ namespace Syrotec
 			{
 				try
 				{
-					System.Net.WebClient webClient = new System.Net.WebClient();
-					string text = webClient.DownloadString("http://checkip.dyndns.org");
-					text = new System.Text.RegularExpressions.Regex("\\d+\\.\\d+\\.\\d+\\.\\d+").Match(text).Value;
-					webClient.Dispose();
-					AppData.SessionToken = text;
+					AppData.SessionToken = LookUpOutsideIp();
 				}
 				catch
 				{

@@ -109,14 +109,19 @@ namespace Syrotec
             }
             catch
             {
-
-                WebClient wc = new WebClient();
-                string IP;
-                IP = wc.DownloadString(System.Configuration.ConfigurationManager.AppSettings["IPSorguAdresi"] ?? "http://checkip.dyndns.org");
-                IP = (new Regex(@"\b\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\b")).Match(IP).Value;
-                wc.Dispose();
-                tanimlama.benimIP = IP;
+                tanimlama.benimIP = DisIpAl();
             }
+        }
+
+        /// <summary>The outside address from the IP query page: the first a.b.c.d in its text.</summary>
+        static string DisIpAl()
+        {
+            WebClient wc = new WebClient();
+            string IP;
+            IP = wc.DownloadString(System.Configuration.ConfigurationManager.AppSettings["IPSorguAdresi"] ?? "http://checkip.dyndns.org");
+            IP = (new Regex(@"\b\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\b")).Match(IP).Value;
+            wc.Dispose();
+            return IP;
         }
 
         private void IpClient_ipVerCompleted(object sender, ServiceBB.ipVerCompletedEventArgs e)
@@ -131,12 +136,7 @@ namespace Syrotec
             {
                 try
                 {
-                    WebClient wc = new WebClient();
-                    string IP;
-                    IP = wc.DownloadString(System.Configuration.ConfigurationManager.AppSettings["IPSorguAdresi"] ?? "http://checkip.dyndns.org");
-                    IP = (new Regex(@"\b\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\b")).Match(IP).Value;
-                    wc.Dispose();
-                    tanimlama.benimIP = IP;
+                    tanimlama.benimIP = DisIpAl();
                 }
                 catch { }
             }
