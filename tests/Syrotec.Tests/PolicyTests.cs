@@ -81,23 +81,10 @@ namespace Syrotec.Tests
         [Fact]
         public void NewPolicyIsSavedWithItsInstallmentAndCustomer()
         {
-            var form = OpenPolicyForm();
             string no = "P14A-" + DateTime.Now.Ticks % 100000000;
-            List<string> shown = null;
-            Ui.Run(() =>
-            {
-                FillPolicy(form, no, "12345678901");
-                shown = Boxes(() =>
-                {
-                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
-                    Ui.WaitUntil(() => Ui.Field<PoliceSurrogate>(form, "police").PolId > 0);
-                    Ui.WaitUntil(() => false, 1);
-                });
-            });
-            PoliceSurrogate stored = null;
-            Ui.Run(() => stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+            List<string> shown = SavePolicy(no, "12345678901");
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).FirstOrDefault());
-            Ui.Run(() => form.Close());
             Assert.Contains("Kayıt Başarılı", shown);
             Assert.NotNull(stored);
         }
@@ -106,39 +93,32 @@ namespace Syrotec.Tests
         [Fact]
         public void NewForeignCurrencyPolicyIsSavedWithItsTlAmountsToTheCent()
         {
-            var form = OpenPolicyForm();
             string no = "P14U-" + DateTime.Now.Ticks % 100000000;
-            Ui.Run(() =>
+            SavePolicy(no, "12345678950", form =>
             {
-                FillPolicy(form, no, "12345678950");
                 Ui.Field<RadDropDownList>(form, "drpDoviz").Text = "USD";
                 Ui.Field<RadMaskedEditBox>(form, "txtNetPrim").Value = 1234567.89m;
                 Ui.Field<RadMaskedEditBox>(form, "txtBrutPrim").Value = 1481481.47m;
-                Boxes(() =>
-                {
-                    Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
-                    Ui.WaitUntil(() => Ui.Field<PoliceSurrogate>(form, "police").PolId > 0);
-                    Ui.WaitUntil(() => false, 1);
-                });
             });
-            PoliceSurrogate stored = null;
-            Ui.Run(() => stored = Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
-            Ui.Run(() => form.Close());
             Assert.Equal("USD", stored.DovizTipi);
             Assert.Equal(1234567.89m, stored.NetPrimTL);
             Assert.Equal(1481481.47m, stored.BrutPrimTL);
         }
     
 
-        /// <summary>Saves a policy through the form (cancelling the pool prompt) and closes the form.</summary>
-        private static void SavePolicy(string no, string tc)
+        /// <summary>Saves a policy through the form (cancelling the pool prompt), with what fill changes after the plain
+        /// fields, and closes the form; returns the message boxes shown.</summary>
+        private static List<string> SavePolicy(string no, string tc, Action<Police.frmPolice> fill = null)
         {
             var form = OpenPolicyForm();
+            List<string> shown = null;
             Ui.Run(() =>
             {
                 FillPolicy(form, no, tc);
-                Boxes(() =>
+                fill?.Invoke(form);
+                shown = Boxes(() =>
                 {
                     Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
                     Ui.WaitUntil(() => Ui.Field<PoliceSurrogate>(form, "police").PolId > 0);
@@ -146,6 +126,7 @@ namespace Syrotec.Tests
                 });
                 form.Close();
             });
+            return shown;
         }
 
         [Fact]
