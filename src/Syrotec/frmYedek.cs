@@ -130,6 +130,8 @@ namespace Syrotec
             {
                 // The selected row's hidden YedekID column is read and matched back to the list,
                 // so the chosen backup is taken from the service data rather than the grid cell.
+                if (!(radGridViewYedek.CurrentRow is GridViewDataRowInfo))
+                    return;
                 int YedekID = int.Parse(radGridViewYedek.CurrentRow.Cells["YedekID"].Value.ToString());
                 yedek = yedeklistesi.Find(q => q.YedekID == YedekID);
 
