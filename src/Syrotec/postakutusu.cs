@@ -85,6 +85,7 @@ namespace Syrotec
                          
                     if (current.From.Email == a.GelenEPosta)
                     {
+                        bool hata = false;
                         string[] ss = current.BodyText.Text.Split('/');
                         foreach (string s in ss)
                         {
@@ -99,11 +100,12 @@ namespace Syrotec
                                         havuz.AddRange(doga.xmlOku(url));
                                         isMailAlindiDoga = true;
                                     }
-                                    catch { }
+                                    catch { hata = true; }
                                 }
                             }
                         }
-                        client.DeleteMessage(i);
+                        if (!hata)
+                            client.DeleteMessage(i);
                     }
                 }
             }
@@ -327,7 +329,9 @@ namespace Syrotec
                         var enc = new System.Text.UTF8Encoding();
                             string xml = System.Text.Encoding.Default.GetString(response);
                             anadolu.transfer(xml);
+                            isMailAlindiAnadolu = true;
                         }
+                        client.DeleteMessage(i);
                     }
                 }
             }
