@@ -108,7 +108,17 @@ public partial class frmFendeto:ShapedForm
     {
         // The status event is raised on the import thread; Invoke marshals the update onto the UI
         // thread, since controls may only be touched there.
-        startButton.Invoke(new Action(UpdateProgress));
+        // If the form has already been closed there is nothing left to update.
+        try
+        {
+            startButton.Invoke(new Action(UpdateProgress));
+        }
+        catch (ObjectDisposedException)
+        {
+        }
+        catch (InvalidOperationException)
+        {
+        }
     }
 
     void TransferForm2_Load(object sender, EventArgs e)
