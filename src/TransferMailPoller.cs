@@ -80,6 +80,7 @@ public sealed class TransferMailPoller
         dogaiteratorSayac++;
         doga = new TransferLibrary.tDoga();
         doga.kontrol = FirstPool;
+        bool okumaHatasi = false;
         /// Elimizdeki XML Policenin Dogaya gelen Elektronik posta ayarları neler
         TransferLibrary.ServicePolice.TransferAyarSurregate eposta = TransferSettings.Where(x => x.Ticket == TransferLibrary.TicketEnum.Doga).FirstOrDefault();
         Pop3Client pop = new Pop3Client();
@@ -118,6 +119,7 @@ public sealed class TransferMailPoller
                                 }
                                 catch
                                 {
+                                    okumaHatasi = true;
                                 }
                             }
                             #endregion
@@ -128,7 +130,11 @@ public sealed class TransferMailPoller
 
 
                     #region Message Delete
-                    pop.DeleteMessage(i);
+                    if (!okumaHatasi)
+                    {
+                        pop.DeleteMessage(i);
+                    }
+                    okumaHatasi = false;
                     #endregion
                 }
             }
@@ -184,6 +190,7 @@ public sealed class TransferMailPoller
         koruiteratorSayac++;
         koru = new TransferLibrary.tKoru();
         koru.kontrol = SecondPool;
+        bool okumaHatasi = false;
         /// Elimizdeki XML Policenin Koruya gelen Elektronik posta ayarları neler
         TransferLibrary.ServicePolice.TransferAyarSurregate eposta = TransferSettings.Where(x => x.Ticket == TransferLibrary.TicketEnum.Koru).FirstOrDefault();
         Pop3Client pop = new Pop3Client();
@@ -223,6 +230,7 @@ public sealed class TransferMailPoller
                                 }
                                 catch
                                 {
+                                    okumaHatasi = true;
                                 }
                             }
                         }
@@ -231,7 +239,11 @@ public sealed class TransferMailPoller
 
 
                     #region Message Delete
-                    pop.DeleteMessage(i);
+                    if (!okumaHatasi)
+                    {
+                        pop.DeleteMessage(i);
+                    }
+                    okumaHatasi = false;
                     #endregion
                 }
             }
@@ -360,7 +372,11 @@ public sealed class TransferMailPoller
                         byte[] bytes = mimeParts[attCount].BinaryContent;
                         string xml = Encoding.Default.GetString(bytes);
                         anadolu.transfer(xml);
+                        FourthProcessed = true;
                     }
+                    #region Message Delete
+                    pop.DeleteMessage(i);
+                    #endregion
                 }
             }
 
