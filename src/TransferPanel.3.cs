@@ -741,8 +741,11 @@ public sealed partial class TransferPanel : UserControl
                     actionButton.Invoke(new Action(ShowAtlasCaptchaRetry));
                 }
             }
-            transferResults = atlasInsurer.Transfer();
-            ShowResult(atlasInsurer.isDisAcente);
+            if (fileBrowser.Value != null)
+            {
+                transferResults = atlasInsurer.Transfer();
+                ShowResult(atlasInsurer.isDisAcente);
+            }
         }
         catch
         {
