@@ -529,7 +529,7 @@ public sealed partial class TransferPanel : UserControl
 					{
 						// Cells 0 and 1 of every manual row become the policy number and
 						// endorsement number. An empty cell throws on ToString, which abandons the
-						// whole search after the screen has already been reset.
+						// whole search; the catch below restores the idle layout and shows the error.
 						foreach (GridViewRowInfo row in manualGrid.Rows)
 						{
 							poolControls.Add(new HavuzKontrol
@@ -559,8 +559,9 @@ public sealed partial class TransferPanel : UserControl
 				InvokeOnUiThread();
 			}
 		}
-		catch
+		catch (Exception ex)
 		{
+			ShowIdleWithError(ex);
 		}
 	}
 
@@ -578,9 +579,20 @@ public sealed partial class TransferPanel : UserControl
 			poolControls = p.Result;
 			DispatchTransfers();
 		}
-		catch
+		catch (Exception ex)
 		{
+			ShowIdleWithError(ex);
 		}
+	}
+
+	private void ShowIdleWithError(Exception ex)
+	{
+		((RadButtonBase)actionButton).Image = (Image)Resources2.aja();
+		((Control)actionButton).Tag = (object)StringResolver.jur(-1422739041);
+		((Control)resultsButton).Hide();
+		((Control)progressBar).Hide();
+		((Control)fileBrowser).Show();
+		MessageBox.Show(ex.Message);
 	}
 
 	private void DispatchTransfers()
@@ -592,8 +604,8 @@ public sealed partial class TransferPanel : UserControl
 		try
 		{
 			// If no company in the list matches, FirstOrDefault returns null and reading
-			// SirketKodu throws. The catch below swallows it, so no transfer starts, and the
-			// progress bar stays reset at 0 of 10.
+			// SirketKodu throws. No transfer starts, and the catch below restores the idle
+			// layout and shows the error.
 			string sirketKodu = companies.Where(MatchesSirketSifre1).FirstOrDefault().SirketKodu;
 			// The switch keys on the FNV-1a hash of the company code. Each case then compares the
 			// full string as well, because two different codes can share a hash. A code that
@@ -973,8 +985,9 @@ public sealed partial class TransferPanel : UserControl
 				break;
 			}
 		}
-		catch
+		catch (Exception ex)
 		{
+			ShowIdleWithError(ex);
 		}
 	}
 }
