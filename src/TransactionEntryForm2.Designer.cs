@@ -124,6 +124,11 @@ public sealed partial class TransactionEntryForm2 : ShapedForm
 
     private void DetailClient_HesapDetayiCompleted(object sender, TransferLibrary.ServicePolice.HesapDetayiCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            ShowStatus(4, e.Error.Message);
+            return;
+        }
         Entries = e.Result;
         entriesGrid.DataSource = null;
         entriesGrid.DataSource = Entries;
