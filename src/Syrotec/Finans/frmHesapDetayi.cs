@@ -180,7 +180,12 @@ namespace Syrotec.Finans
         private void CariClient_HesapDetayiCompleted(object sender, HesapDetayiCompletedEventArgs e)
         {
             // The loaded list replaces any lines added earlier, and it is rebound the same way as
-            // in btnEkle_Click.
+            // in btnEkle_Click. A failed call is shown and the window is left without lines.
+            if (e.Error != null)
+            {
+                mesajkutusu(4, e.Error.Message);
+                return;
+            }
             hesaplar = e.Result;
             radGridViewCari.DataSource = null;
             this.radGridViewCari.DataSource = hesaplar;
