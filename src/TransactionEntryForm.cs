@@ -350,7 +350,7 @@ public sealed class TransactionEntryForm : Telerik.WinControls.UI.ShapedForm
             }
             else if (this.toCurrencyList.Text == StringResolver.Resolve(-1422754709))
             {
-                this.toAmountBox.Value = Convert.ToDecimal(Convert.ToSingle(this.fromAmountBox.Value) * float.Parse(this.fromRateBox.Text));
+                this.toAmountBox.Value = Convert.ToDecimal(this.fromAmountBox.Value) * decimal.Parse(this.fromRateBox.Text);
             }
         }
         catch
