@@ -365,7 +365,7 @@ namespace Syrotec.Finans
                 if (drpBorcDoviz.Text == "TL")
                     txtAlacakTutar.Value = txtBorcTutar.Value;
                 else if (drpAlacakDoviz.Text == "TL")
-                    txtAlacakTutar.Value = Convert.ToDecimal(Convert.ToSingle(txtBorcTutar.Value) * float.Parse(txtBorcKur.Text));
+                    txtAlacakTutar.Value = Convert.ToDecimal(txtBorcTutar.Value) * decimal.Parse(txtBorcKur.Text);
             }
             catch { };
         }
