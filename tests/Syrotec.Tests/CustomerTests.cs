@@ -688,6 +688,16 @@ namespace Syrotec.Tests
             return defter;
         }
 
+        /// <summary>Lists this account in the ledger and opens its transfer dialog (modal, so posted); outside Ui.Run.</summary>
+        private static Finans.frmVirman VirmanAc(int musId, out uCariDefter defter)
+        {
+            uCariDefter acilan = null;
+            Ui.Run(() => acilan = DefterAc(musId));
+            Ui.Post(() => Ui.Field<RadButton>(acilan, "btnVirman").PerformClick());
+            defter = acilan;
+            return Bul<Finans.frmVirman>();
+        }
+
         [Fact]
         public void LedgerTransferMovesPartOfTheDebtToAnotherCustomer()
         {
@@ -695,11 +705,8 @@ namespace Syrotec.Tests
             var alan = MusteriEkle("Ece", "Virman" + YeniTc().Substring(6));
             PoliceKaydet(borclu, 1200m, 0m);
             PoliceKaydet(alan, 100m, 0m);
-            uCariDefter defter = null;
-            Ui.Run(() => defter = DefterAc(borclu.MusID));
             // Virman opens the transfer dialog modally: the other customer takes the debt, this one is credited
-            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
-            var virman = Bul<Finans.frmVirman>();
+            var virman = VirmanAc(borclu.MusID, out var defter);
             List<string> kayit = null;
             Ui.Run(() =>
             {
@@ -1046,10 +1053,7 @@ namespace Syrotec.Tests
         {
             var musteri = MusteriEkle("Ilgaz", "Virman" + YeniTc().Substring(6));
             PoliceKaydet(musteri, 300m, 0m);
-            uCariDefter defter = null;
-            Ui.Run(() => defter = DefterAc(musteri.MusID));
-            Ui.Post(() => Ui.Field<RadButton>(defter, "btnVirman").PerformClick());
-            var virman = Bul<Finans.frmVirman>();
+            var virman = VirmanAc(musteri.MusID, out _);
             List<string> aciklamasiz = null, hesapsiz = null;
             Ui.Run(() =>
             {
@@ -1070,6 +1074,34 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Açıklama boş bırakılamaz." }, aciklamasiz);
             Assert.Equal(new[] { "Cari hesap seçilmelidir." }, hesapsiz);
             Assert.False(virman.onay);
+        }
+
+        [Fact]
+        public void LedgerTransferFromDollarsFillsTheTlAmountToTheCent()
+        {
+            var musteri = MusteriEkle("Deniz", "Virman" + YeniTc().Substring(6));
+            PoliceKaydet(musteri, 300m, 0m);
+            var virman = VirmanAc(musteri.MusID, out _);
+            // a dollar debit side asks for its rate in the rate window; the credit side stays TL
+            Ui.Post(() => Ui.Field<RadDropDownList>(virman, "drpBorcDoviz").SelectedIndex = 1);
+            var kur = Bul<Finans.frmDovizKur>();
+            string tl = null;
+            Ui.Run(() =>
+            {
+                Ui.Field<RadMaskedEditBox>(kur, "DovizAlis").Value = 3.5m;
+                Ui.Field<RadRadioButton>(kur, "rDovizAlis").IsChecked = true;
+                Ui.Field<RadButton>(kur, "btnKaydet").PerformClick();
+            });
+            // the rate is written into the transfer once the rate window's ShowDialog has returned
+            Ui.Poll(() => Convert.ToDecimal(Ui.Field<RadMaskedEditBox>(virman, "txtBorcKur").Value) == 3.5m);
+            Ui.Run(() =>
+            {
+                Ui.Field<RadMaskedEditBox>(virman, "txtBorcTutar").Value = 1234567.89m;
+                tl = Ui.Field<RadMaskedEditBox>(virman, "txtAlacakTutar").Text;
+                virman.Close();
+                SekmeKapat<uCariDefter>();
+            });
+            Assert.Equal(4320987.62m, Convert.ToDecimal(tl));
         }
 
         [Fact]
