@@ -183,6 +183,7 @@ namespace Syrotec
                     mc.Add(current);
                     if (current.From.Email == a.GelenEPosta)
                     {
+                        bool hata = false;
                         string[] ss = current.BodyText.Text.Split('/');
                         foreach (string s in ss)
                         {
@@ -198,11 +199,12 @@ namespace Syrotec
                                         havuz.AddRange(koru.xmlOku(url, ""));
                                         isMailAlindiKoru = true;
                                     }
-                                    catch { }
+                                    catch { hata = true; }
                                 }
                             }
                         }
-                        client.DeleteMessage(i);
+                        if (!hata)
+                            client.DeleteMessage(i);
                     }
                 }
             }
