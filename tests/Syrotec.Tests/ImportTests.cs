@@ -109,6 +109,17 @@ namespace Syrotec.Tests
             return new[] { Ui.Field<RadLabel>(window, "readLabel").Text, Ui.Field<RadLabel>(window, "savedLabel").Text };
         }
 
+        /// <summary>Opens the policy pool and, with its Fendeto button, the import window.</summary>
+        private static frmFendeto OpenFromPool(out Police.uPoliceServisi pool)
+        {
+            var screen = Session.OpenTab<Police.uPoliceServisi>("btnPoliceHavuzu_Click");
+            // the pool's buttons are enabled once its list is loaded
+            Assert.True(Ui.WaitUntil(() => screen.btnFendeto.Enabled));
+            screen.btnFendeto.PerformClick();
+            pool = screen;
+            return Application.OpenForms.OfType<frmFendeto>().Last();
+        }
+
         [Fact]
         public void PolicyPoolsImportWindowOpensAndStoresTheFilesPolicies()
         {
@@ -117,11 +128,7 @@ namespace Syrotec.Tests
             DateTime first = DateTime.MinValue, last = DateTime.MinValue;
             Ui.Run(() =>
             {
-                var pool = Session.OpenTab<Police.uPoliceServisi>("btnPoliceHavuzu_Click");
-                // the pool's buttons are enabled once its list is loaded
-                Assert.True(Ui.WaitUntil(() => pool.btnFendeto.Enabled));
-                pool.btnFendeto.PerformClick();
-                var window = Application.OpenForms.OfType<frmFendeto>().Last();
+                var window = OpenFromPool(out var pool);
                 first = Ui.Field<RadDateTimePicker>(window, "startDatePicker").Value;
                 last = Ui.Field<RadDateTimePicker>(window, "endDatePicker").Value;
                 counters = RunImport(window, Veri("files", "fendeto-police.csv"));
@@ -135,6 +142,30 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "2", "2" }, counters);
             Assert.Equal(new[] { "FD-410001", "FD-410002" }, stored.Select(p => p.PoliceNo).OrderBy(p => p));
             Assert.Equal(3420.50m, stored.Single(p => p.PoliceNo == "FD-410001").BrutPrim);
+        }
+
+        [Fact]
+        public void ImportWindowClosedWhileItsImportRunsLetsTheImportFinish()
+        {
+            Assert.NotNull(Session.Main);
+            string file = Path.Combine(Path.GetTempPath(), "fendeto-kapali.csv");
+            File.WriteAllLines(file, File.ReadAllLines(Veri("files", "fendeto-police.csv")).Select(l => l.Replace("FD-4100", "FD-4200")));
+            bool finished = false;
+            Ui.Run(() =>
+            {
+                var window = OpenFromPool(out var pool);
+                Ui.Field<RadBrowseEditor>(window, "fileBrowseEditor").Value = file;
+                Ui.Field<RadButton>(window, "startButton").PerformClick();
+                var importer = Ui.Field<DisVeriXml>(window, "disVeriXml");
+                // runs after the window's own handler, so only once that handler came back from the last status
+                importer.barDurum.DurumChange += (s, e) => finished |= importer.isBitti;
+                window.Close();
+                Session.CloseTab(pool);
+            });
+            Assert.True(Ui.Poll(() => finished));
+            File.Delete(file);
+            var stored = Client().PoliceListesi(K, S, new PoliceFiltreSurregate { Arama = "FD-4200", PoliceTipi = -1 });
+            Assert.Equal(new[] { "FD-420001", "FD-420002" }, stored.Select(p => p.PoliceNo).OrderBy(p => p));
         }
     }
 }
