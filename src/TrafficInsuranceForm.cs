@@ -226,7 +226,7 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
     /// </summary>
     void pws_PotansiyelKaydetCompleted(object sender, PotansiyelKaydetCompletedEventArgs e)
     {
-        if (e.Result == true)
+        if (e.Error == null && e.Result == true)
         {
             MessageBox.Show("Razı Olduğunuz İçin Teşekkür Ederiz");
             ResetButton.PerformClick();
@@ -235,7 +235,7 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
 
     void pws_PotansiyelPoliceKaydetCompleted(object sender, PotansiyelPoliceKaydetCompletedEventArgs e)
     {
-        if (e.Result == true)
+        if (e.Error == null && e.Result == true)
         {
             MessageBox.Show("Razı Olduğunuz İçin Teşekkür Ederiz");
             ResetButton.PerformClick();
@@ -276,10 +276,9 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
             trmTramer.proxy = AppData.CurrentPersonel.TramerIp;
             // The proxy setting holds an address and more text separated by ';'. The part before
             // the first ';' is compared with the session token, and a match turns the proxy off.
-            // If there is no ';', IndexOf returns -1 and Substring throws on the UI thread before
-            // the worker starts.
+            // If there is no ';', the whole setting is compared.
             int intIp = trmTramer.proxy.IndexOf(";");
-            if (trmTramer.proxy.Substring(0, intIp) == AppData.SessionToken)
+            if ((intIp >= 0 ? trmTramer.proxy.Substring(0, intIp) : trmTramer.proxy) == AppData.SessionToken)
             {
                 trmTramer.isProxy = false;
             }
