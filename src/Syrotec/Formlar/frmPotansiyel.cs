@@ -230,7 +230,7 @@ namespace Syrotec.Formlar
 
         private void PoliceClient_PotansiyelKaydetCompleted(object sender, TransferLibrary.ServicePolice.PotansiyelKaydetCompletedEventArgs e)
         {
-            bool sonuc = e.Result;
+            bool sonuc = e.Error == null && e.Result;
             if (sonuc)
             {
                 MessageBox.Show("Kayıt Başarılı");
@@ -243,7 +243,7 @@ namespace Syrotec.Formlar
 
         private void PoliceClient_PotansiyelPoliceKaydetCompleted(object sender, TransferLibrary.ServicePolice.PotansiyelPoliceKaydetCompletedEventArgs e)
         {
-            bool sonuc = e.Result;
+            bool sonuc = e.Error == null && e.Result;
             if(sonuc)
             {
                 MessageBox.Show("Kayıt Başarılı");
@@ -283,7 +283,7 @@ namespace Syrotec.Formlar
                 tramer.sifre = tanimlama.KisiselBilgiler.TramerSifre;
                 tramer.proxy = tanimlama.KisiselBilgiler.TramerIp;
                 int ikiNokta = tramer.proxy.IndexOf(":");
-                string proxyIp = tramer.proxy.Substring(0, ikiNokta);
+                string proxyIp = ikiNokta >= 0 ? tramer.proxy.Substring(0, ikiNokta) : tramer.proxy;
                 // The proxy is used only when the configured IP differs from this machine's IP.
                 if (proxyIp == tanimlama.benimIP) tramer.isProxy = false;
                 else tramer.isProxy = true;
