@@ -317,6 +317,7 @@ public sealed partial class TramerRenewalForm : RadForm
 		this.waitingBar.Visible = true;
 		this.waitingBar.ShowText = true;
 		this.waitingBar.StartWaiting();
+		this.attemptCount = 0;
 		this.queryThread = new Thread(new ThreadStart(this.RunQuery));
 		this.queryThread.Start();
 	}
@@ -412,6 +413,9 @@ public sealed partial class TramerRenewalForm : RadForm
 		{
 			this.waitingBar.Invoke(new Action(() =>
 			{
+				this.queryNextButton.Enabled = true;
+				this.queryBackButton.Enabled = true;
+				this.queryButton.Enabled = true;
 				this.waitingBar.Visible = false;
 				this.waitingBar.StopWaiting();
 			}));
@@ -1583,6 +1587,7 @@ public sealed partial class TramerRenewalForm : RadForm
 		((Control)this.historyBackButton).Text = StringResolver.jur(-1422745133);
 		((RadButtonBase)this.historyBackButton).TextAlignment = ContentAlignment.MiddleRight;
 		((RadControl)this.historyBackButton).ThemeName = StringResolver.jur(-1422778280);
+		((Control)this.historyBackButton).Click += new EventHandler(this.OnDetailBackClick);
 		((RadButtonItem)(object)((RadControl)this.historyBackButton).GetChildAt(0)).Image = Resources2.abf();
 		((RadButtonItem)(object)((RadControl)this.historyBackButton).GetChildAt(0)).TextAlignment = ContentAlignment.MiddleRight;
 		((RadButtonElement)(object)((RadControl)this.historyBackButton).GetChildAt(0)).Text = StringResolver.jur(-1422745133);
