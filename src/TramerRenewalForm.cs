@@ -288,12 +288,11 @@ public sealed partial class TramerRenewalForm : RadForm
 		this.trafikSession.kullanici = AppData.CurrentPersonel.TramerKullanici;
 		this.trafikSession.sifre = AppData.CurrentPersonel.TramerSifre;
 		this.trafikSession.proxy = AppData.CurrentPersonel.TramerIp;
-		// The proxy string must contain this separator. If IndexOf returns -1, Substring below
-		// throws on the UI thread.
+		// With no separator the whole proxy string is compared.
 		int num = this.trafikSession.proxy.IndexOf(StringResolver.jur(-1422774454));
 		// Requests go through the proxy unless the part before the separator equals the session
 		// token.
-		if (this.trafikSession.proxy.Substring(0, num) == AppData.SessionToken)
+		if ((num >= 0 ? this.trafikSession.proxy.Substring(0, num) : this.trafikSession.proxy) == AppData.SessionToken)
 		{
 			this.trafikSession.isProxy = false;
 		}
@@ -551,7 +550,7 @@ public sealed partial class TramerRenewalForm : RadForm
 
 	private void OnRenewalAdded(object sender, YenilemeEkleCompletedEventArgs e)
 	{
-		if (e.Result)
+		if (e.Error == null && e.Result)
 		{
 			MessageBox.Show(StringResolver.jur(-1422745087));
 			((Form)this).Close();
