@@ -1193,6 +1193,7 @@ namespace Syrotec.Formlar
             this.radButton3.Text = "GERİ";
             this.radButton3.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.radButton3.ThemeName = "MedicalAppTheme";
+            this.radButton3.Click += new System.EventHandler(this.btnGeri5_Click);
             ((Telerik.WinControls.UI.RadButtonItem)(this.radButton3.GetChildAt(0))).Image = global::Syrotec.Properties.Resources.geri;
             ((Telerik.WinControls.UI.RadButtonItem)(this.radButton3.GetChildAt(0))).TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
             ((Telerik.WinControls.RadItem)(this.radButton3.GetChildAt(0))).Text = "GERİ";

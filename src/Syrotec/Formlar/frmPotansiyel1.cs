@@ -136,6 +136,7 @@ namespace Syrotec.Formlar
 
                 waitBar.ShowText = true;
                 waitBar.StartWaiting();
+                tramerdeneme = 0;
                 sbm1 = new Thread(new ThreadStart(SbmBasla));
                 sbm1.Start();
             }
@@ -161,8 +162,8 @@ namespace Syrotec.Formlar
                 else if (drpBrans.SelectedIndex == 1)
                     tramer.kasko();
 
-                // Attempts stop counting at 6. After that the waiting bar is stopped and no more
-                // queries run.
+                // Attempts stop counting at 6. After that the waiting bar is stopped, the buttons
+                // come back and no more attempts of this query run.
                 if (tramerdeneme < 6)
                 {
                     if (tramer.cappa != "")
@@ -227,6 +228,9 @@ namespace Syrotec.Formlar
             {
                 waitBar.Invoke(new Action(() =>
                 {
+                    btnIleri3.Enabled = true;
+                    btnGeri3.Enabled = true;
+                    btnSorgula.Enabled = true;
                     waitBar.Visible = false;
                     waitBar.StopWaiting();
                 }));
