@@ -110,10 +110,10 @@ namespace Syrotec.Formlar
             tramer.kullanici = tanimlama.KisiselBilgiler.TramerKullanici;
             tramer.sifre = tanimlama.KisiselBilgiler.TramerSifre;
             tramer.proxy = tanimlama.KisiselBilgiler.TramerIp;
-            // TramerIp must be "host:port". Only the part before the first colon is compared with
-            // the local address.
+            // TramerIp is "host:port" or a host alone. Only the host is compared with the local
+            // address.
             int portIndex = tramer.proxy.IndexOf(":");
-            string ip = tramer.proxy.Substring(0, portIndex);
+            string ip = portIndex >= 0 ? tramer.proxy.Substring(0, portIndex) : tramer.proxy;
             // When the registry host is this machine's own address, the request goes out directly.
             // Any other host is used as a proxy.
             if (ip == tanimlama.benimIP)
@@ -497,7 +497,7 @@ namespace Syrotec.Formlar
         }
         private void policeClient_YenilemeEkleCompleted(object sender, TransferLibrary.ServicePolice.YenilemeEkleCompletedEventArgs e)
         {
-            bool policeKayit = e.Result;
+            bool policeKayit = e.Error == null && e.Result;
             // The form closes only when the service reports success. On false it stays open with
             // no message.
             if (policeKayit)
