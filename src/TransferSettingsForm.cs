@@ -153,6 +153,7 @@ public sealed partial class TransferSettingsForm : Telerik.WinControls.UI.RadFor
     {
         RegistryKey reg;
 
+        if (radGridView1.SelectedValue == null) { return; }
         // The company code is taken from the list's current value, while the registry key below
         // uses kullanici; both normally point to the same company because the selection handler
         // keeps them in step.
