@@ -132,6 +132,8 @@ namespace Syrotec.Formlar
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
+            if (listsirket.SelectedValue == null)
+                return;
             // This local variable hides the SirketSifre field. Saving always uses the company
             // selected in the list, whatever value the field holds.
             int SirketSifre = int.Parse(listsirket.SelectedValue.ToString());
