@@ -704,7 +704,10 @@ namespace Syrotec.Tests
             {
                 frmTransferTanim tanim = null;
                 Assert.True(Ui.WaitUntil(() => (tanim = Application.OpenForms.OfType<frmTransferTanim>().FirstOrDefault()) != null));
+                // save pressed before the company list has come does nothing and leaves the screen usable
                 var sirketler = Ui.Field<List<PoliceSirketlerSurragate>>(tanim, "sigortaFirmalari");
+                Assert.Empty(sirketler);
+                Ui.Call(tanim, "btnKaydet_Click");
                 Assert.True(Ui.WaitUntil(() => (sirketler = Ui.Field<List<PoliceSirketlerSurragate>>(tanim, "sigortaFirmalari")).Count > 0));
                 Ui.Field<RadListControl>(tanim, "listsirket").SelectedIndex = sirketler.FindIndex(s => s.SirketSifre == Eureko);
                 Ui.Field<RadToggleSwitch>(tanim, "rdoAktif").Value = true;
