@@ -356,8 +356,8 @@ namespace Syrotec.Police
                     if (cKontrol.Checked && radPageView2.SelectedPage == radPageViewPage1)
                     {
                         // FirstOrDefault returns null when no company matches SirketSifre. The
-                        // following member access would then throw, and the outer catch ends the
-                        // click silently.
+                        // following member access would then throw, and the outer catch restores
+                        // the idle screen and shows the error.
                         PoliceSirketlerSurragate sirket = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault();
                         PoliceServiceClient policeClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                         policeClient.HavuzKontrolCompleted += policeClient_HavuzKontrolCompleted;
@@ -375,7 +375,8 @@ namespace Syrotec.Police
                             foreach (GridViewRowInfo item in radGridViewKontrol.Rows)
                             {
                                 // A row with an empty cell makes ToString throw. The outer catch
-                                // then skips the rest of the list and the start of the transfer.
+                                // then skips the rest of the list and the start of the transfer, and
+                                // restores the idle screen with the error shown.
                                 KontrolList.Add(new HavuzKontrol { PoliceNo = item.Cells[0].Value.ToString(), ZeyilNo = item.Cells[1].Value.ToString(), YenilemeNo = "0" });
                             }
                         }
@@ -399,8 +400,9 @@ namespace Syrotec.Police
                     transferDurdur();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                transferHatasi(ex);
             }
         }
 
@@ -516,7 +518,7 @@ namespace Syrotec.Police
             try
             {
                 // A missing company gives null from FirstOrDefault. The member access then throws,
-                // and the empty catch leaves no thread started.
+                // no thread is started, and the catch restores the idle screen with the error shown.
                 string sirketKodu = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault().SirketKodu;
 
                 // Each case stores its thread in the matching field. transferDurdur reaches a
@@ -715,8 +717,9 @@ namespace Syrotec.Police
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                transferHatasi(ex);
             }
 
         }
