@@ -216,14 +216,26 @@ public sealed partial class TransferPanel : UserControl
                                 LoginThread = new Thread(SompoJapanTransfer);
                                 LoginThread.Start();
                             }
+                            else
+                            {
+                                ShowResult(false);
+                            }
+                        }
+                        else
+                        {
+                            ShowResult(false);
                         }
                     }
-                    catch { }
+                    catch
+                    {
+                        ShowResult(false);
+                    }
                 }
             }
         }
         catch
         {
+            ShowResult(false);
         }
     }
     void SompoJapanTransfer()
@@ -390,7 +402,10 @@ public sealed partial class TransferPanel : UserControl
                transferResults = groupamaInsurer.transfer();
                 ShowResult(groupamaInsurer.isDisAcente);
             }
-            catch { }
+            catch
+            {
+                ShowResult(false);
+            }
             
         }
         catch
