@@ -708,10 +708,15 @@ namespace Syrotec.Police
                                         trSompoJapan = new Thread(new ThreadStart(SompoBasla));
                                         trSompoJapan.Start();
                                     }
+                                    else
+                                        havuzDoldur(false);
                                 }
+                                else
+                                    havuzDoldur(false);
                             }
                             catch
                             {
+                                havuzDoldur(false);
                             }
                         }
                     }
@@ -719,6 +724,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
         private void SompoBasla()
