@@ -179,7 +179,7 @@ namespace Syrotec.Police
                     havuz = groupama.transfer();
                     havuzDoldur(groupama.isDisAcente);
                 }
-                catch { }
+                catch { havuzDoldur(false); }
             }
             catch
             {
