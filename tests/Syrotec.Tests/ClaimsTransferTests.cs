@@ -452,6 +452,28 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "DG-1300101", "DG-1300102" }, dogaListesi.Select(p => p.PoliceNo).OrderBy(p => p));
         }
 
+        /// <summary>A policy transfer started before the insurers' list has arrived (no company chosen), with the pool
+        /// check ticked and without it, goes back to its idle state and says why, instead of staying in the running
+        /// state.</summary>
+        [Fact]
+        public void PolicyTransferStartedWithNoCompanyChosenReturnsToIdleWithAMessage()
+        {
+            Hazirla();
+            var sonuclar = new List<string>();
+            Ui.Run(() =>
+            {
+                foreach (bool kontrol in new[] { true, false })
+                {
+                    var ekran = Ac<uTransferServisi>("btnTransfer_Click");
+                    Ui.Field<RadCheckBox>(ekran, "cKontrol").Checked = kontrol;
+                    int mesaj = Ui.MessageBoxes(() => Ui.Call(ekran, "btnTransfer_Click")).Count;
+                    sonuclar.Add(kontrol + ": " + Ui.Field<RadButton>(ekran, "btnTransfer").Tag + ", " + mesaj);
+                    Kapat(ekran);
+                }
+            });
+            Assert.Equal(new[] { "True: Transfer, 1", "False: Transfer, 1" }, sonuclar);
+        }
+
         [Fact]
         public void PolicyCheckRunsForASeededInsurer()
         {
