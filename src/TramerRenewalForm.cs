@@ -398,27 +398,32 @@ public sealed partial class TramerRenewalForm : RadForm
 		}
 		catch (Exception ex)
 		{
-			this.queryButton.Invoke(new Action(() =>
-			{
-				this.queryNextButton.Enabled = true;
-				this.queryBackButton.Enabled = true;
-				this.queryButton.Enabled = true;
-				this.waitingBar.Visible = false;
-				this.waitingBar.StopWaiting();
-				MessageBox.Show(ex.Message);
-			}));
+			this.EndQuery(ex.Message);
 		}
 		if (this.attemptCount >= 6)
 		{
-			this.waitingBar.Invoke(new Action(() =>
-			{
-				this.queryNextButton.Enabled = true;
-				this.queryBackButton.Enabled = true;
-				this.queryButton.Enabled = true;
-				this.waitingBar.Visible = false;
-				this.waitingBar.StopWaiting();
-			}));
+			this.EndQuery(null);
 		}
+	}
+
+	/// <summary>
+	/// Called from the query thread: gives the query page back (buttons enabled, waiting bar stopped) and
+	/// shows the message when there is one.
+	/// </summary>
+	private void EndQuery(string message)
+	{
+		this.queryButton.Invoke(new Action(() =>
+		{
+			this.queryNextButton.Enabled = true;
+			this.queryBackButton.Enabled = true;
+			this.queryButton.Enabled = true;
+			this.waitingBar.Visible = false;
+			this.waitingBar.StopWaiting();
+			if (message != null)
+			{
+				MessageBox.Show(message);
+			}
+		}));
 	}
 
 	private void InvokeShowDetails()

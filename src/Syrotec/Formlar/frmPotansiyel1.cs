@@ -213,28 +213,27 @@ namespace Syrotec.Formlar
             }
             catch (Exception ex)
             {
-                btnSorgula.Invoke(new Action(() =>
-                {
-                    btnIleri3.Enabled = true;
-                    btnGeri3.Enabled = true;
-                    btnSorgula.Enabled = true;
-                    waitBar.Visible = false;
-                    waitBar.StopWaiting();
-                    MessageBox.Show(ex.Message);
-                }));
+                sorguyuBitir(ex.Message);
             }
 
             if (tramerdeneme >= 6)
+                sorguyuBitir(null);
+        }
+
+        // Called from the SbmBasla worker thread: the query buttons come back, the waiting bar stops
+        // and the message, when there is one, is shown.
+        private void sorguyuBitir(string mesaj)
+        {
+            btnSorgula.Invoke(new Action(() =>
             {
-                waitBar.Invoke(new Action(() =>
-                {
-                    btnIleri3.Enabled = true;
-                    btnGeri3.Enabled = true;
-                    btnSorgula.Enabled = true;
-                    waitBar.Visible = false;
-                    waitBar.StopWaiting();
-                }));
-            }
+                btnIleri3.Enabled = true;
+                btnGeri3.Enabled = true;
+                btnSorgula.Enabled = true;
+                waitBar.Visible = false;
+                waitBar.StopWaiting();
+                if (mesaj != null)
+                    MessageBox.Show(mesaj);
+            }));
         }
         private void btnDurum()
         {
