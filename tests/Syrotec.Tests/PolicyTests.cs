@@ -579,29 +579,43 @@ namespace Syrotec.Tests
             Assert.True(rows > 0, "the pool lists the policy");
             Assert.Null(error);
         }
-            [Fact]
+
+        /// <summary>Stages a Kasko policy of Zeynep Kaya, taken out by Murat Kaya, as an insurer download does; `fill` gives
+        /// its amounts, currency and anything else the test needs.</summary>
+        private static void StageKaskoPolicy(string no, Action<PoliceSurrogate> fill)
+        {
+            var police = new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
+                SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Murat", SigortaEttirenSoyadi = "Kaya",
+                SigortaEttirenTCVergi = "78901234568", isTC = true,
+                TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 };
+            fill(police);
+            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { police }));
+        }
+
+        /// <summary>Opens the transfer pool from the menu and lists it by this policy number; inside Ui.Run.</summary>
+        private static Police.uPoliceHavuzu TransferPoolListing(string no)
+        {
+            var screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
+            screen.radTextBox1.Text = no;
+            var before = screen.havuz;
+            screen.havuzDoldur();
+            Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+            return screen;
+        }
+
+        [Fact]
         public void TransferPoolCommitsAStagedPolicy()
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             string no = "P16-" + DateTime.Now.Ticks % 100000000;
             // a record as an insurer download stages it
-            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
-            {
-                new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
-                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Murat", SigortaEttirenSoyadi = "Kaya",
-                    SigortaEttirenTCVergi = "78901234568", isTC = true, BrutPrim = 900m, NetPrim = 750m, BrutPrimTL = 900m, DovizTipi = "TL", Kur = 1,
-                    TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
-            }));
+            StageKaskoPolicy(no, p => { p.BrutPrim = 900m; p.NetPrim = 750m; p.BrutPrimTL = 900m; p.DovizTipi = "TL"; p.Kur = 1; });
             bool listed = false;
             string name = null, production = null, rowsNet = null;
             List<PoliceSurrogate> after = null;
             Ui.Run(() =>
             {
-                var screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
-                screen.radTextBox1.Text = no;
-                var before = screen.havuz;
-                screen.havuzDoldur();
-                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                var screen = TransferPoolListing(no);
                 listed = screen.havuz.Any(h => h.PoliceNo == no);
                 // the row's insured and the pool's net production, as the form would have filled them
                 name = (string)Ui.Field<RadGridView>(screen, "radGridViewHavuz").Rows.First(r => (string)r.Cells["PoliceNo"].Value == no).Cells["SigortaliUnvan"].Value;
@@ -634,20 +648,14 @@ namespace Syrotec.Tests
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             string no = "P16U-" + DateTime.Now.Ticks % 100000000;
             // a dollar policy with a large premium; the insured and the policyholder live in different districts
-            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
+            StageKaskoPolicy(no, p =>
             {
-                new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
-                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaliIlceAdi = "Kadıköy", SigortaEttirenAdi = "Murat", SigortaEttirenSoyadi = "Kaya",
-                    SigortaEttirenTCVergi = "78901234568", SigortaEttirenIlceAdi = "Beşiktaş", isTC = true, BrutPrim = 1234567.89m, NetPrim = 1000000m, DovizTipi = "USD", Kur = 1.5f,
-                    TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
-            }));
+                p.SigortaliIlceAdi = "Kadıköy"; p.SigortaEttirenIlceAdi = "Beşiktaş";
+                p.BrutPrim = 1234567.89m; p.NetPrim = 1000000m; p.DovizTipi = "USD"; p.Kur = 1.5f;
+            });
             Ui.Run(() =>
             {
-                var screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
-                screen.radTextBox1.Text = no;
-                var before = screen.havuz;
-                screen.havuzDoldur();
-                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                var screen = TransferPoolListing(no);
                 screen.havuz.First(h => h.PoliceNo == no).secim = true;
                 Ui.Call(screen, "btnOnayla_Click");
                 Ui.WaitUntil(() => !screen.havuz.Any(h => h.PoliceNo == no));
@@ -670,21 +678,11 @@ namespace Syrotec.Tests
         {
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             string no = "P16K-" + DateTime.Now.Ticks % 100000000;
-            Stored(() => Client().HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate>
-            {
-                new PoliceSurrogate { PoliceNo = no, ZeyilNo = "0", YenilemeNo = "0", SirketKodu = tanimlama.sirketler[0].SirketKodu, BransNo = 1, Brans = "Kasko",
-                    SigortaliAdi = "Zeynep", SigortaliSoyadi = "Kaya", TCVergiNo = "78901234567", SigortaEttirenAdi = "Murat", SigortaEttirenSoyadi = "Kaya",
-                    SigortaEttirenTCVergi = "78901234568", isTC = true, BrutPrim = 1200m, NetPrim = 1000m, Komisyon = 200m, DKomisyon = 100m, DovizTipi = "USD", Kur = 1.5f,
-                    TanzimTarihi = DateTime.Today, BaslangicTarihi = DateTime.Today, BitisTarihi = DateTime.Today.AddYears(1), AcenteID = 1, PoliceTipi = 1 },
-            }));
+            StageKaskoPolicy(no, p => { p.BrutPrim = 1200m; p.NetPrim = 1000m; p.Komisyon = 200m; p.DKomisyon = 100m; p.DovizTipi = "USD"; p.Kur = 1.5f; });
             Police.uPoliceHavuzu screen = null;
             Ui.Run(() =>
             {
-                screen = Session.OpenTab<Police.uPoliceHavuzu>("btnPoliceTransferHavuzu_Click");
-                screen.radTextBox1.Text = no;
-                var before = screen.havuz;
-                screen.havuzDoldur();
-                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                screen = TransferPoolListing(no);
                 var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
                 grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
                 Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
