@@ -86,6 +86,18 @@ namespace Syrotec.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
+        /// <summary>Opens the collection window from the menu and searches this customer until its open installments (as
+        /// many as given) are listed; inside Ui.Run.</summary>
+        private static Finans.frmTahsilat CollectionListing(string customer, int installments)
+        {
+            var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
+            form.radTextBox1.Text = customer;
+            Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+            var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
+            Ui.WaitUntil(() => taksitler.Rows.Count == installments);
+            return form;
+        }
+
         private static void Select(object owner, string gridName, string handler, Func<GridViewRowInfo, bool> which)
         {
             var grid = Ui.Field<RadGridView>(owner, gridName);
@@ -116,11 +128,8 @@ namespace Syrotec.Tests
             int customers = 0, rows = 0;
             Ui.Run(() =>
             {
-                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
-                form.radTextBox1.Text = "Tek Musteri Deneme";
-                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var form = CollectionListing("Tek Musteri Deneme", 2);
                 var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
-                Ui.WaitUntil(() => taksitler.Rows.Count == 2);
                 customers = Ui.Field<RadGridView>(form, "radGridViewTahsilat").Rows.Count;
                 rows = taksitler.Rows.Count;
                 form.Close();
@@ -268,11 +277,8 @@ namespace Syrotec.Tests
             decimal[] dagitilan = null;
             Ui.Run(() =>
             {
-                var form = OpenWindow<Finans.frmTahsilat>("btnTahsilat_Click");
-                form.radTextBox1.Text = "Yeniden Dagit Deneme";
-                Ui.Call(form, "radTextBox1_KeyDown", form.radTextBox1, new KeyEventArgs(Keys.Return));
+                var form = CollectionListing("Yeniden Dagit Deneme", 2);
                 var taksitler = Ui.Field<RadGridView>(form, "radGridViewTaksitler");
-                Ui.WaitUntil(() => taksitler.Rows.Count == 2);
                 var tutar = Ui.Field<RadMaskedEditBox>(form, "txtTutar");
                 tutar.Value = 1200m;
                 Ui.Call(form, "btnDagit_Click");
