@@ -305,6 +305,22 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Tahsilat Tutarı boş olamaz." }, shown);
         }
 
+        /// <summary>Presses Yeni on the card window, types a card (its name, its number in four groups, MERKEZ ACENTE as the
+        /// holder) and saves it until the list holds it; answers the boxes shown. Inside Ui.Run.</summary>
+        private static List<string> SaveNewCard(Finans.frmKrediKarti form, string name, params string[] number)
+        {
+            Ui.Call(form, "btnYeni_Click");
+            Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = name;
+            for (int i = 0; i < number.Length; i++)
+                Ui.Field<RadMaskedEditBox>(form, "kart" + (i + 1)).Text = number[i];
+            Ui.Field<RadTextBox>(form, "txtKartIsim").Text = "MERKEZ ACENTE";
+            return Boxes(() =>
+            {
+                Ui.Call(form, "btnKaydet_Click");
+                Ui.WaitUntil(() => form.kartlar.Exists(k => k.HesapAdi == name));
+            });
+        }
+
         /// <summary>Job 36a: a credit card defined on the Kredi Kartları window is stored and listed.</summary>
         [Fact]
         public void CreditCardDefinitionIsSavedAndListed()
@@ -315,18 +331,7 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 var form = OpenWindow<Finans.frmKrediKarti>("btnKrediKarti_Click");
-                Ui.Call(form, "btnYeni_Click");
-                Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = "Şirket Kartı 7";
-                Ui.Field<RadMaskedEditBox>(form, "kart1").Text = "4543";
-                Ui.Field<RadMaskedEditBox>(form, "kart2").Text = "1111";
-                Ui.Field<RadMaskedEditBox>(form, "kart3").Text = "2222";
-                Ui.Field<RadMaskedEditBox>(form, "kart4").Text = "3333";
-                Ui.Field<RadTextBox>(form, "txtKartIsim").Text = "MERKEZ ACENTE";
-                shown = Boxes(() =>
-                {
-                    Ui.Call(form, "btnKaydet_Click");
-                    Ui.WaitUntil(() => form.kartlar.Exists(k => k.HesapAdi == "Şirket Kartı 7"));
-                });
+                shown = SaveNewCard(form, "Şirket Kartı 7", "4543", "1111", "2222", "3333");
                 listed = form.kartlar.Exists(k => k.HesapAdi == "Şirket Kartı 7" && k.KartNo == "4543111122223333");
                 form.Close();
             });
@@ -405,18 +410,7 @@ namespace Syrotec.Tests
             Ui.Run(() =>
             {
                 var form = OpenCard(new HesapKartiSurregate { HesapAdi = "Hesapli Kart 7", IslemTipi = banka, HesapKodu = "102.01" });
-                Ui.Call(form, "btnYeni_Click");
-                Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = "Hesapsiz Kart 7";
-                Ui.Field<RadMaskedEditBox>(form, "kart1").Text = "4543";
-                Ui.Field<RadMaskedEditBox>(form, "kart2").Text = "4444";
-                Ui.Field<RadMaskedEditBox>(form, "kart3").Text = "5555";
-                Ui.Field<RadMaskedEditBox>(form, "kart4").Text = "6666";
-                Ui.Field<RadTextBox>(form, "txtKartIsim").Text = "MERKEZ ACENTE";
-                Boxes(() =>
-                {
-                    Ui.Call(form, "btnKaydet_Click");
-                    Ui.WaitUntil(() => form.kartlar.Exists(k => k.HesapAdi == "Hesapsiz Kart 7"));
-                });
+                SaveNewCard(form, "Hesapsiz Kart 7", "4543", "4444", "5555", "6666");
                 saved = form.kartlar.Find(k => k.HesapAdi == "Hesapsiz Kart 7");
                 form.Close();
             });
