@@ -266,11 +266,7 @@ namespace Syrotec.Tests
             // a claim of its own day, which another user deletes before the pool's delete reaches the server
             var gun = new DateTime(2025, 6, 10);
             string dosyaNo = "SIL-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.Equal(0, Servis().HasarKaydet(K, S, new HasarSurregate
-            {
-                DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
-                HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m,
-            }));
+            GununHasari(gun, dosyaNo);
             bool serbest = false, bekliyor = true;
             Ui.Run(() =>
             {
@@ -289,6 +285,19 @@ namespace Syrotec.Tests
             });
             Assert.True(serbest, "the pool's buttons stay disabled after a delete that removed nothing");
             Assert.False(bekliyor, "the pool's wait overlay stays after a delete that removed nothing");
+        }
+
+        /// <summary>Stores an Allianz claim file of one day (its number also the policy's, 100 outstanding), as another user
+        /// would; `doldur` sets the rest.</summary>
+        static void GununHasari(DateTime gun, string dosyaNo, Action<HasarSurregate> doldur = null)
+        {
+            var hasar = new HasarSurregate
+            {
+                DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
+                HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m,
+            };
+            doldur?.Invoke(hasar);
+            Assert.Equal(0, Servis().HasarKaydet(K, S, hasar));
         }
 
         /// <summary>The claims pool listed for one day, and the claim file of dosyaNo opened from it by a double-click
@@ -323,11 +332,7 @@ namespace Syrotec.Tests
             Hazirla();
             var gun = new DateTime(2025, 6, 11);
             string dosyaNo = "YENI-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.Equal(0, Servis().HasarKaydet(K, S, new HasarSurregate
-            {
-                DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
-                HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m, Durum = 1,
-            }));
+            GununHasari(gun, dosyaNo, h => h.Durum = 1);
             uHasarHavuzu havuz;
             frmHasar dosya = DosyaAc(gun, dosyaNo, out havuz);
             List<string> mesaj = null;
@@ -354,12 +359,11 @@ namespace Syrotec.Tests
             Hazirla();
             var gun = new DateTime(2025, 6, 12);
             string dosyaNo = "ESKI-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.Equal(0, Servis().HasarKaydet(K, S, new HasarSurregate
+            GununHasari(gun, dosyaNo, h =>
             {
-                DosyaNo = dosyaNo, PoliceNo = dosyaNo, AcenteID = 1, SirketKodu = "045", SirketAdi = "Allianz Sigorta",
-                HasarTarihi = gun, IhbarTarihi = gun, MuallakGuncelleme = gun, MuallakTutar = 100m, Durum = 1, HasarNedeni = 5,
-                IhbarEden = "Eski İhbar", TamirhaneAdi = "Eski Servis", Aciklama = "Eski dosyanın açıklaması", SigortaBedeli = 50000m,
-            }));
+                h.Durum = 1; h.HasarNedeni = 5;
+                h.IhbarEden = "Eski İhbar"; h.TamirhaneAdi = "Eski Servis"; h.Aciklama = "Eski dosyanın açıklaması"; h.SigortaBedeli = 50000m;
+            });
             string yeniPolice = "YENI-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             uHasarHavuzu havuz;
             frmHasar dosya = DosyaAc(gun, dosyaNo, out havuz);
