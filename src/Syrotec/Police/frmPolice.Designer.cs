@@ -645,7 +645,7 @@ namespace Syrotec.Police
             // the identity types of the program's frmSigortali (index 0 TC, 1 tax, 3 passport, as the checks read them)
             foreach (string tip in new[] { "TC Kimlik No", "Vergi No", "Yabancı Kimlik No", "Pasaport No" }) this.drpKimlikTipi.Items.Add(new RadListDataItem(tip));
             foreach (string tip in new[] { "TC Kimlik No", "Vergi No", "Yabancı Kimlik No", "Pasaport No" }) this.drpKimlikTipi1.Items.Add(new RadListDataItem(tip));
-            // the currencies the code maps to indexes 0-3 (frmPolice.3.cs)
+            // the currencies the code maps to indexes 0-3 (frmPolice.PoolRecordDisplay.cs)
             foreach (string doviz in new[] { "TL", "USD", "EUR", "GBP" }) this.drpDoviz.Items.Add(new RadListDataItem(doviz));
             // the policy's year and month (the code sets them from dates: year 2026 is past the editor's default maximum of 100)
             this.txtYil.Minimum = 1900;
