@@ -1,6 +1,0 @@
-namespace Syrotec.Rapor
-{
-public sealed partial class rSirketMutabakatRaporu : Telerik.Reporting.Report
-{
-}
-}
