@@ -1,5 +1,0 @@
-using Telerik.WinControls.UI;
-
-public sealed partial class SettingsForm : ShapedForm
-{
-}
