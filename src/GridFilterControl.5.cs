@@ -1,5 +1,0 @@
-using System.Windows.Forms;
-
-public sealed partial class GridFilterControl : UserControl
-{
-}
