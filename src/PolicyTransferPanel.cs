@@ -231,9 +231,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
             countLabel.Text = StringResolver.Get(-1422773635);
 
-            bool flag = claims.Count > 0;
-
-            if (flag)
+            if (claims.Count > 0)
             {
                 claims.Clear();
             }
@@ -263,135 +261,97 @@ public sealed partial class PolicyTransferPanel : UserControl
             // remaining aborts, because the whole block sits in one try.
             try
             {
-                bool flag2 = allianzThread != null;
-
-                if (flag2)
+                if (allianzThread != null)
                 {
                     allianzThread.Abort();
                 }
 
-                bool flag3 = groupamaThread != null;
-
-                if (flag3)
+                if (groupamaThread != null)
                 {
                     groupamaThread.Abort();
                 }
 
-                bool flag4 = akThread != null;
-
-                if (flag4)
+                if (akThread != null)
                 {
                     akThread.Abort();
                 }
 
-                bool flag6 = koruThread != null;
-
-                if (flag6)
+                if (koruThread != null)
                 {
                     koruThread.Abort();
                 }
 
-                bool flag7 = dogaThread != null;
-
-                if (flag7)
+                if (dogaThread != null)
                 {
                     dogaThread.Abort();
                 }
 
-                bool flag8 = mapfreThread != null;
-
-                if (flag8)
+                if (mapfreThread != null)
                 {
                     mapfreThread.Abort();
                 }
 
-                bool flag9 = anadoluThread != null;
-
-                if (flag9)
+                if (anadoluThread != null)
                 {
                     anadoluThread.Abort();
                 }
 
-                bool flag10 = sompoJapanThread != null;
-
-                if (flag10)
+                if (sompoJapanThread != null)
                 {
                     sompoJapanThread.Abort();
                 }
 
-                bool flag11 = hdiThread != null;
-
-                if (flag11)
+                if (hdiThread != null)
                 {
                     hdiThread.Abort();
                 }
 
-                bool flag12 = axaThread != null;
-
-                if (flag12)
+                if (axaThread != null)
                 {
                     axaThread.Abort();
                 }
 
-                bool flag13 = unicoThread != null;
-
-                if (flag13)
+                if (unicoThread != null)
                 {
                     unicoThread.Abort();
                 }
 
-                bool flag15 = sbnThread != null;
-
-                if (flag15)
+                if (sbnThread != null)
                 {
                     sbnThread.Abort();
                 }
 
-                bool flag16 = rayThread != null;
-
-                if (flag16)
+                if (rayThread != null)
                 {
                     rayThread.Abort();
                 }
 
-                bool flag17 = neovaThread != null;
-
-                if (flag17)
+                if (neovaThread != null)
                 {
                     neovaThread.Abort();
                 }
 
-                bool flag18 = ankaraThread != null;
-
-                if (flag18)
+                if (ankaraThread != null)
                 {
                     ankaraThread.Abort();
                 }
 
-                bool flag20 = nipponThread != null;
-
-                if (flag20)
+                if (nipponThread != null)
                 {
                     nipponThread.Abort();
                 }
 
-                bool flag23 = generaliThread != null;
-
-                if (flag23)
+                if (generaliThread != null)
                 {
                     generaliThread.Abort();
                 }
 
-                bool flag24 = orientThread != null;
-
-                if (flag24)
+                if (orientThread != null)
                 {
                     orientThread.Abort();
                 }
 
-                bool flag25 = eurekoThread != null;
-
-                if (flag25)
+                if (eurekoThread != null)
                 {
                     eurekoThread.Abort();
                 }
@@ -1326,9 +1286,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
             var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-            var flag = (num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken;
-
-            if (flag)
+            if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
             {
                 sompoJapan.isProxy = false;
             }
@@ -1339,9 +1297,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
             // With a folder chosen, no cookies are requested and nothing is fetched on this
             // thread. Only Dosya is set, and the UI is not reset here.
-            var flag2 = folderBrowser.Value != null;
-
-            if (flag2)
+            if (folderBrowser.Value != null)
             {
                 sompoJapan.Dosya = folderBrowser.Value;
             }
@@ -1382,9 +1338,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
                     // login2a returns false when the restored cookies no longer log in. The user
                     // then solves a fresh captcha.
-                    var flag4 = !sompoJapan.login2a();
-
-                    if (flag4)
+                    if (!sompoJapan.login2a())
                     {
                         transferButton.Invoke(new Action(ShowCaptchaWhenLoginFails));
 
@@ -2104,9 +2058,7 @@ public sealed partial class PolicyTransferPanel : UserControl
     /// </summary>
     private void BindClaims()
     {
-        var flag = claims != null;
-
-        if (flag)
+        if (claims != null)
         {
             // The count label shows the number of fetched claims, for example 0 when the list is
             // empty.
@@ -2224,9 +2176,7 @@ public sealed partial class PolicyTransferPanel : UserControl
         // exists.
         foreach (Form form in Application.OpenForms)
         {
-            bool flag2 = form.Name == StringResolver.Get(-1422737763);
-
-            if (flag2)
+            if (form.Name == StringResolver.Get(-1422737763))
             {
                 flag = true;
 
@@ -2234,9 +2184,7 @@ public sealed partial class PolicyTransferPanel : UserControl
             }
         }
 
-        bool flag3 = !flag;
-
-        if (flag3)
+        if (!flag)
         {
             AgencyCompanyForm companyForm = new AgencyCompanyForm();
 
@@ -2259,9 +2207,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         foreach (Form form in Application.OpenForms)
         {
-            bool flag2 = form.Name == StringResolver.Get(-1422774743);
-
-            if (flag2)
+            if (form.Name == StringResolver.Get(-1422774743))
             {
                 flag = true;
 
@@ -2269,9 +2215,7 @@ public sealed partial class PolicyTransferPanel : UserControl
             }
         }
 
-        bool flag3 = !flag;
-
-        if (flag3)
+        if (!flag)
         {
             TransferSettingsForm settingsForm = new TransferSettingsForm();
 
