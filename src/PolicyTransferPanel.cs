@@ -133,13 +133,11 @@ public sealed partial class PolicyTransferPanel : UserControl
             // swallows it.
             RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(StringResolver.Get(-1422770667));
 
-            RegistryKey registryKey2 = registryKey;
-
-            if (registryKey2 != null)
+            if (registryKey != null)
             {
                 // The toggle is on only when the stored value's text equals the resolved string
                 // exactly. Any other text turns it off.
-                optionToggleSwitch.Value = (registryKey2.GetValue(StringResolver.Get(-1422770577)).ToString() == StringResolver.Get(-1422771840));
+                optionToggleSwitch.Value = (registryKey.GetValue(StringResolver.Get(-1422770577)).ToString() == StringResolver.Get(-1422771840));
             }
         }
         catch
@@ -1320,10 +1318,8 @@ public sealed partial class PolicyTransferPanel : UserControl
                     return;
                 }
 
-                var flag3 = cookiesSerregate.CookieDegerleri
-                                .Count() > 0;
-
-                if (flag3)
+                if (cookiesSerregate.CookieDegerleri
+                                .Count() > 0)
                 {
                     foreach (var cookieSurregate in cookiesSerregate.CookieDegerleri)
                     {
@@ -2192,9 +2188,7 @@ public sealed partial class PolicyTransferPanel : UserControl
             // a save.
             companyForm.ShowDialog(this);
 
-            bool companySaved = companyForm.CompanySaved;
-
-            if (companySaved)
+            if (companyForm.CompanySaved)
             {
                 LoadCompanies();
             }
