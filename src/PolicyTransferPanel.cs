@@ -558,9 +558,9 @@ public sealed partial class PolicyTransferPanel : UserControl
         // The text before the resolved separator in the IP field (the whole field when it has
         // none) is compared with the session token, and only an exact match disables the
         // proxy.
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
         {
             allianz.isProxy = false;
         }
@@ -636,9 +636,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         ankara.PerID = AppData.CurrentPersonel.PerID;
 
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
         {
             ankara.isProxy = false;
         }
@@ -749,9 +749,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         neova.PerID = AppData.CurrentPersonel.PerID;
 
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
         {
             neova.isProxy = false;
         }
@@ -888,9 +888,9 @@ public sealed partial class PolicyTransferPanel : UserControl
         {
             orient.SirketSifre = sss.SirketSifre;
 
-            var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+            var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-            if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+            if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
             {
                 orient.isProxy = false;
             }
@@ -1074,9 +1074,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         doga.proxy = sss.IP.Trim();
 
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
         {
             doga.isProxy = false;
         }
@@ -1205,9 +1205,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         ak.BitisTarihi = endDatePicker.Value.ToShortDateString();
 
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
         {
             ak.isProxy = false;
         }
@@ -1282,9 +1282,9 @@ public sealed partial class PolicyTransferPanel : UserControl
             // isShare on the account is passed as isDisAcente.
             sompoJapan.isDisAcente = sss.isShare;
 
-            var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+            var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-            if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+            if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
             {
                 sompoJapan.isProxy = false;
             }
@@ -1402,11 +1402,11 @@ public sealed partial class PolicyTransferPanel : UserControl
         var policeServiceClient = new TeklifServiceClient(StringResolver.Get(-1422767629), AppData.TeklifEndpoint);
 
         // Cookies returned by login2 are copied into service surrogates by name and value only.
-        var list2 = sompoJapan.login2();
+        var loginCookies = sompoJapan.login2();
 
-        List<CookieSurregate> list3 = new List<CookieSurregate>();
+        List<CookieSurregate> savedCookies = new List<CookieSurregate>();
 
-        foreach (var cookieBilgisi in list2)
+        foreach (var cookieBilgisi in loginCookies)
         {
             CookieSurregate cookieSurregate = new CookieSurregate();
 
@@ -1414,7 +1414,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
             cookieSurregate.value = cookieBilgisi.Value;
 
-            list3.Add(cookieSurregate);
+            savedCookies.Add(cookieSurregate);
         }
 
         CookiesSerregate cookiesSerregate = new CookiesSerregate();
@@ -1429,7 +1429,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         cookiesSerregate.Referans = string.Empty;
 
-        cookiesSerregate.CookieDegerleri = list3;
+        cookiesSerregate.CookieDegerleri = savedCookies;
 
         // The cookies are saved before login2a and the fetch start, so a later run can reuse them
         // even if this fetch fails.
@@ -1497,9 +1497,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         axa.proxy = Sirket.IP;
 
-        var num = Sirket.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = Sirket.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? Sirket.IP.Substring(0, num) : Sirket.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? Sirket.IP.Substring(0, separatorIndex) : Sirket.IP) == AppData.SessionToken)
         {
             axa.isProxy = false;
         }
@@ -1559,9 +1559,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         ray.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
         {
             ray.isProxy = false;
         }
@@ -1627,9 +1627,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         generali.PerID = AppData.CurrentPersonel.PerID;
 
-        var num = sam.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sam.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sam.IP.Substring(0, num) : sam.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sam.IP.Substring(0, separatorIndex) : sam.IP) == AppData.SessionToken)
         {
             generali.isProxy = false;
         }
@@ -1710,10 +1710,10 @@ public sealed partial class PolicyTransferPanel : UserControl
         sbn.bitisTarihi = endDatePicker.Value.ToShortDateString()
             .Replace(StringResolver.Get(-1422772189), string.Empty);
 
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
         // The Substring result is discarded and isProxy is never set for Sbn.
-        if (num >= 0) sss.IP.Substring(0, num);
+        if (separatorIndex >= 0) sss.IP.Substring(0, separatorIndex);
 
         if (folderBrowser.Value != null)
         {
@@ -1765,9 +1765,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         nippon.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 
-        var num = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? sss.IP.Substring(0, num) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
         {
             nippon.isProxy = false;
         }
@@ -1826,9 +1826,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         gulf.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 
-        var num = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? pSSRgt.IP.Substring(0, num) : pSSRgt.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? pSSRgt.IP.Substring(0, separatorIndex) : pSSRgt.IP) == AppData.SessionToken)
         {
             gulf.isProxy = false;
         }
@@ -1893,9 +1893,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         ethica.PerID = AppData.CurrentPersonel.PerID;
 
-        var num = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((num >= 0 ? pSSRgt.IP.Substring(0, num) : pSSRgt.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? pSSRgt.IP.Substring(0, separatorIndex) : pSSRgt.IP) == AppData.SessionToken)
         {
             ethica.isProxy = false;
         }
@@ -2110,7 +2110,7 @@ public sealed partial class PolicyTransferPanel : UserControl
         }
         else
         {
-            Font font2 = new Font(new FontFamily(StringResolver.Get(-1422770294)), 8f);
+            Font rowFont = new Font(new FontFamily(StringResolver.Get(-1422770294)), 8f);
 
             e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
 
@@ -2120,7 +2120,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
             e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
 
-            e.RowElement.Font = font2;
+            e.RowElement.Font = rowFont;
         }
 
         // Every row, header included, is fixed at 21 pixels.
@@ -2166,7 +2166,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void OpenCompanyForm(object sender, EventArgs e)
     {
-        bool flag = false;
+        bool alreadyOpen = false;
 
         // Every open form with the resolved name is activated. A new form is opened only when none
         // exists.
@@ -2174,13 +2174,13 @@ public sealed partial class PolicyTransferPanel : UserControl
         {
             if (form.Name == StringResolver.Get(-1422737763))
             {
-                flag = true;
+                alreadyOpen = true;
 
                 form.Activate();
             }
         }
 
-        if (!flag)
+        if (!alreadyOpen)
         {
             AgencyCompanyForm companyForm = new AgencyCompanyForm();
 
@@ -2197,19 +2197,19 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void OpenSettingsForm(object sender, EventArgs e)
     {
-        bool flag = false;
+        bool alreadyOpen = false;
 
         foreach (Form form in Application.OpenForms)
         {
             if (form.Name == StringResolver.Get(-1422774743))
             {
-                flag = true;
+                alreadyOpen = true;
 
                 form.Activate();
             }
         }
 
-        if (!flag)
+        if (!alreadyOpen)
         {
             TransferSettingsForm settingsForm = new TransferSettingsForm();
 
