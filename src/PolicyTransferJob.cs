@@ -1417,18 +1417,18 @@ public sealed class PolicyTransferJob
 			Syrotec.ServiceTeklif.TeklifServiceClient teklifServiceClient = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
 			// Called on the shared neova field, so a transfer object must already have been
 			// created.
-			List<CookieBilgisi> value = neova.giris();
-			Syrotec.ServiceTeklif.CookiesSerregate obj = new Syrotec.ServiceTeklif.CookiesSerregate
+			List<CookieBilgisi> neovaCookies = neova.giris();
+			Syrotec.ServiceTeklif.CookiesSerregate storedCookies = new Syrotec.ServiceTeklif.CookiesSerregate
 			{
 				SirketSifre = company.SirketSifre,
 				SirketKodu = StringResolver.jur(-1422737888),
 				Link = StringResolver.jur(-1422749772),
 				Referans = string.Empty,
 				EkranSecimi = company.EkranSecimi,
-				Deger = JsonConvert.SerializeObject(value),
+				Deger = JsonConvert.SerializeObject(neovaCookies),
 				CookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>()
 			};
-			teklifServiceClient.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, obj);
+			teklifServiceClient.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, storedCookies);
 			neova.login5();
 			neova.log = Durum.Log(2);
 			// Each completed login step moves the progress counter forward by one.
@@ -2095,26 +2095,26 @@ public sealed class PolicyTransferJob
 			Syrotec.ServiceTeklif.TeklifServiceClient teklifServiceClient = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
 			// loginYeniGiris also sets guid and swepCode on the transfer object; they are read
 			// after this call when building the stored record.
-			List<CookieBilgisi> list = anadolu.loginYeniGiris();
-			List<Syrotec.ServiceTeklif.CookieSurregate> list2 = new List<Syrotec.ServiceTeklif.CookieSurregate>();
-			foreach (CookieBilgisi item in list)
+			List<CookieBilgisi> loginCookies = anadolu.loginYeniGiris();
+			List<Syrotec.ServiceTeklif.CookieSurregate> savedCookies = new List<Syrotec.ServiceTeklif.CookieSurregate>();
+			foreach (CookieBilgisi item in loginCookies)
 			{
-				Syrotec.ServiceTeklif.CookieSurregate obj = new Syrotec.ServiceTeklif.CookieSurregate
+				Syrotec.ServiceTeklif.CookieSurregate cookie = new Syrotec.ServiceTeklif.CookieSurregate
 				{
 					name = item.Name,
 					value = item.Value
 				};
-				list2.Add(obj);
+				savedCookies.Add(cookie);
 			}
-			Syrotec.ServiceTeklif.CookiesSerregate obj2 = new Syrotec.ServiceTeklif.CookiesSerregate
+			Syrotec.ServiceTeklif.CookiesSerregate storedCookies = new Syrotec.ServiceTeklif.CookiesSerregate
 			{
 				SirketSifre = company.SirketSifre,
 				SirketKodu = StringResolver.jur(-1422739051),
 				Link = anadolu.guid,
 				Referans = anadolu.swepCode,
-				CookieDegerleri = list2
+				CookieDegerleri = savedCookies
 			};
-			teklifServiceClient.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, obj2);
+			teklifServiceClient.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, storedCookies);
 			anadolu.CookieKontrol();
 		}
 		catch
