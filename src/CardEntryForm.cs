@@ -53,8 +53,7 @@ public sealed partial class CardEntryForm : ShapedForm
 		// Rejects the entry when the first space-separated group of the number equals this
 		// resolved value or the holder name is empty. The dialog then stays open and IsConfirmed
 		// stays false.
-		bool flag = context.CardNumberParts[0] == StringResolver.Resolve(-1422756030) || cardHolderBox.Text == string.Empty;
-		if (flag)
+		if (context.CardNumberParts[0] == StringResolver.Resolve(-1422756030) || cardHolderBox.Text == string.Empty)
 		{
 			MessageBox.Show(StringResolver.Resolve(-1422758448));
 		}
@@ -63,8 +62,7 @@ public sealed partial class CardEntryForm : ShapedForm
 			try
 			{
 				List<AppData.Kart> list = AppData.BankCards.Where(new Func<AppData.Kart, bool>(context.MatchesBank)).ToList<AppData.Kart>();
-				bool flag2 = list.Count > 0;
-				if (flag2)
+				if (list.Count > 0)
 				{
 					CardInfo.Banka = list.First<AppData.Kart>().BankaAdi;
 					// A bank code that is not numeric throws here. Banka is then already set,
@@ -117,8 +115,7 @@ public sealed partial class CardEntryForm : ShapedForm
 
 	private void CardEntryForm_Load(object h, EventArgs p)
 	{
-		bool flag = CardInfo.KartNo != string.Empty & CardInfo.KartNo != null;
-		if (flag)
+		if (CardInfo.KartNo != string.Empty & CardInfo.KartNo != null)
 		{
 			cardNumberBox.Value = CardInfo.KartNo;
 			cvvBox.Text = CardInfo.cv2;
@@ -130,8 +127,7 @@ public sealed partial class CardEntryForm : ShapedForm
 
 	protected override void Dispose(bool h)
 	{
-		bool flag = h && components != null;
-		if (flag)
+		if (h && components != null)
 		{
 			components.Dispose();
 		}
