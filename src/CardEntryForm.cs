@@ -43,7 +43,7 @@ public sealed partial class CardEntryForm : ShapedForm
 		InitializeComponent();
 	}
 
-	private void SaveButton_Click(object h, EventArgs p)
+	private void SaveButton_Click(object sender, EventArgs e)
 	{
 		CardEntryForm.SearchContext context = new CardEntryForm.SearchContext();
 		context.CardNumberParts = cardNumberBox.Text.Split(new char[]
@@ -61,18 +61,18 @@ public sealed partial class CardEntryForm : ShapedForm
 		{
 			try
 			{
-				List<AppData.Kart> list = AppData.BankCards.Where(new Func<AppData.Kart, bool>(context.MatchesBank)).ToList<AppData.Kart>();
-				if (list.Count > 0)
+				List<AppData.Kart> bankCards = AppData.BankCards.Where(new Func<AppData.Kart, bool>(context.MatchesBank)).ToList<AppData.Kart>();
+				if (bankCards.Count > 0)
 				{
-					CardInfo.Banka = list.First<AppData.Kart>().BankaAdi;
+					CardInfo.Banka = bankCards.First<AppData.Kart>().BankaAdi;
 					// A bank code that is not numeric throws here. Banka is then already set,
 					// while the type fields keep their earlier values.
-					CardInfo.BankaAdi = int.Parse(list.First<AppData.Kart>().BankaKodu);
+					CardInfo.BankaAdi = int.Parse(bankCards.First<AppData.Kart>().BankaKodu);
 					try
 					{
 						// If the second group equals the same resolved value, the card lookup is
 						// skipped and the type falls back to 0.
-						AppData.Kart kart = (context.CardNumberParts[1] == StringResolver.Resolve(-1422756030)) ? null : list.Find(new Predicate<AppData.Kart>(context.MatchesCard));
+						AppData.Kart kart = (context.CardNumberParts[1] == StringResolver.Resolve(-1422756030)) ? null : bankCards.Find(new Predicate<AppData.Kart>(context.MatchesCard));
 						// The type is 0 when no card matches or the matched type equals the
 						// resolved value. Otherwise it is 1.
 						CardInfo.KartTipi = ((kart == null) ? 0 : ((kart.KartTipi == StringResolver.Resolve(-1422757964)) ? 0 : 1));
@@ -108,12 +108,12 @@ public sealed partial class CardEntryForm : ShapedForm
 		}
 	}
 
-	private void CancelButton_Click(object h, EventArgs p)
+	private void CancelButton_Click(object sender, EventArgs e)
 	{
 		base.Close();
 	}
 
-	private void CardEntryForm_Load(object h, EventArgs p)
+	private void CardEntryForm_Load(object sender, EventArgs e)
 	{
 		if (CardInfo.KartNo != string.Empty & CardInfo.KartNo != null)
 		{
@@ -125,13 +125,13 @@ public sealed partial class CardEntryForm : ShapedForm
 		}
 	}
 
-	protected override void Dispose(bool h)
+	protected override void Dispose(bool disposing)
 	{
-		if (h && components != null)
+		if (disposing && components != null)
 		{
 			components.Dispose();
 		}
-		base.Dispose(h);
+		base.Dispose(disposing);
 	}
 
 	private void InitializeComponent()
