@@ -357,8 +357,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     cS = new CariHareketlerSurregate();
                     cS.Aciklama = odemekosulu;
                     cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                    decimal tutAlacak = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                    cS.AlacakTL = tutAlacak;
+                    cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                     cS.BelgeNo = birTaksit ? bf : string.Empty;
                     cS.BelgeTarihi = rdtBelgeTarihi.Value;
                     cS.Borc = 0;
@@ -396,8 +395,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                         cS.Aciklama = odemekosulu + " " + senet.ToString() + "/" + ts.Count().ToString() + " Tah.";
                         cS.Borc = senet == ts.Count() ? kalan : Math.Round(borcToplam * item2.DagitilanTutar / dagitilanToplam, 2);
                         kalan -= cS.Borc;
-                        decimal tutBorc = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
-                        cS.BorcTL = tutBorc;
+                        cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                         cS.BelgeNo = birTaksit ? bf : string.Empty;
                         cS.BelgeTarihi = rdtBelgeTarihi.Value;
                         cS.Alacak = 0;
@@ -438,8 +436,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                                 cS = new CariHareketlerSurregate();
                                 cS.Aciklama = odemekosulu;
                                 cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                                decimal tutAlacak1 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                                cS.AlacakTL = tutAlacak1;
+                                cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                                 cS.Borc = 0;
@@ -475,8 +472,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.Aciklama = odemekosulu;
                 cS.Borc = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
 
-                decimal tutBorc = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
-                cS.BorcTL = tutBorc;
+                cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                 cS.Alacak = 0;
@@ -508,8 +504,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                         cS = new CariHareketlerSurregate();
                         cS.Aciklama = odemekosulu;
                         cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                        decimal tutAlacak2 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                        cS.AlacakTL = tutAlacak2;
+                        cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                         cS.BelgeNo = birTaksit ? bf : string.Empty;
                         cS.BelgeTarihi = rdtBelgeTarihi.Value;
                         cS.Borc = 0;
@@ -555,8 +550,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS = new CariHareketlerSurregate();
                 cS.Aciklama = odemekosulu;
                 cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value);
-                decimal tutAlacak3 = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                cS.AlacakTL = tutAlacak3;
+                cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                 cS.Borc = 0;
@@ -577,8 +571,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS = new CariHareketlerSurregate();
                 cS.Aciklama = odemekosulu;
                 cS.Borc = Convert.ToDecimal(rmeSuretoplam.Value);
-                decimal tutBorc1 = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
-                cS.BorcTL = tutBorc1;
+                cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                 cS.BelgeNo = birTaksit ? bf : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                 cS.Alacak = 0;
