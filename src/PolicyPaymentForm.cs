@@ -387,13 +387,13 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     decimal borcToplam = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
                     decimal dagitilanToplam = ts.Sum(p => p.DagitilanTutar);
                     decimal kalan = borcToplam;
-                    foreach (TaksitlerSurregate item2 in ts)
+                    foreach (TaksitlerSurregate taksit in ts)
                     {
-                        item2.SanalPos = true;
-                        item2.isSirket = true;
+                        taksit.SanalPos = true;
+                        taksit.isSirket = true;
                         cS = new CariHareketlerSurregate();
                         cS.Aciklama = odemekosulu + " " + senet.ToString() + "/" + ts.Count().ToString() + " Tah.";
-                        cS.Borc = senet == ts.Count() ? kalan : Math.Round(borcToplam * item2.DagitilanTutar / dagitilanToplam, 2);
+                        cS.Borc = senet == ts.Count() ? kalan : Math.Round(borcToplam * taksit.DagitilanTutar / dagitilanToplam, 2);
                         kalan -= cS.Borc;
                         cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
                         cS.BelgeNo = birTaksit ? bf : string.Empty;
@@ -811,7 +811,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
         try
         {
             decimal toplam = 0;
-            decimal toplam1 = 0;
+            decimal dagitilan = 0;
             // Greedy fill: each row takes the lesser of its Dagitilan and what is left of Tutar,
             // in grid order. For example, Tutar 150 over rows of 100 and 100 gives 100 and 50.
             // Rows after the amount runs out keep their Aktarilan.
@@ -819,14 +819,14 @@ public sealed partial class PolicyPaymentForm : ShapedForm
             {
                 if(Convert.ToDecimal(rmeTutar.Value) > toplam)
                 {
-                    toplam1 = (decimal)item.Cells["Dagitilan"].Value;
-                    if(Convert.ToDecimal(rmeTutar.Value) - toplam < toplam1)
+                    dagitilan = (decimal)item.Cells["Dagitilan"].Value;
+                    if(Convert.ToDecimal(rmeTutar.Value) - toplam < dagitilan)
                     {
                         item.Cells["Aktarilan"].Value = (Convert.ToDecimal(rmeTutar.Value) - toplam);
                     }
                     else
                     {
-                        item.Cells["Aktarilan"].Value = (decimal)toplam1;
+                        item.Cells["Aktarilan"].Value = (decimal)dagitilan;
                     }
                     toplam = toplam + (decimal)item.Cells["Aktarilan"].Value;
                 }
