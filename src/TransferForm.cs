@@ -600,21 +600,21 @@ public sealed partial class TransferForm : UserControl
 	private void SaveNeovaCookies(PoliceSirketlerSurragate policeSirketlerSurragate)
 	{
 		var teklifServiceClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", AppData.TeklifEndpoint);
-		List<CookieBilgisi> list = neovaTransfer.giris();
-		List<CookieSurregate> list2 = new List<CookieSurregate>();
-		foreach (CookieBilgisi item in list)
+		List<CookieBilgisi> loginCookies = neovaTransfer.giris();
+		List<CookieSurregate> savedCookies = new List<CookieSurregate>();
+		foreach (CookieBilgisi item in loginCookies)
 		{
 			CookieSurregate cookieSurregate = new CookieSurregate();
 			cookieSurregate.name = item.Name;
 			cookieSurregate.value = item.Value;
-			list2.Add(cookieSurregate);
+			savedCookies.Add(cookieSurregate);
 		}
 		CookiesSerregate cookiesSerregate = new CookiesSerregate();
 		cookiesSerregate.SirketSifre = policeSirketlerSurragate.SirketSifre;
 		cookiesSerregate.SirketKodu = "1049281002";
 		cookiesSerregate.Link = neovaTransfer.vLink;
 		cookiesSerregate.Referans = string.Empty;
-		cookiesSerregate.CookieDegerleri = list2;
+		cookiesSerregate.CookieDegerleri = savedCookies;
 		teklifServiceClient.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookiesSerregate);
 	}
 
@@ -1132,21 +1132,21 @@ public sealed partial class TransferForm : UserControl
 	private void SaveSompoJapanCookies()
 	{
 		var teklifServiceClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", AppData.TeklifEndpoint);
-		List<CookieBilgisi> list = sompoJapanTransfer.login2();
-		List<CookieSurregate> list2 = new List<CookieSurregate>();
-		foreach (CookieBilgisi item in list)
+		List<CookieBilgisi> loginCookies = sompoJapanTransfer.login2();
+		List<CookieSurregate> savedCookies = new List<CookieSurregate>();
+		foreach (CookieBilgisi item in loginCookies)
 		{
 			CookieSurregate cookieSurregate = new CookieSurregate();
 			cookieSurregate.name = item.Name;
 			cookieSurregate.value = item.Value;
-			list2.Add(cookieSurregate);
+			savedCookies.Add(cookieSurregate);
 		}
 		CookiesSerregate cookiesSerregate = new CookiesSerregate();
 		cookiesSerregate.SirketSifre = sompoJapanTransfer.SirketSifre;
 		cookiesSerregate.SirketKodu = "1049441010";
 		cookiesSerregate.Link = string.Empty;
 		cookiesSerregate.Referans = string.Empty;
-		cookiesSerregate.CookieDegerleri = list2;
+		cookiesSerregate.CookieDegerleri = savedCookies;
 		teklifServiceClient.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookiesSerregate);
 		// A login with the just-saved cookies runs before the fetch thread starts, so the fetch
 		// uses the same session that was stored.
@@ -1665,18 +1665,18 @@ public sealed partial class TransferForm : UserControl
 
 	private void CompanySettingsButton_Click(object sender, EventArgs e)
 	{
-		bool flag = false;
+		bool alreadyOpen = false;
 		// If a window with this name is already open, it is brought forward instead of opening a
 		// second one.
 		foreach (Form openForm in Application.OpenForms)
 		{
 			if (openForm.Name == "permission")
 			{
-				flag = true;
+				alreadyOpen = true;
 				openForm.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			AgencyCompanyForm agencyCompanyForm = new AgencyCompanyForm();
 			agencyCompanyForm.ShowDialog(this);
@@ -1691,16 +1691,16 @@ public sealed partial class TransferForm : UserControl
 
 	private void TransferSettingsButton_Click(object sender, EventArgs e)
 	{
-		bool flag = false;
+		bool alreadyOpen = false;
 		foreach (Form openForm in Application.OpenForms)
 		{
 			if (openForm.Name == "SynezoDuyuru")
 			{
-				flag = true;
+				alreadyOpen = true;
 				openForm.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			TransferSettingsForm transferSettingsForm = new TransferSettingsForm();
 			transferSettingsForm.ShowDialog(this);
