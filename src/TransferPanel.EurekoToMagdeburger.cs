@@ -62,8 +62,8 @@ public sealed partial class TransferPanel : UserControl
                             // it into PoliceCookiesSurregate, which has the same shape. If any
                             // copy above throws, the empty catch keeps the fields already copied
                             // and the rest stay at the stored values.
-                            string value = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
-                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(value);
+                            string cookiesJson = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
+                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch
                         {
@@ -157,8 +157,8 @@ public sealed partial class TransferPanel : UserControl
                             policeSirketlerSurragate.IP = sirketlerSurragate.IP;
                             policeSirketlerSurragate.ApiCode = sirketlerSurragate.ApiCode;
                             policeSirketlerSurragate.isCookieKontrol = sirketlerSurragate.isCookieKontrol;
-                            string value = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
-                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(value);
+                            string cookiesJson = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
+                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch
                         {
@@ -175,12 +175,12 @@ public sealed partial class TransferPanel : UserControl
             bereketInsurer.kullaniciAdi = policeSirketlerSurragate.Kullanici;
             bereketInsurer.sifre = policeSirketlerSurragate.Sifre;
             bereketInsurer.proxy = policeSirketlerSurragate.IP;
-            int num = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string text = num == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, num);
-            bereketInsurer.Ip = text;
+            int separatorIndex = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
+            string ip = separatorIndex == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, separatorIndex);
+            bereketInsurer.Ip = ip;
             // A prefix equal to the session token means the connection goes out directly, and
             // anything else is sent through the proxy stored in IP.
-            if (text == AppData.SessionToken)
+            if (ip == AppData.SessionToken)
             {
                 bereketInsurer.isProxy = false;
             }
@@ -228,8 +228,8 @@ public sealed partial class TransferPanel : UserControl
                 {
                     if (!string.IsNullOrEmpty(policeSirketlerSurragate.ApiCode))
                     {
-                        string text2 = ResolveApiCode(policeSirketlerSurragate.ApiCode);
-                        if (!string.IsNullOrEmpty(text2) && ConfirmApiCode(policeSirketlerSurragate, text2))
+                        string resolvedCode = ResolveApiCode(policeSirketlerSurragate.ApiCode);
+                        if (!string.IsNullOrEmpty(resolvedCode) && ConfirmApiCode(policeSirketlerSurragate, resolvedCode))
                         {
                             transferResults = bereketInsurer.transfer();
                         }
@@ -246,8 +246,8 @@ public sealed partial class TransferPanel : UserControl
                             // A parse error leaves the cookies collected so far and falls through
                             // to the session check.
                             cookiesSerregate.Deger = cookiesSerregate.Deger.Replace(StringResolver.Resolve(-1422747175), string.Empty).Replace(StringResolver.Resolve(-1422737792), StringResolver.Resolve(-1422762287)).Replace(StringResolver.Resolve(-1422737781), StringResolver.Resolve(-1422756491));
-                            List<CookieBilgisi> list = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cookiesSerregate.Deger);
-                            foreach (CookieBilgisi item in list)
+                            List<CookieBilgisi> storedCookies = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cookiesSerregate.Deger);
+                            foreach (CookieBilgisi item in storedCookies)
                             {
                                 bereketInsurer.kukiler.Add(new CookieBilgisi
                                 {
@@ -268,8 +268,8 @@ public sealed partial class TransferPanel : UserControl
                         bereketInsurer.kukiler.Clear();
                         if (!string.IsNullOrEmpty(policeSirketlerSurragate.ApiCode))
                         {
-                            string text3 = ResolveApiCode(policeSirketlerSurragate.ApiCode);
-                            if (!string.IsNullOrEmpty(text3) && ConfirmApiCode(policeSirketlerSurragate, text3))
+                            string resolvedCode = ResolveApiCode(policeSirketlerSurragate.ApiCode);
+                            if (!string.IsNullOrEmpty(resolvedCode) && ConfirmApiCode(policeSirketlerSurragate, resolvedCode))
                             {
                                 transferResults = bereketInsurer.transfer();
                             }
@@ -352,8 +352,8 @@ public sealed partial class TransferPanel : UserControl
                             policeSirketlerSurragate.IP = sirketlerSurragate.IP;
                             policeSirketlerSurragate.ApiCode = sirketlerSurragate.ApiCode;
                             policeSirketlerSurragate.isCookieKontrol = sirketlerSurragate.isCookieKontrol;
-                            string value = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
-                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(value);
+                            string cookiesJson = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
+                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch
                         {
@@ -459,8 +459,8 @@ public sealed partial class TransferPanel : UserControl
                             policeSirketlerSurragate.IP = sirketlerSurragate.IP;
                             policeSirketlerSurragate.ApiCode = sirketlerSurragate.ApiCode;
                             policeSirketlerSurragate.isCookieKontrol = sirketlerSurragate.isCookieKontrol;
-                            string value = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
-                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(value);
+                            string cookiesJson = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
+                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch
                         {
@@ -527,8 +527,8 @@ public sealed partial class TransferPanel : UserControl
                     try
                     {
                         cookiesSerregate.Deger = cookiesSerregate.Deger.Replace(StringResolver.Resolve(-1422747175), string.Empty).Replace(StringResolver.Resolve(-1422737792), StringResolver.Resolve(-1422762287)).Replace(StringResolver.Resolve(-1422737781), StringResolver.Resolve(-1422756491));
-                        List<CookieBilgisi> list = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cookiesSerregate.Deger);
-                        foreach (CookieBilgisi item in list)
+                        List<CookieBilgisi> storedCookies = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cookiesSerregate.Deger);
+                        foreach (CookieBilgisi item in storedCookies)
                         {
                             quickInsurer.kukiler.Add(new CookieBilgisi
                             {
@@ -635,8 +635,8 @@ public sealed partial class TransferPanel : UserControl
                             policeSirketlerSurragate.IP = sirketlerSurragate.IP;
                             policeSirketlerSurragate.ApiCode = sirketlerSurragate.ApiCode;
                             policeSirketlerSurragate.isCookieKontrol = sirketlerSurragate.isCookieKontrol;
-                            string value = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
-                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(value);
+                            string cookiesJson = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
+                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch
                         {
@@ -706,8 +706,8 @@ public sealed partial class TransferPanel : UserControl
                     try
                     {
                         cookiesSerregate.Deger = cookiesSerregate.Deger.Replace(StringResolver.Resolve(-1422747175), string.Empty).Replace(StringResolver.Resolve(-1422737792), StringResolver.Resolve(-1422762287)).Replace(StringResolver.Resolve(-1422737781), StringResolver.Resolve(-1422756491));
-                        List<CookieBilgisi> list = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cookiesSerregate.Deger);
-                        foreach (CookieBilgisi item in list)
+                        List<CookieBilgisi> storedCookies = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cookiesSerregate.Deger);
+                        foreach (CookieBilgisi item in storedCookies)
                         {
                             atlasInsurer.kukiler.Add(new CookieBilgisi
                             {
@@ -826,8 +826,8 @@ public sealed partial class TransferPanel : UserControl
                             policeSirketlerSurragate.IP = sirketlerSurragate.IP;
                             policeSirketlerSurragate.ApiCode = sirketlerSurragate.ApiCode;
                             policeSirketlerSurragate.isCookieKontrol = sirketlerSurragate.isCookieKontrol;
-                            string value = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
-                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(value);
+                            string cookiesJson = JsonConvert.SerializeObject(sirketlerSurragate.cookies);
+                            policeSirketlerSurragate.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch
                         {
