@@ -289,10 +289,10 @@ public sealed partial class TramerRenewalForm : RadForm
 		this.trafikSession.sifre = AppData.CurrentPersonel.TramerSifre;
 		this.trafikSession.proxy = AppData.CurrentPersonel.TramerIp;
 		// With no separator the whole proxy string is compared.
-		int num = this.trafikSession.proxy.IndexOf(StringResolver.jur(-1422774454));
+		int separatorIndex = this.trafikSession.proxy.IndexOf(StringResolver.jur(-1422774454));
 		// Requests go through the proxy unless the part before the separator equals the session
 		// token.
-		if ((num >= 0 ? this.trafikSession.proxy.Substring(0, num) : this.trafikSession.proxy) == AppData.SessionToken)
+		if ((separatorIndex >= 0 ? this.trafikSession.proxy.Substring(0, separatorIndex) : this.trafikSession.proxy) == AppData.SessionToken)
 		{
 			this.trafikSession.isProxy = false;
 		}
@@ -582,25 +582,25 @@ public sealed partial class TramerRenewalForm : RadForm
 		{
 			// Splits a pasted plate such as "34ABC123" into city "34", letters "ABC" and number
 			// "123", after trimming and removing the resolved characters.
-			string text = Clipboard.GetText();
-			text = text.Trim();
-			text = text.Replace(StringResolver.jur(-1422774438), string.Empty);
-			text = text.Replace(StringResolver.jur(-1422744488), string.Empty);
-			text = text.Replace(StringResolver.jur(-1422744413), string.Empty);
+			string plate = Clipboard.GetText();
+			plate = plate.Trim();
+			plate = plate.Replace(StringResolver.jur(-1422774438), string.Empty);
+			plate = plate.Replace(StringResolver.jur(-1422744488), string.Empty);
+			plate = plate.Replace(StringResolver.jur(-1422744413), string.Empty);
 			// Anything shorter than two characters cannot hold a city code, so the paste is left
 			// to the text box.
-			if (text.Length < 2)
+			if (plate.Length < 2)
 			{
 				return;
 			}
-			this.plateCityTextBox.Text = text.Substring(0, 2);
+			this.plateCityTextBox.Text = plate.Substring(0, 2);
 			// If no digit follows the city code, the letters and number boxes are left unchanged.
-			for (int i = 2; i < text.Length; i++)
+			for (int i = 2; i < plate.Length; i++)
 			{
-				if (char.IsNumber(char.Parse(text.Substring(i, 1))))
+				if (char.IsNumber(char.Parse(plate.Substring(i, 1))))
 				{
-					this.plateLettersTextBox.Text = text.Substring(2, i - 2);
-					this.plateNumberTextBox.Text = text.Substring(i);
+					this.plateLettersTextBox.Text = plate.Substring(2, i - 2);
+					this.plateNumberTextBox.Text = plate.Substring(i);
 					break;
 				}
 			}
@@ -1782,18 +1782,18 @@ public sealed partial class TramerRenewalForm : RadForm
 			this.isPersonalId = true;
 			this.taxIdLabel.Text = StringResolver.jur(-1422740141);
 			this.taxIdTextBox.Text = this.vehicleInfo.tc;
-			string[] array = this.vehicleInfo.sigortali.Replace(StringResolver.jur(-1422743685), StringResolver.jur(-1422774438)).Split(new char[] { ' ' });
+			string[] nameParts = this.vehicleInfo.sigortali.Replace(StringResolver.jur(-1422743685), StringResolver.jur(-1422774438)).Split(new char[] { ' ' });
 			// Splits the insured name on spaces. The last word becomes the surname and the other
 			// words are joined into the name box.
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < nameParts.Length; i++)
 			{
-				if (i != array.Length - 1)
+				if (i != nameParts.Length - 1)
 				{
-					this.nameTextBox.Text = i == 0 ? array[i] : this.nameTextBox.Text + " " + array[i];
+					this.nameTextBox.Text = i == 0 ? nameParts[i] : this.nameTextBox.Text + " " + nameParts[i];
 				}
 				else
 				{
-					this.surnameTextBox.Text = array[i];
+					this.surnameTextBox.Text = nameParts[i];
 				}
 			}
 		}
@@ -1811,18 +1811,18 @@ public sealed partial class TramerRenewalForm : RadForm
 		// Both marka and markatipi must contain this separator, or Substring(0, -1) throws. The
 		// vehicle code is the trimmed part before it from marka, followed by the same from
 		// markatipi.
-		int num = this.vehicleInfo.marka.IndexOf(StringResolver.jur(-1422774466));
-		this.vehicleCode = this.vehicleInfo.marka.Substring(0, num).Trim();
-		int num2 = this.vehicleInfo.markatipi.IndexOf(StringResolver.jur(-1422774466));
-		this.vehicleCode += this.vehicleInfo.markatipi.Substring(0, num2).Trim();
+		int brandSeparatorIndex = this.vehicleInfo.marka.IndexOf(StringResolver.jur(-1422774466));
+		this.vehicleCode = this.vehicleInfo.marka.Substring(0, brandSeparatorIndex).Trim();
+		int modelSeparatorIndex = this.vehicleInfo.markatipi.IndexOf(StringResolver.jur(-1422774466));
+		this.vehicleCode += this.vehicleInfo.markatipi.Substring(0, modelSeparatorIndex).Trim();
 		// Only the part before the first '-' is kept as the agency number.
-		string[] array2 = this.vehicleInfo.acente.Split(new char[] { '-' });
-		this.agencyNumber = array2[0].Trim();
+		string[] agencyParts = this.vehicleInfo.acente.Split(new char[] { '-' });
+		this.agencyNumber = agencyParts[0].Trim();
 		// sirket must contain a '-'. For "123 - Name" the company code is "123" and the box shows
-		// "Name". Without a '-', array3[1] throws.
-		string[] array3 = this.vehicleInfo.sirket.Split(new char[] { '-' });
-		this.companyCode = array3[0].Trim();
-		this.companyTextBox.Text = array3[1].Trim();
+		// "Name". Without a '-', companyParts[1] throws.
+		string[] companyParts = this.vehicleInfo.sirket.Split(new char[] { '-' });
+		this.companyCode = companyParts[0].Trim();
+		this.companyTextBox.Text = companyParts[1].Trim();
 		// The registry date uses '/' and the picker text is set with '.', so "01/02/03" becomes
 		// "01.02.03".
 		this.endDatePicker.Text = this.vehicleInfo.bitistarihi.Replace('/', '.');
