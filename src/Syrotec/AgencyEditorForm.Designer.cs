@@ -326,7 +326,7 @@ namespace Syrotec
             SyncButton.Visible = AppData.SessionToken == StringResolver.Resolve(-1422776148);
         }
 
-        private void AgencyEditorForm_Load(Object h, EventArgs p)
+        private void AgencyEditorForm_Load(Object sender, EventArgs e)
         {
             LoadCities();
             LoadLicenseInfo();
@@ -402,11 +402,11 @@ namespace Syrotec
             }
         }
 
-        private void OnCompanyAgenciesLoaded(object h, Syrotec.ServiceTeklif.SirketAcenteBilgileriAlCompletedEventArgs p)
+        private void OnCompanyAgenciesLoaded(object sender, Syrotec.ServiceTeklif.SirketAcenteBilgileriAlCompletedEventArgs e)
         {
-            if (p.Error == null && !p.Cancelled)
+            if (e.Error == null && !e.Cancelled)
             {
-                foreach (string item in p.Result.Select((Syrotec.ServiceTeklif.SirketlerSurragate s) => s.AcenteUnvan).Distinct()
+                foreach (string item in e.Result.Select((Syrotec.ServiceTeklif.SirketlerSurragate s) => s.AcenteUnvan).Distinct()
                     .ToList())
                 {
                     companyTitles.Add(item);
@@ -424,15 +424,15 @@ namespace Syrotec
             LoadAgencyCounts();
         }
 
-        private void OnPermissionGroupsLoaded(object h, Syrotec.ServicePersonel.YetkiGrubuListesiCompletedEventArgs p)
+        private void OnPermissionGroupsLoaded(object sender, Syrotec.ServicePersonel.YetkiGrubuListesiCompletedEventArgs e)
         {
-            List<TransferLibrary.ServicePolice.YetkiSurregate> result = p.Result;
-            TransferLibrary.ServicePolice.YetkiSurregate item = new TransferLibrary.ServicePolice.YetkiSurregate
+            List<TransferLibrary.ServicePolice.YetkiSurregate> result = e.Result;
+            TransferLibrary.ServicePolice.YetkiSurregate placeholderGroup = new TransferLibrary.ServicePolice.YetkiSurregate
             {
                 YetkiGrubu = "YETKİ GRUBU SEÇİNİZ",
                 YetkiGrubuID = 0
             };
-            permissionGroups.Add(item);
+            permissionGroups.Add(placeholderGroup);
             permissionGroups.AddRange(result);
             permissionGroupDropDown.DataSource = null;
             permissionGroupDropDown.DataSource = permissionGroups;
@@ -441,11 +441,11 @@ namespace Syrotec
             permissionGroupDropDown.SelectedValue = 0;
         }
 
-        private void OnDutiesLoaded(object h, PersonelGorevListesiAlCompletedEventArgs p)
+        private void OnDutiesLoaded(object sender, PersonelGorevListesiAlCompletedEventArgs e)
         {
             try
             {
-                personnelDuties = p.Result;
+                personnelDuties = e.Result;
                 personnelDuties = personnelDuties.Join(companyTitles, (PersonelGorevSurregate l) => l.UnvanAdi, (string r) => r, (PersonelGorevSurregate l, string r) => l).OrderBy((PersonelGorevSurregate l) => l.UnvanAdi)
                     .ToList();
                 ShowSelectedPersonnel();
@@ -455,11 +455,11 @@ namespace Syrotec
             }
         }
 
-        private void OnAllPersonnelLoaded(object h, PersonelListesiAlCompletedEventArgs p)
+        private void OnAllPersonnelLoaded(object sender, PersonelListesiAlCompletedEventArgs e)
         {
             try
             {
-                personnel = p.Result;
+                personnel = e.Result;
                 LoadAgencyPersonnel();
             }
             catch
@@ -467,25 +467,25 @@ namespace Syrotec
             }
         }
 
-        private void OnAgenciesLoaded(object h, AcenteListesiAlCompletedEventArgs p)
+        private void OnAgenciesLoaded(object sender, AcenteListesiAlCompletedEventArgs e)
         {
             try
             {
-                agencies = p.Result;
+                agencies = e.Result;
                 agencyList.DataSource = agencies.OrderBy((AcenteSurregate k) => k.AcenteAdi);
                 agencyList.DisplayMember = "AcenteAdi";
                 agencyList.ValueMember = "AcenteID";
-                managerAgencies = p.Result;
-                AcenteSurregate value = new AcenteSurregate
+                managerAgencies = e.Result;
+                AcenteSurregate superAdminAgency = new AcenteSurregate
                 {
                     AcenteAdi = "SÜPER ADMİN",
                     AcenteID = 0
                 };
-                managerAgencies.Add(value);
+                managerAgencies.Add(superAdminAgency);
                 managerDropDown.DataSource = managerAgencies.OrderBy((AcenteSurregate k) => k.AcenteAdi);
                 managerDropDown.DisplayMember = "AcenteAdi";
                 managerDropDown.ValueMember = "AcenteID";
-                managerAgencies.Remove(value);
+                managerAgencies.Remove(superAdminAgency);
                 if (LastResultId == 0)
                 {
                     agencyList.SelectedIndex = 0;
@@ -506,11 +506,11 @@ namespace Syrotec
         {
             try
             {
-                int num = int.Parse(agencyIdLabel.Text);
-                if (num > 0)
+                int agencyId = int.Parse(agencyIdLabel.Text);
+                if (agencyId > 0)
                 {
-                    currentAgency = agencies.Where((AcenteSurregate k) => k.AcenteID == num).FirstOrDefault();
-                    agencyIdLabel.Text = num.ToString();
+                    currentAgency = agencies.Where((AcenteSurregate k) => k.AcenteID == agencyId).FirstOrDefault();
+                    agencyIdLabel.Text = agencyId.ToString();
                     agencyNameTextBox.Text = currentAgency.AcenteAdi;
                     activeCheckBox.Checked = currentAgency.isAktif;
                     emailTextBox.Text = currentAgency.EPosta;
@@ -530,19 +530,19 @@ namespace Syrotec
                     agencyStatusDropDown.SelectedIndex = -1;
                     agencyStatusDropDown.SelectedValue = int.Parse(currentAgency.AcenteDurum.ToString());
                     sslCheckBox.Checked = currentAgency.isSSL;
-                    foreach (RadListDataItem item in cityDropDown.Items)
+                    foreach (RadListDataItem cityItem in cityDropDown.Items)
                     {
-                        if (item.Text == currentAgency.R_Sehir)
+                        if (cityItem.Text == currentAgency.R_Sehir)
                         {
-                            cityDropDown.SelectedItem = item;
+                            cityDropDown.SelectedItem = cityItem;
                             break;
                         }
                     }
-                    foreach (RadListDataItem item2 in districtDropDown.Items)
+                    foreach (RadListDataItem districtItem in districtDropDown.Items)
                     {
-                        if (item2.Text == currentAgency.R_Ilce)
+                        if (districtItem.Text == currentAgency.R_Ilce)
                         {
-                            districtDropDown.SelectedItem = item2;
+                            districtDropDown.SelectedItem = districtItem;
                             break;
                         }
                     }
@@ -566,7 +566,7 @@ namespace Syrotec
             }
         }
 
-        private void OnAgencyPositionChanged(object h, Telerik.WinControls.UI.Data.PositionChangedEventArgs p)
+        private void OnAgencyPositionChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
             try
             {
@@ -594,11 +594,11 @@ namespace Syrotec
         {
             if (agencyList.SelectedValue != null)
             {
-                int num = int.Parse(agencyIdLabel.Text);
-                IOrderedEnumerable<PersonelSurragate> list = personnel.Where((PersonelSurragate l) => l.AcenteID == num).OrderBy((PersonelSurragate l) => l.UyariAdi);
-                if (list.Count() > 0)
+                int agencyId = int.Parse(agencyIdLabel.Text);
+                IOrderedEnumerable<PersonelSurragate> agencyPersonnel = personnel.Where((PersonelSurragate l) => l.AcenteID == agencyId).OrderBy((PersonelSurragate l) => l.UyariAdi);
+                if (agencyPersonnel.Count() > 0)
                 {
-                    personnelList.DataSource = list;
+                    personnelList.DataSource = agencyPersonnel;
                     personnelList.DisplayMember = "UyariAdi";
                     personnelList.ValueMember = "KullaniciAdi";
                     personnelList.SelectedIndex = 0;
@@ -681,12 +681,12 @@ namespace Syrotec
             }
         }
 
-        private void LoadPersonnelById(int h)
+        private void LoadPersonnelById(int personnelId)
         {
             try
             {
                 PersonelServiceClient personelServiceClient = new PersonelServiceClient("NetTcpBinding_PersonelService", AppData.BBEndpoint);
-                personelServiceClient.PersonelIDListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, h);
+                personelServiceClient.PersonelIDListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, personnelId);
                 personelServiceClient.PersonelIDListesiAlCompleted += new EventHandler<PersonelIDListesiAlCompletedEventArgs>(ShowPersonnelDetails);
             }
             catch
