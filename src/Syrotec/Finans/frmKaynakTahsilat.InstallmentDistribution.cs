@@ -139,9 +139,9 @@ namespace Syrotec.Finans
     {
       try
       {
-        Decimal num1 = 0M;
-        Decimal num2 = 0M;
-        Decimal num3 = 0M;
+        Decimal iadeToplami = 0M;
+        Decimal dagitilanToplam = 0M;
+        Decimal bakiye = 0M;
         // With refunds included, rows whose Kalan is negative are first taken in full, and their
         // total is added to the amount spread over the other rows.
         if (this.cIadedagit.Checked)
@@ -154,33 +154,33 @@ namespace Syrotec.Finans
               // Kalan is set to the same value as Dagitilan here, not to Bakiye minus Dagitilan;
               // the second loop then recomputes it.
               childRow.Cells["Kalan"].Value = childRow.Cells["Dagitilan"].Value;
-              num1 += (Decimal) childRow.Cells["Dagitilan"].Value;
+              iadeToplami += (Decimal) childRow.Cells["Dagitilan"].Value;
             }
           }
-          // num1 holds a sum of negative balances, so flipping its sign makes it a positive
+          // iadeToplami holds a sum of negative balances, so flipping its sign makes it a positive
           // addition to txtTutar.
-          num1 *= -1M;
+          iadeToplami *= -1M;
         }
-        // Rows are filled in grid order, each up to its Bakiye, until txtTutar plus num1 is used
+        // Rows are filled in grid order, each up to its Bakiye, until txtTutar plus iadeToplami is used
         // up. Example: amount 150, balances 100, 80, 40 give Dagitilan of 100, 50 and 0.
         foreach (GridViewRowInfo childRow in (IEnumerable<GridViewRowInfo>) this.radGridViewTaksitler.ChildRows)
         {
-          // num2 is the running total already spread; once it reaches the available amount, later
+          // dagitilanToplam is the running total already spread; once it reaches the available amount, later
           // rows are set to 0, except a refund row the first loop has just taken (its Kalan is
           // still negative), and their Kalan is recomputed.
-          if (Convert.ToDecimal(this.txtTutar.Value) + num1 > num2)
+          if (Convert.ToDecimal(this.txtTutar.Value) + iadeToplami > dagitilanToplam)
           {
-            num3 = (Decimal) childRow.Cells["Bakiye"].Value;
-            childRow.Cells["Dagitilan"].Value = !(Convert.ToDecimal(this.txtTutar.Value) + num1 - num2 < num3) ? (object) num3 : (object) (Convert.ToDecimal(this.txtTutar.Value) + num1 - num2);
-            num2 += (Decimal) childRow.Cells["Dagitilan"].Value;
+            bakiye = (Decimal) childRow.Cells["Bakiye"].Value;
+            childRow.Cells["Dagitilan"].Value = !(Convert.ToDecimal(this.txtTutar.Value) + iadeToplami - dagitilanToplam < bakiye) ? (object) bakiye : (object) (Convert.ToDecimal(this.txtTutar.Value) + iadeToplami - dagitilanToplam);
+            dagitilanToplam += (Decimal) childRow.Cells["Dagitilan"].Value;
           }
           else if (!this.cIadedagit.Checked || (Decimal) childRow.Cells["Kalan"].Value >= 0M)
             childRow.Cells["Dagitilan"].Value = (object) 0M;
           childRow.Cells["Kalan"].Value = (object) ((Decimal) childRow.Cells["Bakiye"].Value - (Decimal) childRow.Cells["Dagitilan"].Value);
         }
-        // num2 also includes the refund rows when they were taken in the first loop.
-        this.btnKaydet.Enabled = num2 != 0M;
-        this.btnTemizle.Enabled = num2 != 0M;
+        // dagitilanToplam also includes the refund rows when they were taken in the first loop.
+        this.btnKaydet.Enabled = dagitilanToplam != 0M;
+        this.btnTemizle.Enabled = dagitilanToplam != 0M;
       }
       catch
       {
