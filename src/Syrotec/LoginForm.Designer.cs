@@ -73,16 +73,16 @@ namespace Syrotec
 			this.lblInfo.TextAlignment = ContentAlignment.MiddleCenter;
 			try
 			{
-				string text = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\LanvoTec.pdf";
-				if (System.IO.File.Exists(text))
+				string oldPdfPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\LanvoTec.pdf";
+				if (System.IO.File.Exists(oldPdfPath))
 				{
-					string text2 = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\Syrotec.pdf";
-					if (System.IO.File.Exists(text2))
+					string pdfPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\Syrotec.pdf";
+					if (System.IO.File.Exists(pdfPath))
 					{
-						System.IO.File.Delete(text2);
+						System.IO.File.Delete(pdfPath);
 					}
-					System.IO.File.Copy(text, text2);
-					System.IO.File.Delete(text);
+					System.IO.File.Copy(oldPdfPath, pdfPath);
+					System.IO.File.Delete(oldPdfPath);
 				}
 				RoundRectShape shape = new RoundRectShape();
 				shape.Radius = 0;
@@ -131,10 +131,10 @@ namespace Syrotec
 		private static string LookUpOutsideIp()
 		{
 			System.Net.WebClient webClient = new System.Net.WebClient();
-			string text = webClient.DownloadString("http://checkip.dyndns.org");
-			text = new System.Text.RegularExpressions.Regex("\\d+\\.\\d+\\.\\d+\\.\\d+").Match(text).Value;
+			string ip = webClient.DownloadString("http://checkip.dyndns.org");
+			ip = new System.Text.RegularExpressions.Regex("\\d+\\.\\d+\\.\\d+\\.\\d+").Match(ip).Value;
 			webClient.Dispose();
-			return text;
+			return ip;
 		}
 
 		private void IpVerCompleted(object sender, ServiceBB.ipVerCompletedEventArgs e)
@@ -180,13 +180,13 @@ namespace Syrotec
 				return;
 			}
 			System.Security.Cryptography.MD5CryptoServiceProvider alg = new System.Security.Cryptography.MD5CryptoServiceProvider();
-			string text = this.passwordFromService ? this.txtPassword.Text : ComputeHash(this.txtPassword.Text, alg);
+			string sentPassword = this.passwordFromService ? this.txtPassword.Text : ComputeHash(this.txtPassword.Text, alg);
 			this.ResolveEndpoints();
 			ServicePersonel.PersonelServiceClient personelServiceClient = new ServicePersonel.PersonelServiceClient("WSHttpBinding_IPersonelService", AppData.BBEndpoint);
 			AppData.ApplicationId = System.Guid.NewGuid();
 			string reklamKodu = AppData.ApplicationId.ToString();
 			personelServiceClient.PersonelBilgisiAlCompleted += new System.EventHandler<ServicePersonel.PersonelBilgisiAlCompletedEventArgs>(this.PersonelBilgisiAlCompleted);
-			personelServiceClient.PersonelBilgisiAlAsync(this.txtUserName.Text, text, reklamKodu, AppData.ApplicationName, AppData.CrmUserRecord, 1, AppData.SessionToken == "203.0.113.10");
+			personelServiceClient.PersonelBilgisiAlAsync(this.txtUserName.Text, sentPassword, reklamKodu, AppData.ApplicationName, AppData.CrmUserRecord, 1, AppData.SessionToken == "203.0.113.10");
 			this.lblResult.Text = string.Empty;
 		}
 
@@ -194,39 +194,39 @@ namespace Syrotec
 		{
 			OperatingSystem oSVersion = Environment.OSVersion;
 			Version version = oSVersion.Version;
-			int num = 0;
+			int versionIndex = 0;
 			if (oSVersion.Platform == PlatformID.Win32NT)
 			{
 				int major = version.Major;
 				switch (major)
 				{
 				case 3:
-					num = 0;
+					versionIndex = 0;
 					break;
 				case 4:
-					num = 1;
+					versionIndex = 1;
 					break;
 				case 5:
-					num = (version.Minor == 0) ? 2 : 3;
+					versionIndex = (version.Minor == 0) ? 2 : 3;
 					break;
 				case 6:
 					switch (version.Minor)
 					{
 					case 0:
-						num = 4;
+						versionIndex = 4;
 						break;
 					case 1:
-						num = 5;
+						versionIndex = 5;
 						break;
 					case 2:
-						num = 6;
+						versionIndex = 6;
 						break;
 					}
 					break;
 				}
 			}
 			string result = string.Empty;
-			switch (num)
+			switch (versionIndex)
 			{
 			case 0:
 				result = "Windows 3.51";
@@ -518,17 +518,17 @@ namespace Syrotec
 			try
 			{
 				AppData.IsLoggedIn = true;
-				bool flag = false;
+				bool alreadyOpen = false;
 				FormCollection openForms = System.Windows.Forms.Application.OpenForms;
 				foreach (Form form2 in openForms)
 				{
 					if (form2.Name == "Form1")
 					{
-						flag = true;
+						alreadyOpen = true;
 						form2.Activate();
 					}
 				}
-				if (!flag)
+				if (!alreadyOpen)
 				{
 					form.ShowDialog(this);
 				}
@@ -548,19 +548,19 @@ namespace Syrotec
 				this.Login();
 				return;
 			}
-			bool flag = false;
+			bool pinValid = false;
 			try
 			{
 				if (AppData.CurrentPersonel.Dogrulama == 2)
 				{
 					CodeVerifier codeVerifier = new CodeVerifier();
-					flag = codeVerifier.ValidateTwoFactorPIN(AppData.CurrentPersonel.DogrulamaKodu, this.txtPIN.Text);
+					pinValid = codeVerifier.ValidateTwoFactorPIN(AppData.CurrentPersonel.DogrulamaKodu, this.txtPIN.Text);
 				}
 				else
 				{
-					flag = (this.txtPIN.Text == AppData.CurrentPersonel.DogrulamaKodu);
+					pinValid = (this.txtPIN.Text == AppData.CurrentPersonel.DogrulamaKodu);
 				}
-				if (flag)
+				if (pinValid)
 				{
 					this.CompleteLogin();
 				}
@@ -568,7 +568,7 @@ namespace Syrotec
 			catch
 			{
 			}
-			if (!flag)
+			if (!pinValid)
 			{
 				this.btnLogin.Enabled = true;
 				base.Cursor = Cursors.Default;
