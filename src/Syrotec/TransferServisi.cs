@@ -1073,9 +1073,9 @@ namespace Syrotec
                     unico.kontrol = KontrolList.Where(q => q.SirketKodu == bilgiler.SirketKodu && q.AcenteKodu == bilgiler.AcenteKodu).ToList();
                     unico.isDisAcente = bilgiler.isShare == true ? false : true;
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         unico.isProxy = false;
                     else
                         unico.isProxy = true;
@@ -1174,9 +1174,9 @@ namespace Syrotec
                     generali.isDisAcente = bilgiler.isShare == true ? false : true;
 
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         generali.isProxy = false;
                     else
                         generali.isProxy = true;
@@ -1308,9 +1308,9 @@ namespace Syrotec
                     neova.acenteNo = bilgiler.AcenteKodu;
                     neova.kontrol = KontrolList.Where(q => q.SirketKodu == bilgiler.SirketKodu && q.AcenteKodu == bilgiler.AcenteKodu).ToList();
                     neova.isDisAcente = bilgiler.isShare == true ? false : true;
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         neova.isProxy = false;
                     else
                         neova.isProxy = true;
@@ -1434,9 +1434,9 @@ namespace Syrotec
                     allianz[0].kullanici = bilgiler.WebServiceKullaniciAdi;
                     allianz[0].sifre = bilgiler.WebServiceSifre;
                     allianz[0].proxy = bilgiler.IP;
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         allianz[0].isProxy = false;
                     else
                         allianz[0].isProxy = true;
@@ -1542,9 +1542,9 @@ namespace Syrotec
                 allianz[2].PerID = tanimlama.KisiselBilgiler.PerID;
                 allianz[2].SirketAdi = bilgiler.SirketAdi;
                 allianz[2].proxy = bilgiler.IP;
-                int i1 = bilgiler.IP.IndexOf(":");
-                string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                if (port == tanimlama.benimIP)
+                int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                if (ip == tanimlama.benimIP)
                     allianz[2].isProxy = false;
                 else
                     allianz[2].isProxy = true;
@@ -1623,9 +1623,9 @@ namespace Syrotec
                 ankara = new TransferLibrary.tAnkara();
                 if (AnkaraDosya == "")
                 {
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         ankara.isProxy = false;
                     else
                         ankara.isProxy = true;
@@ -1842,9 +1842,9 @@ namespace Syrotec
                     // EkranSecimi is fixed to 4 for portal runs.
                     sompo.EkranSecimi = 4;
                     sompo.kontrol = KontrolList.Where(q => q.SirketKodu == bilgiler.SirketKodu && q.AcenteKodu == bilgiler.AcenteKodu).ToList();
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         sompo.isProxy = false;
                     else
                         sompo.isProxy = true;
@@ -1941,9 +1941,9 @@ namespace Syrotec
 
                 if (AnadoluDosya == "")
                 {
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         anadolu.isProxy = false;
                     else
                         anadolu.isProxy = true;
@@ -2138,9 +2138,9 @@ namespace Syrotec
                     doga.Fark = fark;
                     doga.isDisAcente = bilgiler.isShare == true ? false : true;
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         doga.isProxy = false;
                     else
                         doga.isProxy = true;
@@ -2264,9 +2264,9 @@ namespace Syrotec
                 doga.PerID = tanimlama.KisiselBilgiler.PerID;
                 doga.SirketAdi = bilgiler.SirketAdi;
                 doga.isDisAcente = bilgiler.isShare == true ? false : true;
-                int i1 = bilgiler.IP.IndexOf(":");
-                string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                if (port == tanimlama.benimIP)
+                int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                if (ip == tanimlama.benimIP)
                     doga.isProxy = false;
                 else
                     doga.isProxy = true;
@@ -2369,9 +2369,9 @@ namespace Syrotec
                     koru.isDisAcente = bilgiler.isShare == true ? false : true;
 
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         koru.isProxy = false;
                     else
                         koru.isProxy = true;
@@ -2601,9 +2601,9 @@ namespace Syrotec
                 axa.epPolice = tanimlama.epPolice;
                 axa.PerID = tanimlama.KisiselBilgiler.PerID;
                 axa.SirketAdi = bilgiler.SirketAdi;
-                int i1 = bilgiler.IP.IndexOf(":");
-                string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                if (port == tanimlama.benimIP)
+                int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                if (ip == tanimlama.benimIP)
                     axa.isProxy = false;
                 else
                     axa.isProxy = true;
@@ -2748,9 +2748,9 @@ namespace Syrotec
                     orient.isFolder = isFolder;
                     orient.isDisAcente = bilgiler.isShare == true ? false : true;
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         orient.isProxy = false;
                     else
                         orient.isProxy = true;
@@ -2840,9 +2840,9 @@ namespace Syrotec
                     nippon.kontrol = KontrolList.Where(q => q.SirketKodu == bilgiler.SirketKodu && q.AcenteKodu == bilgiler.AcenteKodu).ToList();
                     nippon.isDisAcente = bilgiler.isShare == true ? false : true;
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         nippon.isProxy = false;
                     else
                         nippon.isProxy = true;
@@ -2990,9 +2990,9 @@ namespace Syrotec
 
                     turkland.baslangicTarihi = tarih1.ToShortDateString();
                     turkland.bitisTarihi = tarih2.ToShortDateString();
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         turkland.isProxy = false;
                     else
                         turkland.isProxy = true;
@@ -3142,9 +3142,9 @@ namespace Syrotec
                     aig.bitisTarihi = tarih2.ToShortDateString().Replace(".", "/");
                     aig.isDisAcente = bilgiler.isShare == true ? false : true;
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         aig.isProxy = false;
                     else
                         aig.isProxy = true;
@@ -3223,9 +3223,9 @@ namespace Syrotec
                     ak.proxy = bilgiler.IP;
                     ak.isDisAcente = bilgiler.isShare == true ? false : true;
 
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         ak.isProxy = false;
                     else
                         ak.isProxy = true;
@@ -3372,9 +3372,9 @@ namespace Syrotec
                     ethica.bitisTarihi = tarih2.ToShortDateString();
                     // Only the host part before ':' is passed on. There is no proxy decision for
                     // this insurer.
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    ethica.ip = port;
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    ethica.ip = ip;
                     ethica.isDisAcente = bilgiler.isShare == true ? false : true;
                 }
 
@@ -3462,9 +3462,9 @@ namespace Syrotec
                     quick.Limit = Convert.ToInt32(10);
                     quick.Fark = fark;
                     quick.isDisAcente = bilgiler.isShare == true ? false : true;
-                    int i1 = bilgiler.IP.IndexOf(":");
-                    string port = i1 >= 0 ? bilgiler.IP.Substring(0, i1) : bilgiler.IP;
-                    if (port == tanimlama.benimIP)
+                    int ikiNoktaYeri = bilgiler.IP.IndexOf(":");
+                    string ip = ikiNoktaYeri >= 0 ? bilgiler.IP.Substring(0, ikiNoktaYeri) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         quick.isProxy = false;
                     else
                         quick.isProxy = true;
