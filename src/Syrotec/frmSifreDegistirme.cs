@@ -134,8 +134,8 @@ namespace Syrotec
 
         public bool SifreDegistir(string password)
         {
-            bool valid = false, flag1 = false;
-            int upper = 0, lower = 0, digit = 0, p = 0, score = 0;
+            bool valid = false, kombinasyonVar = false;
+            int upper = 0, lower = 0, digit = 0, ozelKarakter = 0, score = 0;
 
             StandartSifreYaz();
             if (password.Length < 6)
@@ -147,9 +147,9 @@ namespace Syrotec
             {
                 foreach (Sifreler item in sifreler)
                 {
-                    flag1 =txtYeniSifre.Text.Contains(item.sifre);
+                    kombinasyonVar =txtYeniSifre.Text.Contains(item.sifre);
 
-                    if (flag1)
+                    if (kombinasyonVar)
                     {
                         MessageBox.Show("Şifrede kombinasyon kullanamazsınız..");
                         txtYeniSifre.Focus();
@@ -157,12 +157,12 @@ namespace Syrotec
                     }
                 }
 
-                if (!flag1)
+                if (!kombinasyonVar)
                 {
                     lower = password.Length - Regex.Replace(password, "[a-z]", "").Length;
                     upper = password.Length - Regex.Replace(password, "[A-Z]", "").Length;
                     digit = password.Length - Regex.Replace(password, "[0-9]", "").Length;
-                    p = Regex.Replace(password, "[a-zA-Z0-9]", "").Length;
+                    ozelKarakter = Regex.Replace(password, "[a-zA-Z0-9]", "").Length;
 
                     if (lower == 0 || upper == 0 || digit == 0)
                     {
@@ -172,7 +172,7 @@ namespace Syrotec
 
                     else
                     {
-                        score = Math.Min(2, upper) * 5 + Math.Min(2, lower) * 5 + Math.Min(2, digit) * 5 + Math.Min(1, p) * 5;
+                        score = Math.Min(2, upper) * 5 + Math.Min(2, lower) * 5 + Math.Min(2, digit) * 5 + Math.Min(1, ozelKarakter) * 5;
                     }
                 }
             }
