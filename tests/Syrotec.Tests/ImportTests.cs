@@ -13,7 +13,7 @@ namespace Syrotec.Tests
 {
     /// <summary>
     /// The import screens: the Excel transfer screens' templates (Dokuman/PoliceSablon.xlsx, Dokuman/MusteriSablon.xlsx,
-    /// issue 18) and the import window frmFendeto opened from the policy pool (issue 21), on
+    /// found in the program's folder) and the import window frmFendeto opened from the policy pool, on
     /// data/files/fendeto-police.csv (DisVeriXml's documented delimited format).
     /// </summary>
     public class ImportTests
