@@ -1,4 +1,4 @@
-// Stand-in for the commercial UI suite: grid members the program's own code calls (added by the own-code helper).
+// Stand-in for the commercial UI suite: grid members the program's own code calls.
 namespace Telerik.WinControls.UI
 {
     public partial class RadGridView

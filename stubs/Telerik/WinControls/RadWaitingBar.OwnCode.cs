@@ -1,5 +1,5 @@
 // Stand-in for the commercial UI suite: waiting-bar events the program's designer code wires (frmPolice:
-// yukleniyor.WaitingStarted / WaitingStopped; added by the own-code helper). StartWaiting / StopWaiting
+// yukleniyor.WaitingStarted / WaitingStopped). StartWaiting / StopWaiting
 // (Misc.cs) are to raise them through OnWaitingStarted / OnWaitingStopped.
 using System;
 
