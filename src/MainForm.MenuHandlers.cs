@@ -38,25 +38,25 @@ public sealed partial class MainForm : RadForm
 	/// </summary>
 	private void OpenNavigationFormOne(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
 		// The loop does not stop at the first match, so every form with that name is activated and
 		// the last one ends up in front.
-		for (int i = 0; i < array.Length; i++)
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422772832))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(BottomLeftDropDown);
-			Form form2 = new AgencyEditorForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new AgencyEditorForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -245,23 +245,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenReportForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422775446))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownSettings);
-			Form form2 = new CollectionSearchForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new CollectionSearchForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -294,47 +294,47 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenAccountPlanForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422775428))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(BottomLeftDropDown);
-			Form form2 = new AccountPlanForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new AccountPlanForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
 	private void OpenGroupManagementForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422775472))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(BottomLeftDropDown);
-			Form form2 = new GroupManagementForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			Form newForm = new GroupManagementForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
 			// ShowDialog blocks here until the dialog closes, unlike the Show calls used for most
 			// other windows.
-			form2.ShowDialog(this);
+			newForm.ShowDialog(this);
 		}
 	}
 
@@ -357,23 +357,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenPoliceCustomerForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422775401))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownPrint);
-			Form form2 = new PoliceCustomerForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new PoliceCustomerForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -413,23 +413,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenAccountEntryForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422776293))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownSettings);
-			Form form2 = new AccountEntryForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new AccountEntryForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -456,24 +456,24 @@ public sealed partial class MainForm : RadForm
 	/// </summary>
 	private void CenterRating(object sender, EventArgs e)
 	{
-		int num = ((Control)DropDownHelp).Width + 20;
-		((Control)RatingMain).Location = new System.Drawing.Point((num - ((Control)RatingMain).Width) / 2, 42);
+		int areaWidth = ((Control)DropDownHelp).Width + 20;
+		((Control)RatingMain).Location = new System.Drawing.Point((areaWidth - ((Control)RatingMain).Width) / 2, 42);
 	}
 
 	private void OpenPersonelForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422776228))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(BottomLeftDropDown);
 			PersonelForm personelForm = new PersonelForm();
@@ -493,18 +493,18 @@ public sealed partial class MainForm : RadForm
 	{
 		if (AppData.SessionToken == StringResolver.Resolve(-1422776148) || AppData.SessionToken == StringResolver.Resolve(-1422776191) || AppData.SessionToken == StringResolver.Resolve(-1422776172))
 		{
-			bool flag = false;
-			Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-			for (int i = 0; i < array.Length; i++)
+			bool alreadyOpen = false;
+			Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+			for (int i = 0; i < openForms.Length; i++)
 			{
-				Form form = array[i];
+				Form form = openForms[i];
 				if (form.Name == StringResolver.Resolve(-1422776088))
 				{
-					flag = true;
+					alreadyOpen = true;
 					form.Activate();
 				}
 			}
-			if (!flag)
+			if (!alreadyOpen)
 			{
 				ApplyButtonTheme(BottomLeftDropDown);
 				ProductForm productForm = new ProductForm();
@@ -526,23 +526,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenPoliceTransferWindow(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422776069))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownExport);
-			Form form2 = new PoliceTransferForm2();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new PoliceTransferForm2();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -609,45 +609,45 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenChequePaymentForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422775965))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownSettings);
-			Form form2 = new ChequePaymentForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new ChequePaymentForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
 	private void OpenPolicyPaymentForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422775946))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownSettings);
-			Form form2 = new PolicyPaymentForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new PolicyPaymentForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -717,23 +717,23 @@ public sealed partial class MainForm : RadForm
 		// message.
 		if (AppData.IsDebugMode)
 		{
-			bool flag = false;
-			Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-			for (int i = 0; i < array.Length; i++)
+			bool alreadyOpen = false;
+			Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+			for (int i = 0; i < openForms.Length; i++)
 			{
-				Form form = array[i];
+				Form form = openForms[i];
 				if (form.Name == StringResolver.Resolve(-1422775850))
 				{
-					flag = true;
+					alreadyOpen = true;
 					form.Activate();
 				}
 			}
-			if (!flag)
+			if (!alreadyOpen)
 			{
 				ApplyButtonTheme(BottomLeftDropDown);
-				Form form2 = new SettingsForm();
-				form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-				form2.ShowDialog(this);
+				Form newForm = new SettingsForm();
+				newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+				newForm.ShowDialog(this);
 				return;
 			}
 		}
@@ -749,23 +749,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenTransferSettingsForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422774743))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(BottomLeftDropDown);
-			Form form2 = new TransferSettingsForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.ShowDialog(this);
+			Form newForm = new TransferSettingsForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.ShowDialog(this);
 		}
 	}
 
@@ -793,23 +793,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenPoliceLogForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422774722))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(BottomLeftDropDown);
-			Form form2 = new PoliceLogForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new PoliceLogForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -819,23 +819,23 @@ public sealed partial class MainForm : RadForm
 	/// </summary>
 	private void OpenPoliceLogForm2(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422774722))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(BottomLeftDropDown);
-			Form form2 = new PoliceLogForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new PoliceLogForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -867,23 +867,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenAccountCardForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422774701))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownSettings);
-			Form form2 = new AccountCardForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new AccountCardForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
@@ -898,23 +898,23 @@ public sealed partial class MainForm : RadForm
 
 	private void OpenBudgetForm(object sender, EventArgs e)
 	{
-		bool flag = false;
-		Form[] array = Application.OpenForms.Cast<Form>().ToArray();
-		for (int i = 0; i < array.Length; i++)
+		bool alreadyOpen = false;
+		Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+		for (int i = 0; i < openForms.Length; i++)
 		{
-			Form form = array[i];
+			Form form = openForms[i];
 			if (form.Name == StringResolver.Resolve(-1422774617))
 			{
-				flag = true;
+				alreadyOpen = true;
 				form.Activate();
 			}
 		}
-		if (!flag)
+		if (!alreadyOpen)
 		{
 			ApplyButtonTheme(DropDownSettings);
-			Form form2 = new BudgetForm();
-			form2.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
-			form2.Show(this);
+			Form newForm = new BudgetForm();
+			newForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+			newForm.Show(this);
 		}
 	}
 
