@@ -587,8 +587,8 @@ namespace Syrotec
         /// </summary>
         public void LoadSettingsAsync()
         {
-            var obj = new Syrotec.ServicePersonel.PersonelServiceClient(ConfigurationManager.SettingsServiceName, AppData.BBEndpoint);
-            obj.AyarListesiGetirCompleted += (sender, e) =>
+            var personelServiceClient = new Syrotec.ServicePersonel.PersonelServiceClient(ConfigurationManager.SettingsServiceName, AppData.BBEndpoint);
+            personelServiceClient.AyarListesiGetirCompleted += (sender, e) =>
             {
                 try
                 {
@@ -611,7 +611,7 @@ namespace Syrotec
             };
             // The call is asynchronous. The method returns before the settings arrive, and any
             // failure is swallowed by the empty catch in the handler.
-            obj.AyarListesiGetirAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
+            personelServiceClient.AyarListesiGetirAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
 
         }
     }
