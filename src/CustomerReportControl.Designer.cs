@@ -259,9 +259,7 @@ public sealed class CustomerReportControl : UserControl
                 continue;
             }
             flag = true;
-            Form form = openForm;
-
-            form.Activate();
+            openForm.Activate();
         }
         if (!flag)
         {
@@ -344,9 +342,7 @@ public sealed class CustomerReportControl : UserControl
                 continue;
             }
             flag = true;
-            Form form = openForm;
-
-            form.Activate();
+            openForm.Activate();
         }
         if (!flag)
         {
