@@ -251,17 +251,17 @@ public sealed class CustomerReportControl : UserControl
 
     private void btnYeni_Click(object sender, EventArgs e)
     {
-        bool flag = false;
+        bool alreadyOpen = false;
         foreach (Form openForm in Application.OpenForms)
         {
             if (openForm.Name != "PoliceCustomerForm")
             {
                 continue;
             }
-            flag = true;
+            alreadyOpen = true;
             openForm.Activate();
         }
-        if (!flag)
+        if (!alreadyOpen)
         {
             new PoliceCustomerForm().Show(this);
         }
@@ -334,17 +334,17 @@ public sealed class CustomerReportControl : UserControl
 
     private void hatırlatmaEkleToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        bool flag = false;
+        bool alreadyOpen = false;
         foreach (Form openForm in Application.OpenForms)
         {
             if (openForm.Name != "AccountEntryForm")
             {
                 continue;
             }
-            flag = true;
+            alreadyOpen = true;
             openForm.Activate();
         }
-        if (!flag)
+        if (!alreadyOpen)
         {
             if (this.radGridView1.CurrentRow == null)
             {
@@ -431,17 +431,17 @@ public sealed class CustomerReportControl : UserControl
         else
         {
             string fileName = this.dlgKaydet.FileName;
-            bool flag = false;
+            bool openFile = false;
             switch (exportType)
             {
                 case 0:
-                    this.Krt_CustomExportToExcelML(fileName, ref flag);
+                    this.Krt_CustomExportToExcelML(fileName, ref openFile);
                     break;
                 case 1:
-                    this.Krt_CustomExportToPdf(fileName, ref flag);
+                    this.Krt_CustomExportToPdf(fileName, ref openFile);
                     break;
             }
-            if (flag)
+            if (openFile)
             {
                 try
                 {
