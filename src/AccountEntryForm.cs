@@ -77,9 +77,9 @@ public sealed class AccountEntryForm : ShapedForm
 		this.searchTextBox.TextBoxElement.TextBoxItem.HostedControl.MinimumSize = new System.Drawing.Size(210, 0);
 		// Caps the inner text box at the control width minus 28 so typed text does not run under
 		// the search icon.
-		this.searchTextBox.TextBoxElement.TextBoxItem.PropertyChanged += delegate(object h, System.ComponentModel.PropertyChangedEventArgs p)
+		this.searchTextBox.TextBoxElement.TextBoxItem.PropertyChanged += delegate(object sender, System.ComponentModel.PropertyChangedEventArgs e)
 		{
-			if (p.PropertyName == RadItem.TextProperty.Name)
+			if (e.PropertyName == RadItem.TextProperty.Name)
 			{
 				this.searchTextBox.TextBoxElement.TextBoxItem.HostedControl.MaximumSize = new System.Drawing.Size(this.searchTextBox.Size.Width - 28, 0);
 			}
@@ -94,7 +94,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// Starts a new voucher. It reloads the accounts, resets the fields to today, TL and rate 1,
 	/// and creates a fresh line reference.
 	/// </summary>
-	private void onYeniClicked(object h, EventArgs p)
+	private void onYeniClicked(object sender, EventArgs e)
 	{
 		this.resultsGroupBox.Enabled = true;
 		this.NewButton.Enabled = false;
@@ -122,7 +122,7 @@ public sealed class AccountEntryForm : ShapedForm
 		this.transactionDatePicker.Focus();
 	}
 
-	private void onKaydetClicked(object h, EventArgs p)
+	private void onKaydetClicked(object sender, EventArgs e)
 	{
 		this.SavedSearchText = this.searchTextBox.Text;
 		// With a customer, the voucher needs a non-zero credit or debit total. Without one, no
@@ -206,9 +206,9 @@ public sealed class AccountEntryForm : ShapedForm
 	/// voucher through the New button. A failed call or any other result drops the balancing line,
 	/// enables saving again and shows a message.
 	/// </summary>
-	private void HesapIslemKaydetCompleted(object h, HesapIslemKaydetCompletedEventArgs p)
+	private void HesapIslemKaydetCompleted(object sender, HesapIslemKaydetCompletedEventArgs e)
 	{
-		if (p.Error == null && !p.Cancelled && p.Result > 0)
+		if (e.Error == null && !e.Cancelled && e.Result > 0)
 		{
 			this.IsSaved = true;
 			this.KomutBilgiGoster(0, string.Empty);
@@ -224,7 +224,7 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 	}
 
-	private void onDuzenleClicked(object h, EventArgs p)
+	private void onDuzenleClicked(object sender, EventArgs e)
 	{
 		this.NewButton.Enabled = true;
 		this.saveButton.Enabled = false;
@@ -237,7 +237,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// selection, so adding a line is then refused. Exceptions are swallowed, for example when
 	/// there is no current row during a rebind.
 	/// </summary>
-	private void KomutSatiraOdaklan(object h, EventArgs p)
+	private void KomutSatiraOdaklan(object sender, EventArgs e)
 	{
 		try
 		{
@@ -282,7 +282,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// <summary>
 	/// The account cache is loaded only when it is empty, then a new voucher is started.
 	/// </summary>
-	private void onFormLoad(object h, EventArgs p)
+	private void onFormLoad(object sender, EventArgs e)
 	{
 		if (AppData.Accounts.Count == 0)
 		{
@@ -315,15 +315,15 @@ public sealed class AccountEntryForm : ShapedForm
 	/// give 100. The sums read a copy of the service result, so the rows added here do
 	/// not affect later sums.
 	/// </summary>
-	private void HesapPlani2Completed(object h, HesapPlani2CompletedEventArgs p)
+	private void HesapPlani2Completed(object sender, HesapPlani2CompletedEventArgs e)
 	{
-		if (p.Error != null || p.Cancelled)
+		if (e.Error != null || e.Cancelled)
 		{
 			this.loadingButton.Visible = false;
 			this.resultsGroupBox.Enabled = true;
 			return;
 		}
-		this.accounts = p.Result;
+		this.accounts = e.Result;
 		List<HesapPlaniSurregate> planRows = new List<HesapPlaniSurregate>(this.accounts);
 		using (List<AppData.Hesap>.Enumerator enumerator = AppData.Accounts.GetEnumerator())
 		{
@@ -366,7 +366,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// TL is the first item, so it fixes the rate at 1. Other currencies ask for a rate for the
 	/// transaction date. If the picker is cancelled, the previous rate stays.
 	/// </summary>
-	private void onDovizChanged(object h, PositionChangedEventArgs p)
+	private void onDovizChanged(object sender, PositionChangedEventArgs e)
 	{
 		if (this.currencyDropDown.SelectedIndex == 0)
 		{
@@ -386,7 +386,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// <summary>
 	/// An empty search text shows the full list again.
 	/// </summary>
-	private void Ara(object h, EventArgs p)
+	private void Ara(object sender, EventArgs e)
 	{
 		if (this.searchTextBox.Text != string.Empty)
 		{
@@ -400,46 +400,46 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 	}
 
-	private void onSummaryCellFormatting(object h, CellFormattingEventArgs p)
+	private void onSummaryCellFormatting(object sender, CellFormattingEventArgs e)
 	{
-		if (p.CellElement is GridSummaryCellElement)
+		if (e.CellElement is GridSummaryCellElement)
 		{
-			p.CellElement.DrawBorder = true;
-			p.CellElement.BorderBoxStyle = BorderBoxStyle.FourBorders;
-			p.CellElement.BorderLeftWidth = 0f;
-			p.CellElement.BorderRightWidth = 0f;
-			p.CellElement.BorderBottomWidth = 0f;
-			p.CellElement.BorderTopWidth = 1f;
-			p.CellElement.BorderTopColor = System.Drawing.Color.DimGray;
-			p.CellElement.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-			p.CellElement.Padding = new System.Windows.Forms.Padding(0, 0, 2, 0);
+			e.CellElement.DrawBorder = true;
+			e.CellElement.BorderBoxStyle = BorderBoxStyle.FourBorders;
+			e.CellElement.BorderLeftWidth = 0f;
+			e.CellElement.BorderRightWidth = 0f;
+			e.CellElement.BorderBottomWidth = 0f;
+			e.CellElement.BorderTopWidth = 1f;
+			e.CellElement.BorderTopColor = System.Drawing.Color.DimGray;
+			e.CellElement.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+			e.CellElement.Padding = new System.Windows.Forms.Padding(0, 0, 2, 0);
 		}
 	}
 
-	private void entriesGrid_ViewRowFormatting(object h, RowFormattingEventArgs p)
+	private void entriesGrid_ViewRowFormatting(object sender, RowFormattingEventArgs e)
 	{
-		if (p.RowElement is GridTableHeaderRowElement)
+		if (e.RowElement is GridTableHeaderRowElement)
 		{
 			System.Drawing.Font font = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
-			p.RowElement.DrawFill = true;
-			p.RowElement.BackColor = ColorTranslator.FromHtml("#F2F2F2");
-			p.RowElement.NumberOfColors = 1;
-			p.RowElement.ForeColor = System.Drawing.Color.Black;
-			p.RowElement.Font = font;
+			e.RowElement.DrawFill = true;
+			e.RowElement.BackColor = ColorTranslator.FromHtml("#F2F2F2");
+			e.RowElement.NumberOfColors = 1;
+			e.RowElement.ForeColor = System.Drawing.Color.Black;
+			e.RowElement.Font = font;
 		}
 		else
 		{
 			System.Drawing.Font font2 = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
 			// Rows are reused by the grid, so header styling set locally has to be reset on data
 			// rows.
-			p.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
-			p.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
-			p.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
-			p.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-			p.RowElement.Font = font2;
-			p.RowElement.BorderWidth = 0f;
+			e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+			e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
+			e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
+			e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
+			e.RowElement.Font = font2;
+			e.RowElement.BorderWidth = 0f;
 		}
-		p.RowElement.RowInfo.Height = 21;
+		e.RowElement.RowInfo.Height = 21;
 	}
 
 	/// <summary>
@@ -448,7 +448,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// 32.5 gives 3250.00. The amount is multiplied as float and rounded to 2 decimals. Entry lines
 	/// always use IslemTipi 3, whatever the document type.
 	/// </summary>
-	private void onListeyeEkleClicked(object h, EventArgs p)
+	private void onListeyeEkleClicked(object sender, EventArgs e)
 	{
 		if (Convert.ToString(this.customerTextBox.Tag) == string.Empty)
 		{
@@ -505,11 +505,11 @@ public sealed class AccountEntryForm : ShapedForm
 		this.installmentsButton.Visible = (this.documentTypeDropDown.SelectedIndex == 2 && this.transactions.Count > 0 && this.CustomerId > 0);
 	}
 
-	private void onSilCellFormatting(object h, CellFormattingEventArgs p)
+	private void onSilCellFormatting(object sender, CellFormattingEventArgs e)
 	{
-		if (p.Column.Name == "Sil")
+		if (e.Column.Name == "Sil")
 		{
-			GridCommandCellElement gridCommandCellElement = (GridCommandCellElement)p.CellElement;
+			GridCommandCellElement gridCommandCellElement = (GridCommandCellElement)e.CellElement;
 			gridCommandCellElement.CommandButton.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
 			gridCommandCellElement.CommandButton.ShowBorder = false;
 			gridCommandCellElement.CommandButton.ButtonFillElement.Visibility = ElementVisibility.Collapsed;
@@ -517,9 +517,9 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 	}
 
-	private void onSilClicked(object h, GridViewCellEventArgs p)
+	private void onSilClicked(object sender, GridViewCellEventArgs e)
 	{
-		p.Row.Delete();
+		e.Row.Delete();
 	}
 
 	/// <summary>
@@ -535,50 +535,50 @@ public sealed class AccountEntryForm : ShapedForm
 		popup.ShowDialog();
 	}
 
-	private void onBilgiFormClosed(object h, FormClosedEventArgs p)
+	private void onBilgiFormClosed(object sender, FormClosedEventArgs e)
 	{
 		this.Enabled = true;
 	}
 
-	private void accountsGrid_ViewRowFormatting(object h, RowFormattingEventArgs p)
+	private void accountsGrid_ViewRowFormatting(object sender, RowFormattingEventArgs e)
 	{
-		if (p.RowElement is GridTableHeaderRowElement)
+		if (e.RowElement is GridTableHeaderRowElement)
 		{
 			System.Drawing.Font font = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
-			p.RowElement.DrawFill = true;
-			p.RowElement.BackColor = ColorTranslator.FromHtml("#F2F2F2");
-			p.RowElement.NumberOfColors = 1;
-			p.RowElement.ForeColor = System.Drawing.Color.Black;
-			p.RowElement.Font = font;
+			e.RowElement.DrawFill = true;
+			e.RowElement.BackColor = ColorTranslator.FromHtml("#F2F2F2");
+			e.RowElement.NumberOfColors = 1;
+			e.RowElement.ForeColor = System.Drawing.Color.Black;
+			e.RowElement.Font = font;
 		}
 		else
 		{
 			System.Drawing.Font font2 = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
-			p.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
-			p.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
-			p.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
-			p.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-			p.RowElement.Font = font2;
-			p.RowElement.BorderWidth = 0f;
+			e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+			e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
+			e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
+			e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
+			e.RowElement.Font = font2;
+			e.RowElement.BorderWidth = 0f;
 		}
-		p.RowElement.RowInfo.Height = 20;
+		e.RowElement.RowInfo.Height = 20;
 	}
 
-	private void accountsGrid_RowFormatting(object h, RowFormattingEventArgs p)
+	private void accountsGrid_RowFormatting(object sender, RowFormattingEventArgs e)
 	{
 		try
 		{
-			if ((bool)p.RowElement.RowInfo.Cells["Predefined"].Value)
+			if ((bool)e.RowElement.RowInfo.Cells["Predefined"].Value)
 			{
 				System.Drawing.Font font = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f, FontStyle.Bold);
-				p.RowElement.Font = font;
-				p.RowElement.ForeColor = System.Drawing.Color.DimGray;
+				e.RowElement.Font = font;
+				e.RowElement.ForeColor = System.Drawing.Color.DimGray;
 			}
 			else
 			{
 				System.Drawing.Font font2 = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f, FontStyle.Regular);
-				p.RowElement.Font = font2;
-				p.RowElement.ForeColor = System.Drawing.Color.FromArgb(0, 109, 192);
+				e.RowElement.Font = font2;
+				e.RowElement.ForeColor = System.Drawing.Color.FromArgb(0, 109, 192);
 			}
 		}
 		catch
@@ -586,7 +586,7 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 	}
 
-	private void InfoButton_Click(object h, EventArgs p)
+	private void InfoButton_Click(object sender, EventArgs e)
 	{
 		new TransferForm2
 		{
@@ -594,7 +594,7 @@ public sealed class AccountEntryForm : ShapedForm
 		}.Show();
 	}
 
-	private void documentTypeDropDown_SelectedIndexChanged(object h, PositionChangedEventArgs p)
+	private void documentTypeDropDown_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
 	{
 	}
 
@@ -602,7 +602,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// Starts the plan as a single instalment of the credit total, dated at the due date. The
 	/// stored plan changes only when the dialog is confirmed.
 	/// </summary>
-	private void installmentsButton_Click(object h, EventArgs p)
+	private void installmentsButton_Click(object sender, EventArgs e)
 	{
 		decimal d = this.transactions.Sum((CariHareketlerSurregate k) => k.Alacak);
 		TaksitlerSurregate item = new TaksitlerSurregate
@@ -634,7 +634,7 @@ public sealed class AccountEntryForm : ShapedForm
 	/// <summary>
 	/// Leaving the transaction date copies it to the due and document dates.
 	/// </summary>
-	private void transactionDatePicker_Leave(object h, EventArgs p)
+	private void transactionDatePicker_Leave(object sender, EventArgs e)
 	{
 		try
 		{
@@ -646,13 +646,13 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 	}
 
-	protected override void Dispose(bool h)
+	protected override void Dispose(bool disposing)
 	{
-		if (h && this.components != null)
+		if (disposing && this.components != null)
 		{
 			this.components.Dispose();
 		}
-		base.Dispose(h);
+		base.Dispose(disposing);
 	}
 
 	private void InitializeComponent()
