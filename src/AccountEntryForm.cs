@@ -134,45 +134,45 @@ public sealed class AccountEntryForm : ShapedForm
 				this.KomutBilgiGoster(4, "Alınan/Ödeme hareketinde bulunan Alacak ya da Borç kalemlerinden en az birine tutar girmeniz gerekiyor.");
 				return;
 			}
-			// d is summed before the balancing line is added, so that line is never counted in its
+			// net is summed before the balancing line is added, so that line is never counted in its
 			// own amount.
-			decimal d = this.transactions.Sum((CariHareketlerSurregate k) => k.Borc) - this.transactions.Sum((CariHareketlerSurregate k) => k.Alacak);
+			decimal net = this.transactions.Sum((CariHareketlerSurregate k) => k.Borc) - this.transactions.Sum((CariHareketlerSurregate k) => k.Alacak);
 			// Maps the document type position to IslemTipi: Primler 3, Tahsilat 4, Tediye 8, Diğer
 			// 10. Any other position, including -1, keeps 3.
-			int num = 3;
+			int transactionType = 3;
 			if (this.documentTypeDropDown.SelectedIndex == 0)
 			{
-				num = 3;
+				transactionType = 3;
 			}
 			else if (this.documentTypeDropDown.SelectedIndex == 1)
 			{
-				num = 4;
+				transactionType = 4;
 			}
 			else if (this.documentTypeDropDown.SelectedIndex == 2)
 			{
-				num = 8;
+				transactionType = 8;
 			}
 			else if (this.documentTypeDropDown.SelectedIndex == 3)
 			{
-				num = 10;
+				transactionType = 10;
 			}
-			// Adds the balancing customer line. d is the debit total minus the credit total. When it is
+			// Adds the balancing customer line. net is the debit total minus the credit total. When it is
 			// positive it is posted as a credit to CustomerId, and when negative as a debit. For example, debit lines of 150 and
-			// 50 give d = 200, so the customer line gets Alacak 200. The line carries no account,
+			// 50 give net = 200, so the customer line gets Alacak 200. The line carries no account,
 			// account code or policy. It takes its dates, currency and rate from the form fields,
 			// which are locked once a line exists.
 			this.transactions.Add(new CariHareketlerSurregate
 			{
 				Aciklama = this.descriptionTextBox.Text,
-				Alacak = ((d > 0m) ? Math.Abs(d) : 0m),
-				AlacakTL = ((d > 0m) ? Math.Abs((this.currencyDropDown.Text == "TL") ? d : Math.Round(Convert.ToDecimal((Single)d * Single.Parse(this.rateTextBox.Text)), 2)) : 0m),
+				Alacak = ((net > 0m) ? Math.Abs(net) : 0m),
+				AlacakTL = ((net > 0m) ? Math.Abs((this.currencyDropDown.Text == "TL") ? net : Math.Round(Convert.ToDecimal((Single)net * Single.Parse(this.rateTextBox.Text)), 2)) : 0m),
 				BelgeNo = this.documentNoTextBox.Text,
 				BelgeTarihi = this.documentDatePicker.Value,
-				Borc = ((d < 0m) ? Math.Abs(d) : 0m),
-				BorcTL = ((d < 0m) ? Math.Abs((this.currencyDropDown.Text == "TL") ? d : Math.Round(Convert.ToDecimal((Single)d * Single.Parse(this.rateTextBox.Text)), 2)) : 0m),
+				Borc = ((net < 0m) ? Math.Abs(net) : 0m),
+				BorcTL = ((net < 0m) ? Math.Abs((this.currencyDropDown.Text == "TL") ? net : Math.Round(Convert.ToDecimal((Single)net * Single.Parse(this.rateTextBox.Text)), 2)) : 0m),
 				Doviz = this.currencyDropDown.Text,
 				IslemTarihi = this.transactionDatePicker.Value,
-				IslemTipi = num,
+				IslemTipi = transactionType,
 				Kur = Single.Parse(this.rateTextBox.Text),
 				MusID = this.CustomerId,
 				HesapID = 0,
@@ -333,14 +333,14 @@ public sealed class AccountEntryForm : ShapedForm
 				_hesap = enumerator.Current;
 				if (planRows.Exists((HesapPlaniSurregate k) => _hesap.HesapKodu.StartsWith(k.Hesap, StringComparison.Ordinal)))
 				{
-					decimal d = planRows.Where((HesapPlaniSurregate k) => _hesap.HesapKodu.StartsWith(k.Hesap, StringComparison.Ordinal)).Sum((HesapPlaniSurregate k) => k.Bakiye);
+					decimal balance = planRows.Where((HesapPlaniSurregate k) => _hesap.HesapKodu.StartsWith(k.Hesap, StringComparison.Ordinal)).Sum((HesapPlaniSurregate k) => k.Bakiye);
 					this.accounts.Add(new HesapPlaniSurregate
 					{
 						AnaHesap = _hesap.HesapKodu,
 						Hesap = _hesap.HesapKodu,
 						HesapKodu = string.Empty,
 						HesapAdi = _hesap.HesapAdi,
-						Bakiye = d,
+						Bakiye = balance,
 						isAnaHesap = true
 					});
 				}
@@ -429,14 +429,14 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 		else
 		{
-			System.Drawing.Font font2 = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
+			System.Drawing.Font rowFont = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
 			// Rows are reused by the grid, so header styling set locally has to be reset on data
 			// rows.
 			e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
 			e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
 			e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
 			e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-			e.RowElement.Font = font2;
+			e.RowElement.Font = rowFont;
 			e.RowElement.BorderWidth = 0f;
 		}
 		e.RowElement.RowInfo.Height = 21;
@@ -466,15 +466,15 @@ public sealed class AccountEntryForm : ShapedForm
 			return;
 		}
 		CariHareketlerSurregate cariHareketlerSurregate = new CariHareketlerSurregate();
-		decimal d = Convert.ToDecimal(this.amountTextBox.Text);
-		decimal alacakTL = (this.currencyDropDown.Text == "TL") ? d : Math.Round(Convert.ToDecimal((Single)d * Single.Parse(this.rateTextBox.Text)), 2);
+		decimal amount = Convert.ToDecimal(this.amountTextBox.Text);
+		decimal amountTL = (this.currencyDropDown.Text == "TL") ? amount : Math.Round(Convert.ToDecimal((Single)amount * Single.Parse(this.rateTextBox.Text)), 2);
 		cariHareketlerSurregate.Aciklama = this.descriptionTextBox.Text;
-		cariHareketlerSurregate.Alacak = (this.creditRadioButton.IsChecked ? d : 0m);
-		cariHareketlerSurregate.AlacakTL = (this.creditRadioButton.IsChecked ? alacakTL : 0m);
+		cariHareketlerSurregate.Alacak = (this.creditRadioButton.IsChecked ? amount : 0m);
+		cariHareketlerSurregate.AlacakTL = (this.creditRadioButton.IsChecked ? amountTL : 0m);
 		cariHareketlerSurregate.BelgeNo = this.documentNoTextBox.Text;
 		cariHareketlerSurregate.BelgeTarihi = this.documentDatePicker.Value;
-		cariHareketlerSurregate.Borc = (this.debitRadioButton.IsChecked ? d : 0m);
-		cariHareketlerSurregate.BorcTL = (this.debitRadioButton.IsChecked ? alacakTL : 0m);
+		cariHareketlerSurregate.Borc = (this.debitRadioButton.IsChecked ? amount : 0m);
+		cariHareketlerSurregate.BorcTL = (this.debitRadioButton.IsChecked ? amountTL : 0m);
 		cariHareketlerSurregate.Doviz = this.currencyDropDown.Text;
 		cariHareketlerSurregate.IslemTarihi = this.transactionDatePicker.Value;
 		cariHareketlerSurregate.IslemTipi = 3;
@@ -553,12 +553,12 @@ public sealed class AccountEntryForm : ShapedForm
 		}
 		else
 		{
-			System.Drawing.Font font2 = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
+			System.Drawing.Font rowFont = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f);
 			e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
 			e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
 			e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
 			e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-			e.RowElement.Font = font2;
+			e.RowElement.Font = rowFont;
 			e.RowElement.BorderWidth = 0f;
 		}
 		e.RowElement.RowInfo.Height = 20;
@@ -576,8 +576,8 @@ public sealed class AccountEntryForm : ShapedForm
 			}
 			else
 			{
-				System.Drawing.Font font2 = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f, FontStyle.Regular);
-				e.RowElement.Font = font2;
+				System.Drawing.Font rowFont = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8f, FontStyle.Regular);
+				e.RowElement.Font = rowFont;
 				e.RowElement.ForeColor = System.Drawing.Color.FromArgb(0, 109, 192);
 			}
 		}
@@ -604,12 +604,12 @@ public sealed class AccountEntryForm : ShapedForm
 	/// </summary>
 	private void installmentsButton_Click(object sender, EventArgs e)
 	{
-		decimal d = this.transactions.Sum((CariHareketlerSurregate k) => k.Alacak);
+		decimal creditTotal = this.transactions.Sum((CariHareketlerSurregate k) => k.Alacak);
 		TaksitlerSurregate item = new TaksitlerSurregate
 		{
 			TaksitNo = 1,
 			Tarih = this.dueDatePicker.Value,
-			Tutar = d,
+			Tutar = creditTotal,
 			OdenenTutar = 0m,
 			AlinanTutar = 0m,
 			SanalPos = false,
@@ -618,7 +618,7 @@ public sealed class AccountEntryForm : ShapedForm
 		};
 		InstallmentPlanForm planForm = new InstallmentPlanForm();
 		planForm.Location = new System.Drawing.Point(this.Left + this.Width - 613, this.Top + this.installmentsButton.Top);
-		planForm.TotalAmount = d;
+		planForm.TotalAmount = creditTotal;
 		planForm.StartDate = this.dueDatePicker.Value;
 		planForm.IsCorporate = false;
 		planForm.IsPrepaid = false;
