@@ -374,23 +374,23 @@ public sealed class PaymentReportControl : UserControl
         var fileName = saveFileDialog.FileName;
         // The export methods set this through ref only after writing the file and after the user
         // agrees to open it. An IOException leaves it false.
-        bool flag = false;
+        bool openFile = false;
         switch (exportType)
         {
             case 0:
-                ExportToExcel(fileName, ref flag);
+                ExportToExcel(fileName, ref openFile);
                 break;
             case 1:
-                ExportToCsv(fileName, ref flag);
+                ExportToCsv(fileName, ref openFile);
                 break;
             case 2:
-                ExportToHtml(fileName, ref flag);
+                ExportToHtml(fileName, ref openFile);
                 break;
             case 3:
-                ExportToPdf(fileName, ref flag);
+                ExportToPdf(fileName, ref openFile);
                 break;
         }
-        if (flag)
+        if (openFile)
         {
             try
             {
