@@ -48,7 +48,7 @@ public sealed class frmEPosta : ShapedForm
 	/// </summary>
 	private bool SendReportMail(string recipient, string senderAddress, string password, string host, int port, bool enableSsl)
 	{
-		bool flag = false;
+		bool sent = false;
 		try
 		{
 			ReportProcessor reportProcessor = new ReportProcessor();
@@ -79,14 +79,14 @@ public sealed class frmEPosta : ShapedForm
 				EnableSsl = enableSsl,
 				Credentials = credentials
 			}.Send(mailMessage);
-			flag = true;
+			sent = true;
 		}
 		catch (Exception ex)
 		{
-			flag = false;
+			sent = false;
 			ex.ToString();
 		}
-		return flag;
+		return sent;
 	}
 
 	private void SendButtonClick(object sender, EventArgs e)
