@@ -123,17 +123,17 @@ public sealed class uFinansEkrani : UserControl
     /// </summary>
     private void Yazdır(string fileName,ref bool sor)
     {
-        ExportToExcelML obj = new ExportToExcelML(gridGrid1);
-        obj.SheetName = StringResolver.jur(-1422765199) + radDateTimePicker1.Text + StringResolver.jur(-1422765245) + radDateTimePicker2.Text;
+        ExportToExcelML exporter = new ExportToExcelML(gridGrid1);
+        exporter.SheetName = StringResolver.jur(-1422765199) + radDateTimePicker1.Text + StringResolver.jur(-1422765245) + radDateTimePicker2.Text;
 
-        obj.SummariesExportOption = SummariesOption.ExportAll;
+        exporter.SummariesExportOption = SummariesOption.ExportAll;
         // This raises the sheet row limit to the largest one the exporter offers, so long ledgers
         // stay on a single sheet.
-        obj.SheetMaxRows = Telerik.WinControls.UI.Export.ExcelMaxRows._1048576;
-        obj.ExportVisualSettings = true;
+        exporter.SheetMaxRows = Telerik.WinControls.UI.Export.ExcelMaxRows._1048576;
+        exporter.ExportVisualSettings = true;
         try
         {
-            obj.RunExport(fileName);
+            exporter.RunExport(fileName);
             RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
             if (RadMessageBox.Show(StringResolver.jur(-1422765237), StringResolver.jur(-1422766044), MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
             {
@@ -235,11 +235,11 @@ public sealed class uFinansEkrani : UserControl
     }
     private void Yazdır1(string fileName, ref bool sor)
     {
-        ExportToCSV obj = new ExportToCSV(gridGrid1);
-        obj.SummariesExportOption = SummariesOption.ExportAll;
+        ExportToCSV exporter = new ExportToCSV(gridGrid1);
+        exporter.SummariesExportOption = SummariesOption.ExportAll;
         try
         {
-            obj.RunExport(fileName);
+            exporter.RunExport(fileName);
             RadMessageBox.SetThemeName(this.gridGrid1.ThemeName);
             if (RadMessageBox.Show(StringResolver.jur(-1422765237), StringResolver.jur(-1422765819), MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
             {
