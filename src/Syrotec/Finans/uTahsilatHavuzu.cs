@@ -195,24 +195,24 @@ namespace Syrotec.Finans
         {
             if (e.RowElement is GridTableHeaderRowElement) //for header
             {
-                var faq2 = new Font(new FontFamily("Segoe UI Light"), 8);
+                var rowFont = new Font(new FontFamily("Segoe UI Light"), 8);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = Color.Transparent;
                 e.RowElement.NumberOfColors = 1;
 
                 e.RowElement.ForeColor = Color.Maroon;
-                e.RowElement.Font = faq2;
+                e.RowElement.Font = rowFont;
             }
             else //for the remaining part of the grid view
             {
-                var faq2 = new Font(new FontFamily("Segoe UI Light"), 8);
+                var rowFont = new Font(new FontFamily("Segoe UI Light"), 8);
                 // Row elements are recycled while scrolling. Local values set for the header must
                 // be cleared here, or they carry over to data rows.
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-                e.RowElement.Font = faq2;
+                e.RowElement.Font = rowFont;
             }
             // This fixes the row height on every pass.
             e.RowElement.RowInfo.Height = 20;
@@ -260,24 +260,24 @@ namespace Syrotec.Finans
         {
             if (e.RowElement is GridTableHeaderRowElement) //for header
             {
-                var faq2 = new Font(new FontFamily("Segoe UI"), 8);
+                var rowFont = new Font(new FontFamily("Segoe UI"), 8);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = ColorTranslator.FromHtml("#E9FCF9");
                 e.RowElement.NumberOfColors = 1;
 
                 e.RowElement.ForeColor = Color.Black;
-                e.RowElement.Font = faq2;
+                e.RowElement.Font = rowFont;
             }
             else //for the remaining part of the grid view
             {
-                var faq2 = new Font(new FontFamily("Segoe UI"), 8);
+                var rowFont = new Font(new FontFamily("Segoe UI"), 8);
                 // This reset has the same purpose as in the header branch above. Recycled elements
                 // must lose the local header styling.
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-                e.RowElement.Font = faq2;
+                e.RowElement.Font = rowFont;
             }
             // Rows in this grid are 21 pixels high.
             e.RowElement.RowInfo.Height = 21;
