@@ -182,14 +182,14 @@ public sealed class PaymentReportControl : UserControl
         }
         else
         {
-            var font2 = new Font(new FontFamily("Segoe UI Semilight"), 8f);
+            var rowFont = new Font(new FontFamily("Segoe UI Semilight"), 8f);
             // Local values are reset so that a recycled data row element does not keep the header
             // styling set above.
             e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-            e.RowElement.Font = font2;
+            e.RowElement.Font = rowFont;
         }
         e.RowElement.RowInfo.Height = 20;
     }
@@ -246,14 +246,14 @@ public sealed class PaymentReportControl : UserControl
         }
         else
         {
-            var font2 = new Font(new FontFamily("Segoe UI"), 8f);
+            var rowFont = new Font(new FontFamily("Segoe UI"), 8f);
             // Local values are reset so that a recycled data row element does not keep the header
             // styling set above.
             e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-            e.RowElement.Font = font2;
+            e.RowElement.Font = rowFont;
         }
         e.RowElement.RowInfo.Height = 21;
     }
