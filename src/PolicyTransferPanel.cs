@@ -526,20 +526,20 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         // FirstOrDefault returns null when the selection changed to an unknown code. The property
         // reads below then throw on this worker thread, with no catch around them.
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         allianz = new tAllianz();
 
         allianz.barDurum.DurumChange += AllianzStatusChanged;
 
-        allianz.kullanici = sss.Kullanici;
+        allianz.kullanici = company.Kullanici;
 
-        allianz.sifre = sss.Sifre;
+        allianz.sifre = company.Sifre;
 
-        allianz.proxy = sss.IP;
+        allianz.proxy = company.IP;
 
-        allianz.SirketSifre = sss.SirketSifre;
+        allianz.SirketSifre = company.SirketSifre;
 
         // Dates are passed as culture-dependent short date strings, so the format follows the
         // machine's regional settings.
@@ -558,9 +558,9 @@ public sealed partial class PolicyTransferPanel : UserControl
         // The text before the resolved separator in the IP field (the whole field when it has
         // none) is compared with the session token, and only an exact match disables the
         // proxy.
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             allianz.isProxy = false;
         }
@@ -610,19 +610,19 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void TransferAnkara()
     {
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         ankara = new tAnkara();
 
         ankara.barDurum.DurumChange += AnkaraStatusChanged;
 
-        ankara.kullanici = sss.Kullanici;
+        ankara.kullanici = company.Kullanici;
 
-        ankara.sifre = sss.Sifre;
+        ankara.sifre = company.Sifre;
 
-        ankara.proxy = sss.IP;
+        ankara.proxy = company.IP;
 
-        ankara.SirketSifre = sss.SirketSifre;
+        ankara.SirketSifre = company.SirketSifre;
 
         ankara.baslamatarihi = startDatePicker.Value.ToShortDateString();
 
@@ -636,9 +636,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         ankara.PerID = AppData.CurrentPersonel.PerID;
 
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             ankara.isProxy = false;
         }
@@ -681,11 +681,11 @@ public sealed partial class PolicyTransferPanel : UserControl
     /// </summary>
     private void TransferMapfre()
     {
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         mapfre = new tMapfre();
 
-        mapfre.SanalPos = sss.SanalPos;
+        mapfre.SanalPos = company.SanalPos;
 
         mapfre.barDurum.DurumChange += MapfreStatusChanged;
 
@@ -723,23 +723,23 @@ public sealed partial class PolicyTransferPanel : UserControl
     /// </summary>
     private void TransferNeova()
     {
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         neova = new tNeova();
 
         neova.barDurum.DurumChange += NeovaStatusChanged;
 
-        neova.SanalPos = sss.SanalPos;
+        neova.SanalPos = company.SanalPos;
 
-        neova.kullaniciAdi = sss.Kullanici;
+        neova.kullaniciAdi = company.Kullanici;
 
-        neova.sifre = sss.Sifre;
+        neova.sifre = company.Sifre;
 
         // The proxy is trimmed here, but the separator search below runs on the untrimmed IP.
         // Leading spaces therefore end up in the prefix compared with the session token.
-        neova.proxy = sss.IP.Trim();
+        neova.proxy = company.IP.Trim();
 
-        neova.SirketSifre = sss.SirketSifre;
+        neova.SirketSifre = company.SirketSifre;
 
         neova.perKullanici = AppData.CurrentPersonel.Kullanici;
 
@@ -749,9 +749,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         neova.PerID = AppData.CurrentPersonel.PerID;
 
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             neova.isProxy = false;
         }
@@ -815,11 +815,11 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void TransferHdi()
     {
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         hdi = new HdiTransfer();
 
-        hdi.SanalPos = sss.SanalPos;
+        hdi.SanalPos = company.SanalPos;
 
         hdi.barDurum.DurumChange += HdiStatusChanged;
 
@@ -858,25 +858,25 @@ public sealed partial class PolicyTransferPanel : UserControl
     /// </summary>
     private void TransferOrient()
     {
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         orient = new tOrient();
 
-        orient.SanalPos = sss.SanalPos;
+        orient.SanalPos = company.SanalPos;
 
         orient.barDurum.DurumChange += OrientStatusChanged;
 
-        orient.Kullanici = sss.Kullanici;
+        orient.Kullanici = company.Kullanici;
 
-        orient.Sifre = sss.Sifre;
+        orient.Sifre = company.Sifre;
 
-        orient.proxy = sss.IP.Trim();
+        orient.proxy = company.IP.Trim();
 
         orient.baslangicTarihi = startDatePicker.Value.ToShortDateString();
 
         orient.bitisTarihi = endDatePicker.Value.ToShortDateString();
 
-        orient.acenteNo = sss.AcenteKodu;
+        orient.acenteNo = company.AcenteKodu;
 
         if (folderBrowser.Value != null)
         {
@@ -886,11 +886,11 @@ public sealed partial class PolicyTransferPanel : UserControl
         }
         else
         {
-            orient.SirketSifre = sss.SirketSifre;
+            orient.SirketSifre = company.SirketSifre;
 
-            var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+            var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-            if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+            if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
             {
                 orient.isProxy = false;
             }
@@ -931,22 +931,22 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void TransferUnico()
     {
-        var sam = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         unico = new tUnico();
 
         unico.barDurum.DurumChange += UnicoStatusChanged;
 
-        unico.SanalPos = sam.SanalPos;
+        unico.SanalPos = company.SanalPos;
 
-        unico.Kullanici = sam.Kullanici;
+        unico.Kullanici = company.Kullanici;
 
-        unico.Sifre = sam.Sifre;
+        unico.Sifre = company.Sifre;
 
-        unico.proxy = sam.IP.Trim();
+        unico.proxy = company.IP.Trim();
 
-        unico.SirketSifre = sam.SirketSifre;
+        unico.SirketSifre = company.SirketSifre;
 
         unico.perKullanici = AppData.CurrentPersonel.Kullanici;
 
@@ -956,9 +956,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         unico.PerID = AppData.CurrentPersonel.PerID;
 
-        var len = sam.IP.IndexOf(StringResolver.Get(-1422774454));
+        var len = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((len >= 0 ? sam.IP.Substring(0, len) : sam.IP) == AppData.SessionToken)
+        if ((len >= 0 ? company.IP.Substring(0, len) : company.IP) == AppData.SessionToken)
         {
             unico.isProxy = false;
         }
@@ -1021,14 +1021,14 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         anadolu = new tAnadolu();
 
-        var sam = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         anadolu.barDurum.DurumChange += AnadoluStatusChanged;
 
-        anadolu.SanalPos = sam.SanalPos;
+        anadolu.SanalPos = company.SanalPos;
 
-        anadolu.SirketSifre = sam.SirketSifre;
+        anadolu.SirketSifre = company.SirketSifre;
 
         // Klasor is set only when a folder was chosen. Otherwise it keeps the object's default.
         if (folderBrowser.Value != null)
@@ -1063,20 +1063,20 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void TransferDoga()
     {
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         doga = new tDoga();
 
-        doga.kullaniciAdi = sss.Kullanici;
+        doga.kullaniciAdi = company.Kullanici;
 
-        doga.sifre = sss.Sifre;
+        doga.sifre = company.Sifre;
 
-        doga.proxy = sss.IP.Trim();
+        doga.proxy = company.IP.Trim();
 
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             doga.isProxy = false;
         }
@@ -1087,9 +1087,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         doga.barDurum.DurumChange += DogaStatusChanged;
 
-        doga.acentekodu = sss.AcenteKodu;
+        doga.acentekodu = company.AcenteKodu;
 
-        doga.SirketSifre = sss.SirketSifre;
+        doga.SirketSifre = company.SirketSifre;
 
         doga.perKullanici = AppData.CurrentPersonel.Kullanici;
 
@@ -1144,12 +1144,12 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void TransferKoru()
     {
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         koru = new tKoru();
 
-        koru.SanalPos = sss.SanalPos;
+        koru.SanalPos = company.SanalPos;
 
         koru.barDurum.DurumChange += KoruStatusChanged;
 
@@ -1157,7 +1157,7 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         transferredCount = koru.IsTransfer;
 
-        koru.SirketSifre = sss.SirketSifre;
+        koru.SirketSifre = company.SirketSifre;
 
         RefreshFromWorker();
     }
@@ -1188,26 +1188,26 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         ak = new AkTransfer();
 
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         ak.barDurum.DurumChange += AkStatusChanged;
 
-        ak.kullaniciAdi = sss.Kullanici;
+        ak.kullaniciAdi = company.Kullanici;
 
-        ak.sifre = sss.Sifre;
+        ak.sifre = company.Sifre;
 
-        ak.proxy = sss.IP;
+        ak.proxy = company.IP;
 
-        ak.SirketSifre = sss.SirketSifre;
+        ak.SirketSifre = company.SirketSifre;
 
         ak.BaslangicTarihi = startDatePicker.Value.ToShortDateString();
 
         ak.BitisTarihi = endDatePicker.Value.ToShortDateString();
 
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             ak.isProxy = false;
         }
@@ -1254,22 +1254,22 @@ public sealed partial class PolicyTransferPanel : UserControl
         {
             sompoJapan = new tSompoJapan();
 
-            var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+            var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
                 .ToList().FirstOrDefault();
 
             sompoJapan.barDurum.DurumChange += SompoJapanStatusChanged;
 
-            sompoJapan.kullaniciAdi = sss.Kullanici;
+            sompoJapan.kullaniciAdi = company.Kullanici;
 
-            sompoJapan.sifre = sss.Sifre;
+            sompoJapan.sifre = company.Sifre;
 
-            sompoJapan.proxy = sss.IP;
+            sompoJapan.proxy = company.IP;
 
             sompoJapan.baslangicTarihi = startDatePicker.Value.ToShortDateString();
 
             sompoJapan.bitisTarihi = endDatePicker.Value.ToShortDateString();
 
-            sompoJapan.SirketSifre = sss.SirketSifre;
+            sompoJapan.SirketSifre = company.SirketSifre;
 
             sompoJapan.perKullanici = AppData.CurrentPersonel.Kullanici;
 
@@ -1280,11 +1280,11 @@ public sealed partial class PolicyTransferPanel : UserControl
             sompoJapan.PerID = AppData.CurrentPersonel.PerID;
 
             // isShare on the account is passed as isDisAcente.
-            sompoJapan.isDisAcente = sss.isShare;
+            sompoJapan.isDisAcente = company.isShare;
 
-            var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+            var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-            if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+            if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
             {
                 sompoJapan.isProxy = false;
             }
@@ -1305,7 +1305,7 @@ public sealed partial class PolicyTransferPanel : UserControl
                 // SirketSifre. A null reply means none are stored.
                 var policeServiceClient = new TeklifServiceClient(StringResolver.Get(-1422767629), AppData.TeklifEndpoint);
 
-                var cookiesSerregate = policeServiceClient.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, sss.SirketSifre);
+                var cookiesSerregate = policeServiceClient.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, company.SirketSifre);
 
                 if (cookiesSerregate == null)
                 {
@@ -1447,11 +1447,11 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         groupama = new tGroupama();
 
-        var pSSRgt = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
-        groupama.SanalPos = pSSRgt.SanalPos;
+        groupama.SanalPos = company.SanalPos;
 
-        groupama.SirketSifre = pSSRgt.SirketSifre;
+        groupama.SirketSifre = company.SirketSifre;
 
         groupama.barDurum.DurumChange += GroupamaStatusChanged;
 
@@ -1484,22 +1484,22 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         axa = new AxaTransfer();
 
-        var Sirket = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
-        axa.SanalPos = Sirket.SanalPos;
+        axa.SanalPos = company.SanalPos;
 
-        axa.SirketSifreID = Sirket.SirketSifre;
+        axa.SirketSifreID = company.SirketSifre;
 
-        axa.kullaniciAdi = Sirket.Kullanici;
+        axa.kullaniciAdi = company.Kullanici;
 
-        axa.sifre = Sirket.Sifre;
+        axa.sifre = company.Sifre;
 
-        axa.proxy = Sirket.IP;
+        axa.proxy = company.IP;
 
-        var separatorIndex = Sirket.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? Sirket.IP.Substring(0, separatorIndex) : Sirket.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             axa.isProxy = false;
         }
@@ -1539,18 +1539,18 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         ray = new RayTransfer();
 
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         ray.barDurum.DurumChange += RayStatusChanged;
 
-        ray.kullaniciAdi = sss.Kullanici;
+        ray.kullaniciAdi = company.Kullanici;
 
-        ray.sifre = sss.Sifre;
+        ray.sifre = company.Sifre;
 
-        ray.SanalPos = sss.SanalPos;
+        ray.SanalPos = company.SanalPos;
 
-        ray.proxy = sss.IP;
+        ray.proxy = company.IP;
 
         // The picker's short date is converted by turning dots into slashes, for example the
         // pattern dd.MM.yyyy becomes dd/MM/yyyy. Cultures that already use slashes pass through
@@ -1559,9 +1559,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         ray.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             ray.isProxy = false;
         }
@@ -1602,22 +1602,22 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void TransferGenerali()
     {
-        var sam = companies.Where(x => x.SirketSifre == selectedCompanyCode)
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode)
             .ToList().FirstOrDefault();
 
         generali = new tGenerali();
 
         generali.barDurum.DurumChange += GeneraliStatusChanged;
 
-        generali.SanalPos = sam.SanalPos;
+        generali.SanalPos = company.SanalPos;
 
-        generali.kullanici = sam.Kullanici;
+        generali.kullanici = company.Kullanici;
 
-        generali.Sifre = sam.Sifre;
+        generali.Sifre = company.Sifre;
 
-        generali.proxy = sam.IP.Trim();
+        generali.proxy = company.IP.Trim();
 
-        generali.SirketSifre = sam.SirketSifre;
+        generali.SirketSifre = company.SirketSifre;
 
         generali.perKullanici = AppData.CurrentPersonel.Kullanici;
 
@@ -1627,9 +1627,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         generali.PerID = AppData.CurrentPersonel.PerID;
 
-        var separatorIndex = sam.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sam.IP.Substring(0, separatorIndex) : sam.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             generali.isProxy = false;
         }
@@ -1692,15 +1692,15 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         sbn = new SbnTransfer();
 
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         sbn.barDurum.DurumChange += SbnStatusChanged;
 
-        sbn.Kullanici = sss.Kullanici;
+        sbn.Kullanici = company.Kullanici;
 
-        sbn.Sifre = sss.Sifre;
+        sbn.Sifre = company.Sifre;
 
-        sbn.SanalPos = sss.SanalPos;
+        sbn.SanalPos = company.SanalPos;
 
         // Every occurrence of the resolved string is removed from the short date, turning it into
         // a more compact form.
@@ -1710,10 +1710,10 @@ public sealed partial class PolicyTransferPanel : UserControl
         sbn.bitisTarihi = endDatePicker.Value.ToShortDateString()
             .Replace(StringResolver.Get(-1422772189), string.Empty);
 
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
         // The Substring result is discarded and isProxy is never set for Sbn.
-        if (separatorIndex >= 0) sss.IP.Substring(0, separatorIndex);
+        if (separatorIndex >= 0) company.IP.Substring(0, separatorIndex);
 
         if (folderBrowser.Value != null)
         {
@@ -1749,25 +1749,25 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         nippon = new tNippon();
 
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         nippon.barDurum.DurumChange += NipponStatusChanged;
 
-        nippon.Kullanici = sss.Kullanici;
+        nippon.Kullanici = company.Kullanici;
 
-        nippon.Sifre = sss.Sifre;
+        nippon.Sifre = company.Sifre;
 
-        nippon.proxy = sss.IP;
+        nippon.proxy = company.IP;
 
-        nippon.SanalPos = sss.SanalPos;
+        nippon.SanalPos = company.SanalPos;
 
         nippon.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 
         nippon.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 
-        var separatorIndex = sss.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? sss.IP.Substring(0, separatorIndex) : sss.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             nippon.isProxy = false;
         }
@@ -1810,25 +1810,25 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         gulf = new tGulf();
 
-        var pSSRgt = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         gulf.barDurum.DurumChange += GulfStatusChanged;
 
-        gulf.kullanici = pSSRgt.Kullanici;
+        gulf.kullanici = company.Kullanici;
 
-        gulf.sifre = pSSRgt.Sifre;
+        gulf.sifre = company.Sifre;
 
-        gulf.proxy = pSSRgt.IP;
+        gulf.proxy = company.IP;
 
-        gulf.SanalPos = pSSRgt.SanalPos;
+        gulf.SanalPos = company.SanalPos;
 
         gulf.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 
         gulf.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
 
-        var separatorIndex = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? pSSRgt.IP.Substring(0, separatorIndex) : pSSRgt.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             gulf.isProxy = false;
         }
@@ -1869,21 +1869,21 @@ public sealed partial class PolicyTransferPanel : UserControl
 
     private void TransferEthica()
     {
-        var pSSRgt = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         ethica = new tEthica();
 
         ethica.barDurum.DurumChange += EthicaStatusChanged;
 
-        ethica.SanalPos = pSSRgt.SanalPos;
+        ethica.SanalPos = company.SanalPos;
 
-        ethica.kullaniciAdi = pSSRgt.Kullanici;
+        ethica.kullaniciAdi = company.Kullanici;
 
-        ethica.sifre = pSSRgt.Sifre;
+        ethica.sifre = company.Sifre;
 
-        ethica.proxy = pSSRgt.IP.Trim();
+        ethica.proxy = company.IP.Trim();
 
-        ethica.SirketSifre = pSSRgt.SirketSifre;
+        ethica.SirketSifre = company.SirketSifre;
 
         ethica.perKullanici = AppData.CurrentPersonel.Kullanici;
 
@@ -1893,9 +1893,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         ethica.PerID = AppData.CurrentPersonel.PerID;
 
-        var separatorIndex = pSSRgt.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((separatorIndex >= 0 ? pSSRgt.IP.Substring(0, separatorIndex) : pSSRgt.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             ethica.isProxy = false;
         }
@@ -1958,7 +1958,7 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         dubai = new tDubai();
 
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         dubai.barDurum.DurumChange += DubaiStatusChanged;
 
@@ -1968,9 +1968,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         transferProgressBar.Value1 = 0;
 
-        dubai.SirketSifre = sss.SirketSifre;
+        dubai.SirketSifre = company.SirketSifre;
 
-        dubai.SanalPos = sss.SanalPos;
+        dubai.SanalPos = company.SanalPos;
 
         if (folderBrowser.Value != null)
         {
@@ -2000,7 +2000,7 @@ public sealed partial class PolicyTransferPanel : UserControl
     {
         eureko = new EurekoTransfer();
 
-        var sss = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
+        var company = companies.Where(x => x.SirketSifre == selectedCompanyCode).ToList().FirstOrDefault();
 
         eureko.barDurum.DurumChange += EurekoStatusChanged;
 
@@ -2009,9 +2009,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         transferProgressBar.Value1 = 0;
 
-        eureko.SirketSifre = sss.SirketSifre;
+        eureko.SirketSifre = company.SirketSifre;
 
-        eureko.SanalPos = sss.SanalPos;
+        eureko.SanalPos = company.SanalPos;
 
         if (folderBrowser.Value != null)
         {
