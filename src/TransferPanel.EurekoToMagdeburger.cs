@@ -393,8 +393,8 @@ public sealed partial class TransferPanel : UserControl
             zurichInsurer.proxy = policeSirketlerSurragate.IP;
             // The same address-prefix rule as the other insurers applies. A value without the
             // separator aborts the run through the outer catch.
-            var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string ip = ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx);
+            var separatorIndex = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
+            string ip = separatorIndex == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, separatorIndex);
             if (ip == AppData.SessionToken)
             {
                 zurichInsurer.isProxy = false;
@@ -496,8 +496,8 @@ public sealed partial class TransferPanel : UserControl
             tQuick tQuick = quickInsurer;
             _ = policeSirketlerSurragate.isShare;
             tQuick.isDisAcente = policeSirketlerSurragate.isShare;
-            var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string ip = ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx);
+            var separatorIndex = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
+            string ip = separatorIndex == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, separatorIndex);
             quickInsurer.SirketSifre = policeSirketlerSurragate.SirketSifre;
             if (ip == AppData.SessionToken)
             {
@@ -674,8 +674,8 @@ public sealed partial class TransferPanel : UserControl
             // The currency is taken from the drop-down's display text, not from a selected value.
             atlasInsurer.Doviz = currencyDropDown.Text;
             atlasInsurer.apiCode = policeSirketlerSurragate.ApiCode;
-            var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            if ((ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx)) == AppData.SessionToken)
+            var separatorIndex = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
+            if ((separatorIndex == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, separatorIndex)) == AppData.SessionToken)
             {
                 atlasInsurer.isProxy = false;
             }
@@ -860,8 +860,8 @@ public sealed partial class TransferPanel : UserControl
             tMagdeburger tMagdeburger = magdeburgerInsurer;
             _ = policeSirketlerSurragate.isShare;
             tMagdeburger.isDisAcente = policeSirketlerSurragate.isShare;
-            var ipx = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
-            string ip = ipx == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, ipx);
+            var separatorIndex = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
+            string ip = separatorIndex == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, separatorIndex);
             magdeburgerInsurer.SirketSifre = policeSirketlerSurragate.SirketSifre;
             // Web-service mode is only switched on when a web-service user name is stored. With an
             // empty or null name, these three fields keep the insurer object's own defaults.
