@@ -340,11 +340,11 @@ namespace Syrotec
         {
             try
             {
-                var wck = new Uri(ConfigurationManager.SettingsServiceUrl + ConfigurationManager.SettingsServiceDirectory + "Luova/Cpversiyondosyasi.txt");
+                var versionFileUri = new Uri(ConfigurationManager.SettingsServiceUrl + ConfigurationManager.SettingsServiceDirectory + "Luova/Cpversiyondosyasi.txt");
                 // Both version strings are compared part by part as numbers, so a server
                 // "3.0.3" beats a local "3.0.2". A value that does not parse as a version makes
                 // the parse throw, and the catch below ends the check without a prompt.
-                if (new Version(new System.Net.WebClient().DownloadString(wck).Trim()) >
+                if (new Version(new System.Net.WebClient().DownloadString(versionFileUri).Trim()) >
                     new Version(AppData.CrmUserRecord.ProgramVersiyonu.Trim()))
                 {
                     if (MessageBox.Show(@"Controle panelinizin yeni bir versiyonu var!"+Environment.NewLine+ @"Yeni bir versiyonu var. Kullanmak için program yeniden başlatılacak.",
@@ -568,8 +568,8 @@ namespace Syrotec
                             // to false, and the file is rewritten indented. Entries after index 0
                             // are left as they were.
                             jsonObject[0]["Aktif"] = false;
-                            string pff = JsonConvert.SerializeObject(jsonObject, Formatting.Indented);
-                            File.WriteAllText(jsonSettings, pff);
+                            string settingsText = JsonConvert.SerializeObject(jsonObject, Formatting.Indented);
+                            File.WriteAllText(jsonSettings, settingsText);
                         }
                         catch { }
                     };
