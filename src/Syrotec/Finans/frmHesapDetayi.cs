@@ -61,27 +61,27 @@ namespace Syrotec.Finans
         public frmHesapDetayi()
         {
             this.InitializeComponent();
-            ((LightVisualElement)this.radGridViewCari.TableElement).ImageAlignment = ContentAlignment.MiddleCenter;
+            this.radGridViewCari.TableElement.ImageAlignment = ContentAlignment.MiddleCenter;
             ((UIItemBase)this.radGridViewCari.GridViewElement).DrawBorder = false;
         }
 
         private void btnYeni_Click(object sender, EventArgs e)
         {
-            ((Control)btnYeni).Enabled = false;
-            ((Control)btnEkle).Enabled = true;
-            ((Control)btnVazgec).Enabled = true;
+            btnYeni.Enabled = false;
+            btnEkle.Enabled = true;
+            btnVazgec.Enabled = true;
             txtIslemTarihi.Value = DateTime.Now;
             txtValorTarihi.Value = DateTime.Now;
             txtBelgeTarihi.Value = DateTime.Now;
-            ((Control)txtAciklama).Text = "";
-            ((Control)txtBelgeNo).Text = "";
+            txtAciklama.Text = "";
+            txtBelgeNo.Text = "";
             txtTutar.Value = 0;
             rdoBorc.IsChecked = true;
-            ((Control)btnHesapSecim).Enabled = true;
+            btnHesapSecim.Enabled = true;
             // Starting a new entry opens the account picker straight away, so an account is chosen
             // before the line is filled in.
             btnHesapSecim.PerformClick();
-            ((Control)this.txtIslemTarihi).Focus();
+            this.txtIslemTarihi.Focus();
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
@@ -111,11 +111,11 @@ namespace Syrotec.Finans
             }
 
             // The buttons are reset once the lines pass the checks, before the save result arrives.
-            ((Control)btnYeni).Enabled = true;
-            ((Control)btnKaydet).Enabled = false;
-            ((Control)btnVazgec).Enabled = false;
-            ((Control)btnEkle).Enabled = false;
-            ((Control)btnHesapSecim).Enabled = false;
+            btnYeni.Enabled = true;
+            btnKaydet.Enabled = false;
+            btnVazgec.Enabled = false;
+            btnEkle.Enabled = false;
+            btnHesapSecim.Enabled = false;
 
             // This index-to-code mapping (0→3, 1→4, 2→8, 3→10) must stay the inverse of the one in
             // CariClient_HesapDetayiCompleted. Any other index leaves IslemTipi unchanged.
@@ -144,8 +144,8 @@ namespace Syrotec.Finans
             // again, shows a message and leaves onay false.
             if (e.Error != null || e.Cancelled || e.Result <= 0)
             {
-                ((Control)btnKaydet).Enabled = true;
-                ((Control)btnVazgec).Enabled = true;
+                btnKaydet.Enabled = true;
+                btnVazgec.Enabled = true;
                 mesajkutusu(1, "");
                 return;
             }
@@ -159,9 +159,9 @@ namespace Syrotec.Finans
 
         private void btnVazgec_Click(object sender, EventArgs e)
         {
-            ((Control)btnYeni).Enabled = true;
-            ((Control)btnKaydet).Enabled = false;
-            ((Control)btnVazgec).Enabled = false;
+            btnYeni.Enabled = true;
+            btnKaydet.Enabled = false;
+            btnVazgec.Enabled = false;
         }
 
         private void frmHesapIslem_Load(object sender, EventArgs e)
@@ -193,7 +193,7 @@ namespace Syrotec.Finans
             // as any loaded line has a PolID, and the same condition disables adding new lines.
             this.radGridViewCari.Columns[2].ReadOnly = hesaplar.Where(q => q.PolID > 0).Count() > 0;
             this.radGridViewCari.Columns[3].ReadOnly = hesaplar.Where(q => q.PolID > 0).Count() > 0;
-            ((Control)btnYeni).Enabled = hesaplar.Where(q => q.PolID > 0).Count() == 0;
+            btnYeni.Enabled = hesaplar.Where(q => q.PolID > 0).Count() == 0;
             // An empty result keeps the current type. The first line's type is taken as the type of
             // the whole voucher.
             if (hesaplar.Count > 0) IslemTipi = hesaplar.First().IslemTipi;
@@ -202,7 +202,7 @@ namespace Syrotec.Finans
             else if (IslemTipi == 8) drpIslem.SelectedIndex = 2;
             else if (IslemTipi == 10) drpIslem.SelectedIndex = 3;
 
-            ((Control)btnKaydet).Enabled = true;
+            btnKaydet.Enabled = true;
         }
 
         private void drpDoviz_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
@@ -228,14 +228,14 @@ namespace Syrotec.Finans
             if (e.CellElement is Telerik.WinControls.UI.GridSummaryCellElement)
             {
                 ((UIItemBase)e.CellElement).DrawBorder = true;
-                ((UIItemBase)e.CellElement).BorderBoxStyle = Telerik.WinControls.BorderBoxStyle.OuterBorder;
-                ((UIItemBase)e.CellElement).BorderLeftWidth = 0F;
-                ((UIItemBase)e.CellElement).BorderRightWidth = 0F;
-                ((UIItemBase)e.CellElement).BorderBottomWidth = 0F;
-                ((UIItemBase)e.CellElement).BorderTopWidth = 1F;
-                ((UIItemBase)e.CellElement).BorderTopColor = Color.DimGray;
-                ((LightVisualElement)e.CellElement).TextAlignment = ContentAlignment.MiddleRight;
-                ((RadElement)e.CellElement).Padding = new Padding(0, 0, 2, 0);
+                e.CellElement.BorderBoxStyle = Telerik.WinControls.BorderBoxStyle.OuterBorder;
+                e.CellElement.BorderLeftWidth = 0F;
+                e.CellElement.BorderRightWidth = 0F;
+                e.CellElement.BorderBottomWidth = 0F;
+                e.CellElement.BorderTopWidth = 1F;
+                e.CellElement.BorderTopColor = Color.DimGray;
+                e.CellElement.TextAlignment = ContentAlignment.MiddleRight;
+                e.CellElement.Padding = new Padding(0, 0, 2, 0);
             }
         }
 
@@ -247,20 +247,20 @@ namespace Syrotec.Finans
             {
                 Font gridFont = new Font(new FontFamily("Segoe UI"), 8F);
                 ((UIItemBase)e.RowElement).DrawFill = true;
-                ((VisualElement)e.RowElement).BackColor = ColorTranslator.FromHtml("#E9FCF9");
+                e.RowElement.BackColor = ColorTranslator.FromHtml("#E9FCF9");
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
-                ((VisualElement)e.RowElement).ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = gridFont;
+                e.RowElement.ForeColor = Color.Black;
+                e.RowElement.Font = gridFont;
             }
             else
             {
                 Font gridFont = new Font(new FontFamily("Segoe UI"), 8F);
-                ((RadObject)e.RowElement).ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
-                ((RadObject)e.RowElement).ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
-                ((RadObject)e.RowElement).ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
-                ((RadObject)e.RowElement).ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = gridFont;
-                ((UIItemBase)e.RowElement).BorderWidth = 0F;
+                e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+                e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
+                e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
+                e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
+                e.RowElement.Font = gridFont;
+                e.RowElement.BorderWidth = 0F;
             }
             // A fixed height of 21 is applied to every row, header and data alike.
             e.RowElement.RowInfo.Height = 21;
@@ -329,7 +329,7 @@ namespace Syrotec.Finans
 
         private void radGridViewCari_CellFormatting(object sender, CellFormattingEventArgs e)
         {
-            if (((GridViewCellEventArgsBase)e).Column.Name == "CariID")
+            if (e.Column.Name == "CariID")
             {
                 // This cast assumes the CariID column is a command column, as it is declared in
                 // the designer.
