@@ -56,11 +56,11 @@ namespace Syrotec.Finans
       {
         // Kalan is recomputed before the total check so the row shows Bakiye minus the value just
         // typed, even when that value is kept as entered.
-        e.Row.Cells["Kalan"].Value = (object) ((Decimal) e.Row.Cells["Bakiye"].Value - (Decimal) e.Row.Cells["Dagitilan"].Value);
+        e.Row.Cells["Kalan"].Value = (Decimal) e.Row.Cells["Bakiye"].Value - (Decimal) e.Row.Cells["Dagitilan"].Value;
         Decimal tutar = Convert.ToDecimal(this.txtTutar.Text);
         // fark is the part of txtTutar not yet spread over the whole taksit list; a negative fark
         // means the rows together now claim more than the entered amount.
-        Decimal fark = tutar - this.taksit.Sum<TahsilatSurregate>((Func<TahsilatSurregate, Decimal>) (q => q.Dagitilan));
+        Decimal fark = tutar - this.taksit.Sum<TahsilatSurregate>(q => q.Dagitilan);
         // Only an over-distribution is corrected, and only on the edited row; other rows keep
         // their values.
         if (fark < 0M)
@@ -72,20 +72,20 @@ namespace Syrotec.Finans
           // Bakiye, otherwise to Bakiye. Example: txtTutar 100, another row 60 and this row 70,
           // fark is -30 and kalan 40, so the edited row gets 40 when its Bakiye is 50.
           if (tutar > 0M)
-            e.Row.Cells["Dagitilan"].Value = (object) (kalan > bakiye ? bakiye : kalan);
+            e.Row.Cells["Dagitilan"].Value = kalan > bakiye ? bakiye : kalan;
           else
-            e.Row.Cells["Dagitilan"].Value = (object) bakiye;
-          e.Row.Cells["Kalan"].Value = (object) ((Decimal) e.Row.Cells["Bakiye"].Value - (Decimal) e.Row.Cells["Dagitilan"].Value);
+            e.Row.Cells["Dagitilan"].Value = bakiye;
+          e.Row.Cells["Kalan"].Value = (Decimal) e.Row.Cells["Bakiye"].Value - (Decimal) e.Row.Cells["Dagitilan"].Value;
         }
       }
       // A zero amount means the user is distributing freely, so the amount follows the sum of
       // Dagitilan instead of limiting it.
       if (Convert.ToDecimal(this.txtTutar.Text) == 0M)
-        this.txtTutar.Value = (object) this.taksit.Sum<TahsilatSurregate>((Func<TahsilatSurregate, Decimal>) (q => q.Dagitilan));
+        this.txtTutar.Value = this.taksit.Sum<TahsilatSurregate>(q => q.Dagitilan);
       // Saving and clearing stay enabled while anything positive is distributed across the list,
       // not only the visible rows.
-      this.btnKaydet.Enabled = this.taksit.Sum<TahsilatSurregate>((Func<TahsilatSurregate, Decimal>) (q => q.Dagitilan)) > 0M;
-      this.btnTemizle.Enabled = this.taksit.Sum<TahsilatSurregate>((Func<TahsilatSurregate, Decimal>) (q => q.Dagitilan)) > 0M;
+      this.btnKaydet.Enabled = this.taksit.Sum<TahsilatSurregate>(q => q.Dagitilan) > 0M;
+      this.btnTemizle.Enabled = this.taksit.Sum<TahsilatSurregate>(q => q.Dagitilan) > 0M;
     }
 
     private void radGridViewTaksitler_ViewCellFormatting(
@@ -171,12 +171,12 @@ namespace Syrotec.Finans
           if (Convert.ToDecimal(this.txtTutar.Value) + iadeToplami > dagitilanToplam)
           {
             bakiye = (Decimal) childRow.Cells["Bakiye"].Value;
-            childRow.Cells["Dagitilan"].Value = !(Convert.ToDecimal(this.txtTutar.Value) + iadeToplami - dagitilanToplam < bakiye) ? (object) bakiye : (object) (Convert.ToDecimal(this.txtTutar.Value) + iadeToplami - dagitilanToplam);
+            childRow.Cells["Dagitilan"].Value = !(Convert.ToDecimal(this.txtTutar.Value) + iadeToplami - dagitilanToplam < bakiye) ? bakiye : Convert.ToDecimal(this.txtTutar.Value) + iadeToplami - dagitilanToplam;
             dagitilanToplam += (Decimal) childRow.Cells["Dagitilan"].Value;
           }
           else if (!this.cIadedagit.Checked || (Decimal) childRow.Cells["Kalan"].Value >= 0M)
-            childRow.Cells["Dagitilan"].Value = (object) 0M;
-          childRow.Cells["Kalan"].Value = (object) ((Decimal) childRow.Cells["Bakiye"].Value - (Decimal) childRow.Cells["Dagitilan"].Value);
+            childRow.Cells["Dagitilan"].Value = 0M;
+          childRow.Cells["Kalan"].Value = (Decimal) childRow.Cells["Bakiye"].Value - (Decimal) childRow.Cells["Dagitilan"].Value;
         }
         // dagitilanToplam also includes the refund rows when they were taken in the first loop.
         this.btnKaydet.Enabled = dagitilanToplam != 0M;
@@ -192,7 +192,7 @@ namespace Syrotec.Finans
       foreach (GridViewRowInfo childRow in (IEnumerable<GridViewRowInfo>) this.radGridViewTaksitler.ChildRows)
       {
         // Dagitilan is reset with an int 0 rather than a decimal.
-        childRow.Cells["Dagitilan"].Value = (object) 0;
+        childRow.Cells["Dagitilan"].Value = 0;
         childRow.Cells["Kalan"].Value = childRow.Cells["Bakiye"].Value;
       }
       this.btnTemizle.Enabled = false;
@@ -219,9 +219,9 @@ namespace Syrotec.Finans
     {
       // An empty filter text shows the full list again.
       if (this.radTextBox2.Text != "")
-        this.radGridViewTaksitler.DataSource = (object) this.taksit.FindAll((Predicate<TahsilatSurregate>) (q => q.PoliceNo.Contains(this.radTextBox2.Text) | q.SigortaliUnvan.Contains(this.radTextBox2.Text) | q.SirketAdi.Contains(this.radTextBox2.Text)));
+        this.radGridViewTaksitler.DataSource = this.taksit.FindAll(q => q.PoliceNo.Contains(this.radTextBox2.Text) | q.SigortaliUnvan.Contains(this.radTextBox2.Text) | q.SirketAdi.Contains(this.radTextBox2.Text));
       else
-        this.radGridViewTaksitler.DataSource = (object) this.taksit;
+        this.radGridViewTaksitler.DataSource = this.taksit;
     }
 
     private void drpTahsilat_SelectedIndexChanged(
@@ -289,11 +289,11 @@ namespace Syrotec.Finans
       try
       {
         Microsoft.Win32.RegistryKey subKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Syrotec\\KaynakTahsilat");
-        subKey.SetValue("Tarih1", (object) this.tarih1.Text);
-        subKey.SetValue("Tarih2", (object) this.tarih2.Text);
-        subKey.SetValue("Vade1", (object) this.vade1.Text);
-        subKey.SetValue("Vade2", (object) this.vade2.Text);
-        subKey.SetValue("Döviz", (object) this.drpDoviz.SelectedIndex);
+        subKey.SetValue("Tarih1", this.tarih1.Text);
+        subKey.SetValue("Tarih2", this.tarih2.Text);
+        subKey.SetValue("Vade1", this.vade1.Text);
+        subKey.SetValue("Vade2", this.vade2.Text);
+        subKey.SetValue("Döviz", this.drpDoviz.SelectedIndex);
       }
       catch
       {
@@ -315,8 +315,8 @@ namespace Syrotec.Finans
       this.radGridViewTaksitler.MasterTemplate.BeginUpdate();
       // Setting the data source to null before the new list forces the grid to rebind even when
       // the same list instance comes back.
-      this.radGridViewTaksitler.DataSource = (object) null;
-      this.radGridViewTaksitler.DataSource = (object) this.taksit;
+      this.radGridViewTaksitler.DataSource = null;
+      this.radGridViewTaksitler.DataSource = this.taksit;
       this.radGridViewTaksitler.MasterTemplate.EndUpdate();
       this.yukleniyor.Visible = false;
     }
@@ -326,7 +326,7 @@ namespace Syrotec.Finans
       // Index 0 is treated as the local currency with a fixed rate of 1 that cannot be edited.
       if (this.drpDoviz.SelectedIndex == 0)
       {
-        this.txtKur.Value = (object) 1;
+        this.txtKur.Value = 1;
         this.txtKur.ReadOnly = true;
       }
       else
@@ -338,7 +338,7 @@ namespace Syrotec.Finans
         // If the rate dialog is cancelled, txtKur keeps its previous value.
         if (!frmDovizKur.onay)
           return;
-        this.txtKur.Value = (object) frmDovizKur.Kur;
+        this.txtKur.Value = frmDovizKur.Kur;
       }
     }
 
