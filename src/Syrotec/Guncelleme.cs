@@ -15,8 +15,8 @@ public sealed class Guncelleme : RadForm
         {
             InitializeComponent();
             ((UIItemBase)this.notesListView.ListViewElement).DrawBorder = false;
-            ((Control)this.versionLabel).Text = tanimlama.kullaniciKayit.ProgramVersiyonu;
-            ((Control)this.updateTimeLabel).Text = string.Format(StringResolver.jur(-1422772409), tanimlama.guncelleme.GuncellemeZamani);
+            this.versionLabel.Text = tanimlama.kullaniciKayit.ProgramVersiyonu;
+            this.updateTimeLabel.Text = string.Format(StringResolver.jur(-1422772409), tanimlama.guncelleme.GuncellemeZamani);
 
         }
 
@@ -58,11 +58,11 @@ public sealed class Guncelleme : RadForm
             // Each row's text is rebuilt on every formatting pass because visual items are
             // recycled while scrolling; the computed index is not used.
             int index = this.notesListView.Items.IndexOf(e.VisualItem.Data);
-            ((RadItem)e.VisualItem).Text = StringResolver.jur(-1422748729) + e.VisualItem.Data[StringResolver.jur(-1422749678)] + StringResolver.jur(-1422749665) + e.VisualItem.Data[StringResolver.jur(-1422774164)] + StringResolver.jur(-1422772597);
-            ((UIItemBase)e.VisualItem).BorderTopColor = Color.Transparent;
+            e.VisualItem.Text = StringResolver.jur(-1422748729) + e.VisualItem.Data[StringResolver.jur(-1422749678)] + StringResolver.jur(-1422749665) + e.VisualItem.Data[StringResolver.jur(-1422774164)] + StringResolver.jur(-1422772597);
+            e.VisualItem.BorderTopColor = Color.Transparent;
             Padding padding = new Padding(5);
-            ((RadElement)e.VisualItem).Padding = padding;
-            ((LightVisualElement)e.VisualItem).TextAlignment = ContentAlignment.TopLeft;
+            e.VisualItem.Padding = padding;
+            e.VisualItem.TextAlignment = ContentAlignment.TopLeft;
         }
 
         private void closeButton_Click(object sender, EventArgs e)
@@ -98,76 +98,76 @@ public sealed class Guncelleme : RadForm
             this.notesListView = new RadListView();
             this.closeButton = new RadButton();
             ((System.ComponentModel.ISupportInitialize)(this.headerGroupBox)).BeginInit();
-            ((Control)this.headerGroupBox).SuspendLayout();
+            this.headerGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.updateTimeLabel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.subtitleLabel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.versionLabel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleLabel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.logoPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.notesGroupBox)).BeginInit();
-            ((Control)this.notesGroupBox).SuspendLayout();
+            this.notesGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.notesListView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.closeButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
-            ((Control)this).SuspendLayout();
+            this.SuspendLayout();
             // 
             // headerGroupBox
             // 
-            ((Control)this.headerGroupBox).AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            ((Control)this.headerGroupBox).Controls.Add((Control)this.updateTimeLabel);
-            ((Control)this.headerGroupBox).Controls.Add((Control)this.subtitleLabel);
-            ((Control)this.headerGroupBox).Controls.Add((Control)this.versionLabel);
-            ((Control)this.headerGroupBox).Controls.Add((Control)this.titleLabel);
-            ((Control)this.headerGroupBox).Controls.Add((Control)this.logoPictureBox);
+            this.headerGroupBox.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this.headerGroupBox.Controls.Add(this.updateTimeLabel);
+            this.headerGroupBox.Controls.Add(this.subtitleLabel);
+            this.headerGroupBox.Controls.Add(this.versionLabel);
+            this.headerGroupBox.Controls.Add(this.titleLabel);
+            this.headerGroupBox.Controls.Add(this.logoPictureBox);
             this.headerGroupBox.HeaderText = StringResolver.jur(-1422785037);
-            ((Control)this.headerGroupBox).Location = new Point(10, 12);
-            ((Control)this.headerGroupBox).Name = StringResolver.jur(-1422785037);
+            this.headerGroupBox.Location = new Point(10, 12);
+            this.headerGroupBox.Name = StringResolver.jur(-1422785037);
             this.headerGroupBox.Padding = new Padding(2);
-            ((Control)this.headerGroupBox).Size = new Size(456, 104);
-            ((Control)this.headerGroupBox).TabIndex = 0;
-            ((Control)this.headerGroupBox).Text = StringResolver.jur(-1422785037);
+            this.headerGroupBox.Size = new Size(456, 104);
+            this.headerGroupBox.TabIndex = 0;
+            this.headerGroupBox.Text = StringResolver.jur(-1422785037);
             ((RadControl)this.headerGroupBox).ThemeName = StringResolver.jur(-1422778280);
-            ((RadElement)((RadControl)this.headerGroupBox).GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(2);
-            ((RadElement)((RadControl)this.headerGroupBox).GetChildAt(0).GetChildAt(0).GetChildAt(1) as BorderPrimitive).Visibility = ElementVisibility.Collapsed;
-            ((RadElement)((RadControl)this.headerGroupBox).GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Collapsed;
+            (((RadControl)this.headerGroupBox).GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(2);
+            (((RadControl)this.headerGroupBox).GetChildAt(0).GetChildAt(0).GetChildAt(1) as BorderPrimitive).Visibility = ElementVisibility.Collapsed;
+            (((RadControl)this.headerGroupBox).GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Collapsed;
             // 
             // updateTimeLabel
             // 
-            ((Control)this.updateTimeLabel).Font = new Font(StringResolver.jur(-1422770294), 12f);
-            ((Control)this.updateTimeLabel).ForeColor = Color.Maroon;
-            ((Control)this.updateTimeLabel).Location = new Point(5, 75);
-            ((Control)this.updateTimeLabel).Name = StringResolver.jur(-1422749594);
-            ((Control)this.updateTimeLabel).Size = new Size(17, 25);
-            ((Control)this.updateTimeLabel).TabIndex = 240;
-            ((Control)this.updateTimeLabel).Text = StringResolver.jur(-1422749577);
+            this.updateTimeLabel.Font = new Font(StringResolver.jur(-1422770294), 12f);
+            this.updateTimeLabel.ForeColor = Color.Maroon;
+            this.updateTimeLabel.Location = new Point(5, 75);
+            this.updateTimeLabel.Name = StringResolver.jur(-1422749594);
+            this.updateTimeLabel.Size = new Size(17, 25);
+            this.updateTimeLabel.TabIndex = 240;
+            this.updateTimeLabel.Text = StringResolver.jur(-1422749577);
             // 
             // subtitleLabel
             // 
-            ((Control)this.subtitleLabel).Font = new Font(StringResolver.jur(-1422770294), 10f);
-            ((Control)this.subtitleLabel).ForeColor = Color.DimGray;
-            ((Control)this.subtitleLabel).Location = new Point(5, 30);
-            ((Control)this.subtitleLabel).Name = StringResolver.jur(-1422783825);
-            ((Control)this.subtitleLabel).Size = new Size(160, 21);
-            ((Control)this.subtitleLabel).TabIndex = 239;
-            ((Control)this.subtitleLabel).Text = StringResolver.jur(-1422749570);
+            this.subtitleLabel.Font = new Font(StringResolver.jur(-1422770294), 10f);
+            this.subtitleLabel.ForeColor = Color.DimGray;
+            this.subtitleLabel.Location = new Point(5, 30);
+            this.subtitleLabel.Name = StringResolver.jur(-1422783825);
+            this.subtitleLabel.Size = new Size(160, 21);
+            this.subtitleLabel.TabIndex = 239;
+            this.subtitleLabel.Text = StringResolver.jur(-1422749570);
             // 
             // versionLabel
             // 
-            ((Control)this.versionLabel).Font = new Font(StringResolver.jur(-1422770294), 10f);
-            ((Control)this.versionLabel).Location = new Point(5, 53);
-            ((Control)this.versionLabel).Name = StringResolver.jur(-1422782780);
-            ((Control)this.versionLabel).Size = new Size(16, 21);
-            ((Control)this.versionLabel).TabIndex = 238;
-            ((Control)this.versionLabel).Text = StringResolver.jur(-1422782761);
+            this.versionLabel.Font = new Font(StringResolver.jur(-1422770294), 10f);
+            this.versionLabel.Location = new Point(5, 53);
+            this.versionLabel.Name = StringResolver.jur(-1422782780);
+            this.versionLabel.Size = new Size(16, 21);
+            this.versionLabel.TabIndex = 238;
+            this.versionLabel.Text = StringResolver.jur(-1422782761);
             // 
             // titleLabel
             // 
-            ((Control)this.titleLabel).Font = new Font(StringResolver.jur(-1422770294), 14f, FontStyle.Bold);
-            ((Control)this.titleLabel).Location = new Point(5, 1);
-            ((Control)this.titleLabel).Name = StringResolver.jur(-1422780706);
-            ((Control)this.titleLabel).Size = new Size(109, 29);
-            ((Control)this.titleLabel).TabIndex = 237;
-            ((Control)this.titleLabel).Text = StringResolver.jur(-1422749601);
+            this.titleLabel.Font = new Font(StringResolver.jur(-1422770294), 14f, FontStyle.Bold);
+            this.titleLabel.Location = new Point(5, 1);
+            this.titleLabel.Name = StringResolver.jur(-1422780706);
+            this.titleLabel.Size = new Size(109, 29);
+            this.titleLabel.TabIndex = 237;
+            this.titleLabel.Text = StringResolver.jur(-1422749601);
             // 
             // logoPictureBox
             // 
@@ -183,27 +183,27 @@ public sealed class Guncelleme : RadForm
             // 
             // notesGroupBox
             // 
-            ((Control)this.notesGroupBox).AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            ((Control)this.notesGroupBox).Controls.Add((Control)this.notesListView);
-            ((Control)this.notesGroupBox).Font = new Font(StringResolver.jur(-1422770294), 10f);
+            this.notesGroupBox.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this.notesGroupBox.Controls.Add(this.notesListView);
+            this.notesGroupBox.Font = new Font(StringResolver.jur(-1422770294), 10f);
             this.notesGroupBox.HeaderText = StringResolver.jur(-1422749521);
-            ((Control)this.notesGroupBox).Location = new Point(9, 124);
-            ((Control)this.notesGroupBox).Name = StringResolver.jur(-1422755221);
+            this.notesGroupBox.Location = new Point(9, 124);
+            this.notesGroupBox.Name = StringResolver.jur(-1422755221);
             this.notesGroupBox.Padding = new Padding(0, 25, 0, 0);
-            ((Control)this.notesGroupBox).Size = new Size(456, 271);
-            ((Control)this.notesGroupBox).TabIndex = 2;
-            ((Control)this.notesGroupBox).Text = StringResolver.jur(-1422749521);
+            this.notesGroupBox.Size = new Size(456, 271);
+            this.notesGroupBox.TabIndex = 2;
+            this.notesGroupBox.Text = StringResolver.jur(-1422749521);
             ((RadControl)this.notesGroupBox).ThemeName = StringResolver.jur(-1422778280);
-            ((RadElement)((RadControl)this.notesGroupBox).GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(0, 25, 0, 0);
-            ((RadElement)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Visible;
+            (((RadControl)this.notesGroupBox).GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(0, 25, 0, 0);
+            (((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Visible;
             ((TextPrimitive)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).Text = StringResolver.jur(-1422749521);
             ((TextPrimitive)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).LineLimit = false;
             ((TextPrimitive)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).ForeColor = Color.DimGray;
-            ((RadElement)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1) as TextPrimitive).Alignment = ContentAlignment.MiddleLeft;
+            (((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1) as TextPrimitive).Alignment = ContentAlignment.MiddleLeft;
             // 
             // notesListView
             // 
-            ((Control)this.notesListView).AccessibleDescription = string.Empty;
+            this.notesListView.AccessibleDescription = string.Empty;
             this.notesListView.AllowArbitraryItemHeight = true;
             this.notesListView.AllowEdit = false;
             this.notesListView.AllowRemove = false;
@@ -217,13 +217,13 @@ public sealed class Guncelleme : RadForm
             column3,
             column4});
             this.notesListView.DisplayMember = StringResolver.jur(-1422774164);
-            ((Control)this.notesListView).Dock = DockStyle.Fill;
+            this.notesListView.Dock = DockStyle.Fill;
             this.notesListView.ItemSize = new Size(200, 95);
-            ((Control)this.notesListView).Location = new Point(0, 25);
-            ((Control)this.notesListView).Name = StringResolver.jur(-1422778301);
+            this.notesListView.Location = new Point(0, 25);
+            this.notesListView.Name = StringResolver.jur(-1422778301);
             this.notesListView.SelectLastAddedItem = false;
-            ((Control)this.notesListView).Size = new Size(456, 246);
-            ((Control)this.notesListView).TabIndex = 10;
+            this.notesListView.Size = new Size(456, 246);
+            this.notesListView.TabIndex = 10;
             ((RadControl)this.notesListView).ThemeName = StringResolver.jur(-1422778280);
             this.notesListView.ValueMember = StringResolver.jur(-1422749678);
             this.notesListView.VisualItemFormatting += new ListViewVisualItemEventHandler(notesListView_VisualItemFormatting);
@@ -231,47 +231,47 @@ public sealed class Guncelleme : RadForm
             // 
             // closeButton
             // 
-            ((Control)this.closeButton).Location = new Point(184, 413);
-            ((Control)this.closeButton).Name = StringResolver.jur(-1422763808);
-            ((Control)this.closeButton).Size = new Size(110, 24);
-            ((Control)this.closeButton).TabIndex = 3;
-            ((Control)this.closeButton).Text = StringResolver.jur(-1422738377);
+            this.closeButton.Location = new Point(184, 413);
+            this.closeButton.Name = StringResolver.jur(-1422763808);
+            this.closeButton.Size = new Size(110, 24);
+            this.closeButton.TabIndex = 3;
+            this.closeButton.Text = StringResolver.jur(-1422738377);
             ((RadControl)this.closeButton).ThemeName = StringResolver.jur(-1422778280);
-            ((Control)this.closeButton).Click += new EventHandler(closeButton_Click);
+            this.closeButton.Click += new EventHandler(closeButton_Click);
             // 
             // Guncelleme
             // 
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new Size(474, 460);
-            ((Control)this).Controls.Add((Control)this.closeButton);
-            ((Control)this).Controls.Add((Control)this.notesGroupBox);
-            ((Control)this).Controls.Add((Control)this.headerGroupBox);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.notesGroupBox);
+            this.Controls.Add(this.headerGroupBox);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            ((Form)this).Icon = ((Icon)(resources.GetObject(StringResolver.jur(-1422785002))));
+            this.Icon = ((Icon)(resources.GetObject(StringResolver.jur(-1422785002))));
             MaximizeBox = false;
             MinimizeBox = false;
-            ((Control)this).Name = StringResolver.jur(-1422749557);
+            this.Name = StringResolver.jur(-1422749557);
             ((RootRadElement)((RadControl)this).RootElement).ApplyShapeToControl = true;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            ((Control)this).Text = StringResolver.jur(-1422749542);
+            this.Text = StringResolver.jur(-1422749542);
             ThemeName = StringResolver.jur(-1422778280);
             this.TopMost = true;
-            ((Form)this).Load += new EventHandler(UpdateForm_Load);
+            this.Load += new EventHandler(UpdateForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.headerGroupBox)).EndInit();
-            ((Control)this.headerGroupBox).ResumeLayout(false);
-            ((Control)this.headerGroupBox).PerformLayout();
+            this.headerGroupBox.ResumeLayout(false);
+            this.headerGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.updateTimeLabel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.subtitleLabel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.versionLabel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleLabel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.logoPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.notesGroupBox)).EndInit();
-            ((Control)this.notesGroupBox).ResumeLayout(false);
+            this.notesGroupBox.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.notesListView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.closeButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
-            ((Control)this).ResumeLayout(false);
+            this.ResumeLayout(false);
 
         }
 
