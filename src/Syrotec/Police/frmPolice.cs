@@ -297,7 +297,7 @@ namespace Syrotec.Police
             pageViewSet(pSigortaliBilgileri); pageViewSet(pSigortalilar); pageViewSet(pSigortaEttiren); pageViewSet(pRizikoAdresi);
             pageViewSet(pAracBilgileri); pageViewSet(pRizikoBilgileri); pageViewSet(pDigerBilgiler); pageViewSet(pDokuman);
             pageViewSet(pDoviz); pageViewSet(pTL); pageViewSet(pOdemePlani); pageViewSet(pOdemePlani1); pageViewSet(pNot);
-            ((RadElement)this.pRizikoBilgileri.Item).Visibility = ElementVisibility.Collapsed;
+            this.pRizikoBilgileri.Item.Visibility = ElementVisibility.Collapsed;
         }
         /// <summary>
         /// Load order matters: the vehicle, province, source and building lookups are bound before
