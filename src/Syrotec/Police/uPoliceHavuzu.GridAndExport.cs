@@ -74,9 +74,9 @@ namespace Syrotec.Police
                 // A hard cast to bool, so a null SanalPos value throws here.
                 if ((bool)e.CellElement.Value)
                 {
-                    ((LightVisualElement)e.CellElement).Image = Syrotec.Properties.Resources.credit_card;
+                    e.CellElement.Image = Syrotec.Properties.Resources.credit_card;
                 }
-                else ((LightVisualElement)e.CellElement).Image = Syrotec.Properties.Resources.icon__2_;
+                else e.CellElement.Image = Syrotec.Properties.Resources.icon__2_;
             }
 
             if (e.CellElement.ColumnInfo.Name == "HataLog")
@@ -88,16 +88,16 @@ namespace Syrotec.Police
                 if (e.CellElement.RowInfo.Cells["HataLog"].Value != null)
                 {
                     e.CellElement.ToolTipText = e.CellElement.RowInfo.Cells["HataLog"].Value.ToString();
-                    ((LightVisualElement)e.CellElement).Image = Syrotec.Properties.Resources.warning__1_;
+                    e.CellElement.Image = Syrotec.Properties.Resources.warning__1_;
                 }
                 else if (e.CellElement.RowInfo.Cells["BransNo"].Value.ToString() == "99")
                 {
                     e.CellElement.ToolTipText = "Branş tanımsız";
-                    ((LightVisualElement)e.CellElement).Image = Syrotec.Properties.Resources.warning__1_;
+                    e.CellElement.Image = Syrotec.Properties.Resources.warning__1_;
                 }
                 else
                 {
-                    ((LightVisualElement)e.CellElement).Image = null;
+                    e.CellElement.Image = null;
                 }
 
             }
@@ -173,11 +173,11 @@ namespace Syrotec.Police
                 // row's colours as they were.
                 if (((bool)e.RowElement.RowInfo.Cells["isAktif"].Value) == false && ((decimal)e.RowElement.RowInfo.Cells["BrutPrim"].Value) < 0)
                 {
-                    ((LightVisualElement)e.RowElement).ForeColor = Color.Red;
+                    e.RowElement.ForeColor = Color.Red;
                 }
                 else
                 {
-                    ((LightVisualElement)e.RowElement).ForeColor = Color.Black;
+                    e.RowElement.ForeColor = Color.Black;
                 }
 
                 // Rows marked secim get a solid yellow fill.
@@ -603,7 +603,7 @@ namespace Syrotec.Police
         {
             // Relies on the dropdown element being the fourth child of mPoliceTipi. A change in
             // the element tree makes this cast fail.
-            RadDropDownListElement combo = (RadDropDownListElement)((RadElement)mPoliceTipi).Children[3];
+            RadDropDownListElement combo = (RadDropDownListElement)mPoliceTipi.Children[3];
             // The single | operators evaluate every condition. The filter icon shows as active
             // when any filter is set, including a policy type beyond the first entry.
             if (mBaslangicTarihi.IsChecked | mHataliPoliceler.IsChecked | combo.SelectedIndex > 0 | mKaynagiOlanlar.IsChecked)
