@@ -184,7 +184,7 @@ public sealed class rBorcAlacakListesi : Telerik.Reporting.Report
             // 10, so red. A missing field or a non-decimal value throws, the empty catch swallows
             // it, and the colour stays as designed.
             if ((Decimal)dataObject["BorcBakiye"] - ((Decimal)dataObject["Alacak"] + (Decimal)dataObject["Alacak_1"]) != 0
-               && ((object)dataObject["TIP"]).ToString().IndexOf(@"#Yd") == -1
+               && dataObject["TIP"].ToString().IndexOf(@"#Yd") == -1
                 )
             {
                 sendA.Style.Color = Color.Red;
@@ -212,7 +212,7 @@ public sealed class rBorcAlacakListesi : Telerik.Reporting.Report
             // Same rule as in tbformat_ItemDataBinding but bound to another column; both must
             // change together to keep the two cells in agreement.
             if ((Decimal)dataObject["BorcBakiye"] - ((Decimal)dataObject["Alacak"] + (Decimal)dataObject["Alacak_1"]) != 0
-               && ((object)dataObject["TIP"]).ToString().IndexOf(@"#Yd") == -1
+               && dataObject["TIP"].ToString().IndexOf(@"#Yd") == -1
                )
             {
                 sendA.Style.Color = Color.Red;
