@@ -172,13 +172,13 @@ public sealed class ViewModeForm : ShapedForm
         // 
         this.radButton_setting.BackColor = Color.Transparent;
         this.radButton_setting.Cursor = Cursors.Hand;
-        this.radButton_setting.Image = (Image)Resources2.zo();
+        this.radButton_setting.Image = Resources2.zo();
         this.radButton_setting.ImageAlignment = ContentAlignment.MiddleCenter;
         this.radButton_setting.Location = new Point(399, 343);
         this.radButton_setting.Name = StringResolver.jur(-1422761912);
         this.radButton_setting.Size = new Size(30, 30);
         this.radButton_setting.TabIndex = 427;
-        ((RadButtonElement)(this.radButton_setting.GetChildAt(0))).Image = (Image)Resources2.zo();
+        ((RadButtonElement)(this.radButton_setting.GetChildAt(0))).Image = Resources2.zo();
         ((RadButtonElement)(this.radButton_setting.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.radButton_setting.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422761897);
         ((FillPrimitive)(this.radButton_setting.GetChildAt(0).GetChildAt(0))).Visibility = ElementVisibility.Collapsed;
@@ -188,14 +188,14 @@ public sealed class ViewModeForm : ShapedForm
         // 
         this.ShowGroupButton.BackColor = Color.Transparent;
         this.ShowGroupButton.Cursor = Cursors.Hand;
-        this.ShowGroupButton.Image = (Image)Resources2.aff();
+        this.ShowGroupButton.Image = Resources2.aff();
         this.ShowGroupButton.ImageAlignment = ContentAlignment.MiddleCenter;
         this.ShowGroupButton.Location = new Point(256, 343);
         this.ShowGroupButton.Name = StringResolver.jur(-1422785202);
         this.ShowGroupButton.Size = new Size(30, 30);
         this.ShowGroupButton.TabIndex = 426;
         this.ShowGroupButton.Click += new EventHandler(this.sabitlenmisSeyleriAy_Click);
-        ((RadButtonElement)(this.ShowGroupButton.GetChildAt(0))).Image = (Image)Resources2.aff();
+        ((RadButtonElement)(this.ShowGroupButton.GetChildAt(0))).Image = Resources2.aff();
         ((RadButtonElement)(this.ShowGroupButton.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.ShowGroupButton.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422785188);
         ((FillPrimitive)(this.ShowGroupButton.GetChildAt(0).GetChildAt(0))).Visibility = ElementVisibility.Collapsed;
@@ -205,14 +205,14 @@ public sealed class ViewModeForm : ShapedForm
         // 
         this.radButton_export.BackColor = Color.Transparent;
         this.radButton_export.Cursor = Cursors.Hand;
-        this.radButton_export.Image = (Image)Resources2.aab();
+        this.radButton_export.Image = Resources2.aab();
         this.radButton_export.ImageAlignment = ContentAlignment.MiddleCenter;
         this.radButton_export.Location = new Point(364, 343);
         this.radButton_export.Name = StringResolver.jur(-1422785095);
         this.radButton_export.Size = new Size(30, 30);
         this.radButton_export.TabIndex = 425;
         this.radButton_export.Click += new EventHandler(this.sabitOlanSeyleriAy_Click);
-        ((RadButtonElement)(this.radButton_export.GetChildAt(0))).Image = (Image)Resources2.aab();
+        ((RadButtonElement)(this.radButton_export.GetChildAt(0))).Image = Resources2.aab();
         ((RadButtonElement)(this.radButton_export.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.radButton_export.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422785143);
         ((FillPrimitive)(this.radButton_export.GetChildAt(0).GetChildAt(0))).Visibility = ElementVisibility.Collapsed;
@@ -222,14 +222,14 @@ public sealed class ViewModeForm : ShapedForm
         // 
         this.radButton_pin.BackColor = Color.Transparent;
         this.radButton_pin.Cursor = Cursors.Hand;
-        this.radButton_pin.Image = (Image)Resources2.ajv();
+        this.radButton_pin.Image = Resources2.ajv();
         this.radButton_pin.ImageAlignment = ContentAlignment.MiddleCenter;
         this.radButton_pin.Location = new Point(292, 343);
         this.radButton_pin.Name = StringResolver.jur(-1422761823);
         this.radButton_pin.Size = new Size(30, 30);
         this.radButton_pin.TabIndex = 424;
         this.radButton_pin.Click += new EventHandler(this.sabitle_Click);
-        ((RadButtonElement)(this.radButton_pin.GetChildAt(0))).Image = (Image)Resources2.ajv();
+        ((RadButtonElement)(this.radButton_pin.GetChildAt(0))).Image = Resources2.ajv();
         ((RadButtonElement)(this.radButton_pin.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.radButton_pin.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422761808);
         ((FillPrimitive)(this.radButton_pin.GetChildAt(0).GetChildAt(0))).Visibility = ElementVisibility.Collapsed;
@@ -239,14 +239,14 @@ public sealed class ViewModeForm : ShapedForm
         // 
         this.radButton_import.BackColor = Color.Transparent;
         this.radButton_import.Cursor = Cursors.Hand;
-        this.radButton_import.Image = (Image)Resources2.aac();
+        this.radButton_import.Image = Resources2.aac();
         this.radButton_import.ImageAlignment = ContentAlignment.MiddleCenter;
         this.radButton_import.Location = new Point(328, 343);
         this.radButton_import.Name = StringResolver.jur(-1422785132);
         this.radButton_import.Size = new Size(30, 30);
         this.radButton_import.TabIndex = 423;
         this.radButton_import.Click += new EventHandler(this.sabitliOlanlar_Click);
-        ((RadButtonElement)(this.radButton_import.GetChildAt(0))).Image = (Image)Resources2.aac();
+        ((RadButtonElement)(this.radButton_import.GetChildAt(0))).Image = Resources2.aac();
         ((RadButtonElement)(this.radButton_import.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.radButton_import.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422785052);
         ((FillPrimitive)(this.radButton_import.GetChildAt(0).GetChildAt(0))).Visibility = ElementVisibility.Collapsed;
