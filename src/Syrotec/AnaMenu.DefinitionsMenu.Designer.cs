@@ -14,7 +14,7 @@ namespace Syrotec
     {
         private void InitializeComponentPart4()
         {
-            ((RadControl)mTanimlar).ThemeName = "MedicalAppTheme";
+            mTanimlar.ThemeName = "MedicalAppTheme";
             ((RadDropDownButtonElement)mTanimlar.GetChildAt(0)).ShowArrow = false;
             ((RadDropDownButtonElement)mTanimlar.GetChildAt(0)).DisplayStyle = DisplayStyle.Text;
             ((RadDropDownButtonElement)mTanimlar.GetChildAt(0)).ToolTipText = "Tanımlar";
@@ -305,7 +305,7 @@ namespace Syrotec
             mPersonel.Size = new Size(161, 83);
             mPersonel.TabIndex = 28;
             mPersonel.TextImageRelation = TextImageRelation.TextBeforeImage;
-            ((RadControl)mPersonel).ThemeName = "MedicalAppTheme";
+            mPersonel.ThemeName = "MedicalAppTheme";
             mPersonel.Click += mPersonel_Click;
             mPersonel.Resize += mPersonel_Resize;
             ((RadDropDownButtonElement)mPersonel.GetChildAt(0)).TextImageRelation = TextImageRelation.TextBeforeImage;
@@ -351,7 +351,7 @@ namespace Syrotec
             radRating1.ReadOnly = true;
             radRating1.Size = new Size(75, 31);
             radRating1.TabIndex = 37;
-            ((RadControl)radRating1).ThemeName = "MedicalAppTheme";
+            radRating1.ThemeName = "MedicalAppTheme";
             ((RadRatingElement)radRating1.GetChildAt(0)).AutoSize = true;
             ((RadRatingElement)radRating1.GetChildAt(0)).Alignment = ContentAlignment.TopCenter;
             ((LightVisualElement)radRating1.GetChildAt(0).GetChildAt(0)).TextAlignment = ContentAlignment.TopCenter;
@@ -408,7 +408,7 @@ namespace Syrotec
             radPageView1.SelectedPage = radPageViewPageDashboard;
             radPageView1.Size = new Size(1241, 609);
             radPageView1.TabIndex = 2;
-            ((RadControl)radPageView1).ThemeName = "MedicalAppTheme";
+            radPageView1.ThemeName = "MedicalAppTheme";
             radPageView1.PageRemoved += radPageView1_PageRemoved;
             radPageView1.SelectedPageChanged += radPageView1_SelectedPageChanged;
             ((RadPageViewStripElement)radPageView1.GetChildAt(0)).StripButtons = ~StripViewButtons.None;
@@ -427,7 +427,7 @@ namespace Syrotec
             radSplitContainer1.Dock = DockStyle.Fill;
             radSplitContainer1.Location = new Point(10, 0);
             radSplitContainer1.Name = "radSplitContainer1";
-            ((RadControl)radSplitContainer1).RootElement.MinSize = new Size(0, 0);
+            radSplitContainer1.RootElement.MinSize = new Size(0, 0);
             radSplitContainer1.Size = new Size(1200, 551);
             radSplitContainer1.SplitterWidth = 8;
             radSplitContainer1.TabIndex = 37;
@@ -452,8 +452,8 @@ namespace Syrotec
             splitPanel1.Controls.Add(radSplitContainer2);
             splitPanel1.Location = new Point(0, 0);
             splitPanel1.Name = "splitPanel1";
-            ((RadControl)splitPanel1).RootElement.MaxSize = new Size(290, 0);
-            ((RadControl)splitPanel1).RootElement.MinSize = new Size(290, 0);
+            splitPanel1.RootElement.MaxSize = new Size(290, 0);
+            splitPanel1.RootElement.MinSize = new Size(290, 0);
             splitPanel1.Size = new Size(290, 551);
             splitPanel1.SizeInfo.AutoSizeScale = new SizeF(-0.2648456f, 0f);
             splitPanel1.SizeInfo.MaximumSize = new Size(290, 0);
@@ -471,8 +471,8 @@ namespace Syrotec
             radSplitContainer2.Location = new Point(0, 0);
             radSplitContainer2.Name = "radSplitContainer2";
             radSplitContainer2.Orientation = Orientation.Horizontal;
-            ((RadControl)radSplitContainer2).RootElement.MaxSize = new Size(290, 0);
-            ((RadControl)radSplitContainer2).RootElement.MinSize = new Size(290, 0);
+            radSplitContainer2.RootElement.MaxSize = new Size(290, 0);
+            radSplitContainer2.RootElement.MinSize = new Size(290, 0);
             radSplitContainer2.Size = new Size(290, 551);
             radSplitContainer2.SizeInfo.MaximumSize = new Size(290, 0);
             radSplitContainer2.SizeInfo.MinimumSize = new Size(290, 0);
@@ -497,8 +497,8 @@ namespace Syrotec
             splitPanel3.Controls.Add(radLabel1);
             splitPanel3.Location = new Point(0, 0);
             splitPanel3.Name = "splitPanel3";
-            ((RadControl)splitPanel3).RootElement.MaxSize = new Size(0, 70);
-            ((RadControl)splitPanel3).RootElement.MinSize = new Size(0, 70);
+            splitPanel3.RootElement.MaxSize = new Size(0, 70);
+            splitPanel3.RootElement.MinSize = new Size(0, 70);
             splitPanel3.Size = new Size(290, 70);
             splitPanel3.SizeInfo.AutoSizeScale = new SizeF(0f, -0.2159953f);
             splitPanel3.SizeInfo.MaximumSize = new Size(0, 70);
@@ -530,8 +530,8 @@ namespace Syrotec
             splitPanel4.Controls.Add(radPanel8);
             splitPanel4.Location = new Point(0, 78);
             splitPanel4.Name = "splitPanel4";
-            ((RadControl)splitPanel4).RootElement.MaxSize = new Size(0, 250);
-            ((RadControl)splitPanel4).RootElement.MinSize = new Size(0, 250);
+            splitPanel4.RootElement.MaxSize = new Size(0, 250);
+            splitPanel4.RootElement.MinSize = new Size(0, 250);
             splitPanel4.Size = new Size(290, 250);
             splitPanel4.SizeInfo.AutoSizeScale = new SizeF(0f, 0.1360187f);
             splitPanel4.SizeInfo.MaximumSize = new Size(0, 250);
