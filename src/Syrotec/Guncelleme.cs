@@ -126,10 +126,10 @@ public sealed class Guncelleme : RadForm
             this.headerGroupBox.Size = new Size(456, 104);
             this.headerGroupBox.TabIndex = 0;
             this.headerGroupBox.Text = StringResolver.jur(-1422785037);
-            ((RadControl)this.headerGroupBox).ThemeName = StringResolver.jur(-1422778280);
-            (((RadControl)this.headerGroupBox).GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(2);
-            (((RadControl)this.headerGroupBox).GetChildAt(0).GetChildAt(0).GetChildAt(1) as BorderPrimitive).Visibility = ElementVisibility.Collapsed;
-            (((RadControl)this.headerGroupBox).GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Collapsed;
+            this.headerGroupBox.ThemeName = StringResolver.jur(-1422778280);
+            (this.headerGroupBox.GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(2);
+            (this.headerGroupBox.GetChildAt(0).GetChildAt(0).GetChildAt(1) as BorderPrimitive).Visibility = ElementVisibility.Collapsed;
+            (this.headerGroupBox.GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Collapsed;
             // 
             // updateTimeLabel
             // 
@@ -193,13 +193,13 @@ public sealed class Guncelleme : RadForm
             this.notesGroupBox.Size = new Size(456, 271);
             this.notesGroupBox.TabIndex = 2;
             this.notesGroupBox.Text = StringResolver.jur(-1422749521);
-            ((RadControl)this.notesGroupBox).ThemeName = StringResolver.jur(-1422778280);
-            (((RadControl)this.notesGroupBox).GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(0, 25, 0, 0);
-            (((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Visible;
-            ((TextPrimitive)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).Text = StringResolver.jur(-1422749521);
-            ((TextPrimitive)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).LineLimit = false;
-            ((TextPrimitive)((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).ForeColor = Color.DimGray;
-            (((RadControl)this.notesGroupBox).GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1) as TextPrimitive).Alignment = ContentAlignment.MiddleLeft;
+            this.notesGroupBox.ThemeName = StringResolver.jur(-1422778280);
+            (this.notesGroupBox.GetChildAt(0) as RadGroupBoxElement).Padding = new Padding(0, 25, 0, 0);
+            (this.notesGroupBox.GetChildAt(0).GetChildAt(1) as GroupBoxHeader).Visibility = ElementVisibility.Visible;
+            ((TextPrimitive)this.notesGroupBox.GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).Text = StringResolver.jur(-1422749521);
+            ((TextPrimitive)this.notesGroupBox.GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).LineLimit = false;
+            ((TextPrimitive)this.notesGroupBox.GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).ForeColor = Color.DimGray;
+            (this.notesGroupBox.GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1) as TextPrimitive).Alignment = ContentAlignment.MiddleLeft;
             // 
             // notesListView
             // 
@@ -224,7 +224,7 @@ public sealed class Guncelleme : RadForm
             this.notesListView.SelectLastAddedItem = false;
             this.notesListView.Size = new Size(456, 246);
             this.notesListView.TabIndex = 10;
-            ((RadControl)this.notesListView).ThemeName = StringResolver.jur(-1422778280);
+            this.notesListView.ThemeName = StringResolver.jur(-1422778280);
             this.notesListView.ValueMember = StringResolver.jur(-1422749678);
             this.notesListView.VisualItemFormatting += new ListViewVisualItemEventHandler(notesListView_VisualItemFormatting);
             this.notesListView.VisualItemCreating += new ListViewVisualItemCreatingEventHandler(this.notesListView_VisualItemCreating);
@@ -236,7 +236,7 @@ public sealed class Guncelleme : RadForm
             this.closeButton.Size = new Size(110, 24);
             this.closeButton.TabIndex = 3;
             this.closeButton.Text = StringResolver.jur(-1422738377);
-            ((RadControl)this.closeButton).ThemeName = StringResolver.jur(-1422778280);
+            this.closeButton.ThemeName = StringResolver.jur(-1422778280);
             this.closeButton.Click += new EventHandler(closeButton_Click);
             // 
             // Guncelleme
@@ -252,7 +252,7 @@ public sealed class Guncelleme : RadForm
             MaximizeBox = false;
             MinimizeBox = false;
             this.Name = StringResolver.jur(-1422749557);
-            ((RootRadElement)((RadControl)this).RootElement).ApplyShapeToControl = true;
+            ((RootRadElement)this.RootElement).ApplyShapeToControl = true;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = StringResolver.jur(-1422749542);
             ThemeName = StringResolver.jur(-1422778280);
