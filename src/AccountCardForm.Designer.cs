@@ -260,7 +260,7 @@ partial class AccountCardForm : ShapedForm
         grpTanimlar.TabIndex = 0;
         grpTanimlar.Text = "";
         ((RadGroupBoxElement)this.grpTanimlar.GetChildAt(0)).HeaderAlignment = HeaderAlignment.Center;
-        ((LightVisualElement)((RadGroupBoxElement)this.grpTanimlar.GetChildAt(0))).BackgroundImage = null;
+        ((RadGroupBoxElement)this.grpTanimlar.GetChildAt(0)).BackgroundImage = null;
         ((RadGroupBoxElement)this.grpTanimlar.GetChildAt(0)).Padding = new Padding(2);
         ((GroupBoxHeader)this.grpTanimlar.GetChildAt(0).GetChildAt(1)).Visibility = ElementVisibility.Collapsed;
         ((TextPrimitive)this.grpTanimlar.GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).Text = "";
@@ -329,7 +329,7 @@ partial class AccountCardForm : ShapedForm
         this.cldrKart.TabIndex = 443;
         this.cldrKart.ThemeName = "Material";
         ((ColorPickerButtonElement)this.cldrKart.GetChildAt(0).GetChildAt(3).GetChildAt(2)).Image = Resources2.colors;
-        ((RadElement)this.cldrKart.GetChildAt(0).GetChildAt(3).GetChildAt(2)).Visibility = ElementVisibility.Visible;
+        this.cldrKart.GetChildAt(0).GetChildAt(3).GetChildAt(2).Visibility = ElementVisibility.Visible;
         ((FillPrimitive)this.cldrKart.GetChildAt(0).GetChildAt(3).GetChildAt(2).GetChildAt(0)).Visibility = ElementVisibility.Collapsed;
         ((BorderPrimitive)this.cldrKart.GetChildAt(0).GetChildAt(3).GetChildAt(2).GetChildAt(2)).Visibility = ElementVisibility.Hidden;
         // 
@@ -800,7 +800,7 @@ partial class AccountCardForm : ShapedForm
         this.grpSonuclar.TabStop = false;
         this.grpSonuclar.Text = "";
         ((RadGroupBoxElement)this.grpSonuclar.GetChildAt(0)).HeaderAlignment = HeaderAlignment.Center;
-        ((LightVisualElement)((RadGroupBoxElement)this.grpSonuclar.GetChildAt(0))).BackgroundImage = null;
+        ((RadGroupBoxElement)this.grpSonuclar.GetChildAt(0)).BackgroundImage = null;
         ((RadGroupBoxElement)this.grpSonuclar.GetChildAt(0)).Padding = new Padding(0);
         ((GroupBoxHeader)this.grpSonuclar.GetChildAt(0).GetChildAt(1)).Visibility = ElementVisibility.Collapsed;
         ((TextPrimitive)this.grpSonuclar.GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).Text = "";
