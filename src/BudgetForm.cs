@@ -64,7 +64,7 @@ public sealed class BudgetForm : ShapedForm
         InitializeComponent();
         #region Adla Arama
         Telerik.WinControls.Primitives.ImagePrimitive searchIcon = new Telerik.WinControls.Primitives.ImagePrimitive();
-        searchIcon.Image = (Image)Resources2.aje();
+        searchIcon.Image = Resources2.aje();
         searchIcon.Alignment = System.Drawing.ContentAlignment.MiddleRight;
         searchTextBox.TextBoxElement.Children.Add(searchIcon);
         searchTextBox.TextBoxElement.TextBoxItem.Alignment = System.Drawing.ContentAlignment.MiddleLeft;
@@ -245,7 +245,7 @@ public sealed class BudgetForm : ShapedForm
 
     private void SearchTextBox_TextChanged(object sender, EventArgs e)
     {
-        ((GridViewTemplate)this.accountGrid.MasterTemplate).Refresh();
+        this.accountGrid.MasterTemplate.Refresh();
     }
 
     private void BudgetGrid_ViewCellFormatting(object sender, CellFormattingEventArgs e)
@@ -752,7 +752,7 @@ public sealed class BudgetForm : ShapedForm
         gridViewDecimalColumn1.Width = 90;
         gridViewCommandColumn1.FieldName = "Command";
         gridViewCommandColumn1.HeaderText = "";
-        gridViewCommandColumn1.Image = (Image)Resources2.zo();
+        gridViewCommandColumn1.Image = Resources2.zo();
         gridViewCommandColumn1.MaxWidth = 25;
         gridViewCommandColumn1.MinWidth = 25;
         gridViewCommandColumn1.Name = "Command";
@@ -785,14 +785,14 @@ public sealed class BudgetForm : ShapedForm
         // 
         this.newButton.BackColor = Color.Transparent;
         this.newButton.Cursor = Cursors.Hand;
-        this.newButton.Image = (Image)Resources2.aff();
+        this.newButton.Image = Resources2.aff();
         this.newButton.ImageAlignment = ContentAlignment.MiddleCenter;
         this.newButton.Location = new Point(880, 531);
         this.newButton.Name = StringResolver.jur(-1422785202);
         this.newButton.Size = new Size(30, 30);
         this.newButton.TabIndex = 426;
         this.newButton.Click += new EventHandler(this.NewButton_Click);
-        ((RadButtonElement)(this.newButton.GetChildAt(0))).Image = (Image)Resources2.aff();
+        ((RadButtonElement)(this.newButton.GetChildAt(0))).Image = Resources2.aff();
         ((RadButtonElement)(this.newButton.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.newButton.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422785188);
         ((Telerik.WinControls.Primitives.FillPrimitive)(this.newButton.GetChildAt(0).GetChildAt(0))).Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
@@ -802,14 +802,14 @@ public sealed class BudgetForm : ShapedForm
         // 
         this.cancelButton.BackColor = Color.Transparent;
         this.cancelButton.Cursor = Cursors.Hand;
-        this.cancelButton.Image = (Image)Resources2.aab();
+        this.cancelButton.Image = Resources2.aab();
         this.cancelButton.ImageAlignment = ContentAlignment.MiddleCenter;
         this.cancelButton.Location = new Point(951, 531);
         this.cancelButton.Name = StringResolver.jur(-1422785095);
         this.cancelButton.Size = new Size(30, 30);
         this.cancelButton.TabIndex = 425;
         this.cancelButton.Click += new EventHandler(this.CancelButton_Click);
-        ((RadButtonElement)(this.cancelButton.GetChildAt(0))).Image = (Image)Resources2.aab();
+        ((RadButtonElement)(this.cancelButton.GetChildAt(0))).Image = Resources2.aab();
         ((RadButtonElement)(this.cancelButton.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.cancelButton.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422785143);
         ((Telerik.WinControls.Primitives.FillPrimitive)(this.cancelButton.GetChildAt(0).GetChildAt(0))).Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
@@ -819,14 +819,14 @@ public sealed class BudgetForm : ShapedForm
         // 
         this.saveButton.BackColor = Color.Transparent;
         this.saveButton.Cursor = Cursors.Hand;
-        this.saveButton.Image = (Image)Resources2.aac();
+        this.saveButton.Image = Resources2.aac();
         this.saveButton.ImageAlignment = ContentAlignment.MiddleCenter;
         this.saveButton.Location = new Point(915, 531);
         this.saveButton.Name = StringResolver.jur(-1422785132);
         this.saveButton.Size = new Size(30, 30);
         this.saveButton.TabIndex = 423;
         this.saveButton.Click += new EventHandler(this.SaveButton_Click);
-        ((RadButtonElement)(this.saveButton.GetChildAt(0))).Image = (Image)Resources2.aac();
+        ((RadButtonElement)(this.saveButton.GetChildAt(0))).Image = Resources2.aac();
         ((RadButtonElement)(this.saveButton.GetChildAt(0))).ImageAlignment = ContentAlignment.MiddleCenter;
         ((RadButtonElement)(this.saveButton.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422785052);
         ((Telerik.WinControls.Primitives.FillPrimitive)(this.saveButton.GetChildAt(0).GetChildAt(0))).Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
@@ -1256,14 +1256,14 @@ public sealed class BudgetForm : ShapedForm
         // 
         this.addButton.Cursor = Cursors.Hand;
         this.addButton.Enabled = false;
-        this.addButton.Image = (Image)Resources2.zg();
+        this.addButton.Image = Resources2.zg();
         this.addButton.Location = new Point(929, 164);
         this.addButton.Name = StringResolver.jur(-1422755661);
         this.addButton.Size = new Size(24, 21);
         this.addButton.TabIndex = 473;
         this.addButton.TabStop = false;
         this.addButton.Click += new EventHandler(this.AddButton_Click);
-        ((RadButtonElement)(this.addButton.GetChildAt(0))).Image = (Image)Resources2.zg();
+        ((RadButtonElement)(this.addButton.GetChildAt(0))).Image = Resources2.zg();
         ((RadButtonElement)(this.addButton.GetChildAt(0))).Text = "";
         ((RadButtonElement)(this.addButton.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422755712);
         ((Telerik.WinControls.Primitives.FillPrimitive)(this.addButton.GetChildAt(0).GetChildAt(0))).Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
@@ -1317,13 +1317,13 @@ public sealed class BudgetForm : ShapedForm
         // 
         this.clearButton.Cursor = Cursors.Hand;
         this.clearButton.Enabled = false;
-        this.clearButton.Image = (Image)Resources2.aiu();
+        this.clearButton.Image = Resources2.aiu();
         this.clearButton.Location = new Point(959, 161);
         this.clearButton.Name = StringResolver.jur(-1422755558);
         this.clearButton.Size = new Size(24, 24);
         this.clearButton.TabIndex = 478;
         this.clearButton.Click += new EventHandler(this.ClearButton_Click);
-        ((RadButtonElement)(this.clearButton.GetChildAt(0))).Image = (Image)Resources2.aiu();
+        ((RadButtonElement)(this.clearButton.GetChildAt(0))).Image = Resources2.aiu();
         ((RadButtonElement)(this.clearButton.GetChildAt(0))).Text = "";
         ((RadButtonElement)(this.clearButton.GetChildAt(0))).ToolTipText = StringResolver.jur(-1422755475);
         ((Telerik.WinControls.Primitives.FillPrimitive)(this.clearButton.GetChildAt(0).GetChildAt(0))).Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
