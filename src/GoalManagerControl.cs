@@ -112,8 +112,8 @@ public sealed class GoalManagerControl : System.Windows.Forms.UserControl
         this.InitializeComponent();
         // The default image is set with an empty state and the second image for the "Click" state,
         // so the icon changes while the button is pressed.
-        this.refreshButton.ButtonElement.SetThemeValueOverride(global::Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, (object)Resources2.aim(), string.Empty);
-        this.refreshButton.ButtonElement.SetThemeValueOverride(global::Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, (object)Resources2.ain(), "Click");
+        this.refreshButton.ButtonElement.SetThemeValueOverride(global::Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, Resources2.aim(), string.Empty);
+        this.refreshButton.ButtonElement.SetThemeValueOverride(global::Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, Resources2.ain(), "Click");
     }
 
     #region Methods
