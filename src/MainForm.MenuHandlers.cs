@@ -216,8 +216,8 @@ public sealed partial class MainForm : RadForm
 					// The throwaway button only carries the screen's Tag as its Name for
 					// AddPageTab. It is never added to the form.
 					RadDropDownButton btn = new RadDropDownButton();
-					((Control)btn).Name = control.Tag.ToString();
-					AddPageTab(((Control)screen.Parent).Text, screen, btn);
+					btn.Name = control.Tag.ToString();
+					AddPageTab(screen.Parent.Text, screen, btn);
 				}
 			}
 			catch
@@ -508,7 +508,7 @@ public sealed partial class MainForm : RadForm
 			{
 				ApplyButtonTheme(BottomLeftDropDown);
 				ProductForm productForm = new ProductForm();
-				((Form)productForm).FormClosed += new FormClosedEventHandler(OnChildFormClosed);
+				productForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
 				// ProductAdded is read after the modal dialog returns, so products reload only
 				// when something was actually added.
 				productForm.ShowDialog(this);
@@ -601,7 +601,7 @@ public sealed partial class MainForm : RadForm
 		// that year.
 		if (runAnalysis)
 		{
-			((Control)control.yearDropDown).Text = year.ToString();
+			control.yearDropDown.Text = year.ToString();
 			control.RunAnalysis();
 		}
 		AddPageTab(StringResolver.Resolve(-1422776049), control, BottomCenterDropDown);
@@ -889,7 +889,7 @@ public sealed partial class MainForm : RadForm
 
 	private void SetChartLabelTransparent(object sender, ChartViewLabelFormattingEventArgs e)
 	{
-		((UIChartElement)e.LabelElement).BackColor = System.Drawing.Color.Transparent;
+		e.LabelElement.BackColor = System.Drawing.Color.Transparent;
 	}
 
 	private void OnReservedMenuClick3(object sender, EventArgs e)
