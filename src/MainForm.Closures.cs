@@ -58,7 +58,7 @@ public sealed partial class MainForm : RadForm
     {
         // Compares by display text, not by reference, so any page whose title matches the selected
         // one counts, including a different page carrying the same title.
-        return ((Control)h).Text == ((Control)PageView.SelectedPage).Text;
+        return h.Text == ((Control)PageView.SelectedPage).Text;
     }
 
     private sealed class FourthMenuShortcutHolder
@@ -83,7 +83,7 @@ public sealed partial class MainForm : RadForm
             // Uses non-short-circuit & on bools, so all three comparisons always run;
             // AppData.CurrentPersonel must be non-null and menuItem must be set before this is
             // called.
-            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == ((RadElement)menuItem).Name.ToString());
+            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == menuItem.Name.ToString());
         }
     }
 
@@ -101,7 +101,7 @@ public sealed partial class MainForm : RadForm
             // It holds only when Tag was set to that very string instance; an equal but separate
             // string would not match. tag must be a RadMenuItem, or the cast yields null and
             // throws.
-            return h.Tag == (object)((RadItem)(tag as RadMenuItem)).Text;
+            return h.Tag == (object)(tag as RadMenuItem).Text;
         }
     }
 
@@ -373,12 +373,12 @@ public sealed partial class MainForm : RadForm
         internal bool MatchesPageText(RadPageViewPage h)
         {
             // Exact, case-sensitive title match; a renamed tab no longer matches.
-            return ((Control)h).Text == pageText;
+            return h.Text == pageText;
         }
 
         internal bool MatchesPageTextAgain(RadPageViewPage h)
         {
-            return ((Control)h).Text == pageText;
+            return h.Text == pageText;
         }
     }
 
@@ -463,7 +463,7 @@ public sealed partial class MainForm : RadForm
             // Same three-part test as SecondMenuShortcutHolder.MatchesSetting: setting owner
             // equals the current staff id, description equals the resolved key, and Ayar equals
             // the menu item's Name. Keep these in step if the rule changes.
-            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == ((RadElement)menuItem).Name.ToString());
+            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == menuItem.Name.ToString());
         }
     }
 
@@ -479,7 +479,7 @@ public sealed partial class MainForm : RadForm
         {
             // Third copy of the same per-user menu setting match; all three comparisons are
             // evaluated even when an earlier one is false.
-            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == ((RadElement)menuItem).Name.ToString());
+            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == menuItem.Name.ToString());
         }
     }
 
