@@ -37,7 +37,7 @@ public sealed class OpenCollectionSearchForm : ShapedForm
         InitializeComponent();
 
         ImagePrimitive imgSearchTxt = new ImagePrimitive();
-        imgSearchTxt.Image = (Image)Resources2.aje();
+        imgSearchTxt.Image = Resources2.aje();
         imgSearchTxt.Alignment = ContentAlignment.MiddleRight;
         searchTextBox.TextBoxElement.Children.Add(imgSearchTxt);
         searchTextBox.TextBoxElement.TextBoxItem.Alignment = ContentAlignment.MiddleLeft;
@@ -358,16 +358,16 @@ public sealed class OpenCollectionSearchForm : ShapedForm
         // waitPicture
         // 
         this.waitPicture.BackColor = System.Drawing.Color.Transparent;
-        this.waitPicture.BackgroundImage = (Image)Resources2.aeb();
+        this.waitPicture.BackgroundImage = Resources2.aeb();
         this.waitPicture.BackgroundImageLayout = ImageLayout.Center;
-        this.waitPicture.Image = (Image)Resources2.akc();
+        this.waitPicture.Image = Resources2.akc();
         this.waitPicture.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
         this.waitPicture.Location = new System.Drawing.Point(182, 178);
         this.waitPicture.Name = StringResolver.jur(-1422757484);
         this.waitPicture.Size = new System.Drawing.Size(76, 71);
         this.waitPicture.TabIndex = 469;
         this.waitPicture.Visible = false;
-        ((RadButtonElement)this.waitPicture.GetChildAt(0)).Image = (Image)Resources2.akc();
+        ((RadButtonElement)this.waitPicture.GetChildAt(0)).Image = Resources2.akc();
         ((RadButtonElement)this.waitPicture.GetChildAt(0)).ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
         ((FillPrimitive)this.waitPicture.GetChildAt(0).GetChildAt(0)).GradientStyle = GradientStyles.Solid;
         ((FillPrimitive)this.waitPicture.GetChildAt(0).GetChildAt(0)).BackColor = System.Drawing.Color.Transparent;
