@@ -592,6 +592,6 @@ public sealed partial class PoliceListControl : UserControl
       foreach (PoliceSurrogate police in Policies) {
          police.secim = (e.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On) ? true : false;
       }
-      ((GridViewTemplate)gridView.MasterTemplate).Refresh();
+      gridView.MasterTemplate.Refresh();
    }
 }
