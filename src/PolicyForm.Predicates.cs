@@ -27,7 +27,7 @@ public sealed partial class PolicyForm : ShapedForm
         RadLabel column5Label;
         // The row is 20 px high and at least 325 px wide, which leaves room for five 65 px labels.
         RadPanel panel = new RadPanel { Dock = DockStyle.Top };
-        ((RadElement)panel.PanelElement.PanelBorder).Visibility = ElementVisibility.Collapsed;
+        panel.PanelElement.PanelBorder.Visibility = ElementVisibility.Collapsed;
         panel.MinimumSize = new Size(325, 20);
         panel.BackColor = Color.Transparent;
         panel.TextAlignment = ContentAlignment.MiddleCenter;
