@@ -21,8 +21,8 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 	public ReconciliationForm()
 	{
 		InitializeComponent();
-		((Telerik.WinControls.RadItem)((Telerik.WinControls.UI.RadButtonBase)btnAraclar).ButtonElement).SetThemeValueOverride(Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, (object)Resources2.ButtonImage(), string.Empty);
-		((Telerik.WinControls.RadItem)((Telerik.WinControls.UI.RadButtonBase)btnAraclar).ButtonElement).SetThemeValueOverride(Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, (object)Resources2.ButtonHoverImage(), StringResolver.Resolve(-1422770177));
+		((Telerik.WinControls.RadItem)((Telerik.WinControls.UI.RadButtonBase)btnAraclar).ButtonElement).SetThemeValueOverride(Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, Resources2.ButtonImage(), string.Empty);
+		((Telerik.WinControls.RadItem)((Telerik.WinControls.UI.RadButtonBase)btnAraclar).ButtonElement).SetThemeValueOverride(Telerik.WinControls.Primitives.ImagePrimitive.ImageProperty, Resources2.ButtonHoverImage(), StringResolver.Resolve(-1422770177));
 		SayfaBicimle(pagePoliceler);
 		SayfaBicimle(pageTaksitler);
 		SayfaBicimle(pageCari);
