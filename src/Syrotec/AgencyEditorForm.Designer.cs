@@ -341,10 +341,10 @@ namespace Syrotec
 
         private void StyleTitleBar()
         {
-            ((RadElement)base.FormElement.ImageBorder).BorderThickness = new System.Windows.Forms.Padding(0);
+            base.FormElement.ImageBorder.BorderThickness = new System.Windows.Forms.Padding(0);
             base.FormElement.TitleBar.CaptionElement.Alignment = ContentAlignment.MiddleCenter;
-            ((RadElement)base.FormElement.TitleBar.IconPrimitive).Alignment = ContentAlignment.MiddleLeft;
-            ((RadElement)base.FormElement.TitleBar.IconPrimitive).Margin = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            base.FormElement.TitleBar.IconPrimitive.Alignment = ContentAlignment.MiddleLeft;
+            base.FormElement.TitleBar.IconPrimitive.Margin = new System.Windows.Forms.Padding(5, 0, 0, 0);
             base.FormElement.TitleBar.Font = new Font(new FontFamily("Verdana"), 10f);
             base.FormElement.TitleBar.ForeColor = Color.White;
             base.FormElement.TitleBar.BorderPrimitive.Width = 0f;
