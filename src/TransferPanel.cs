@@ -440,7 +440,7 @@ public sealed partial class TransferPanel : UserControl
 			// The local list is replaced by the server's result before binding. If the call
 			// failed, reading Result throws and the previous list stays in place.
 			companies = p.Result;
-			companyDropDown.DataSource = (object)companies;
+			companyDropDown.DataSource = companies;
 			companyDropDown.DisplayMember = StringResolver.jur(-1422759229);
 			companyDropDown.ValueMember = StringResolver.jur(-1422761718);
 			// companyCode defaults to the first company. An empty list makes First throw after the
@@ -460,11 +460,11 @@ public sealed partial class TransferPanel : UserControl
 			RegistryKey registryKey = Registry.CurrentUser.CreateSubKey(StringResolver.jur(-1422673147));
 			// The dates are stored as the pickers' display text, and OnFormLoad parses that text
 			// back. This only works while the culture used to save and load is the same.
-			registryKey.SetValue(StringResolver.jur(-1422758360), (object)((Control)startDatePicker).Text);
-			registryKey.SetValue(StringResolver.jur(-1422758345), (object)((Control)endDatePicker).Text);
+			registryKey.SetValue(StringResolver.jur(-1422758360), startDatePicker.Text);
+			registryKey.SetValue(StringResolver.jur(-1422758345), endDatePicker.Text);
 			// The limit is stored as a decimal value; OnFormLoad reads it back with
 			// Convert.ToDecimal.
-			registryKey.SetValue(StringResolver.jur(-1422673044), (object)limitSpinner.Value);
+			registryKey.SetValue(StringResolver.jur(-1422673044), limitSpinner.Value);
 		}
 		catch
 		{
@@ -474,16 +474,16 @@ public sealed partial class TransferPanel : UserControl
 			// The button Tag switches between two values. One value means a search can start; the
 			// other means a run is in progress, and clicking again stops the workers and restores
 			// the idle layout.
-			if (((Control)actionButton).Tag.ToString() == StringResolver.jur(-1422739041))
+			if (actionButton.Tag.ToString() == StringResolver.jur(-1422739041))
 			{
-				((RadButtonBase)actionButton).Image = (Image)Resources2.ajd();
-				((Control)actionButton).Tag = (object)StringResolver.jur(-1422738964);
-				((Control)resultsButton).Dock = DockStyle.Fill;
-				((Control)resultsButton).Show();
-				((Control)fileBrowser).Hide();
+				actionButton.Image = Resources2.ajd();
+				actionButton.Tag = StringResolver.jur(-1422738964);
+				resultsButton.Dock = DockStyle.Fill;
+				resultsButton.Show();
+				fileBrowser.Hide();
 				progressBar.Value1 = 0;
-				((Control)progressBar).Text = string.Empty;
-				((Control)progressBar).Show();
+				progressBar.Text = string.Empty;
+				progressBar.Show();
 				// The grid and the summary labels are reset before any work starts, so partial
 				// results from the previous run are not shown alongside new ones.
 				policyGrid.DataSource = null;
@@ -508,7 +508,7 @@ public sealed partial class TransferPanel : UserControl
 				// Both ends pass through the same format string before parsing, so the offset
 				// depends only on the parts that format keeps. With the same formatted time on
 				// both sides, a start of the 1st and an end of the 4th give an offset of 3 days.
-				TimeOffset = DateTime.Parse(string.Format(StringResolver.jur(-1422673032), (object)endDate)) - DateTime.Parse(string.Format(StringResolver.jur(-1422673032), (object)startDate));
+				TimeOffset = DateTime.Parse(string.Format(StringResolver.jur(-1422673032), endDate)) - DateTime.Parse(string.Format(StringResolver.jur(-1422673032), startDate));
 				// The server pool check runs only when the filter box is ticked and the company
 				// page is selected. Every other path skips the server and dispatches directly.
 				if (useFilterCheckBox.Checked && (object)pageView.SelectedPage == companyPage)
@@ -547,12 +547,12 @@ public sealed partial class TransferPanel : UserControl
 			}
 			else
 			{
-				((RadButtonBase)actionButton).Image = (Image)Resources2.aja();
-				((Control)actionButton).Tag = (object)StringResolver.jur(-1422739041);
-				((Control)resultsButton).Hide();
-				((Control)progressBar).Hide();
-				((Control)fileBrowser).Show();
-				((Control)fileBrowser).Text = string.Empty;
+				actionButton.Image = Resources2.aja();
+				actionButton.Tag = StringResolver.jur(-1422739041);
+				resultsButton.Hide();
+				progressBar.Hide();
+				fileBrowser.Show();
+				fileBrowser.Text = string.Empty;
 				fileBrowser.Value = string.Empty;
 				// Stopping happens only after the layout is switched back, so the panel already
 				// shows the idle state while the workers are being aborted.
@@ -567,7 +567,7 @@ public sealed partial class TransferPanel : UserControl
 
 	private void InvokeOnUiThread()
 	{
-		((Control)actionButton).Invoke((Delegate)new Action(AbortAllWorkers));
+		actionButton.Invoke(new Action(AbortAllWorkers));
 	}
 
 	private void OnPoolCheckCompleted(object h, HavuzKontrolCompletedEventArgs p)
@@ -587,11 +587,11 @@ public sealed partial class TransferPanel : UserControl
 
 	private void ShowIdleWithError(Exception ex)
 	{
-		((RadButtonBase)actionButton).Image = (Image)Resources2.aja();
-		((Control)actionButton).Tag = (object)StringResolver.jur(-1422739041);
-		((Control)resultsButton).Hide();
-		((Control)progressBar).Hide();
-		((Control)fileBrowser).Show();
+		actionButton.Image = Resources2.aja();
+		actionButton.Tag = StringResolver.jur(-1422739041);
+		resultsButton.Hide();
+		progressBar.Hide();
+		fileBrowser.Show();
 		MessageBox.Show(ex.Message);
 	}
 
