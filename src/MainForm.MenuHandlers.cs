@@ -272,8 +272,8 @@ public sealed partial class MainForm : RadForm
 	private void SwitchToAlternateView(object sender, EventArgs e)
 	{
 		AutoStartEnabled = true;
-		((Control)PanelLeft).Visible = false;
-		((Control)PanelActions).Visible = true;
+		PanelLeft.Visible = false;
+		PanelActions.Visible = true;
 		// The value is stored from a bool, so the registry holds its text form rather than a
 		// DWORD.
 		Registry.CurrentUser.CreateSubKey(StringResolver.Resolve(-1422771885)).SetValue(StringResolver.Resolve(-1422771788), AutoStartEnabled);
@@ -282,8 +282,8 @@ public sealed partial class MainForm : RadForm
 	private void SwitchToMainView(object sender, EventArgs e)
 	{
 		AutoStartEnabled = false;
-		((Control)PanelLeft).Visible = true;
-		((Control)PanelActions).Visible = false;
+		PanelLeft.Visible = true;
+		PanelActions.Visible = false;
 		Registry.CurrentUser.CreateSubKey(StringResolver.Resolve(-1422771885)).SetValue(StringResolver.Resolve(-1422771788), AutoStartEnabled);
 	}
 
@@ -456,8 +456,8 @@ public sealed partial class MainForm : RadForm
 	/// </summary>
 	private void CenterRating(object sender, EventArgs e)
 	{
-		int areaWidth = ((Control)DropDownHelp).Width + 20;
-		((Control)RatingMain).Location = new System.Drawing.Point((areaWidth - ((Control)RatingMain).Width) / 2, 42);
+		int areaWidth = DropDownHelp.Width + 20;
+		RatingMain.Location = new System.Drawing.Point((areaWidth - RatingMain.Width) / 2, 42);
 	}
 
 	private void OpenPersonelForm(object sender, EventArgs e)
@@ -842,7 +842,7 @@ public sealed partial class MainForm : RadForm
 	private void ExpandIfCollapsed(object sender, EventArgs e)
 	{
 		// The police log loads only while ButtonAlertOk is hidden.
-		if (!((Control)ButtonAlertOk).Visible)
+		if (!ButtonAlertOk.Visible)
 		{
 			LoadPoliceLog();
 		}
