@@ -95,7 +95,7 @@ namespace Syrotec
                         // Spline, so the cast relies on AreaSeries deriving from LineSeries.
                         CartesianSeries cs = new AreaSeries();
                         cs.PointSize = new SizeF(5.0f, 5.0f);
-                        ((LineSeries)(object)cs).Spline = true;
+                        ((LineSeries)cs).Spline = true;
                         cs.BorderWidth = 2;
                         // With Stack combine mode, the current year, last year and target series
                         // are drawn on top of one another, so each band's height is its own value
@@ -118,7 +118,7 @@ namespace Syrotec
                     {
                         CartesianSeries cs2 = new AreaSeries();
                         cs2.PointSize = new SizeF(5.0f, 5.0f);
-                        ((LineSeries)(object)cs2).Spline = true;
+                        ((LineSeries)cs2).Spline = true;
                         cs2.BorderWidth = 2;
                         cs2.CombineMode = Telerik.Charting.ChartSeriesCombineMode.Stack;
                         cs2.LabelRotationAngle = 290;
@@ -135,7 +135,7 @@ namespace Syrotec
                     {
                         CartesianSeries cs3 = new AreaSeries();
                         cs3.PointSize = new SizeF(5.0f, 5.0f);
-                        ((LineSeries)(object)cs3).Spline = true;
+                        ((LineSeries)cs3).Spline = true;
                         cs3.BorderWidth = 2;
                         cs3.CombineMode = Telerik.Charting.ChartSeriesCombineMode.Stack;
                         cs3.LabelRotationAngle = 290;
