@@ -208,7 +208,7 @@ namespace Syrotec.Finans
       frmMessageBox.mesajDetay(msg, txt);
       // Only Left is set, so the box is centred horizontally over this form.
       frmMessageBox.Left = this.Left + (this.Width - frmMessageBox.Width) / 2;
-      int num = (int) frmMessageBox.ShowDialog();
+      frmMessageBox.ShowDialog();
     }
 
     private void UMessageBox1_FormClosed(object sender, FormClosedEventArgs e) => this.Enabled = true;
@@ -334,7 +334,7 @@ namespace Syrotec.Finans
         this.txtKur.ReadOnly = false;
         frmDovizKur frmDovizKur = new frmDovizKur();
         frmDovizKur.DovizKuru(this.txtIslemTarihi.Value.Date, this.drpDoviz.Text);
-        int num = (int) frmDovizKur.ShowDialog();
+        frmDovizKur.ShowDialog();
         // If the rate dialog is cancelled, txtKur keeps its previous value.
         if (!frmDovizKur.onay)
           return;
