@@ -46,10 +46,10 @@ namespace Syrotec
                 {
                     if (tanimlama.analiz.PoliceAy != null)
                     {
-                        var xxx = tanimlama.analiz.PoliceAy.Where(q => q.Ay == i).FirstOrDefault();
+                        var mevcutAy = tanimlama.analiz.PoliceAy.Where(q => q.Ay == i).FirstOrDefault();
                         // The Count > 0 guard keeps an empty list from being filled with twelve
                         // zero months, which would make the chart draw a flat series.
-                        if (xxx == null && tanimlama.analiz.PoliceAy.Count > 0)
+                        if (mevcutAy == null && tanimlama.analiz.PoliceAy.Count > 0)
                         {
                             tanimlama.analiz.PoliceAy.Add(new PoliceBransDagilimi()
                             {
@@ -61,8 +61,8 @@ namespace Syrotec
                     }
                     if (tanimlama.analiz.PoliceAyEski != null)
                     {
-                        var xxx = tanimlama.analiz.PoliceAyEski.Where(q => q.Ay == i).FirstOrDefault();
-                        if (xxx == null && tanimlama.analiz.PoliceAyEski.Count > 0)
+                        var mevcutAy = tanimlama.analiz.PoliceAyEski.Where(q => q.Ay == i).FirstOrDefault();
+                        if (mevcutAy == null && tanimlama.analiz.PoliceAyEski.Count > 0)
                         {
                             tanimlama.analiz.PoliceAyEski.Add(new PoliceBransDagilimi()
                             {
@@ -74,8 +74,8 @@ namespace Syrotec
                     }
                     if (tanimlama.analiz.HedefYil != null)
                     {
-                        var xxx = tanimlama.analiz.HedefYil.Where(q => q.Ay == i).FirstOrDefault();
-                        if (xxx == null && tanimlama.analiz.HedefYil.Count > 0)
+                        var mevcutAy = tanimlama.analiz.HedefYil.Where(q => q.Ay == i).FirstOrDefault();
+                        if (mevcutAy == null && tanimlama.analiz.HedefYil.Count > 0)
                         {
                             tanimlama.analiz.HedefYil.Add(new HedefSurregate()
                             {
@@ -228,21 +228,21 @@ namespace Syrotec
                         // YenilemeDurum is dereferenced here before the null check on the next
                         // line, so a null list throws and the enclosing catch skips the whole
                         // renewal block.
-                        var uuus = tanimlama.analiz.YenilemeDurum.Where(q => q.BransNo == 0).FirstOrDefault();
-                        lblYenilemePolice.Text = tanimlama.analiz.YenilemeDurum != null && uuus != null ? uuus.PoliceSayisi.ToString() : "0";
+                        var sifirBransKaydi = tanimlama.analiz.YenilemeDurum.Where(q => q.BransNo == 0).FirstOrDefault();
+                        lblYenilemePolice.Text = tanimlama.analiz.YenilemeDurum != null && sifirBransKaydi != null ? sifirBransKaydi.PoliceSayisi.ToString() : "0";
                         lblYenilenmeyenPolice.Text = "<html><span style=\"font-size:12pt;font-family:Segoe UI Light;\">vadesi geçen ... </span>" +
                                                              "<b><span style=\"font-size:14pt;font-family:Segoe UI Light;\">" + tanimlama.analiz.YenilenmeyenPoliceSayisi +
                                                              "</span></b></html> ";
 
-                        // rr is the policy count of the first entry with BransNo above zero, and
-                        // tt is the sum over all entries including BransNo 0. Example: entries
-                        // 0→40 and 3→10 give rr 10, tt 50 and a rate of 20%.
-                        float rr = tanimlama.analiz.YenilemeDurum.Where(q => q.BransNo > 0).Count() == 0 ? 0 : tanimlama.analiz.YenilemeDurum.Where(q => q.BransNo > 0).FirstOrDefault().PoliceSayisi;
-                        float tt = tanimlama.analiz.YenilemeDurum == null ? 0 : tanimlama.analiz.YenilemeDurum.Sum(q => q.PoliceSayisi);
+                        // bransliPoliceSayisi is the policy count of the first entry with BransNo above zero, and
+                        // toplamPoliceSayisi is the sum over all entries including BransNo 0. Example: entries
+                        // 0→40 and 3→10 give bransliPoliceSayisi 10, toplamPoliceSayisi 50 and a rate of 20%.
+                        float bransliPoliceSayisi = tanimlama.analiz.YenilemeDurum.Where(q => q.BransNo > 0).Count() == 0 ? 0 : tanimlama.analiz.YenilemeDurum.Where(q => q.BransNo > 0).FirstOrDefault().PoliceSayisi;
+                        float toplamPoliceSayisi = tanimlama.analiz.YenilemeDurum == null ? 0 : tanimlama.analiz.YenilemeDurum.Sum(q => q.PoliceSayisi);
 
-                        if (rr > 0)
+                        if (bransliPoliceSayisi > 0)
                         {
-                            lblYenilemeOran.Text = string.Format("{0:P}", rr / tt);
+                            lblYenilemeOran.Text = string.Format("{0:P}", bransliPoliceSayisi / toplamPoliceSayisi);
                             lblYenilemeOran.Image = Properties.Resources.level_up2;
                         }
                         else
