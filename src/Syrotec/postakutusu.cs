@@ -86,8 +86,8 @@ namespace Syrotec
                     if (current.From.Email == a.GelenEPosta)
                     {
                         bool hata = false;
-                        string[] ss = current.BodyText.Text.Split('/');
-                        foreach (string s in ss)
+                        string[] parcalar = current.BodyText.Text.Split('/');
+                        foreach (string s in parcalar)
                         {
                             if (s.IndexOf("xml") > 0)
                             {
@@ -184,8 +184,8 @@ namespace Syrotec
                     if (current.From.Email == a.GelenEPosta)
                     {
                         bool hata = false;
-                        string[] ss = current.BodyText.Text.Split('/');
-                        foreach (string s in ss)
+                        string[] parcalar = current.BodyText.Text.Split('/');
+                        foreach (string s in parcalar)
                         {
                             if (s.IndexOf("xml") > 0)
                             {
@@ -256,8 +256,8 @@ namespace Syrotec
                     mc.Add(current);
                     if (current.From.Email == a.GelenEPosta)
                     {
-                        string[] ss = current.BodyText.Text.Split('/');
-                        foreach (string s in ss)
+                        string[] parcalar = current.BodyText.Text.Split('/');
+                        foreach (string s in parcalar)
                         {
                             if (s.IndexOf("xml") > 0)
                             {
