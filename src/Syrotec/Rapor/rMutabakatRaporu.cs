@@ -233,11 +233,11 @@ namespace Syrotec.Rapor
 
                 // Counts distinct receipt numbers among the installments; the count is not used
                 // after the loop.
-                int gdg = 0;
+                int makbuzSayisi = 0;
 
-                foreach (var abc in mutabakat.taksit.GroupBy(ek => ek.MakbuzNo).ToList())
+                foreach (var makbuzGrubu in mutabakat.taksit.GroupBy(ek => ek.MakbuzNo).ToList())
                 {
-                    gdg = gdg + 1;
+                    makbuzSayisi = makbuzSayisi + 1;
                 }
             }
             if (mutabakat.cari != null && mutabakat.cari.Count > 0)
