@@ -127,10 +127,10 @@ namespace Syrotec.Finans
                     else if (drpTahsilat.SelectedValue.ToString() == "0" & tekpolice == true)
                     {
                         TahsilatSurregate pol = taksit.Where(q => q.Dagitilan > 0).FirstOrDefault();
-                        PoliceSirketlerSurragate sirketsnck = sirketler.Find(q => q.SirketKodu == pol.SirketKodu & q.AcenteKodu == pol.AcenteNo);
-                        if (sirketsnck != null)
+                        PoliceSirketlerSurragate bulunanSirket = sirketler.Find(q => q.SirketKodu == pol.SirketKodu & q.AcenteKodu == pol.AcenteNo);
+                        if (bulunanSirket != null)
                         {
-                            if (sirketsnck.HesapID == 0)
+                            if (bulunanSirket.HesapID == 0)
                             {
                                 mesajkutusu(4, "Şirket hesabı tanımlanmamıştır");
                                 return;
@@ -296,10 +296,10 @@ namespace Syrotec.Finans
                         {
                             PoliceServiceClient pc = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                             HesapPlaniSurregate hps = new HesapPlaniSurregate();
-                            var snck = sirketler.Find(q => q.SirketKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().SirketKodu & q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
-                            if (snck != null)
+                            var bulunanSirket = sirketler.Find(q => q.SirketKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().SirketKodu & q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
+                            if (bulunanSirket != null)
                             {
-                                hps = pc.HesapPlaniGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, snck.HesapID);
+                                hps = pc.HesapPlaniGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, bulunanSirket.HesapID);
                                 if (hps.HesapPlaniID > 0)
                                 {
                                     cari = new CariHareketlerSurregate();
