@@ -113,19 +113,19 @@ namespace Syrotec.Finans
             // Only the empty arama case sends a query here.
             if (arama == "") //tarih ile
             {
-                var ptss = new PoliceFiltreSurregate();
-                ptss.Branslar = new List<int>();
-                ptss.Sirketler = new List<string>();
-                ptss.Kaynaklar = new List<int>();
-                ptss.Subeler = new List<int>();
-                ptss.AcenteTipi = new List<int>();
-                ptss.Sirketler2 = new List<Sirketler2>();
+                var filtre = new PoliceFiltreSurregate();
+                filtre.Branslar = new List<int>();
+                filtre.Sirketler = new List<string>();
+                filtre.Kaynaklar = new List<int>();
+                filtre.Subeler = new List<int>();
+                filtre.AcenteTipi = new List<int>();
+                filtre.Sirketler2 = new List<Sirketler2>();
                 // Each filter list is built from items whose secim flag is true in the shared
                 // lists. A filter with nothing selected is sent as an empty list.
                 foreach (var secim in
                     tanimlama.sirketler.Where(q => q.secim == true))
                 {
-                    ptss.Sirketler2.Add(new Sirketler2
+                    filtre.Sirketler2.Add(new Sirketler2
                     {
                         AcenteKodu = secim.AcenteKodu,
                         SirketKodu = secim.SirketKodu
@@ -134,18 +134,18 @@ namespace Syrotec.Finans
                 foreach (var secim in
                     tanimlama.acenteler.Where(q => q.secim == true))
                 {
-                    ptss.Kaynaklar.Add(secim.AcenteID);
+                    filtre.Kaynaklar.Add(secim.AcenteID);
                 }
 
                 foreach (var secim in
                     tanimlama.branslistesi.Where(q => q.secim == true))
                 {
-                    ptss.Branslar.Add(secim.BransNo);
+                    filtre.Branslar.Add(secim.BransNo);
                 }
-                ptss.MusID = -1;
+                filtre.MusID = -1;
                 // The menu item's checked state is sent to the service as BaslangicTarihi. The
                 // same toggle also swaps the filter icon below.
-                ptss.BaslangicTarihi = mTanzimTarihi.IsChecked;
+                filtre.BaslangicTarihi = mTanzimTarihi.IsChecked;
                 // A new client is created for every call, and the completed handler is attached
                 // before the async call starts.
                 var haraketler = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
@@ -154,7 +154,7 @@ namespace Syrotec.Finans
                 // dates of the pickers reach the service.
                 haraketler.TahsilatListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                     DateTime.Parse(tarih1.Value.ToShortDateString()), DateTime.Parse(tarih2.Value.ToShortDateString()),
-                    ptss);
+                    filtre);
             }
         }
 
