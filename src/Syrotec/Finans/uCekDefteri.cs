@@ -65,17 +65,17 @@ public partial class uCekDefteri : UserControl
         pnlFiltre.Enabled = false;
         pnlRapor.Enabled = false;
 
-        TransferLibrary.ServicePolice.PoliceFiltreSurregate pfs = new TransferLibrary.ServicePolice.PoliceFiltreSurregate();
-        pfs.Kaynaklar = new List<int>();
-        pfs.Durumlar = new List<int>();
-        pfs.Tarih1 = tarih1.Value;
-        pfs.Tarih2 = tarih2.Value;
+        TransferLibrary.ServicePolice.PoliceFiltreSurregate filtre = new TransferLibrary.ServicePolice.PoliceFiltreSurregate();
+        filtre.Kaynaklar = new List<int>();
+        filtre.Durumlar = new List<int>();
+        filtre.Tarih1 = tarih1.Value;
+        filtre.Tarih2 = tarih2.Value;
 
         // Only sources ticked in drpKaynak count; kaynakAl clears every secim flag first, so on
         // load no source filter is sent and the list is empty.
         foreach (AcenteSurregate ac in tanimlama.acenteler.Where(q => q.secim))
         {
-            pfs.Kaynaklar.Add(ac.AcenteID);
+            filtre.Kaynaklar.Add(ac.AcenteID);
         }
 
         foreach (RadCheckedListDataItem durum in drpDurum.CheckedItems)
@@ -83,12 +83,12 @@ public partial class uCekDefteri : UserControl
             // Sends each status's position in drpDurum's item list, not its text, so the order of
             // the items in the designer (Portföy first at 0) is part of the contract with the
             // service.
-            pfs.Durumlar.Add(durum.Index);
+            filtre.Durumlar.Add(durum.Index);
         }
 
         TransferLibrary.ServicePolice.PoliceServiceClient PoliceClient = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
         PoliceClient.CekListesiCompleted += new EventHandler<TransferLibrary.ServicePolice.CekListesiCompletedEventArgs>(PoliceClient_CekListesiCompleted);
-        PoliceClient.CekListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, pfs);
+        PoliceClient.CekListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, filtre);
     }
 
     private void PoliceClient_CekListesiCompleted(object sender, TransferLibrary.ServicePolice.CekListesiCompletedEventArgs e)
