@@ -25,9 +25,9 @@ namespace Syrotec
 
                 allianzInsurer = new tAllianz();
                 allianzInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnAllianzStatusChanged);
-                // FirstOrDefault returns null when no company matches. The bb.isAktif access then
+                // FirstOrDefault returns null when no company matches. The bilgiler.isAktif access then
                 // throws, and the outer catch reports the run through ShowResult(false).
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb = companies.Where(MatchesSirketSifre2).FirstOrDefault();
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler = companies.Where(MatchesSirketSifre2).FirstOrDefault();
 
 
 
@@ -37,37 +37,37 @@ namespace Syrotec
                 // credentials that the owning agency's service returns before it is used. The
                 // inactive branch still falls through to the field assignments and the start call
                 // below, with dur set so that the importer can stop on its own.
-                if (bb.isAktif)
+                if (bilgiler.isAktif)
                 {
-                    if(bb.isShare)
+                    if(bilgiler.isShare)
                     {
                         // The service address is built per agency from the common base address,
                         // the company's link segment and the fixed "/TeklifCon.svc" suffix.
-                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bb.link + "/TeklifCon.svc");
+                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bilgiler.link + "/TeklifCon.svc");
                         Syrotec.ServiceTeklif.TeklifServiceClient servisTeklif = new Syrotec.ServiceTeklif.TeklifServiceClient(AppData.WebServisName, adres);
-                        var cc = servisTeklif.DisFirmaSirketSifreAl2(bb.kod, bb.Kullanici, bb.SirketKodu);
-                        if (cc != null)
+                        var disFirmaBilgileri = servisTeklif.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        if (disFirmaBilgileri != null)
                         {
-                            // Any failure while copying leaves bb partly updated, with the fields
+                            // Any failure while copying leaves bilgiler partly updated, with the fields
                             // copied so far holding the service values. The run then continues
                             // with that mix.
                             try
                             {
-                                bb.isAktif = cc.isAktif;
-                                bb.Kullanici = cc.Kullanici;
-                                bb.Sifre = cc.Sifre;
-                                bb.WebServiceKullaniciAdi = cc.WebServiceKullaniciAdi;
-                                bb.WebServiceSifre = cc.WebServiceSifre;
-                                bb.isWebServis = cc.isWebServis;
-                                bb.AcenteKodu = cc.AcenteKodu;
-                                bb.IP = cc.IP;
-                                bb.ApiCode = cc.ApiCode;
-                                bb.isCookieKontrol = cc.isCookieKontrol;
+                                bilgiler.isAktif = disFirmaBilgileri.isAktif;
+                                bilgiler.Kullanici = disFirmaBilgileri.Kullanici;
+                                bilgiler.Sifre = disFirmaBilgileri.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disFirmaBilgileri.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disFirmaBilgileri.WebServiceSifre;
+                                bilgiler.isWebServis = disFirmaBilgileri.isWebServis;
+                                bilgiler.AcenteKodu = disFirmaBilgileri.AcenteKodu;
+                                bilgiler.IP = disFirmaBilgileri.IP;
+                                bilgiler.ApiCode = disFirmaBilgileri.ApiCode;
+                                bilgiler.isCookieKontrol = disFirmaBilgileri.isCookieKontrol;
                                 // The cookies come back as the service proxy's type. A JSON round
                                 // trip converts them into TransferLibrary's cookie type, whose
                                 // property names must match for the values to carry over.
-                                string serialized_cookies = JsonConvert.SerializeObject(cc.cookies);
-                                bb.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
+                                string serialized_cookies = JsonConvert.SerializeObject(disFirmaBilgileri.cookies);
+                                bilgiler.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
 
                             }
                             catch
@@ -80,7 +80,7 @@ namespace Syrotec
 
                     
                 }
-                if (!bb.isAktif)
+                if (!bilgiler.isAktif)
                 {
                     allianzInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     allianzInsurer.dur = true;
@@ -89,23 +89,23 @@ namespace Syrotec
                     allianzInsurer.barDurum.Durum = allianzInsurer.barDurum.Durum + 1;
                 }
 
-                allianzInsurer.kullanici = bb.WebServiceKullaniciAdi;
-                allianzInsurer.sifre = bb.WebServiceSifre;
-                allianzInsurer.proxy = bb.IP;
-                allianzInsurer.SirketSifre = bb.SirketSifre;
+                allianzInsurer.kullanici = bilgiler.WebServiceKullaniciAdi;
+                allianzInsurer.sifre = bilgiler.WebServiceSifre;
+                allianzInsurer.proxy = bilgiler.IP;
+                allianzInsurer.SirketSifre = bilgiler.SirketSifre;
                 allianzInsurer.baslamatarihi = startDatePicker.Value.ToShortDateString();
                 allianzInsurer.bitistarihi = endDatePicker.Value.ToShortDateString();
-                allianzInsurer.isDisAcente = bb.isShare;
+                allianzInsurer.isDisAcente = bilgiler.isShare;
                 allianzInsurer.Limit = (int)limitSpinner.Value;
                 allianzInsurer.Fark = TimeOffset;
                 allianzInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
                 allianzInsurer.perSifre = AppData.CurrentPersonel.Sifre;
                 allianzInsurer.epPolice = AppData.PoliceEndpoint;
                 allianzInsurer.PerID = AppData.CurrentPersonel.PerID;
-                allianzInsurer.SirketAdi = bb.SirketAdi;
+                allianzInsurer.SirketAdi = bilgiler.SirketAdi;
                 allianzInsurer.kontrol = poolControls;
-                allianzInsurer.SanalPos = bb.SanalPos;
-                allianzInsurer.code = bb.ApiCode;
+                allianzInsurer.SanalPos = bilgiler.SanalPos;
+                allianzInsurer.code = bilgiler.ApiCode;
 
                 // Conditional mode is chosen by which page is selected in the page view, not by a
                 // separate flag.
@@ -113,11 +113,11 @@ namespace Syrotec
                 // The proxy field is read as a string with a ';' separator, and the part before
                 // the first ';' is compared with the session token. If IP has no ';', the whole
                 // value is compared instead.
-                int isProxyMi = bb.IP.IndexOf(";");
-                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
+                int isProxyMi = bilgiler.IP.IndexOf(";");
+                string ip = isProxyMi == -1 ? bilgiler.IP : bilgiler.IP.Substring(0, isProxyMi);
                 // When the first segment equals the session token, the importer is told to connect
                 // directly. Any other first segment is treated as a proxy.
-                if (dd == AppData.SessionToken)
+                if (ip == AppData.SessionToken)
                 {
                     allianzInsurer.isProxy = false;
 
@@ -130,7 +130,7 @@ namespace Syrotec
 
                 // The settings entry with Hash "*" holds the collection options for this company.
                 // When it is absent, collection stays off.
-                var tahsilatAyar = bb.TransferAyar.Find(x => x.Hash == "*");
+                var tahsilatAyar = bilgiler.TransferAyar.Find(x => x.Hash == "*");
 
          
                 allianzInsurer.isTahsilatYapilsin = tahsilatAyar != null && tahsilatAyar.Aktif;
@@ -172,31 +172,31 @@ namespace Syrotec
 
                 dogaInsurer = new tDoga();
                 dogaInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnDogaStatusChanged);
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb = companies.Where(MatchesSirketSifre3).FirstOrDefault();
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler = companies.Where(MatchesSirketSifre3).FirstOrDefault();
 
-                if (bb.isAktif)
+                if (bilgiler.isAktif)
                 {
-                    if (bb.isShare)
+                    if (bilgiler.isShare)
                     {
-                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bb.link + "/TeklifCon.svc");
+                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bilgiler.link + "/TeklifCon.svc");
                         Syrotec.ServiceTeklif.TeklifServiceClient servisTeklif = new Syrotec.ServiceTeklif.TeklifServiceClient(AppData.WebServisName, adres);
-                        var cc = servisTeklif.DisFirmaSirketSifreAl2(bb.kod, bb.Kullanici, bb.SirketKodu);
-                        if (cc != null)
+                        var disFirmaBilgileri = servisTeklif.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        if (disFirmaBilgileri != null)
                         {
                             try
                             {
-                                bb.isAktif = cc.isAktif;
-                                bb.Kullanici = cc.Kullanici;
-                                bb.Sifre = cc.Sifre;
-                                bb.WebServiceKullaniciAdi = cc.WebServiceKullaniciAdi;
-                                bb.WebServiceSifre = cc.WebServiceSifre;
-                                bb.isWebServis = cc.isWebServis;
-                                bb.AcenteKodu = cc.AcenteKodu;
-                                bb.IP = cc.IP;
-                                bb.ApiCode = cc.ApiCode;
-                                bb.isCookieKontrol = cc.isCookieKontrol;
-                                string serialized_cookies = JsonConvert.SerializeObject(cc.cookies);
-                                bb.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
+                                bilgiler.isAktif = disFirmaBilgileri.isAktif;
+                                bilgiler.Kullanici = disFirmaBilgileri.Kullanici;
+                                bilgiler.Sifre = disFirmaBilgileri.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disFirmaBilgileri.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disFirmaBilgileri.WebServiceSifre;
+                                bilgiler.isWebServis = disFirmaBilgileri.isWebServis;
+                                bilgiler.AcenteKodu = disFirmaBilgileri.AcenteKodu;
+                                bilgiler.IP = disFirmaBilgileri.IP;
+                                bilgiler.ApiCode = disFirmaBilgileri.ApiCode;
+                                bilgiler.isCookieKontrol = disFirmaBilgileri.isCookieKontrol;
+                                string serialized_cookies = JsonConvert.SerializeObject(disFirmaBilgileri.cookies);
+                                bilgiler.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
 
                             }
                             catch
@@ -209,42 +209,42 @@ namespace Syrotec
 
                     
                 }
-                if (!bb.isAktif)
+                if (!bilgiler.isAktif)
                 {
                     dogaInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     dogaInsurer.dur = true;
                     dogaInsurer.barDurum.Durum = dogaInsurer.barDurum.Durum + 1;
                 }
-                dogaInsurer.SanalPos = bb.SanalPos;
-                dogaInsurer.kullaniciAdi = bb.Kullanici;
-                dogaInsurer.sifre = bb.Sifre;
-                dogaInsurer.acentekodu = bb.AcenteKodu;
+                dogaInsurer.SanalPos = bilgiler.SanalPos;
+                dogaInsurer.kullaniciAdi = bilgiler.Kullanici;
+                dogaInsurer.sifre = bilgiler.Sifre;
+                dogaInsurer.acentekodu = bilgiler.AcenteKodu;
                 // Doga and Neova receive the proxy string trimmed, while the other importers get
                 // it unchanged.
-                dogaInsurer.proxy = bb.IP.Trim();
+                dogaInsurer.proxy = bilgiler.IP.Trim();
                 dogaInsurer.t1 = startDatePicker.Value;
                 dogaInsurer.t2 = endDatePicker.Value;
-                dogaInsurer.SirketSifre = bb.SirketSifre;
+                dogaInsurer.SirketSifre = bilgiler.SirketSifre;
 
                 dogaInsurer.Limit = (int)limitSpinner.Value;
                 dogaInsurer.Fark = TimeOffset;
                 dogaInsurer.kontrol = poolControls;
-                var tahsilatAyar = bb.TransferAyar.Find(x => x.Hash == "*");
+                var tahsilatAyar = bilgiler.TransferAyar.Find(x => x.Hash == "*");
                 if (tahsilatAyar != null)
                     dogaInsurer.EPosta = tahsilatAyar.EPosta;
 
-                dogaInsurer.isDisAcente = bb.isShare;
+                dogaInsurer.isDisAcente = bilgiler.isShare;
 
                 dogaInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
                 dogaInsurer.perSifre = AppData.CurrentPersonel.Sifre;
                 dogaInsurer.epPolice = AppData.PoliceEndpoint;
                 dogaInsurer.PerID = AppData.CurrentPersonel.PerID;
-                dogaInsurer.SirketAdi = bb.SirketAdi;
+                dogaInsurer.SirketAdi = bilgiler.SirketAdi;
                 dogaInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
-                int isProxyMi = bb.IP.IndexOf(";");
-                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
-                if (dd == AppData.SessionToken)
+                int isProxyMi = bilgiler.IP.IndexOf(";");
+                string ip = isProxyMi == -1 ? bilgiler.IP : bilgiler.IP.Substring(0, isProxyMi);
+                if (ip == AppData.SessionToken)
                 {
                     dogaInsurer.isProxy = false;
 
@@ -283,7 +283,7 @@ namespace Syrotec
                                     TransferMailPoller.FirstPool = poolControls;
                                     // The poller's batch size field receives the company key
                                     // (SirketSifre), not a number taken from the limit spinner.
-                                    TransferMailPoller.FirstBatchSize = bb.SirketSifre;
+                                    TransferMailPoller.FirstBatchSize = bilgiler.SirketSifre;
                                     TransferMailPoller.StartFirstPoll();
                                     MessageBox.Show("Tahsilat ekranı açıldı. Tahsilat Başlatı butonuna tıklayarak email gönderme işlemini sonlandırınız.");
                                 }
@@ -338,31 +338,31 @@ namespace Syrotec
 
                 ankaraInsurer = new tAnkara();
                 ankaraInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnAnkaraStatusChanged);
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb = companies.Where(MatchesSirketSifre4).FirstOrDefault();
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler = companies.Where(MatchesSirketSifre4).FirstOrDefault();
 
-                if (bb.isAktif)
+                if (bilgiler.isAktif)
                 {
-                    if (bb.isShare)
+                    if (bilgiler.isShare)
                     {
-                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bb.link + "/TeklifCon.svc");
+                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bilgiler.link + "/TeklifCon.svc");
                         Syrotec.ServiceTeklif.TeklifServiceClient servisTeklif = new Syrotec.ServiceTeklif.TeklifServiceClient(AppData.WebServisName, adres);
-                        var cc = servisTeklif.DisFirmaSirketSifreAl2(bb.kod, bb.Kullanici, bb.SirketKodu);
-                        if (cc != null)
+                        var disFirmaBilgileri = servisTeklif.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        if (disFirmaBilgileri != null)
                         {
                             try
                             {
-                                bb.isAktif = cc.isAktif;
-                                bb.Kullanici = cc.Kullanici;
-                                bb.Sifre = cc.Sifre;
-                                bb.WebServiceKullaniciAdi = cc.WebServiceKullaniciAdi;
-                                bb.WebServiceSifre = cc.WebServiceSifre;
-                                bb.isWebServis = cc.isWebServis;
-                                bb.AcenteKodu = cc.AcenteKodu;
-                                bb.IP = cc.IP;
-                                bb.ApiCode = cc.ApiCode;
-                                bb.isCookieKontrol = cc.isCookieKontrol;
-                                string serialized_cookies = JsonConvert.SerializeObject(cc.cookies);
-                                bb.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
+                                bilgiler.isAktif = disFirmaBilgileri.isAktif;
+                                bilgiler.Kullanici = disFirmaBilgileri.Kullanici;
+                                bilgiler.Sifre = disFirmaBilgileri.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disFirmaBilgileri.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disFirmaBilgileri.WebServiceSifre;
+                                bilgiler.isWebServis = disFirmaBilgileri.isWebServis;
+                                bilgiler.AcenteKodu = disFirmaBilgileri.AcenteKodu;
+                                bilgiler.IP = disFirmaBilgileri.IP;
+                                bilgiler.ApiCode = disFirmaBilgileri.ApiCode;
+                                bilgiler.isCookieKontrol = disFirmaBilgileri.isCookieKontrol;
+                                string serialized_cookies = JsonConvert.SerializeObject(disFirmaBilgileri.cookies);
+                                bilgiler.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
 
                             }
                             catch
@@ -375,7 +375,7 @@ namespace Syrotec
 
                     
                 }
-                if (!bb.isAktif)
+                if (!bilgiler.isAktif)
                 {
                     ankaraInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     ankaraInsurer.dur = true;
@@ -384,9 +384,9 @@ namespace Syrotec
 
                 // Here the proxy check runs before the other fields are set. Without a ';', the
                 // whole value is compared.
-                int isProxyMi = bb.IP.IndexOf(";");
-                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
-                if (dd == AppData.SessionToken)
+                int isProxyMi = bilgiler.IP.IndexOf(";");
+                string ip = isProxyMi == -1 ? bilgiler.IP : bilgiler.IP.Substring(0, isProxyMi);
+                if (ip == AppData.SessionToken)
                 {
                     ankaraInsurer.isProxy = false;
 
@@ -396,25 +396,25 @@ namespace Syrotec
                     ankaraInsurer.isProxy = true;
 
                 }
-                ankaraInsurer.proxy = bb.IP;
-                ankaraInsurer.SanalPos = bb.SanalPos;
-                ankaraInsurer.isDisAcente = bb.isShare;
+                ankaraInsurer.proxy = bilgiler.IP;
+                ankaraInsurer.SanalPos = bilgiler.SanalPos;
+                ankaraInsurer.isDisAcente = bilgiler.isShare;
                 ankaraInsurer.Limit = (int)limitSpinner.Value;
                 ankaraInsurer.Fark = TimeOffset;
-                ankaraInsurer.kullanici = bb.Kullanici;
-                ankaraInsurer.sifre = bb.Sifre;
-                ankaraInsurer.ip = bb.IP;
-                ankaraInsurer.SirketSifre = bb.SirketSifre;
+                ankaraInsurer.kullanici = bilgiler.Kullanici;
+                ankaraInsurer.sifre = bilgiler.Sifre;
+                ankaraInsurer.ip = bilgiler.IP;
+                ankaraInsurer.SirketSifre = bilgiler.SirketSifre;
                 ankaraInsurer.bastarih = startDatePicker.Value;
                 ankaraInsurer.bittarih = endDatePicker.Value;
                 ankaraInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
                 ankaraInsurer.perSifre = AppData.CurrentPersonel.Sifre;
                 ankaraInsurer.epPolice = AppData.PoliceEndpoint;
                 ankaraInsurer.PerID = AppData.CurrentPersonel.PerID;
-                ankaraInsurer.SirketAdi = bb.SirketAdi;
+                ankaraInsurer.SirketAdi = bilgiler.SirketAdi;
                 ankaraInsurer.kontrol = poolControls;
                 ankaraInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
-                ankaraInsurer.acenteNo = bb.AcenteKodu;
+                ankaraInsurer.acenteNo = bilgiler.AcenteKodu;
                 if (fileBrowser.Value != null)
                 {
                     ankaraInsurer.Dosya = fileBrowser.Value;
@@ -451,31 +451,31 @@ namespace Syrotec
             {
                 mapfreInsurer = new tMapfre();
                 mapfreInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnMapfreStatusChanged);
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb = companies.Where(MatchesSirketSifre5).FirstOrDefault();
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler = companies.Where(MatchesSirketSifre5).FirstOrDefault();
 
-                if (bb.isAktif)
+                if (bilgiler.isAktif)
                 {
-                    if (bb.isShare)
+                    if (bilgiler.isShare)
                     {
-                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bb.link + "/TeklifCon.svc");
+                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bilgiler.link + "/TeklifCon.svc");
                         Syrotec.ServiceTeklif.TeklifServiceClient servisTeklif = new Syrotec.ServiceTeklif.TeklifServiceClient(AppData.WebServisName, adres);
-                        var cc = servisTeklif.DisFirmaSirketSifreAl2(bb.kod, bb.Kullanici, bb.SirketKodu);
-                        if (cc != null)
+                        var disFirmaBilgileri = servisTeklif.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        if (disFirmaBilgileri != null)
                         {
                             try
                             {
-                                bb.isAktif = cc.isAktif;
-                                bb.Kullanici = cc.Kullanici;
-                                bb.Sifre = cc.Sifre;
-                                bb.WebServiceKullaniciAdi = cc.WebServiceKullaniciAdi;
-                                bb.WebServiceSifre = cc.WebServiceSifre;
-                                bb.isWebServis = cc.isWebServis;
-                                bb.AcenteKodu = cc.AcenteKodu;
-                                bb.IP = cc.IP;
-                                bb.ApiCode = cc.ApiCode;
-                                bb.isCookieKontrol = cc.isCookieKontrol;
-                                string serialized_cookies = JsonConvert.SerializeObject(cc.cookies);
-                                bb.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
+                                bilgiler.isAktif = disFirmaBilgileri.isAktif;
+                                bilgiler.Kullanici = disFirmaBilgileri.Kullanici;
+                                bilgiler.Sifre = disFirmaBilgileri.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disFirmaBilgileri.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disFirmaBilgileri.WebServiceSifre;
+                                bilgiler.isWebServis = disFirmaBilgileri.isWebServis;
+                                bilgiler.AcenteKodu = disFirmaBilgileri.AcenteKodu;
+                                bilgiler.IP = disFirmaBilgileri.IP;
+                                bilgiler.ApiCode = disFirmaBilgileri.ApiCode;
+                                bilgiler.isCookieKontrol = disFirmaBilgileri.isCookieKontrol;
+                                string serialized_cookies = JsonConvert.SerializeObject(disFirmaBilgileri.cookies);
+                                bilgiler.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
 
                             }
                             catch
@@ -488,28 +488,28 @@ namespace Syrotec
 
 
                 }
-                if (!bb.isAktif)
+                if (!bilgiler.isAktif)
                 {
                     mapfreInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     mapfreInsurer.dur = true;
                     mapfreInsurer.barDurum.Durum = mapfreInsurer.barDurum.Durum + 1;
                 }
 
-                mapfreInsurer.SanalPos = bb.SanalPos;
+                mapfreInsurer.SanalPos = bilgiler.SanalPos;
                 mapfreInsurer.Limit = (int)limitSpinner.Value;
                 mapfreInsurer.Fark = TimeOffset;
                 mapfreInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
                 mapfreInsurer.perSifre = AppData.CurrentPersonel.Sifre;
                 mapfreInsurer.epPolice = AppData.PoliceEndpoint;
                 mapfreInsurer.PerID = AppData.CurrentPersonel.PerID;
-                mapfreInsurer.SirketAdi = bb.SirketAdi;
+                mapfreInsurer.SirketAdi = bilgiler.SirketAdi;
 
-                mapfreInsurer.isDisAcente = bb.isShare;
+                mapfreInsurer.isDisAcente = bilgiler.isShare;
                 mapfreInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
-                int isProxyMi = bb.IP.IndexOf(";");
-                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
-                if (dd == AppData.SessionToken)
+                int isProxyMi = bilgiler.IP.IndexOf(";");
+                string ip = isProxyMi == -1 ? bilgiler.IP : bilgiler.IP.Substring(0, isProxyMi);
+                if (ip == AppData.SessionToken)
                 {
                     mapfreInsurer.isProxy = false;
 
@@ -521,7 +521,7 @@ namespace Syrotec
                 }
                 if (fileBrowser.Value != null)
                 {
-                    mapfreInsurer.SirketSifre = bb.SirketSifre;
+                    mapfreInsurer.SirketSifre = bilgiler.SirketSifre;
                     mapfreInsurer.KontrolList = poolControls;
              
                     // The test is inverted from the method names: a path without ".xml" goes to
@@ -543,14 +543,14 @@ namespace Syrotec
                     // A user name containing '@' selects the health import, which needs the raw
                     // credentials set on the importer. Otherwise the whole company record is
                     // passed to transfer().
-                    if (bb.Kullanici.IndexOf("@") == -1)
+                    if (bilgiler.Kullanici.IndexOf("@") == -1)
                     {
-                        transferResults = mapfreInsurer.transfer(bb,startDatePicker.Value, endDatePicker.Value, poolControls);
+                        transferResults = mapfreInsurer.transfer(bilgiler,startDatePicker.Value, endDatePicker.Value, poolControls);
                     }
                     else
                     {
-                        mapfreInsurer.kullaniciAdi = bb.Kullanici;
-                        mapfreInsurer.sifre = bb.Sifre;
+                        mapfreInsurer.kullaniciAdi = bilgiler.Kullanici;
+                        mapfreInsurer.sifre = bilgiler.Sifre;
                         transferResults = mapfreInsurer.saglikTransferiAl(startDatePicker.Value, endDatePicker.Value, poolControls);
                     }
 
@@ -580,31 +580,31 @@ namespace Syrotec
 
                 neovaInsurer = new tNeova();
                 neovaInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnNeovaStatusChanged);
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb = companies.Where(MatchesSirketSifre6).FirstOrDefault();
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler = companies.Where(MatchesSirketSifre6).FirstOrDefault();
 
-                if (bb.isAktif)
+                if (bilgiler.isAktif)
                 {
-                    if (bb.isShare)
+                    if (bilgiler.isShare)
                     {
-                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bb.link + "/TeklifCon.svc");
+                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bilgiler.link + "/TeklifCon.svc");
                         Syrotec.ServiceTeklif.TeklifServiceClient servisTeklif = new Syrotec.ServiceTeklif.TeklifServiceClient(AppData.WebServisName, adres);
-                        var cc = servisTeklif.DisFirmaSirketSifreAl2(bb.kod, bb.Kullanici, bb.SirketKodu);
-                        if (cc != null)
+                        var disFirmaBilgileri = servisTeklif.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        if (disFirmaBilgileri != null)
                         {
                             try
                             {
-                                bb.isAktif = cc.isAktif;
-                                bb.Kullanici = cc.Kullanici;
-                                bb.Sifre = cc.Sifre;
-                                bb.WebServiceKullaniciAdi = cc.WebServiceKullaniciAdi;
-                                bb.WebServiceSifre = cc.WebServiceSifre;
-                                bb.isWebServis = cc.isWebServis;
-                                bb.AcenteKodu = cc.AcenteKodu;
-                                bb.IP = cc.IP;
-                                bb.ApiCode = cc.ApiCode;
-                                bb.isCookieKontrol = cc.isCookieKontrol;
-                                string serialized_cookies = JsonConvert.SerializeObject(cc.cookies);
-                                bb.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
+                                bilgiler.isAktif = disFirmaBilgileri.isAktif;
+                                bilgiler.Kullanici = disFirmaBilgileri.Kullanici;
+                                bilgiler.Sifre = disFirmaBilgileri.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disFirmaBilgileri.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disFirmaBilgileri.WebServiceSifre;
+                                bilgiler.isWebServis = disFirmaBilgileri.isWebServis;
+                                bilgiler.AcenteKodu = disFirmaBilgileri.AcenteKodu;
+                                bilgiler.IP = disFirmaBilgileri.IP;
+                                bilgiler.ApiCode = disFirmaBilgileri.ApiCode;
+                                bilgiler.isCookieKontrol = disFirmaBilgileri.isCookieKontrol;
+                                string serialized_cookies = JsonConvert.SerializeObject(disFirmaBilgileri.cookies);
+                                bilgiler.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
 
                             }
                             catch
@@ -617,37 +617,37 @@ namespace Syrotec
 
 
                 }
-                if (!bb.isAktif)
+                if (!bilgiler.isAktif)
                 {
                     neovaInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     neovaInsurer.dur = true;
                     neovaInsurer.barDurum.Durum = neovaInsurer.barDurum.Durum + 1;
 
                 }
-                neovaInsurer.SanalPos = bb.SanalPos;
-                neovaInsurer.kullaniciAdi = bb.Kullanici;
-                neovaInsurer.sifre = bb.Sifre;
-                neovaInsurer.proxy = bb.IP.Trim();
+                neovaInsurer.SanalPos = bilgiler.SanalPos;
+                neovaInsurer.kullaniciAdi = bilgiler.Kullanici;
+                neovaInsurer.sifre = bilgiler.Sifre;
+                neovaInsurer.proxy = bilgiler.IP.Trim();
                 neovaInsurer.baslangicTarihi = startDatePicker.Value.ToShortDateString();
                 neovaInsurer.bitisTarihi = endDatePicker.Value.ToShortDateString();
-                neovaInsurer.acenteNo = bb.AcenteKodu;
-                neovaInsurer.SirketSifre = bb.SirketSifre;
+                neovaInsurer.acenteNo = bilgiler.AcenteKodu;
+                neovaInsurer.SirketSifre = bilgiler.SirketSifre;
 
                 neovaInsurer.Limit = (int)limitSpinner.Value;
                 neovaInsurer.Fark = TimeOffset;
                 neovaInsurer.kontrol = poolControls;
 
-                neovaInsurer.isDisAcente = bb.isShare;
+                neovaInsurer.isDisAcente = bilgiler.isShare;
                 neovaInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
                 neovaInsurer.perSifre = AppData.CurrentPersonel.Sifre;
                 neovaInsurer.epPolice = AppData.PoliceEndpoint;
                 neovaInsurer.PerID = AppData.CurrentPersonel.PerID;
-                neovaInsurer.SirketAdi = bb.SirketAdi;
+                neovaInsurer.SirketAdi = bilgiler.SirketAdi;
                 neovaInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
-                int isProxyMi = bb.IP.IndexOf(";");
-                string dd = isProxyMi == -1 ? bb.IP : bb.IP.Substring(0, isProxyMi);
-                if (dd == AppData.SessionToken)
+                int isProxyMi = bilgiler.IP.IndexOf(";");
+                string ip = isProxyMi == -1 ? bilgiler.IP : bilgiler.IP.Substring(0, isProxyMi);
+                if (ip == AppData.SessionToken)
                 {
                     neovaInsurer.isProxy = false;
 
@@ -667,12 +667,12 @@ namespace Syrotec
                     // Cookies saved by an earlier login are fetched first, so the code-based login
                     // is only needed when none are stored or they no longer work.
                     var kuki = new ServiceTeklif.TeklifServiceClient(AppData.WebServisName, AppData.TeklifEndpoint);
-                    var ckis = kuki.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, bb.SirketSifre);
+                    var ckis = kuki.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, bilgiler.SirketSifre);
                     if (ckis == null)
                     {
                         // Without an ApiCode, no login is attempted, transferResults stays
                         // unchanged, and only ShowResult runs.
-                        if (!string.IsNullOrEmpty(bb.ApiCode))
+                        if (!string.IsNullOrEmpty(bilgiler.ApiCode))
                         {
                             neovaInsurer.giris();
                             neovaInsurer.login5();
@@ -681,10 +681,10 @@ namespace Syrotec
 
                                 // FetchLoginCode turns the stored ApiCode into the one-time code
                                 // that login6 needs. An empty result ends the attempt silently.
-                                string code = FetchLoginCode(bb.ApiCode);
+                                string code = FetchLoginCode(bilgiler.ApiCode);
                                 if (!string.IsNullOrEmpty(code))
                                 {
-                                    if (PerformNeovaLogin(bb,code))
+                                    if (PerformNeovaLogin(bilgiler,code))
                                     {
                                         transferResults=neovaInsurer.transfer();
                                     }
@@ -723,17 +723,17 @@ namespace Syrotec
                         {
                             neovaInsurer.kukiler.Clear();
 
-                            if (!string.IsNullOrEmpty(bb.ApiCode))
+                            if (!string.IsNullOrEmpty(bilgiler.ApiCode))
                             {
                                 neovaInsurer.giris();
                                 neovaInsurer.login5();
                                 if (neovaInsurer.vizonekseGirildimi)
                                 {
 
-                                    string code = FetchLoginCode(bb.ApiCode);
+                                    string code = FetchLoginCode(bilgiler.ApiCode);
                                     if (!string.IsNullOrEmpty(code))
                                     {
-                                        if(PerformNeovaLogin(bb, code))
+                                        if(PerformNeovaLogin(bilgiler, code))
                                         {
                                             transferResults = neovaInsurer.transfer();
                                         }
@@ -777,7 +777,7 @@ namespace Syrotec
         /// fresh cookies are saved to the service under the staff member's credentials and the
         /// company key, so the next run can reuse them.
         /// </summary>
-        private bool PerformNeovaLogin(TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb, string codem)
+        private bool PerformNeovaLogin(TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler, string codem)
 
         {
             actionButton.Invoke(new Action(delegate
@@ -797,11 +797,11 @@ namespace Syrotec
                         {
                             string serialized_cookies = JsonConvert.SerializeObject(neovaInsurer.kukiler);
                             ServiceTeklif.CookiesSerregate cooks = new ServiceTeklif.CookiesSerregate();
-                            cooks.SigortaSirket = bb.Sigorta;
+                            cooks.SigortaSirket = bilgiler.Sigorta;
                             cooks.Deger = serialized_cookies;
                             cooks.Kullanici = AppData.CurrentPersonel.Kullanici;
                             cooks.Sifre = AppData.CurrentPersonel.Sifre;
-                            cooks.SirketSifre = bb.SirketSifre;
+                            cooks.SirketSifre = bilgiler.SirketSifre;
                             client.CookieEkle(cooks);
                         }
                     }
@@ -824,31 +824,31 @@ namespace Syrotec
             {
                 hdiInsurer = new HdiTransfer();
                 hdiInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnHdiStatusChanged);
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb = companies.Where(MatchesSirketSifre7).FirstOrDefault();
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler = companies.Where(MatchesSirketSifre7).FirstOrDefault();
 
-                if (bb.isAktif)
+                if (bilgiler.isAktif)
                 {
-                    if (bb.isShare)
+                    if (bilgiler.isShare)
                     {
-                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bb.link + "/TeklifCon.svc");
+                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bilgiler.link + "/TeklifCon.svc");
                         Syrotec.ServiceTeklif.TeklifServiceClient servisTeklif = new Syrotec.ServiceTeklif.TeklifServiceClient(AppData.WebServisName, adres);
-                        var cc = servisTeklif.DisFirmaSirketSifreAl2(bb.kod, bb.Kullanici, bb.SirketKodu);
-                        if (cc != null)
+                        var disFirmaBilgileri = servisTeklif.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        if (disFirmaBilgileri != null)
                         {
                             try
                             {
-                                bb.isAktif = cc.isAktif;
-                                bb.Kullanici = cc.Kullanici;
-                                bb.Sifre = cc.Sifre;
-                                bb.WebServiceKullaniciAdi = cc.WebServiceKullaniciAdi;
-                                bb.WebServiceSifre = cc.WebServiceSifre;
-                                bb.isWebServis = cc.isWebServis;
-                                bb.AcenteKodu = cc.AcenteKodu;
-                                bb.IP = cc.IP;
-                                bb.ApiCode = cc.ApiCode;
-                                bb.isCookieKontrol = cc.isCookieKontrol;
-                                string serialized_cookies = JsonConvert.SerializeObject(cc.cookies);
-                                bb.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
+                                bilgiler.isAktif = disFirmaBilgileri.isAktif;
+                                bilgiler.Kullanici = disFirmaBilgileri.Kullanici;
+                                bilgiler.Sifre = disFirmaBilgileri.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disFirmaBilgileri.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disFirmaBilgileri.WebServiceSifre;
+                                bilgiler.isWebServis = disFirmaBilgileri.isWebServis;
+                                bilgiler.AcenteKodu = disFirmaBilgileri.AcenteKodu;
+                                bilgiler.IP = disFirmaBilgileri.IP;
+                                bilgiler.ApiCode = disFirmaBilgileri.ApiCode;
+                                bilgiler.isCookieKontrol = disFirmaBilgileri.isCookieKontrol;
+                                string serialized_cookies = JsonConvert.SerializeObject(disFirmaBilgileri.cookies);
+                                bilgiler.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
 
                             }
                             catch
@@ -861,22 +861,22 @@ namespace Syrotec
 
 
                 }
-                if (!bb.isAktif)
+                if (!bilgiler.isAktif)
                 {
                     hdiInsurer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     hdiInsurer.dur = true;
                     hdiInsurer.barDurum.Durum = hdiInsurer.barDurum.Durum + 1;
                 }
-                hdiInsurer.SanalPos = bb.SanalPos;
+                hdiInsurer.SanalPos = bilgiler.SanalPos;
                 hdiInsurer.Limit = (int)limitSpinner.Value;
                 hdiInsurer.Fark = TimeOffset;
 
-                hdiInsurer.isDisAcente = bb.isShare;
+                hdiInsurer.isDisAcente = bilgiler.isShare;
                 hdiInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
                 hdiInsurer.perSifre = AppData.CurrentPersonel.Sifre;
                 hdiInsurer.epPolice = AppData.PoliceEndpoint;
                 hdiInsurer.PerID = AppData.CurrentPersonel.PerID;
-                hdiInsurer.SirketAdi = bb.SirketAdi;
+                hdiInsurer.SirketAdi = bilgiler.SirketAdi;
                 hdiInsurer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
                 // HDI reads a chosen file as Excel. Without a file it uses daskYeni over the date
@@ -887,7 +887,7 @@ namespace Syrotec
                 }
                 else
                 {
-                    transferResults= hdiInsurer.daskYeni(bb.Kullanici, bb.Sifre, bb.SirketSifre, startDatePicker.Value, endDatePicker.Value, poolControls);
+                    transferResults= hdiInsurer.daskYeni(bilgiler.Kullanici, bilgiler.Sifre, bilgiler.SirketSifre, startDatePicker.Value, endDatePicker.Value, poolControls);
 
                 }
 
@@ -916,31 +916,31 @@ namespace Syrotec
                 hdiKatilimTransfer = new tHdiKatilim();
                 hdiKatilimTransfer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnHdiKatilimStatusChanged);
 
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bb = companies.Where(MatchesSirketSifre8).FirstOrDefault();
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler = companies.Where(MatchesSirketSifre8).FirstOrDefault();
 
-                if (bb.isAktif)
+                if (bilgiler.isAktif)
                 {
-                    if (bb.isShare)
+                    if (bilgiler.isShare)
                     {
-                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bb.link + "/TeklifCon.svc");
+                        EndpointAddress adres = new EndpointAddress(AppData.WebServisKullanici + bilgiler.link + "/TeklifCon.svc");
                         Syrotec.ServiceTeklif.TeklifServiceClient servisTeklif = new Syrotec.ServiceTeklif.TeklifServiceClient(AppData.WebServisName, adres);
-                        var cc = servisTeklif.DisFirmaSirketSifreAl2(bb.kod, bb.Kullanici, bb.SirketKodu);
-                        if (cc != null)
+                        var disFirmaBilgileri = servisTeklif.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        if (disFirmaBilgileri != null)
                         {
                             try
                             {
-                                bb.isAktif = cc.isAktif;
-                                bb.Kullanici = cc.Kullanici;
-                                bb.Sifre = cc.Sifre;
-                                bb.WebServiceKullaniciAdi = cc.WebServiceKullaniciAdi;
-                                bb.WebServiceSifre = cc.WebServiceSifre;
-                                bb.isWebServis = cc.isWebServis;
-                                bb.AcenteKodu = cc.AcenteKodu;
-                                bb.IP = cc.IP;
-                                bb.ApiCode = cc.ApiCode;
-                                bb.isCookieKontrol = cc.isCookieKontrol;
-                                string serialized_cookies = JsonConvert.SerializeObject(cc.cookies);
-                                bb.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
+                                bilgiler.isAktif = disFirmaBilgileri.isAktif;
+                                bilgiler.Kullanici = disFirmaBilgileri.Kullanici;
+                                bilgiler.Sifre = disFirmaBilgileri.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disFirmaBilgileri.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disFirmaBilgileri.WebServiceSifre;
+                                bilgiler.isWebServis = disFirmaBilgileri.isWebServis;
+                                bilgiler.AcenteKodu = disFirmaBilgileri.AcenteKodu;
+                                bilgiler.IP = disFirmaBilgileri.IP;
+                                bilgiler.ApiCode = disFirmaBilgileri.ApiCode;
+                                bilgiler.isCookieKontrol = disFirmaBilgileri.isCookieKontrol;
+                                string serialized_cookies = JsonConvert.SerializeObject(disFirmaBilgileri.cookies);
+                                bilgiler.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(serialized_cookies);
 
                             }
                             catch
@@ -953,29 +953,29 @@ namespace Syrotec
 
                     
                 }
-                if (!bb.isAktif)
+                if (!bilgiler.isAktif)
                 {
                     hdiKatilimTransfer.log = "Sigorta Şirketiyle alakalı yetkiniz bulunmamaktadır.";
                     hdiKatilimTransfer.dur = true;
                     hdiKatilimTransfer.barDurum.Durum = hdiKatilimTransfer.barDurum.Durum + 1;
                 }
-                hdiKatilimTransfer.SanalPos = bb.SanalPos;
+                hdiKatilimTransfer.SanalPos = bilgiler.SanalPos;
                 hdiKatilimTransfer.Limit = (int)limitSpinner.Value;
                 hdiKatilimTransfer.Fark = TimeOffset;
 
-                hdiKatilimTransfer.isDisAcente = bb.isShare;
+                hdiKatilimTransfer.isDisAcente = bilgiler.isShare;
                 hdiKatilimTransfer.perKullanici = AppData.CurrentPersonel.Kullanici;
                 hdiKatilimTransfer.perSifre = AppData.CurrentPersonel.Sifre;
                 hdiKatilimTransfer.epPolice = AppData.PoliceEndpoint;
                 hdiKatilimTransfer.PerID = AppData.CurrentPersonel.PerID;
-                hdiKatilimTransfer.SirketAdi = bb.SirketAdi;
+                hdiKatilimTransfer.SirketAdi = bilgiler.SirketAdi;
                 hdiKatilimTransfer.isKosullu = this.pageView.SelectedPage == this.conditionalPage ? true : false;
 
                 // HDI Katılım imports only by date range. When a file is chosen, nothing runs and
                 // ShowResult shows the previous transferResults.
                 if (fileBrowser.Value == null)
                 {
-                    transferResults=hdiKatilimTransfer.transfer(bb.Kullanici, bb.Sifre, bb.SirketSifre, startDatePicker.Value, endDatePicker.Value, poolControls);
+                    transferResults=hdiKatilimTransfer.transfer(bilgiler.Kullanici, bilgiler.Sifre, bilgiler.SirketSifre, startDatePicker.Value, endDatePicker.Value, poolControls);
                 }
 
                 ShowResult(hdiKatilimTransfer.isDisAcente);
