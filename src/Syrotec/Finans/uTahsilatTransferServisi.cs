@@ -622,13 +622,13 @@ namespace Syrotec.Finans
         {
             ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
             List<CookieBilgisi> kukiler = neova.giris();
-            List<ServiceTeklif.CookieSurregate> k = new List<ServiceTeklif.CookieSurregate>();
+            List<ServiceTeklif.CookieSurregate> kukiDegerleri = new List<ServiceTeklif.CookieSurregate>();
             foreach (CookieBilgisi c in kukiler)
             {
-                ServiceTeklif.CookieSurregate cc = new ServiceTeklif.CookieSurregate();
-                cc.name = c.Name;
-                cc.value = c.Value;
-                k.Add(cc);
+                ServiceTeklif.CookieSurregate kuki = new ServiceTeklif.CookieSurregate();
+                kuki.name = c.Name;
+                kuki.value = c.Value;
+                kukiDegerleri.Add(kuki);
             }
             ServiceTeklif.CookiesSerregate cookies = new ServiceTeklif.CookiesSerregate();
             cookies.SirketSifre = bilgiler.SirketSifre;
@@ -637,7 +637,7 @@ namespace Syrotec.Finans
             // vLink is stored as Link and read back as the login7 argument on the next run.
             cookies.Link = neova.vLink;
             cookies.Referans = "";
-            cookies.CookieDegerleri = k;
+            cookies.CookieDegerleri = kukiDegerleri;
             client.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cookies);
         }
         private void NeovabarDurum_DurumChange(object sender, tbar.DurumChangeEventArgs data)
@@ -902,13 +902,13 @@ namespace Syrotec.Finans
             {
                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
                 List<CookieBilgisi> cookie = anadolu.loginYeniGiris();
-                List<ServiceTeklif.CookieSurregate> k = new List<ServiceTeklif.CookieSurregate>();
+                List<ServiceTeklif.CookieSurregate> kukiDegerleri = new List<ServiceTeklif.CookieSurregate>();
                 foreach (CookieBilgisi c in cookie)
                 {
-                    ServiceTeklif.CookieSurregate cc = new ServiceTeklif.CookieSurregate();
-                    cc.name = c.Name;
-                    cc.value = c.Value;
-                    k.Add(cc);
+                    ServiceTeklif.CookieSurregate kuki = new ServiceTeklif.CookieSurregate();
+                    kuki.name = c.Name;
+                    kuki.value = c.Value;
+                    kukiDegerleri.Add(kuki);
                 }
                 ServiceTeklif.CookiesSerregate cookies = new ServiceTeklif.CookiesSerregate();
                 cookies.SirketSifre = bilgiler.SirketSifre;
@@ -916,7 +916,7 @@ namespace Syrotec.Finans
                 cookies.SirketKodu = "007";
                 cookies.Link = anadolu.guid;
                 cookies.Referans = anadolu.swepCode;
-                cookies.CookieDegerleri = k;
+                cookies.CookieDegerleri = kukiDegerleri;
                 client.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cookies);
                 // Checks the new session right after saving it, before the worker continues to the
                 // transfer.
@@ -1201,13 +1201,13 @@ namespace Syrotec.Finans
         {
             ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
             List<CookieBilgisi> kukiler = sompo.login2();
-            List<ServiceTeklif.CookieSurregate> k = new List<ServiceTeklif.CookieSurregate>();
+            List<ServiceTeklif.CookieSurregate> kukiDegerleri = new List<ServiceTeklif.CookieSurregate>();
             foreach (CookieBilgisi c in kukiler)
             {
-                ServiceTeklif.CookieSurregate cc = new ServiceTeklif.CookieSurregate();
-                cc.name = c.Name;
-                cc.value = c.Value;
-                k.Add(cc);
+                ServiceTeklif.CookieSurregate kuki = new ServiceTeklif.CookieSurregate();
+                kuki.name = c.Name;
+                kuki.value = c.Value;
+                kukiDegerleri.Add(kuki);
             }
             ServiceTeklif.CookiesSerregate cookies = new ServiceTeklif.CookiesSerregate();
             cookies.SirketSifre = sompo.SirketSifre;
@@ -1216,7 +1216,7 @@ namespace Syrotec.Finans
             cookies.SirketKodu = "061";
             cookies.Link = "";
             cookies.Referans = "";
-            cookies.CookieDegerleri = k;
+            cookies.CookieDegerleri = kukiDegerleri;
             client.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cookies);
             // Rechecks the new session before the download thread starts.
             sompo.login2a();
