@@ -677,8 +677,8 @@ namespace Syrotec.Finans
                     // "dd.MM.yyyy". DateTime.Parse reads that string with the current culture, so
                     // a day-first culture is assumed. For example, tarih2 in February 2024 gives
                     // 29.02.2024.
-                    string m = tarih2.Value.Month < 10 ? "0" + tarih2.Value.Month.ToString() : tarih2.Value.Month.ToString();
-                    DateTime value = DateTime.Parse(DateTime.DaysInMonth(tarih2.Value.Year, tarih2.Value.Month).ToString() + "." + m + "." + tarih2.Value.Year.ToString());
+                    string ay = tarih2.Value.Month < 10 ? "0" + tarih2.Value.Month.ToString() : tarih2.Value.Month.ToString();
+                    DateTime value = DateTime.Parse(DateTime.DaysInMonth(tarih2.Value.Year, tarih2.Value.Month).ToString() + "." + ay + "." + tarih2.Value.Year.ToString());
                     // When the commission account exists and the company keeps policy accounting,
                     // the amount is 0, because commission is then booked per policy. Otherwise the
                     // amount is parsed back from the label, which ties it to the last listing
@@ -984,67 +984,67 @@ namespace Syrotec.Finans
                     string Ref = Guid.NewGuid().ToString();
 
                     List<TransferLibrary.ServicePolice.CariHareketlerSurregate> list = new List<CariHareketlerSurregate>();
-                    TransferLibrary.ServicePolice.CariHareketlerSurregate q = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
+                    TransferLibrary.ServicePolice.CariHareketlerSurregate hareket = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
                     // The amount is taken as-is in foreign currency. It is converted to TL only
                     // when the rate text is not "1,0000", which is the masked editor's text for
                     // rate 1. The conversion is done in decimal. For example, 100 at rate 32,5
                     // gives 3250.
-                    decimal t = Convert.ToDecimal(txtTutar.Text);
-                    decimal y = new decimal();
+                    decimal tutar = Convert.ToDecimal(txtTutar.Text);
+                    decimal tutarTL = new decimal();
                     if (txtKur.Text=="1,0000")
-                    y =t;
+                    tutarTL =tutar;
                     else
-                        y = t * Convert.ToDecimal(txtKur.Text);
+                        tutarTL = tutar * Convert.ToDecimal(txtKur.Text);
 
                     
-                    q.Aciklama = txtAciklama.Text;
+                    hareket.Aciklama = txtAciklama.Text;
                     // The first leg goes to the chosen account and is booked on the side opposite
                     // the selected radio button. The second leg, booked to the company account,
                     // takes the selected side. Both share Ref.
-                    q.Alacak = rdoAlacak.IsChecked ? 0 : t;
-                    q.AlacakTL = rdoAlacak.IsChecked ? 0 : y;
-                    q.Borc = rdoBorc.IsChecked ? 0 : t;
-                    q.BorcTL = rdoBorc.IsChecked ? 0 : y;
-                    q.Doviz = drpDoviz.Text;
-                    q.IslemTarihi = txtIslemTarihi.Value;
-                    q.IslemTipi = 3;
-                    q.Kur = float.Parse(txtKur.Text);
-                    q.HesapID = int.Parse(drpIslemTipi.SelectedValue.ToString());
-                    q.MusID = 0;
-                    q.PolID = 0;
-                    q.VadeTarihi = txtValorTarihi.Value;
-                    q.BelgeTarihi = txtIslemTarihi.Value;
-                    q.BelgeNo = "";
-                    q.MusteriAdi = drpIslemTipi.Text;
-                    q.HesapReferans = Ref;    
-                    list.Add(q);
+                    hareket.Alacak = rdoAlacak.IsChecked ? 0 : tutar;
+                    hareket.AlacakTL = rdoAlacak.IsChecked ? 0 : tutarTL;
+                    hareket.Borc = rdoBorc.IsChecked ? 0 : tutar;
+                    hareket.BorcTL = rdoBorc.IsChecked ? 0 : tutarTL;
+                    hareket.Doviz = drpDoviz.Text;
+                    hareket.IslemTarihi = txtIslemTarihi.Value;
+                    hareket.IslemTipi = 3;
+                    hareket.Kur = float.Parse(txtKur.Text);
+                    hareket.HesapID = int.Parse(drpIslemTipi.SelectedValue.ToString());
+                    hareket.MusID = 0;
+                    hareket.PolID = 0;
+                    hareket.VadeTarihi = txtValorTarihi.Value;
+                    hareket.BelgeTarihi = txtIslemTarihi.Value;
+                    hareket.BelgeNo = "";
+                    hareket.MusteriAdi = drpIslemTipi.Text;
+                    hareket.HesapReferans = Ref;    
+                    list.Add(hareket);
 
-                    q = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
-                    q.Aciklama = txtAciklama.Text;
-                    q.Alacak = rdoAlacak.IsChecked ? t : 0;
-                    q.AlacakTL = rdoAlacak.IsChecked ? y : 0;
-                    q.Borc = rdoBorc.IsChecked ? t : 0;
-                    q.BorcTL = rdoBorc.IsChecked ? y : 0;
-                    q.Doviz = drpDoviz.Text;
-                    q.IslemTarihi = txtIslemTarihi.Value;
-                    q.IslemTipi = 3;
-                    q.Kur = float.Parse(txtKur.Text);
-                    q.MusID = 0;
-                    q.PolID = 0;
-                    q.VadeTarihi = txtValorTarihi.Value;
-                    q.BelgeTarihi = txtIslemTarihi.Value;
-                    q.BelgeNo = "";
-                    q.MusteriAdi = drpIslemTipi.Text;
-                    q.HesapReferans = Ref;
+                    hareket = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
+                    hareket.Aciklama = txtAciklama.Text;
+                    hareket.Alacak = rdoAlacak.IsChecked ? tutar : 0;
+                    hareket.AlacakTL = rdoAlacak.IsChecked ? tutarTL : 0;
+                    hareket.Borc = rdoBorc.IsChecked ? tutar : 0;
+                    hareket.BorcTL = rdoBorc.IsChecked ? tutarTL : 0;
+                    hareket.Doviz = drpDoviz.Text;
+                    hareket.IslemTarihi = txtIslemTarihi.Value;
+                    hareket.IslemTipi = 3;
+                    hareket.Kur = float.Parse(txtKur.Text);
+                    hareket.MusID = 0;
+                    hareket.PolID = 0;
+                    hareket.VadeTarihi = txtValorTarihi.Value;
+                    hareket.BelgeTarihi = txtIslemTarihi.Value;
+                    hareket.BelgeNo = "";
+                    hareket.MusteriAdi = drpIslemTipi.Text;
+                    hareket.HesapReferans = Ref;
 
-                    q.HesapID = sirketHesap.HesapPlaniID;
-                    q.HesapKodu = sirketHesap.Hesap;
+                    hareket.HesapID = sirketHesap.HesapPlaniID;
+                    hareket.HesapKodu = sirketHesap.Hesap;
                     // Only the company-side leg is added to the local list. It is added before the
                     // server confirms, so a failed save still leaves it in mutabakat.cari until
                     // the next listing.
-                    mutabakat.cari.Add(q);
+                    mutabakat.cari.Add(hareket);
 
-                    list.Add(q);
+                    list.Add(hareket);
 
                     policeservisClient.HesapIslemKaydetCompleted += cariClient_HesapIslemKaydetCompleted;
                     policeservisClient.HesapIslemKaydetAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, list,null);
@@ -1158,23 +1158,23 @@ namespace Syrotec.Finans
                 // The policy number column comes from the dropdown position, with Excel columns
                 // 1-based. Reading starts at the row given in sSatir.
                 int policeCol = drpA.SelectedIndex + 1;
-                Excel.Application xlApp2;
-                Excel.Workbook xlWorkBook2;
-                Excel._Worksheet xlWorkSheet2;
+                Excel.Application xlApp;
+                Excel.Workbook xlWorkBook;
+                Excel._Worksheet xlWorkSheet;
                 Excel.Range range;
 
-                xlApp2 = new Excel.Application();
+                xlApp = new Excel.Application();
 
 
                 // The workbook opens read-only. Only the workbook is closed afterwards; the Excel
                 // application object is never quit or released here.
-                xlWorkBook2 = xlApp2.Workbooks.Open(eDialog.Value, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
-                xlWorkSheet2 = (Excel._Worksheet)xlWorkBook2.Sheets[1];
-                range = xlWorkSheet2.UsedRange;
-                int rows2 = range.Rows.Count;
-                int cols2 = range.Columns.Count;
-                int yildiz = (int)sSatir.Value;
-                for (; yildiz <= rows2; yildiz++)
+                xlWorkBook = xlApp.Workbooks.Open(eDialog.Value, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
+                xlWorkSheet = (Excel._Worksheet)xlWorkBook.Sheets[1];
+                range = xlWorkSheet.UsedRange;
+                int satirSayisi = range.Rows.Count;
+                int sutunSayisi = range.Columns.Count;
+                int satir = (int)sSatir.Value;
+                for (; satir <= satirSayisi; satir++)
                 {
                     try
                     {
@@ -1182,7 +1182,7 @@ namespace Syrotec.Finans
                         // includes readable rows.
                         policeler.Add(new PoliceSurrogate
                         {
-                            PoliceNo = Convert.ToString(range.Cells[yildiz, policeCol].Value.ToString()),
+                            PoliceNo = Convert.ToString(range.Cells[satir, policeCol].Value.ToString()),
                             AcenteID = AcenteID,
                             AcenteAdi = drpKaynak.Text
                         });
@@ -1191,7 +1191,7 @@ namespace Syrotec.Finans
                 }
                 // An error while opening or reading ends the loop and is shown. Whatever was read up
                 // to that point is still sent for checking.
-                xlWorkBook2.Close(Type.Missing, Type.Missing, Type.Missing);
+                xlWorkBook.Close(Type.Missing, Type.Missing, Type.Missing);
             }
             catch (Exception ex)
             {
