@@ -66,8 +66,8 @@ namespace Syrotec.Tanimlar
 
         private void personelKaydetClient_PersonelKaydetCompleted(object sender, PersonelKaydetCompletedEventArgs e)
         {
-            bool ind = e.Error == null && !e.Cancelled && e.Result;
-            if (ind) MessageBox.Show("Kayıt başarılı.");
+            bool basarili = e.Error == null && !e.Cancelled && e.Result;
+            if (basarili) MessageBox.Show("Kayıt başarılı.");
             else MessageBox.Show("Kayıt başarısız.");
         }
 
@@ -161,8 +161,8 @@ namespace Syrotec.Tanimlar
 
         private void personelResimClient_personelResimKaydetCompleted(object sender, personelResimKaydetCompletedEventArgs e)
         {
-            bool ind = e.Error == null && !e.Cancelled && e.Result;
-            if (ind) MessageBox.Show("Resim kaydedildi.");
+            bool basarili = e.Error == null && !e.Cancelled && e.Result;
+            if (basarili) MessageBox.Show("Resim kaydedildi.");
             else MessageBox.Show("Resim kaydedilemedi.");
         }
 
@@ -179,8 +179,8 @@ namespace Syrotec.Tanimlar
 
         private void personelResimClient_personelResimSilCompleted(object sender, personelResimSilCompletedEventArgs e)
         {
-            bool ind = e.Error == null && !e.Cancelled && e.Result;
-            if (ind)
+            bool basarili = e.Error == null && !e.Cancelled && e.Result;
+            if (basarili)
             {
                 picP_Logo.Image = null;
                 p.Resim = null;
