@@ -67,15 +67,15 @@ namespace Syrotec
             denemeDoga++;
             doga = new tDoga();
             doga.kontrol = kontrolDoga;
-            TransferAyarSurregate a = transfer.Where((q) => q.SirketSifre == SirketSifreDoga).FirstOrDefault();
+            TransferAyarSurregate ayar = transfer.Where((q) => q.SirketSifre == SirketSifreDoga).FirstOrDefault();
 
             Pop3Client client = new Pop3Client();
             try
             { 
-                if (a.isSSL)
-                    client.ConnectSsl(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                if (ayar.isSSL)
+                    client.ConnectSsl(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
                 else
-                    client.Connect(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                    client.Connect(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
 
                 MessageCollection mc = new MessageCollection();
                 for (int i = 1; i < client.MessageCount+1; i++)
@@ -83,7 +83,7 @@ namespace Syrotec
                     Message current = client.RetrieveMessageObject(i);
                     mc.Add(current);
                          
-                    if (current.From.Email == a.GelenEPosta)
+                    if (current.From.Email == ayar.GelenEPosta)
                     {
                         bool hata = false;
                         string[] parcalar = current.BodyText.Text.Split('/');
@@ -166,22 +166,22 @@ namespace Syrotec
             denemeKoru++;
             koru = new tKoru();
             koru.kontrol = kontrolKoru;
-            TransferAyarSurregate a = transfer.Where((q) => q.SirketSifre == SirketSifreKoru).FirstOrDefault();
+            TransferAyarSurregate ayar = transfer.Where((q) => q.SirketSifre == SirketSifreKoru).FirstOrDefault();
 
             Pop3Client client = new Pop3Client();
             try
             {
-                if (a.isSSL)
-                    client.ConnectSsl(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                if (ayar.isSSL)
+                    client.ConnectSsl(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
                 else
-                    client.Connect(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                    client.Connect(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
 
                 MessageCollection mc = new MessageCollection();
                 for (int i = 1; i < client.MessageCount + 1; i++)
                 {
                     Message current = client.RetrieveMessageObject(i);
                     mc.Add(current);
-                    if (current.From.Email == a.GelenEPosta)
+                    if (current.From.Email == ayar.GelenEPosta)
                     {
                         bool hata = false;
                         string[] parcalar = current.BodyText.Text.Split('/');
@@ -239,22 +239,22 @@ namespace Syrotec
             denemeAk++;
             ak = new tAk();
             ak.kontrol = kontrolAk;
-            TransferAyarSurregate a = transfer.Where((q) => q.SirketSifre == SirketSifreAk).FirstOrDefault();
+            TransferAyarSurregate ayar = transfer.Where((q) => q.SirketSifre == SirketSifreAk).FirstOrDefault();
 
             Pop3Client client = new Pop3Client();
             try
             {
-                if (a.isSSL)
-                    client.ConnectSsl(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                if (ayar.isSSL)
+                    client.ConnectSsl(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
                 else
-                    client.Connect(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                    client.Connect(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
 
                 MessageCollection mc = new MessageCollection();
                 for (int i = 1; i < client.MessageCount + 1; i++)
                 {
                     Message current = client.RetrieveMessageObject(i);
                     mc.Add(current);
-                    if (current.From.Email == a.GelenEPosta)
+                    if (current.From.Email == ayar.GelenEPosta)
                     {
                         string[] parcalar = current.BodyText.Text.Split('/');
                         foreach (string s in parcalar)
@@ -308,22 +308,22 @@ namespace Syrotec
             denemeAnadolu++;
             anadolu = new tAnadolu();
             anadolu.kontrol = kontrolAnadolu;
-            TransferAyarSurregate a = transfer.Where((q) => q.SirketSifre == SirketSifreAnadolu).FirstOrDefault();
+            TransferAyarSurregate ayar = transfer.Where((q) => q.SirketSifre == SirketSifreAnadolu).FirstOrDefault();
 
             Pop3Client client = new Pop3Client();
             try
             {
-                if (a.isSSL)
-                    client.ConnectSsl(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                if (ayar.isSSL)
+                    client.ConnectSsl(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
                 else
-                    client.Connect(a.EPostaHost, a.EPosta, a.EPostaSifre);
+                    client.Connect(ayar.EPostaHost, ayar.EPosta, ayar.EPostaSifre);
 
                 MessageCollection mc = new MessageCollection();
                 for (int i = 1; i < client.MessageCount + 1; i++)
                 {
                     Message current = client.RetrieveMessageObject(i);
                     mc.Add(current);
-                    if (current.From.Email == a.GelenEPosta)
+                    if (current.From.Email == ayar.GelenEPosta)
                     {
                         for (int attach = 0; attach < current.Attachments.Count; attach++)
                         {
