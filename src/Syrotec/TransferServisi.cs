@@ -2304,7 +2304,7 @@ namespace Syrotec
         {
             #region
 
-            var a = 0.0;
+            var sonuc = 0.0;
             NumberStyles styles;
             CultureInfo culture;
 
@@ -2315,9 +2315,9 @@ namespace Syrotec
                                      NumberStyles.AllowCurrencySymbol;
             culture = CultureInfo.CreateSpecificCulture("en-GB");
 
-            Double.TryParse(deger, styles, culture, out a);
+            Double.TryParse(deger, styles, culture, out sonuc);
             #endregion
-            return a;
+            return sonuc;
         }
 
         /// <summary>
@@ -2555,23 +2555,23 @@ namespace Syrotec
         {
             #region
 
-            string t = "";
+            string sonuc = "";
             if (ifade.Length == 7)
             {
                 string gun = ifade.Substring(0, 1);
                 string ay = ifade.Substring(1, 2);
                 string yil = ifade.Substring(3, 4);
-                t = "0" + gun + "." + ay + "." + yil;
+                sonuc = "0" + gun + "." + ay + "." + yil;
             }
             else
             {
                 string gun = ifade.Substring(0, 2);
                 string ay = ifade.Substring(2, 2);
                 string yil = ifade.Substring(4, 4);
-                t = gun + "." + ay + "." + yil;
+                sonuc = gun + "." + ay + "." + yil;
             }
             #endregion
-            return t;
+            return sonuc;
         }
 
         /// <summary>
