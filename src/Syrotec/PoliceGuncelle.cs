@@ -799,15 +799,15 @@ namespace Syrotec
         /// </summary>
         private bool cokieAktifMi(CookiesSerregate cookies, string SirketKodu)
         {
-            bool mi = false;
+            bool suresiGecmis = false;
             try
             {
                 TimeSpan t = DateTime.Now - cookies.KayitTarihi;
                 // The cast truncates toward zero, so 60 minutes and 59 seconds still counts as 60
                 // and is not past the limit.
                 int sayi = (int)t.TotalMinutes;
-                if (sayi > 60) mi = true;
-                if (mi)
+                if (sayi > 60) suresiGecmis = true;
+                if (suresiGecmis)
                 {
                     TeklifServiceClient webClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
                     webClient.CookieSilCompleted += new EventHandler<CookieSilCompletedEventArgs>(CookieAlClient_CookieSilCompleted);
@@ -822,9 +822,9 @@ namespace Syrotec
             {
                 // A null session throws when KayitTarihi is read, and ends up here as false. The
                 // caller then sees a null session and makes a fresh login anyway.
-                mi = false;
+                suresiGecmis = false;
             }
-            return mi;
+            return suresiGecmis;
         }
         /// <summary>
         /// Reading e.Result rethrows any error from the asynchronous delete. The empty catch
