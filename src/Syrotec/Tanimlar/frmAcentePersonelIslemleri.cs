@@ -301,8 +301,8 @@ namespace Syrotec.Tanimlar
             List<Syrotec.ServiceTeklif.SirketlerSurragate> result = e.Error == null && !e.Cancelled ? e.Result : new List<Syrotec.ServiceTeklif.SirketlerSurragate>();
             // Keeps each SirketKodu once. mevcutSirketler is never cleared, so calling this again
             // would append the same codes a second time.
-            var shc = result.Select(m => new { m.SirketKodu }).Distinct().ToList();
-            foreach (var item in shc)
+            var farkliSirketKodlari = result.Select(m => new { m.SirketKodu }).Distinct().ToList();
+            foreach (var item in farkliSirketKodlari)
             {
                 mevcutSirketler.Add(item.SirketKodu);
             }
