@@ -259,14 +259,14 @@ namespace Syrotec.Tanimlar
 
             try
             {
-                string x = txtip.Text;
+                string ip = txtip.Text;
                 // An IP text containing '*' skips the format check and is saved as typed. On a
                 // failed check, nothing is saved and the buttons keep their edit state.
-                if (IsIpFormatiDogrumu(ref x, txtkullanici.Text, txtsifre.Text) || x.Contains("*"))
+                if (IsIpFormatiDogrumu(ref ip, txtkullanici.Text, txtsifre.Text) || ip.Contains("*"))
                 {
                     // The normalized IP, which may now end in a colon, is written back to the box
                     // before saving, so the saved record carries the normalized form.
-                    txtip.Text = x;
+                    txtip.Text = ip;
                     // A value of "-1" in the hidden label marks a record not yet saved, so the
                     // code inserts. Any other value is the SirketSifre of the record being edited.
                     if (lblacentesirketid.Text == "-1")
@@ -476,20 +476,20 @@ namespace Syrotec.Tanimlar
                             rHalk.IsChecked = sorgu.EkranSecimi == 1;
                             rGunes.IsChecked = sorgu.EkranSecimi == 2;
 
-                            var hes = hesap.Find(q => q.HesapPlaniID == sorgu.HesapID);
-                            if (hes != null)
+                            var sirketHesabi = hesap.Find(q => q.HesapPlaniID == sorgu.HesapID);
+                            if (sirketHesabi != null)
                             {
-                                txtHesapKodu.Text = hes.Hesap;
-                                txtHesapAdi.Text = hes.HesapAdi;
-                                txtHesapKodu.Tag = hes.HesapPlaniID.ToString();
+                                txtHesapKodu.Text = sirketHesabi.Hesap;
+                                txtHesapAdi.Text = sirketHesabi.HesapAdi;
+                                txtHesapKodu.Tag = sirketHesabi.HesapPlaniID.ToString();
                             }
 
-                            var hes1 = hesap.Find(q => q.HesapPlaniID == sorgu.KomisyonID);
-                            if (hes1 != null)
+                            var komisyonHesabi = hesap.Find(q => q.HesapPlaniID == sorgu.KomisyonID);
+                            if (komisyonHesabi != null)
                             {
-                                txtKomHesapKodu.Text = hes1.Hesap;
-                                txtKomHesapAdi.Text = hes1.HesapAdi;
-                                txtKomHesapKodu.Tag = hes1.HesapPlaniID.ToString();
+                                txtKomHesapKodu.Text = komisyonHesabi.Hesap;
+                                txtKomHesapAdi.Text = komisyonHesabi.HesapAdi;
+                                txtKomHesapKodu.Tag = komisyonHesabi.HesapPlaniID.ToString();
                             }
 
                             chckSirketAktif.Checked = sorgu.isAktif;
@@ -1137,9 +1137,9 @@ namespace Syrotec.Tanimlar
                         // txtApiKod unchanged, as it does when no QR code is found and Decode
                         // returns null.
                         var start = elsimo.IndexOf("secret=") + 7;
-                        var en = elsimo.IndexOf("&", start);
+                        var bitis = elsimo.IndexOf("&", start);
 
-                        txtApiKod.Text = elsimo.Substring(start, en - start);
+                        txtApiKod.Text = elsimo.Substring(start, bitis - start);
                     }
                 }
                 catch (Exception)
