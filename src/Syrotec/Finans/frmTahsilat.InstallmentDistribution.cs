@@ -92,11 +92,11 @@ namespace Syrotec.Finans
                 tah.kart = kartlar.Find(q=>q.krediKartId== int.Parse((sender as RadButton).Tag.ToString()));
                 if (tah.kart != null)
                 {
-                    string k = tanimlama.DecryptTripleDES(tah.kart.KartNo, tanimlama.anahtar);
-                    kart1.Text = k.Substring(0, 4);
-                    kart2.Text = k.Substring(4, 4);
-                    kart3.Text = k.Substring(8, 4);
-                    kart4.Text = k.Substring(12, 4);
+                    string kartNo = tanimlama.DecryptTripleDES(tah.kart.KartNo, tanimlama.anahtar);
+                    kart1.Text = kartNo.Substring(0, 4);
+                    kart2.Text = kartNo.Substring(4, 4);
+                    kart3.Text = kartNo.Substring(8, 4);
+                    kart4.Text = kartNo.Substring(12, 4);
                     txtKartIsim.Text=tah.kart.KartUzeriIsim;
                     txtGv.Text = tanimlama.DecryptTripleDES(tah.kart.cv2, tanimlama.anahtar);
                     txtAy.Value = tah.kart.sonKullanmaAy;
@@ -182,29 +182,29 @@ namespace Syrotec.Finans
         {
             try
             {
-                decimal k=0;
-                decimal tm=0;
+                decimal dagitilanToplam=0;
+                decimal bakiye=0;
                 foreach (var r in radGridViewTaksitler.ChildRows)
                 {
-                    if (Convert.ToDecimal(txtTutar.Value) > k)
+                    if (Convert.ToDecimal(txtTutar.Value) > dagitilanToplam)
                     {
-                        tm = (decimal)r.Cells["Bakiye"].Value;
-                        if (Convert.ToDecimal(txtTutar.Value) - k < tm)
+                        bakiye = (decimal)r.Cells["Bakiye"].Value;
+                        if (Convert.ToDecimal(txtTutar.Value) - dagitilanToplam < bakiye)
                         {
-                            r.Cells["Dagitilan"].Value = Convert.ToDecimal(txtTutar.Value) - k;
+                            r.Cells["Dagitilan"].Value = Convert.ToDecimal(txtTutar.Value) - dagitilanToplam;
                         }
                         else
                         {
-                            r.Cells["Dagitilan"].Value = tm;
+                            r.Cells["Dagitilan"].Value = bakiye;
                         }
-                        k += (decimal)r.Cells["Dagitilan"].Value;
+                        dagitilanToplam += (decimal)r.Cells["Dagitilan"].Value;
                     }
                     else
                         r.Cells["Dagitilan"].Value = 0m;
                     r.Cells["Kalan"].Value = (decimal)r.Cells["Bakiye"].Value - (decimal)r.Cells["Dagitilan"].Value;
                 }
-                btnKaydet.Enabled = k>0;
-                btnTemizle.Enabled = k>0;
+                btnKaydet.Enabled = dagitilanToplam>0;
+                btnTemizle.Enabled = dagitilanToplam>0;
             }
             catch { }
         }
@@ -276,10 +276,10 @@ namespace Syrotec.Finans
                 }
                 else
                 {
-                    var k = tanimlama.ayarListesi.Find(q => q.Secim == int.Parse(drpTahsilat.SelectedValue.ToString()));
-                    if (k != null)
+                    var ayar = tanimlama.ayarListesi.Find(q => q.Secim == int.Parse(drpTahsilat.SelectedValue.ToString()));
+                    if (ayar != null)
                     {
-                        if (k.Ayar== "Cek_Hesabi")
+                        if (ayar.Ayar== "Cek_Hesabi")
                         {
                             gCekBilgileri.Left = 794;
                             gCekBilgileri.Top = 44;
