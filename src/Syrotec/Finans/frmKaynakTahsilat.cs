@@ -298,10 +298,10 @@ namespace Syrotec.Finans
 
                 if (drpTahsilat.SelectedValue.ToString() == "0" & gruplu == true)
                 {
-                    var s = sirketler.Find(q => q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
-                    if (s != null)
+                    var bulunanSirket = sirketler.Find(q => q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
+                    if (bulunanSirket != null)
                     {
-                        if (s.HesapID == 0)
+                        if (bulunanSirket.HesapID == 0)
                         {
                             mesajkutusu(4, "Şirket hesabı tanımlanmamıştır");
                             btnDuzenle_Click(sender, e);
@@ -340,8 +340,8 @@ namespace Syrotec.Finans
                             }
                             else
                             {
-                                var k = this.gruptahsilat.Find(g => g.MusID == item.MusID);
-                                k.Tutar += item.Dagitilan;
+                                var mevcutGrup = this.gruptahsilat.Find(g => g.MusID == item.MusID);
+                                mevcutGrup.Tutar += item.Dagitilan;
                             }
 
                         }
@@ -420,14 +420,14 @@ namespace Syrotec.Finans
                 else
                 {
                     PoliceServiceClient istemci = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-                    HesapPlaniSurregate h = new HesapPlaniSurregate();
+                    HesapPlaniSurregate sirketHesabi = new HesapPlaniSurregate();
 
 
-                    var s = sirketler.Find(q => q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
-                    if (s != null)
+                    var bulunanSirket = sirketler.Find(q => q.AcenteKodu == taksit.Where(tak => tak.Dagitilan > 0).FirstOrDefault().AcenteNo);
+                    if (bulunanSirket != null)
                     {
-                         h = istemci.HesapPlaniGetir(tanimlama.KisiselBilgiler.Kullanici,tanimlama.KisiselBilgiler.Sifre, s.HesapID);
-                        if (h.HesapPlaniID > 0)
+                         sirketHesabi = istemci.HesapPlaniGetir(tanimlama.KisiselBilgiler.Kullanici,tanimlama.KisiselBilgiler.Sifre, bulunanSirket.HesapID);
+                        if (sirketHesabi.HesapPlaniID > 0)
                         {
                             cari = new CariHareketlerSurregate();
                             AktarımToplamı = tutarr;
@@ -445,8 +445,8 @@ namespace Syrotec.Finans
                             cari.IslemTipi = 2;
                             cari.Kur = float.Parse(txtKur.Text);
                             cari.MusID = 0;
-                            cari.HesapID = h.HesapPlaniID;
-                            cari.HesapKodu = h.Hesap;
+                            cari.HesapID = sirketHesabi.HesapPlaniID;
+                            cari.HesapKodu = sirketHesabi.Hesap;
                             cari.PolID = gruplu == true ? PolID : 0;
                             cari.VadeTarihi = txtValorTarihi.Value;
                             cari.HesapReferans = HesapRef;
