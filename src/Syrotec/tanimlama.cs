@@ -230,47 +230,47 @@ public static class tanimlama
     /// </summary>
     public static string AyAdi(int h)
     {
-        string p = string.Empty;
+        string ayAdi = string.Empty;
         switch (h)
         {
             case 1:
-                p = "Ocak";
+                ayAdi = "Ocak";
                 break;
             case 2:
-                p = "Şubat";
+                ayAdi = "Şubat";
                 break;
             case 3:
-                p = "Mart";
+                ayAdi = "Mart";
                 break;
             case 4:
-                p = "Nisan";
+                ayAdi = "Nisan";
                 break;
             case 5:
-                p = "Mayıs";
+                ayAdi = "Mayıs";
                 break;
             case 6:
-                p = "Haziran";
+                ayAdi = "Haziran";
                 break;
             case 7:
-                p = "Temmuz";
+                ayAdi = "Temmuz";
                 break;
             case 8:
-                p = "Ağustos";
+                ayAdi = "Ağustos";
                 break;
             case 9:
-                p = "Eylül";
+                ayAdi = "Eylül";
                 break;
             case 10:
-                p = "Ekim";
+                ayAdi = "Ekim";
                 break;
             case 11:
-                p = "Kasım";
+                ayAdi = "Kasım";
                 break;
             case 12:
-                p = "Aralık";
+                ayAdi = "Aralık";
                 break;
         }
-        return p;
+        return ayAdi;
     }
 
     /// <summary>
@@ -280,53 +280,53 @@ public static class tanimlama
     /// </summary>
     public static string sirketKodlari(string h)
     {
-        string p = string.Empty;
+        string kod = string.Empty;
         switch (h)
         {
-            case "ANADOLU SİGORTA": p = "238"; break;
-            case "EKSPER SİGORTA": p = "612"; break;
-            case "EUREKO SİGORTA": p = "01"; break;
-            case "GAYRİMENKUL SİGORTA": p = "237"; break;
-            case "GÜNEŞ SİGORTA": p = "02"; break;
+            case "ANADOLU SİGORTA": kod = "238"; break;
+            case "EKSPER SİGORTA": kod = "612"; break;
+            case "EUREKO SİGORTA": kod = "01"; break;
+            case "GAYRİMENKUL SİGORTA": kod = "237"; break;
+            case "GÜNEŞ SİGORTA": kod = "02"; break;
             // Several spellings of the same insurer all map to "03". They include a double space,
             // "//", an "A.Ş." suffix and a dotted "İ". Each variant has to be listed because the
             // switch does no normalisation.
-            case "HDI SİGORTA": p = "03"; break;
-            case "HDI  SİGORTA": p = "03"; break;
-            case "HDI //SİGORTA": p = "03"; break;
-            case "HDI SİGORTA A.Ş.": p = "03"; break;
-            case "HDİ SİGORTA": p = "03"; break;
-            case "KÜLTÜR SİGORTA": p = "04"; break;
-            case "M.A.S.S.SİGORTA": p = "05"; break;
-            case "NEOVA SİGORTA": p = "06"; break;
-            case "ÖZDİLEK SİGORTA": p = "07"; break;
-            case "ÖZGÜRLÜK SİGORTA": p = "08"; break;
-            case "TAM 50 SİGORTA": p = "16"; break;
-            case "TPAO SİGORTA": p = "18"; break;
-            case "TÜRKİYE NOV SİGORTA": p = "19"; break;
-            case "TÜRKİYE SİGORTA": p = "15"; break;
-            case "ÜRÜN SİGORTA": p = "20"; break;
-            case "YASAR SİGORTA": p = "21"; break;
-            case "YEŞİL SİGORTA": p = "17"; break;
-            case "ACE SİGORTA": p = "10"; break;
-            case "ADA SİGORTA": p = "36"; break;
-            case "AGESA SİGORTA": p = "11"; break;
-            case "AGEX HAYAT": p = "35"; break;
+            case "HDI SİGORTA": kod = "03"; break;
+            case "HDI  SİGORTA": kod = "03"; break;
+            case "HDI //SİGORTA": kod = "03"; break;
+            case "HDI SİGORTA A.Ş.": kod = "03"; break;
+            case "HDİ SİGORTA": kod = "03"; break;
+            case "KÜLTÜR SİGORTA": kod = "04"; break;
+            case "M.A.S.S.SİGORTA": kod = "05"; break;
+            case "NEOVA SİGORTA": kod = "06"; break;
+            case "ÖZDİLEK SİGORTA": kod = "07"; break;
+            case "ÖZGÜRLÜK SİGORTA": kod = "08"; break;
+            case "TAM 50 SİGORTA": kod = "16"; break;
+            case "TPAO SİGORTA": kod = "18"; break;
+            case "TÜRKİYE NOV SİGORTA": kod = "19"; break;
+            case "TÜRKİYE SİGORTA": kod = "15"; break;
+            case "ÜRÜN SİGORTA": kod = "20"; break;
+            case "YASAR SİGORTA": kod = "21"; break;
+            case "YEŞİL SİGORTA": kod = "17"; break;
+            case "ACE SİGORTA": kod = "10"; break;
+            case "ADA SİGORTA": kod = "36"; break;
+            case "AGESA SİGORTA": kod = "11"; break;
+            case "AGEX HAYAT": kod = "35"; break;
             // This name is recognised but yields an empty code, which callers cannot tell apart
             // from an unknown name.
-            case "AİOİ SİGORTA": p = "";
+            case "AİOİ SİGORTA": kod = "";
                 break;
-            case "AKSİGORTA": p = "33"; break;
-            case "ALBARAKA ( KATILIM ) SİGORTA": p = "168"; break;
-            case "ALLİANZ HAYAT VE EMEKLİLİK": p = "170"; break;
-            case "ALLİANZ SİGORTA": p = "12"; break;
-            case "ANADOLU HAYAT": p = "26"; break;
-            case "ANADOLU NAKLİYAT SİGORTA": p = "42"; break;
+            case "AKSİGORTA": kod = "33"; break;
+            case "ALBARAKA ( KATILIM ) SİGORTA": kod = "168"; break;
+            case "ALLİANZ HAYAT VE EMEKLİLİK": kod = "170"; break;
+            case "ALLİANZ SİGORTA": kod = "12"; break;
+            case "ANADOLU HAYAT": kod = "26"; break;
+            case "ANADOLU NAKLİYAT SİGORTA": kod = "42"; break;
             default:
                 break;
         }
        
-        return p;
+        return kod;
     }
     #endregion
 
@@ -422,41 +422,41 @@ public static class tanimlama
         {
             get
             {
-                string h = string.Empty;
+                string ad = string.Empty;
                 switch (BransNo)
                 {
-                    case 0: h = "BANK"; break;
-                    case 1: h = "KOSGEB"; break;
-                    case 2: h = "KOLAY ULAŞIM"; break;
-                    case 3: h = "ULAŞIM SİGORTALARI"; break;
-                    case 4: h = "MUAFİYET TESPİT"; break;
-                    case 5: h = "MUAFİYET TUTAR"; break;
-                    case 6: h = "MUAFİYET ZARAR"; break;
-                    case 7: h = "KAMU KATILIM"; break;
-                    case 8: h = "KAMU FERDİ KAZA"; break;
-                    case 9: h = "ÖZEL KATILIM"; break;
-                    case 10: h = "ÖZEL FERDİ KAZA"; break;
-                    case 11: h = "DİĞERLERİ"; break;
-                    case 12: h = "KİŞİ HAYAT YENİ"; break;
-                    case 13: h = "KİŞİ HAYAT BN"; break;
+                    case 0: ad = "BANK"; break;
+                    case 1: ad = "KOSGEB"; break;
+                    case 2: ad = "KOLAY ULAŞIM"; break;
+                    case 3: ad = "ULAŞIM SİGORTALARI"; break;
+                    case 4: ad = "MUAFİYET TESPİT"; break;
+                    case 5: ad = "MUAFİYET TUTAR"; break;
+                    case 6: ad = "MUAFİYET ZARAR"; break;
+                    case 7: ad = "KAMU KATILIM"; break;
+                    case 8: ad = "KAMU FERDİ KAZA"; break;
+                    case 9: ad = "ÖZEL KATILIM"; break;
+                    case 10: ad = "ÖZEL FERDİ KAZA"; break;
+                    case 11: ad = "DİĞERLERİ"; break;
+                    case 12: ad = "KİŞİ HAYAT YENİ"; break;
+                    case 13: ad = "KİŞİ HAYAT BN"; break;
                     // Numbers 14, 15 and 16 share the title "KONUT", and 18 and 19 share "PIM". A
                     // title therefore cannot be mapped back to a single BransNo.
-                    case 14: h = "KONUT"; break;
-                    case 15: h = "KONUT"; break;
-                    case 16: h = "KONUT"; break;
-                    case 17: h = "OPERASYONEL RİSKLER"; break;
-                    case 18: h = "PIM"; break;
-                    case 19: h = "PIM"; break;
-                    case 20: h = "HASAR MAD"; break;
-                    case 21: h = "HASAR MESLEK HASTALIK"; break;
-                    case 22: h = "ZORUNLU TRAFİK"; break;
-                    case 23: h = "İHTİYARİ MALİ SORUMLULUK"; break;
+                    case 14: ad = "KONUT"; break;
+                    case 15: ad = "KONUT"; break;
+                    case 16: ad = "KONUT"; break;
+                    case 17: ad = "OPERASYONEL RİSKLER"; break;
+                    case 18: ad = "PIM"; break;
+                    case 19: ad = "PIM"; break;
+                    case 20: ad = "HASAR MAD"; break;
+                    case 21: ad = "HASAR MESLEK HASTALIK"; break;
+                    case 22: ad = "ZORUNLU TRAFİK"; break;
+                    case 23: ad = "İHTİYARİ MALİ SORUMLULUK"; break;
                     // Numbers 24 and 25 have titles that EncodedStringsPrimary does not contain.
                     // Any number outside 0 through 25 returns an empty string.
-                    case 24: h = "İSTATİSTİK"; break;
-                    case 25: h = "İSTATİSTİK"; break;
+                    case 24: ad = "İSTATİSTİK"; break;
+                    case 25: ad = "İSTATİSTİK"; break;
                 }
-                return h;
+                return ad;
             }
             // Assignments are discarded, so data binding or serialisation can write this property
             // without changing it. Change BransNo to change the title.
@@ -667,9 +667,9 @@ public static class tanimlama
             for (int i = 0; i < alanlar.Length; i++)
             {
                 XmlNode deger = kur.SelectSingleNode(alanlar[i]);
-                decimal d;
-                if (deger != null && decimal.TryParse(deger.InnerText, NumberStyles.Number, CultureInfo.InvariantCulture, out d))
-                    dovizkurlari.Add(new Doviz { Tarih = tarih, DovizTipi = DovizTipi, DovizSatisi = i, Kur = d });
+                decimal kurDegeri;
+                if (deger != null && decimal.TryParse(deger.InnerText, NumberStyles.Number, CultureInfo.InvariantCulture, out kurDegeri))
+                    dovizkurlari.Add(new Doviz { Tarih = tarih, DovizTipi = DovizTipi, DovizSatisi = i, Kur = kurDegeri });
             }
         }
         catch { }
