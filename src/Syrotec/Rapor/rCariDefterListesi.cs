@@ -75,8 +75,8 @@ public sealed partial class rCariDefterListesi : Telerik.Reporting.Report
             if (logo != null)
             {
                 var converter = TypeDescriptor.GetConverter(typeof(Bitmap));
-                var vb = (Bitmap)converter.ConvertFrom(logo);
-                pictLogo.Value = vb;
+                var logoResmi = (Bitmap)converter.ConvertFrom(logo);
+                pictLogo.Value = logoResmi;
             }
         }
         catch
