@@ -187,10 +187,10 @@ namespace Syrotec.Tanimlar
         }
         private void departmanSil()
         {
-            int b = int.Parse(treeDepartman.SelectedNode.Value.ToString());
+            int departmanId = int.Parse(treeDepartman.SelectedNode.Value.ToString());
             Syrotec.ServicePersonel.PersonelServiceClient personelClient = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
             personelClient.DepartmanSilCompleted += personelClient_DepartmanSilCompleted;
-            personelClient.DepartmanSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, b);
+            personelClient.DepartmanSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, departmanId);
         }
 
         void personelClient_DepartmanSilCompleted(object sender, ServicePersonel.DepartmanSilCompletedEventArgs e)
