@@ -31,45 +31,45 @@ namespace Syrotec
 			public decimal Tutar { get; set; }
 		}
 
-        bool IsMatchingAgency(PoliceSirketlerSurragate h)
+        bool IsMatchingAgency(PoliceSirketlerSurragate company)
         {
 
 
             // Does not match when no collection item has the current AcenteKodu,
             // because FirstOrDefault then returns null and no AcenteNo is read.
-            return h.AcenteKodu == collectionItems.Where(m => m.AcenteKodu == Ortak.AcenteKodu).FirstOrDefault()?.AcenteNo;
+            return company.AcenteKodu == collectionItems.Where(m => m.AcenteKodu == Ortak.AcenteKodu).FirstOrDefault()?.AcenteNo;
 
         }
 
-        bool IsMatchingCard(Kart h)
+        bool IsMatchingCard(Kart card)
         {
             // Stored card numbers are the typed number followed by the first two characters of the
             // bank box; fewer than two characters there makes Substring throw.
-            return h.KartNo == cardNumberBox2.Text + cardBankBox.Text.Substring(0, 2);
+            return card.KartNo == cardNumberBox2.Text + cardBankBox.Text.Substring(0, 2);
         }
 
-        bool IsMatchingCardAlt(Kart h)
+        bool IsMatchingCardAlt(Kart card)
         {
-            return h.KartNo == cardNumberBox2.Text + cardBankBox.Text.Substring(0, 2);
+            return card.KartNo == cardNumberBox2.Text + cardBankBox.Text.Substring(0, 2);
         }
 
 
-        bool IsCustomerCurrencyMatch(MusteriTahsilatSurregate h)
+        bool IsCustomerCurrencyMatch(MusteriTahsilatSurregate customerCollection)
         {
             // Needs a current row in chequeGrid with a non-null ParaBirimi cell, or this throws.
-            return h.MusID == retryCount && h.Doviz == chequeGrid.CurrentRow.Cells["ParaBirimi"].Value.ToString();
+            return customerCollection.MusID == retryCount && customerCollection.Doviz == chequeGrid.CurrentRow.Cells["ParaBirimi"].Value.ToString();
         }
-        bool MatchesSearchText(TahsilatSurregate h)
+        bool MatchesSearchText(TahsilatSurregate collectionRow)
         {
             // The non-short-circuit | evaluates all three Contains calls, so a null PoliceNo,
             // SigortaliUnvan or SirketAdi throws even when another field already matches.
-            return h.PoliceNo.Contains(descriptionBox.Text) | h.SigortaliUnvan.Contains(descriptionBox.Text) | h.SirketAdi.Contains(descriptionBox.Text);
+            return collectionRow.PoliceNo.Contains(descriptionBox.Text) | collectionRow.SigortaliUnvan.Contains(descriptionBox.Text) | collectionRow.SirketAdi.Contains(descriptionBox.Text);
 
         }
-        bool IsSelectedChoice(AyarSurregate h)
+        bool IsSelectedChoice(AyarSurregate setting)
         {
             // Int32.Parse throws when nothing is selected or the value is not an integer.
-            return h.Secim == Int32.Parse(chartAccountList.SelectedValue.ToString());
+            return setting.Secim == Int32.Parse(chartAccountList.SelectedValue.ToString());
         }
     }
 }
