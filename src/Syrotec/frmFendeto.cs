@@ -104,7 +104,7 @@ public partial class frmFendeto:ShapedForm
             disVeriXml.disVeriDevirOku(fileBrowseEditor.Value);
     }
 
-    void BarDurum_DurumChange(object sender, TransferLibrary.ProgressBar.DurumChangeEventArgs e1)
+    void BarDurum_DurumChange(object sender, TransferLibrary.ProgressBar.DurumChangeEventArgs e)
     {
         // The status event is raised on the import thread; Invoke marshals the update onto the UI
         // thread, since controls may only be touched there.
