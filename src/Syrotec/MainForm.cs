@@ -557,8 +557,8 @@ namespace Syrotec
                         File.ReadAllText(Application.StartupPath + "/Settings.json")).Find(v => v.Aktif == true);
                 if (AppData.Update != null)
                 {
-                    Form rpd = new UpdateForm();
-                    rpd.FormClosed += (sender, e) =>
+                    Form updateForm = new UpdateForm();
+                    updateForm.FormClosed += (sender, e) =>
                     {
                         try
                         {
@@ -575,7 +575,7 @@ namespace Syrotec
                     };
                     // ShowDialog blocks the rest of OnLoadForm's caller until the release-notes
                     // form is closed.
-                    rpd.ShowDialog();
+                    updateForm.ShowDialog();
                 }
             }
             catch { }
@@ -598,10 +598,10 @@ namespace Syrotec
                     ApplyMenuShortcutsAndPermissions();
                     // The setting with Id 1 drives AppData.IsBusy. If it is absent, IsBusy keeps
                     // its previous value.
-                    Syrotec.ServicePersonel.AyarSurregate rp = AppData.AppSettings.Find(setting => setting.Id == 1);
-                    if (rp != null)
+                    Syrotec.ServicePersonel.AyarSurregate busySetting = AppData.AppSettings.Find(setting => setting.Id == 1);
+                    if (busySetting != null)
                     {
-                        AppData.IsBusy = rp.Durum;
+                        AppData.IsBusy = busySetting.Durum;
                     }
                 }
                 catch
