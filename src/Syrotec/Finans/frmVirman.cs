@@ -32,17 +32,17 @@ namespace Syrotec.Finans
         {
             // Each drop-down gets its own copy of the list so that selecting in one does not move
             // the position of the other.
-            List<CariMusteriSurregate> src1 = new List<CariMusteriSurregate>(musteri);
-            List<CariMusteriSurregate> src2 = new List<CariMusteriSurregate>(musteri);
+            List<CariMusteriSurregate> borcCariListesi = new List<CariMusteriSurregate>(musteri);
+            List<CariMusteriSurregate> alacakCariListesi = new List<CariMusteriSurregate>(musteri);
 
-            drpBorcCari.DataSource = src1;
+            drpBorcCari.DataSource = borcCariListesi;
             drpBorcCari.DisplayMember = "MusteriAdi";
             drpBorcCari.ValueMember = "MusID";
             // isBorc picks which side the given MusID fills; the other side starts at 0.
             drpBorcCari.SelectedValue = isBorc ? 0 :MusID;            
             drpBorcCari.DropDownListElement.AutoCompleteAppend.LimitToList = true;
 
-            drpAlacakCari.DataSource = src2;
+            drpAlacakCari.DataSource = alacakCariListesi;
             drpAlacakCari.DisplayMember = "MusteriAdi";
             drpAlacakCari.ValueMember = "MusID";
             drpAlacakCari.SelectedValue = isBorc ? MusID : 0; 
