@@ -47,7 +47,7 @@ namespace Syrotec
                             // First parses the whole stored text, for example "F5". This is the
                             // key that is used when the text holds none of Ctrl, Shift or Alt, and
                             // the modifier then stays Keys.None.
-                            Keys ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
+                            Keys tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
 
                             // Only one modifier is recognised, checked in the order Ctrl, Shift,
                             // Alt. Its "X+" prefix is removed and the rest is parsed as the key.
@@ -57,22 +57,22 @@ namespace Syrotec
                             if (kisayol.Aciklama2.IndexOf("Ctrl") > -1)
                             {
                                 ctrShift = Keys.Control;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Shift") > -1)
                             {
                                 ctrShift = Keys.Shift;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Alt") > -1)
                             {
                                 ctrShift = Keys.Alt;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
                             // The item's Shortcuts collection is cleared and the saved shortcut
                             // is added, so only the current shortcut stays.
                             radmn.Shortcuts.Clear();
-                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
+                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, tus));
                             // The raw stored text, for example "Ctrl+F5", is shown as the hint, so
                             // the hint matches exactly what the user saved.
                             radmn.HintText = kisayol.Aciklama2;
@@ -134,25 +134,25 @@ namespace Syrotec
                         {
                             TypeConverter converter = TypeDescriptor.GetConverter(typeof(Keys));
                             Keys ctrShift = Keys.None;
-                            Keys ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
+                            Keys tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
 
                             if (kisayol.Aciklama2.IndexOf("Ctrl") > -1)
                             {
                                 ctrShift = Keys.Control;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Shift") > -1)
                             {
                                 ctrShift = Keys.Shift;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Alt") > -1)
                             {
                                 ctrShift = Keys.Alt;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
                             radmn.Shortcuts.Clear();
-                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
+                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, tus));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
                         }
@@ -195,25 +195,25 @@ namespace Syrotec
                         {
                             TypeConverter converter = TypeDescriptor.GetConverter(typeof(Keys));
                             Keys ctrShift = Keys.None;
-                            Keys ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
+                            Keys tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
 
                             if (kisayol.Aciklama2.IndexOf("Ctrl") > -1)
                             {
                                 ctrShift = Keys.Control;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Shift") > -1)
                             {
                                 ctrShift = Keys.Shift;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Alt") > -1)
                             {
                                 ctrShift = Keys.Alt;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
                             radmn.Shortcuts.Clear();
-                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
+                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, tus));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
                         }
@@ -256,25 +256,25 @@ namespace Syrotec
                         {
                             TypeConverter converter = TypeDescriptor.GetConverter(typeof(Keys));
                             Keys ctrShift = Keys.None;
-                            Keys ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
+                            Keys tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
 
                             if (kisayol.Aciklama2.IndexOf("Ctrl") > -1)
                             {
                                 ctrShift = Keys.Control;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Shift") > -1)
                             {
                                 ctrShift = Keys.Shift;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Alt") > -1)
                             {
                                 ctrShift = Keys.Alt;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
                             radmn.Shortcuts.Clear();
-                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
+                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, tus));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
                         }
@@ -317,25 +317,25 @@ namespace Syrotec
                         {
                             TypeConverter converter = TypeDescriptor.GetConverter(typeof(Keys));
                             Keys ctrShift = Keys.None;
-                            Keys ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
+                            Keys tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2);
 
                             if (kisayol.Aciklama2.IndexOf("Ctrl") > -1)
                             {
                                 ctrShift = Keys.Control;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Ctrl+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Shift") > -1)
                             {
                                 ctrShift = Keys.Shift;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Shift+", ""));
                             }
                             else if (kisayol.Aciklama2.IndexOf("Alt") > -1)
                             {
                                 ctrShift = Keys.Alt;
-                                ctrShift2 = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
+                                tus = (Keys)converter.ConvertFromString(kisayol.Aciklama2.Replace("Alt+", ""));
                             }
                             radmn.Shortcuts.Clear();
-                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, ctrShift2));
+                            radmn.Shortcuts.Add(new RadShortcut(ctrShift, tus));
                             radmn.HintText = kisayol.Aciklama2;
                             tanimlama.menuler.Add(new tanimlama.MenuItem { adi = item.Text, name = item.Name, kisayol = kisayol.Aciklama2 });
                         }
