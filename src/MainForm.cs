@@ -335,17 +335,17 @@ public sealed partial class MainForm : RadForm {
         psc.PersonelListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
     }
 
-    private void OnPersonelListesiAlCompleted(object nne, PersonelListesiAlCompletedEventArgs ty) {
+    private void OnPersonelListesiAlCompleted(object sender, PersonelListesiAlCompletedEventArgs e) {
         try {
             // If the call failed, reading Result throws before this assignment, so the earlier
             // list is kept.
-            AppData.Personnel = ty.Result;
-            PersonelSurragate ptk = new PersonelSurragate();
-            ptk.PerID = 0;
-            ptk.PerAdi = "Tüm Personeller";
+            AppData.Personnel = e.Result;
+            PersonelSurragate allStaffEntry = new PersonelSurragate();
+            allStaffEntry.PerID = 0;
+            allStaffEntry.PerAdi = "Tüm Personeller";
             // An extra entry with PerID 0 is added at the end and serves as the "all staff"
             // choice. Code reading the list should allow for an id of zero.
-            AppData.Personnel.Add(ptk);
+            AppData.Personnel.Add(allStaffEntry);
         }
         catch {
         }
@@ -373,29 +373,29 @@ public sealed partial class MainForm : RadForm {
         }
     }
 
-    private void OnBranchListCompleted(object nne, SubeListesiCompletedEventArgs ty) {
+    private void OnBranchListCompleted(object sender, SubeListesiCompletedEventArgs e) {
         try {
             // The whole list is replaced. If the call failed, the previous list stays.
-            AppData.Branches = ty.Result;
+            AppData.Branches = e.Result;
         }
         catch {
         }
     }
 
-    private void OnAgencyListCompleted(object nne, AcenteListesiAlCompletedEventArgs ty) {
+    private void OnAgencyListCompleted(object sender, AcenteListesiAlCompletedEventArgs e) {
         try {
             // The full agency list replaces the previous one.
-            AppData.Agencies = ty.Result;
+            AppData.Agencies = e.Result;
         }
         catch {
         }
     }
 
-    private void OnRestrictedAgencyListCompleted(object nne, AcenteListesiAlSinirliCompletedEventArgs ty) {
+    private void OnRestrictedAgencyListCompleted(object sender, AcenteListesiAlSinirliCompletedEventArgs e) {
         try {
             // The restricted list is written to the same AppData.Agencies as the full list, so
             // callers cannot tell which kind they hold.
-            AppData.Agencies = ty.Result;
+            AppData.Agencies = e.Result;
         }
         catch {
         }
