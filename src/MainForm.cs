@@ -29,39 +29,39 @@ public sealed partial class MainForm : RadForm {
                     // A shortcut setting is linked to a menu item by matching SabitAdi to the
                     // item's Name, so renaming a designer item unlinks its shortcut. Find returns
                     // the first match only.
-                    var k = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
-                    if (k != null) {
+                    var shortcutSetting = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
+                    if (shortcutSetting != null) {
                         TypeConverter tc = TypeDescriptor.GetConverter(typeof(Keys));
-                        Keys g = Keys.None; 
+                        Keys modifier = Keys.None; 
                         // This parse of the full text is kept only when none of the modifier words
                         // is found. For example, "F5" gives Keys.None plus F5.
-                        Keys t = (Keys)tc.ConvertFromString(k.Aciklama2);
+                        Keys key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2);
                         // Only one modifier is recognised, tested in the order Ctrl, Shift, Alt.
-                        // With "Ctrl + Shift + P", g becomes Control and the rest parsed is "Shift
+                        // With "Ctrl + Shift + P", modifier becomes Control and the rest parsed is "Shift
                         // + P".
-                        if (k.Aciklama2.IndexOf("Ctrl") > -1) {
-                            g = Keys.Control;
+                        if (shortcutSetting.Aciklama2.IndexOf("Ctrl") > -1) {
+                            modifier = Keys.Control;
                             // The removal needs the exact form "Ctrl + ", with a space on each
                             // side of the plus. Any other spacing leaves the prefix in the text
                             // that is parsed.
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Ctrl + ", string.Empty));
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Ctrl + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Shift") > -1) {
-                            g = Keys.Shift;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Shift + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Shift") > -1) {
+                            modifier = Keys.Shift;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Shift + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Alt") > -1) {
-                            g = Keys.Alt;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Alt") > -1) {
+                            modifier = Keys.Alt;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Alt + ", string.Empty));
                         }
                         // The item's shortcuts are cleared and the saved one is added, so only the
                         // current shortcut stays.
                         mi.Shortcuts.Clear();
-                        mi.Shortcuts.Add(new RadShortcut(g, t));
-                        mi.HintText = k.Aciklama2;
+                        mi.Shortcuts.Add(new RadShortcut(modifier, key));
+                        mi.HintText = shortcutSetting.Aciklama2;
                         // A MenuEntries row is written for every top-level item, with or without a
                         // shortcut. Sub-items never get one.
-                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
+                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = shortcutSetting.Aciklama2 });
                     } else {
                         mi.Shortcuts.Clear();
                         mi.HintText = string.Empty;
@@ -74,12 +74,12 @@ public sealed partial class MainForm : RadForm {
                     if (item.Tag != null) {
                         // A right is matched by its trimmed display text, not by Name. Changing
                         // the caption breaks the match, and the first right with that text wins.
-                        var p = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
-                        if (p != null) {
+                        var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
+                        if (permission != null) {
                             // This label identifies the Export dropdown in every entry made from
                             // it. Entries from each dropdown carry their own fixed label, which
                             // should be kept exactly as written.
-                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Ýþlemler", Form = item.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Ýþlemler", Form = item.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                         }
                         else {
                             // With no matching right, the entry still exists, but with zero ids
@@ -93,9 +93,9 @@ public sealed partial class MainForm : RadForm {
                         // Sub-items need both the exact type and a Tag. Unlike top items, they
                         // never take part in shortcut handling.
                         if ((sitem.GetType() == typeof(RadMenuItem)) & (sitem.Tag != null)) {
-                            var p = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
-                            if (p != null) {
-                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Ýþlemler", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
+                            if (permission != null) {
+                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Ýþlemler", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                             }
                             else {
                                 AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Ýþlemler", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -108,27 +108,27 @@ public sealed partial class MainForm : RadForm {
             foreach (var item in DropDownPrint.Items) {
                 if (item.GetType() == typeof(RadMenuItem)) {
                     RadMenuItem mi = (RadMenuItem)item;
-                    var k = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
-                    if (k != null) {
+                    var shortcutSetting = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
+                    if (shortcutSetting != null) {
                         TypeConverter tc = TypeDescriptor.GetConverter(typeof(Keys));
-                        Keys g = Keys.None; 
-                        Keys t = (Keys)tc.ConvertFromString(k.Aciklama2);
-                        if (k.Aciklama2.IndexOf("Ctrl") > -1) {
-                            g = Keys.Control;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Ctrl + ", string.Empty));
+                        Keys modifier = Keys.None; 
+                        Keys key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2);
+                        if (shortcutSetting.Aciklama2.IndexOf("Ctrl") > -1) {
+                            modifier = Keys.Control;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Ctrl + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Shift") > -1) {
-                            g = Keys.Shift;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Shift + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Shift") > -1) {
+                            modifier = Keys.Shift;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Shift + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Alt") > -1) {
-                            g = Keys.Alt;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Alt") > -1) {
+                            modifier = Keys.Alt;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Alt + ", string.Empty));
                         }
                         mi.Shortcuts.Clear();
-                        mi.Shortcuts.Add(new RadShortcut(g, t));
-                        mi.HintText = k.Aciklama2;
-                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
+                        mi.Shortcuts.Add(new RadShortcut(modifier, key));
+                        mi.HintText = shortcutSetting.Aciklama2;
+                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = shortcutSetting.Aciklama2 });
                     }
                     else {
                         mi.Shortcuts.Clear();
@@ -136,10 +136,10 @@ public sealed partial class MainForm : RadForm {
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = string.Empty });
                     }
                     if (item.Tag != null) {
-                        var p = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
-                        if (p != null) {
+                        var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
+                        if (permission != null) {
                             // Entries from the Print dropdown carry this label.
-                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Sigorta", Form = item.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Sigorta", Form = item.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                         }
                         else {
                             AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Sigorta", Form = item.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -147,9 +147,9 @@ public sealed partial class MainForm : RadForm {
                     }
                     foreach (var sitem in mi.Items) {
                         if ((sitem.GetType() == typeof(RadMenuItem)) & (sitem.Tag != null)) {
-                            var p = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
-                            if (p != null) {
-                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Sigorta", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
+                            if (permission != null) {
+                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Sigorta", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                             }
                             else {
                                 AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Sigorta", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -162,27 +162,27 @@ public sealed partial class MainForm : RadForm {
             foreach (var item in DropDownSettings.Items) {
                 if (item.GetType() == typeof(RadMenuItem)) {
                     RadMenuItem mi = (RadMenuItem)item;
-                    var k = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
-                    if (k != null) {
+                    var shortcutSetting = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
+                    if (shortcutSetting != null) {
                         TypeConverter tc = TypeDescriptor.GetConverter(typeof(Keys));
-                        Keys g = Keys.None; 
-                        Keys t = (Keys)tc.ConvertFromString(k.Aciklama2);
-                        if (k.Aciklama2.IndexOf("Ctrl") > -1) {
-                            g = Keys.Control;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Ctrl + ", string.Empty));
+                        Keys modifier = Keys.None; 
+                        Keys key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2);
+                        if (shortcutSetting.Aciklama2.IndexOf("Ctrl") > -1) {
+                            modifier = Keys.Control;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Ctrl + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Shift") > -1) {
-                            g = Keys.Shift;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Shift + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Shift") > -1) {
+                            modifier = Keys.Shift;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Shift + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Alt") > -1) {
-                            g = Keys.Alt;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Alt") > -1) {
+                            modifier = Keys.Alt;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Alt + ", string.Empty));
                         }
                         mi.Shortcuts.Clear();
-                        mi.Shortcuts.Add(new RadShortcut(g, t));
-                        mi.HintText = k.Aciklama2;
-                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
+                        mi.Shortcuts.Add(new RadShortcut(modifier, key));
+                        mi.HintText = shortcutSetting.Aciklama2;
+                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = shortcutSetting.Aciklama2 });
                     }
                     else {
                         mi.Shortcuts.Clear();
@@ -190,10 +190,10 @@ public sealed partial class MainForm : RadForm {
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = string.Empty });
                     }
                     if (item.Tag != null) {
-                        var p = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
-                        if (p != null) {
+                        var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
+                        if (permission != null) {
                             // Entries from the Settings dropdown carry this label.
-                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "TamamlayýcýSaðlýk", Form = item.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "TamamlayýcýSaðlýk", Form = item.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                         }
                         else {
                             AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "TamamlayýcýSaðlýk", Form = item.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -201,9 +201,9 @@ public sealed partial class MainForm : RadForm {
                     }
                     foreach (var sitem in mi.Items) {
                         if ((sitem.GetType() == typeof(RadMenuItem)) & (sitem.Tag != null)) {
-                            var p = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
-                            if (p != null) {
-                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "TamamlayýcýSaðlýk", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
+                            if (permission != null) {
+                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "TamamlayýcýSaðlýk", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                             }
                             else {
                                 AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "TamamlayýcýSaðlýk", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -216,27 +216,27 @@ public sealed partial class MainForm : RadForm {
             foreach (var item in BottomRightDropDown.Items) {
                 if (item.GetType() == typeof(RadMenuItem)) {
                     RadMenuItem mi = (RadMenuItem)item;
-                    var k = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
-                    if (k != null) {
+                    var shortcutSetting = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
+                    if (shortcutSetting != null) {
                         TypeConverter tc = TypeDescriptor.GetConverter(typeof(Keys));
-                        Keys g = Keys.None; 
-                        Keys t = (Keys)tc.ConvertFromString(k.Aciklama2);
-                        if (k.Aciklama2.IndexOf("Ctrl") > -1) {
-                            g = Keys.Control;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Ctrl + ", string.Empty));
+                        Keys modifier = Keys.None; 
+                        Keys key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2);
+                        if (shortcutSetting.Aciklama2.IndexOf("Ctrl") > -1) {
+                            modifier = Keys.Control;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Ctrl + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Shift") > -1) {
-                            g = Keys.Shift;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Shift + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Shift") > -1) {
+                            modifier = Keys.Shift;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Shift + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Alt") > -1) {
-                            g = Keys.Alt;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Alt") > -1) {
+                            modifier = Keys.Alt;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Alt + ", string.Empty));
                         }
                         mi.Shortcuts.Clear();
-                        mi.Shortcuts.Add(new RadShortcut(g, t));
-                        mi.HintText = k.Aciklama2;
-                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
+                        mi.Shortcuts.Add(new RadShortcut(modifier, key));
+                        mi.HintText = shortcutSetting.Aciklama2;
+                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = shortcutSetting.Aciklama2 });
                     }
                     else {
                         mi.Shortcuts.Clear();
@@ -244,10 +244,10 @@ public sealed partial class MainForm : RadForm {
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = string.Empty });
                     }
                     if (item.Tag != null) {
-                        var p = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
-                        if (p != null) {
+                        var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
+                        if (permission != null) {
                             // Entries from the bottom-right dropdown carry this label.
-                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Raporlar", Form = item.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Raporlar", Form = item.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                         }
                         else {
                             AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Raporlar", Form = item.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -255,9 +255,9 @@ public sealed partial class MainForm : RadForm {
                     }
                     foreach (var sitem in mi.Items) {
                         if ((sitem.GetType() == typeof(RadMenuItem)) & (sitem.Tag != null)) {
-                            var p = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
-                            if (p != null) {
-                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Raporlar", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
+                            if (permission != null) {
+                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Raporlar", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                             }
                             else {
                                 AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Raporlar", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -270,27 +270,27 @@ public sealed partial class MainForm : RadForm {
             foreach (var item in BottomLeftDropDown.Items) {
                 if (item.GetType() == typeof(RadMenuItem)) {
                     RadMenuItem mi = (RadMenuItem)item;
-                    var k = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
-                    if (k != null) {
+                    var shortcutSetting = AppData.AppSettings.Find(x => x.SabitAdi == mi.Name);
+                    if (shortcutSetting != null) {
                         TypeConverter tc = TypeDescriptor.GetConverter(typeof(Keys));
-                        Keys g = Keys.None; 
-                        Keys t = (Keys)tc.ConvertFromString(k.Aciklama2);
-                        if (k.Aciklama2.IndexOf("Ctrl") > -1) {
-                            g = Keys.Control;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Ctrl + ", string.Empty));
+                        Keys modifier = Keys.None; 
+                        Keys key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2);
+                        if (shortcutSetting.Aciklama2.IndexOf("Ctrl") > -1) {
+                            modifier = Keys.Control;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Ctrl + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Shift") > -1) {
-                            g = Keys.Shift;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Shift + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Shift") > -1) {
+                            modifier = Keys.Shift;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Shift + ", string.Empty));
                         }
-                        else if (k.Aciklama2.IndexOf("Alt") > -1) {
-                            g = Keys.Alt;
-                            t = (Keys)tc.ConvertFromString(k.Aciklama2.Replace("Alt + ", string.Empty));
+                        else if (shortcutSetting.Aciklama2.IndexOf("Alt") > -1) {
+                            modifier = Keys.Alt;
+                            key = (Keys)tc.ConvertFromString(shortcutSetting.Aciklama2.Replace("Alt + ", string.Empty));
                         }
                         mi.Shortcuts.Clear();
-                        mi.Shortcuts.Add(new RadShortcut(g, t));
-                        mi.HintText = k.Aciklama2;
-                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = k.Aciklama2 });
+                        mi.Shortcuts.Add(new RadShortcut(modifier, key));
+                        mi.HintText = shortcutSetting.Aciklama2;
+                        AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = shortcutSetting.Aciklama2 });
                     }
                     else {
                         mi.Shortcuts.Clear();
@@ -298,10 +298,10 @@ public sealed partial class MainForm : RadForm {
                         AppData.MenuEntries.Add(new AppData.MenuItem() { Title = item.Text, Key = item.Name, kisayol = string.Empty });
                     }
                     if (item.Tag != null) {
-                        var p = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
-                        if (p != null) {
+                        var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((item.Text.Trim() == x.YetkiAdi.Trim()) & (item.Tag != null)));
+                        if (permission != null) {
                             // Entries from the bottom-left dropdown carry this label.
-                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Ayarlar", Form = item.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Ayarlar", Form = item.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                         }
                         else {
                             AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = item.Text.Trim(), Menu = "Ayarlar", Form = item.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
@@ -309,9 +309,9 @@ public sealed partial class MainForm : RadForm {
                     }
                     foreach (var sitem in mi.Items) {
                         if ((sitem.GetType() == typeof(RadMenuItem)) & (sitem.Tag != null)) {
-                            var p = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
-                            if (p != null) {
-                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Ayarlar", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = p.YetkiID, YetkiGrubuID = p.YetkiGrubuID, Goruntuleme = p.Goruntuleme, Kaydetme = p.Kaydetme, Silme = p.Silme });
+                            var permission = AppData.CurrentPersonel.yetkiler.Find(x => ((sitem.Text.Trim() == x.YetkiAdi.Trim()) & (sitem.Tag != null)));
+                            if (permission != null) {
+                                AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Ayarlar", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = permission.YetkiID, YetkiGrubuID = permission.YetkiGrubuID, Goruntuleme = permission.Goruntuleme, Kaydetme = permission.Kaydetme, Silme = permission.Silme });
                             }
                             else {
                                 AppData.Permissions.Add(new YetkiSurregate() { YetkiAdi = sitem.Text.Trim(), Menu = "Ayarlar", Form = sitem.Tag.ToString(), UrunID = 1, YetkiID = 0, YetkiGrubuID = 0, Goruntuleme = false, Kaydetme = false, Silme = false });
