@@ -34,12 +34,12 @@ public sealed class ListItemDragController : IDisposable
     /// Both controls share the same handlers, so either list can be the source or the target of a
     /// drag.
     /// </summary>
-    public ListItemDragController(RadControl h, RadControl p)
+    public ListItemDragController(RadControl firstListControl, RadControl secondListControl)
     {
-        this.firstControl = h;
+        this.firstControl = firstListControl;
         this.firstControl.MouseMove += this.OnMouseMove;
         this.firstControl.MouseUp += this.OnMouseUp;
-        this.secondControl = p;
+        this.secondControl = secondListControl;
         this.secondControl.MouseMove += this.OnMouseMove;
         this.secondControl.MouseUp += this.OnMouseUp;
     }
@@ -48,32 +48,32 @@ public sealed class ListItemDragController : IDisposable
     /// The collections are only stored, and sourceItems can be read back through GetSourceItems.
     /// Drops act on each list's own Items.
     /// </summary>
-    public ListItemDragController(RadControl h, ICollection<RadListDataItem> p, RadControl t, ICollection<RadListDataItem> @as)
-        : this(h, t)
+    public ListItemDragController(RadControl firstListControl, ICollection<RadListDataItem> firstItems, RadControl secondListControl, ICollection<RadListDataItem> secondItems)
+        : this(firstListControl, secondListControl)
     {
-        this.sourceItems = p;
-        this.targetItems = @as;
+        this.sourceItems = firstItems;
+        this.targetItems = secondItems;
     }
 
     #endregion
 
     #region Private event handlers
 
-    private void HandleMouseDown(object h, MouseEventArgs p)
+    private void HandleMouseDown(object sender, MouseEventArgs e)
     {
-        this.sourceList = (RadListControl)h;
+        this.sourceList = (RadListControl)sender;
         this.sourceTree = this.sourceList.ElementTree;
-        if (this.sourceTree.RootElement.ElementTree != null && this.IsDragEnabled() && this.sourceTree.GetElementAtPoint(p.Location) is RadListVisualItem && p.Button == MouseButtons.Left)
+        if (this.sourceTree.RootElement.ElementTree != null && this.IsDragEnabled() && this.sourceTree.GetElementAtPoint(e.Location) is RadListVisualItem && e.Button == MouseButtons.Left)
         {
             // Capturing the mouse keeps MouseMove and MouseUp arriving at the source control while
             // the cursor is over the other list or outside both.
             this.sourceTree.RootElement.ElementTree.Control.Capture = true;
-            this.BeginDrag(p);
+            this.BeginDrag(e);
         }
     }
 
     // MouseUp event handler.
-    private void OnMouseUp(object h, MouseEventArgs p)
+    private void OnMouseUp(object sender, MouseEventArgs e)
     {
         if (!dragPending)
         {
@@ -85,7 +85,7 @@ public sealed class ListItemDragController : IDisposable
             if (this.targetTree.RootElement.ElementTree != null && this.IsDragEnabled())
             {
                 this.targetTree.RootElement.ElementTree.Control.Capture = false;
-                if (p.Button == MouseButtons.Left)
+                if (e.Button == MouseButtons.Left)
                 {
                     if (this.outlineForm != null)
                     {
@@ -97,7 +97,7 @@ public sealed class ListItemDragController : IDisposable
                         this.guideLine.Hide();
                     }
 
-                    this.CompleteDrop(p);
+                    this.CompleteDrop(e);
                 }
             }
         }
@@ -128,9 +128,9 @@ public sealed class ListItemDragController : IDisposable
         this.sourceList.FindForm().Cursor = Cursors.Arrow;
     }
 
-    private void MoveOutlineForm(MouseEventArgs h)
+    private void MoveOutlineForm(MouseEventArgs e)
     {
-        if (this.draggedItem != null && this.IsDragEnabled() && this.dragStarted && h.Button == MouseButtons.Left && this.outlineForm != null)
+        if (this.draggedItem != null && this.IsDragEnabled() && this.dragStarted && e.Button == MouseButtons.Left && this.outlineForm != null)
         {
             if (!this.outlineForm.Visible)
             {
@@ -145,7 +145,7 @@ public sealed class ListItemDragController : IDisposable
         }
     }
 
-    private void DropItem(MouseEventArgs h)
+    private void DropItem(MouseEventArgs e)
     {
         // Dropping an item onto itself changes nothing.
         if (this.draggedItem == this.targetItem)
@@ -179,7 +179,7 @@ public sealed class ListItemDragController : IDisposable
             // the same-list branches below adjust targetIndex.
             this.sourceList.Items.RemoveAt(sourceIndex);
             Point dropPoint = default(Point);
-            dropPoint = this.targetList.PointToClient(this.sourceList.PointToScreen(new Point(h.X, h.Y)));
+            dropPoint = this.targetList.PointToClient(this.sourceList.PointToScreen(new Point(e.X, e.Y)));
             if (dropPoint.Y <= itemMiddle && dropPoint.Y > itemTop)
             {
                 if (this.sourceList == this.targetList)
@@ -244,22 +244,22 @@ public sealed class ListItemDragController : IDisposable
 
     protected bool
         IsBeyondDragThreshold(
-            Point h) // Private method for checking whether dragging should begin or not when the left mouse button is pressed down.
+            Point location) // Private method for checking whether dragging should begin or not when the left mouse button is pressed down.
     {
         if (!this.dragStarted)
         {
             // Once the cursor has moved the system drag distance in either axis the flag stays set
             // until the drag ends, so small jitter after that never cancels it.
-            this.dragStarted = Math.Abs(h.X - this.mouseDownLocation.X) >= SystemInformation.DragSize.Width ||
-                               Math.Abs(h.Y - this.mouseDownLocation.Y) >= SystemInformation.DragSize.Height;
+            this.dragStarted = Math.Abs(location.X - this.mouseDownLocation.X) >= SystemInformation.DragSize.Width ||
+                               Math.Abs(location.Y - this.mouseDownLocation.Y) >= SystemInformation.DragSize.Height;
         }
 
         return this.dragStarted;
     }
 
-    private void BeginDrag(MouseEventArgs h)
+    private void BeginDrag(MouseEventArgs e)
     {
-        this.mouseDownLocation = new Point(h.X, h.Y);
+        this.mouseDownLocation = new Point(e.X, e.Y);
         RadElement element = this.sourceTree.GetElementAtPoint(this.mouseDownLocation);
         if (element == null)
         {
@@ -304,7 +304,7 @@ public sealed class ListItemDragController : IDisposable
         this.guideLine.SetLineColor(this.lineColor); // Assigning the BorderColor of the insert indicator to be that of the source element.
         if (this.draggedItem != null)
         {
-            this.CreateOutlineForm(h); // Creating the outline image of the element to drag-and-drop.
+            this.CreateOutlineForm(e); // Creating the outline image of the element to drag-and-drop.
         }
     }
 
@@ -318,7 +318,7 @@ public sealed class ListItemDragController : IDisposable
         return this.draggedItem.VisualItem.BorderColor;
     }
 
-    private void CompleteDrop(MouseEventArgs h)
+    private void CompleteDrop(MouseEventArgs e)
     {
         this.dragPending = false;
         if (this.draggedItem != null && this.targetList != null)
@@ -332,7 +332,7 @@ public sealed class ListItemDragController : IDisposable
             Point location = default(Point);
             // The mouse is captured by the source list, so the event location is in source
             // coordinates and has to pass through screen coordinates to hit-test the target.
-            location = sourceList.PointToScreen(new Point(h.X, h.Y));
+            location = sourceList.PointToScreen(new Point(e.X, e.Y));
             location = targetList.PointToClient(location);
             RadElement element = this.targetTree.GetElementAtPoint(location);
             if (element != null)
@@ -347,7 +347,7 @@ public sealed class ListItemDragController : IDisposable
                     return;
                 }
 
-                this.DropItem(h);
+                this.DropItem(e);
             }
 
             if (this.outlineForm != null)
@@ -367,7 +367,7 @@ public sealed class ListItemDragController : IDisposable
     }
 
     private void CreateOutlineForm(
-        MouseEventArgs h) // Outline image of the element that is currently being dragd.
+        MouseEventArgs e) // Outline image of the element that is currently being dragd.
     {
 
         // No picture is made for an item that is not visible. outlineForm then stays null and
@@ -424,23 +424,23 @@ public sealed class ListItemDragController : IDisposable
 
     #region Drag tracking
 
-    public static RadListControl GetListAtPoint(Point h) // ControlAtPoint
+    public static RadListControl GetListAtPoint(Point point) // ControlAtPoint
     {
         // Yields null when the control under the cursor is not a RadListControl, which the move
         // handler shows as the No cursor.
         return TelerikHelper.ControlAtPoint(Control.MousePosition) as RadListControl;
     }
 
-    private void OnMouseMove(object h, MouseEventArgs p) // MouseMove event handler.
+    private void OnMouseMove(object sender, MouseEventArgs e) // MouseMove event handler.
     {
         // A drag is started from movement with the left button held over an item, not from a
         // MouseDown event. Until a drag is pending, every move retries the start.
         if (!dragPending)
         {
-            this.HandleMouseDown(h, p);
+            this.HandleMouseDown(sender, e);
         }
 
-        if (p.Button == MouseButtons.Left)
+        if (e.Button == MouseButtons.Left)
         {
             this.targetList =
                 ListItemDragController.GetListAtPoint(
@@ -468,7 +468,7 @@ public sealed class ListItemDragController : IDisposable
             }
 
             // This branch runs inside the left-button check, so this condition is never true here.
-            if (p.Button != MouseButtons.Left && this.outlineForm != null)
+            if (e.Button != MouseButtons.Left && this.outlineForm != null)
             {
                 this.outlineForm.Hide();
             }
@@ -485,21 +485,21 @@ public sealed class ListItemDragController : IDisposable
 
             RadElement element =
                 this.sourceList.ElementTree.GetElementAtPoint(
-                    new Point(p.X, p.Y)); // Checking whether the current position of the mouse lies on a valid drop target or not
+                    new Point(e.X, e.Y)); // Checking whether the current position of the mouse lies on a valid drop target or not
             // The result is only stored here. MoveOutlineForm reads dragStarted, so the picture
             // stays hidden until the threshold is crossed.
-            this.IsBeyondDragThreshold(p.Location);
+            this.IsBeyondDragThreshold(e.Location);
             if (element != null && element.Visibility != ElementVisibility.Visible)
             {
                 return;
             }
 
-            this.MoveOutlineForm(p);
-            this.UpdateGuideLine(p);
+            this.MoveOutlineForm(e);
+            this.UpdateGuideLine(e);
         }
     }
 
-    private void UpdateGuideLine(MouseEventArgs h)
+    private void UpdateGuideLine(MouseEventArgs e)
     {
         // Leaving both lists hides the line but keeps the drag alive for re-entry.
         if (this.targetList == null)
@@ -513,7 +513,7 @@ public sealed class ListItemDragController : IDisposable
         int itemTop;
         Rectangle bounds;
         Point location = default(Point);
-        location = this.sourceList.PointToScreen(new Point(h.X, h.Y));
+        location = this.sourceList.PointToScreen(new Point(e.X, e.Y));
         location = this.targetList.PointToClient(location);
         RadElement element =
             this.targetTree.GetElementAtPoint(
@@ -628,9 +628,9 @@ public sealed class ListItemDragController : IDisposable
         return this.dragEnabled;
     }
 
-    private void SetDragEnabled(bool h)
+    private void SetDragEnabled(bool enabled)
     {
-        this.dragEnabled = h;
+        this.dragEnabled = enabled;
     }
 
     public ICollection<RadListDataItem> GetSourceItems()
@@ -638,9 +638,9 @@ public sealed class ListItemDragController : IDisposable
         return this.sourceItems;
     }
 
-    public void SetSourceItems(ICollection<RadListDataItem> h)
+    public void SetSourceItems(ICollection<RadListDataItem> items)
     {
-        this.sourceItems = h;
+        this.sourceItems = items;
     }
     #endregion
 
@@ -649,7 +649,7 @@ public sealed class ListItemDragController : IDisposable
     #region User32
 
     [DllImport("user32.dll", EntryPoint = "ShowWindow", ExactSpelling = true, CharSet = CharSet.Auto)]
-    public static extern bool ShowWindow(HandleRef p0, int p1);
+    public static extern bool ShowWindow(HandleRef hWnd, int nCmdShow);
 
     #endregion
 
