@@ -28,8 +28,8 @@ public sealed class GuideLineForm : Form {
         return this.endPoint;
     }
 
-    public void SetEndPoint(Point? h) {
-        this.endPoint = h;
+    public void SetEndPoint(Point? point) {
+        this.endPoint = point;
     }
     Point? startPoint;
     Point? endPoint;
@@ -38,31 +38,31 @@ public sealed class GuideLineForm : Form {
         return this.startPoint;
     }
 
-    public void SetStartPoint(Point? h) {
-        this.startPoint = h;
+    public void SetStartPoint(Point? point) {
+        this.startPoint = point;
     }
     public Color GetLineColor() {
         return this.lineColor;
     }
 
-    public void SetLineColor(Color h) {
-        this.lineColor = h;
+    public void SetLineColor(Color color) {
+        this.lineColor = color;
     }
-    protected override void OnPaint(PaintEventArgs h) {
+    protected override void OnPaint(PaintEventArgs e) {
 
-        var p = new Pen(lineColor);
-        p.DashStyle = DashStyle.Dot;
+        var pen = new Pen(lineColor);
+        pen.DashStyle = DashStyle.Dot;
 
-        var t = h.Graphics;
-        p.Width = 4;
+        var graphics = e.Graphics;
+        pen.Width = 4;
 
         // The 4-pixel pen is centred on y = 0, so only about its lower half falls inside the
         // client area. The fixed 250-pixel length ignores the form width, which MaximumSize allows
         // up to 400.
-        t.DrawLine(p, 0, 0, 250, 0);
-        p.Dispose();
+        graphics.DrawLine(pen, 0, 0, 250, 0);
+        pen.Dispose();
 
 
-        base.OnPaint(h);
+        base.OnPaint(e);
     }
 }
