@@ -18,13 +18,13 @@ public sealed partial class MainForm : RadForm
     /// opens a policy, ".xml"/".XML" and ".xls" look up an insurer code and offer to register it.
     /// One path can match more than one branch.
     /// </summary>
-    private void ProcessDroppedFiles(object h, DragEventArgs p )
+    private void ProcessDroppedFiles(object sender, DragEventArgs e )
 	{ 
-		if (p.Data.GetDataPresent (  DataFormats.FileDrop ) )
+		if (e.Data.GetDataPresent (  DataFormats.FileDrop ) )
 		{
 			string[] files;
 			 
-			files = (string[])p.Data.GetData (  DataFormats.FileDrop );
+			files = (string[])e.Data.GetData (  DataFormats.FileDrop );
             XDocument document;
             string companyCode = string.Empty;
             string pdfText, tramerNo, tramerPart, checkDigit, documentType;
@@ -361,10 +361,10 @@ public sealed partial class MainForm : RadForm
 
 
 
-	private void HandleDragEnter(object h, DragEventArgs p )
+	private void HandleDragEnter(object sender, DragEventArgs e )
 	{
-		if(p.Data.GetDataPresent(DataFormats.FileDrop))
-		 p.Effect = DragDropEffects.Copy; else p.Effect = DragDropEffects.None;
+		if(e.Data.GetDataPresent(DataFormats.FileDrop))
+		 e.Effect = DragDropEffects.Copy; else e.Effect = DragDropEffects.None;
 
 	}
 
@@ -534,7 +534,7 @@ public sealed partial class MainForm : RadForm
 	}
 
 
-    private void LoadPreviousYear(object h, System.EventArgs p)
+    private void LoadPreviousYear(object sender, System.EventArgs e)
     {
         
         // The year is derived from the current date minus one year. In a leap-year February 29
@@ -549,14 +549,14 @@ public sealed partial class MainForm : RadForm
 
     }
 
-    private void ClickReloadMenu(object h, System.EventArgs p)
+    private void ClickReloadMenu(object sender, System.EventArgs e)
     {
         // Reloading goes through the save menu's click handler, so that handler's logic runs.
         MenuSave.PerformClick();
     }
     
     
-    private void ShowExportPanel(object h, System.EventArgs p)
+    private void ShowExportPanel(object sender, System.EventArgs e)
     {
         PoliceAnalysisView2 screen = (PoliceAnalysisView2)(object)AppData.OpenScreens.Find(c => c.Name == "dg");
         if (screen == null)
@@ -577,7 +577,7 @@ public sealed partial class MainForm : RadForm
     }
 
 
-    private void ShowListPanel(object h, System.EventArgs p)
+    private void ShowListPanel(object sender, System.EventArgs e)
     {
         CashLedgerControl screen = (CashLedgerControl)(object)AppData.OpenScreens.Find(c => c.Name == "cl");
         if (screen == null)
@@ -594,7 +594,7 @@ public sealed partial class MainForm : RadForm
 
         AddPageTab("Cash Ledger", (System.Windows.Forms.UserControl)(object)screen, DropDownSettings);
     }
-    private void ShowLogPanel(object h, System.EventArgs p)
+    private void ShowLogPanel(object sender, System.EventArgs e)
     {
 
         CheckListControl screen = (CheckListControl)(object)AppData.OpenScreens.Find(c => c.Name == "lr");
@@ -612,11 +612,11 @@ public sealed partial class MainForm : RadForm
         AddPageTab("Check List", (System.Windows.Forms.UserControl)(object)screen, DropDownSettings);
     }
 
-    private void HandleNoOpE(object h, System.EventArgs p)
+    private void HandleNoOpE(object sender, System.EventArgs e)
     {
         
     }
-    private void OpenHelpFile(object h, System.EventArgs p)
+    private void OpenHelpFile(object sender, System.EventArgs e)
     {
         Process helpProcess = new Process();
         // The relative file name is resolved against the startup folder set below. Start throws if
@@ -625,7 +625,7 @@ public sealed partial class MainForm : RadForm
         helpProcess.StartInfo.WorkingDirectory = Application.StartupPath;
         helpProcess.Start();
     }
-    private void ShowHistoryPanel(object h, System.EventArgs p)
+    private void ShowHistoryPanel(object sender, System.EventArgs e)
     {
 
         PaymentReportControl screen = (PaymentReportControl)(object)AppData.OpenScreens.Find(c => c.Name == "j");
@@ -646,7 +646,7 @@ public sealed partial class MainForm : RadForm
 
 
 
-    private void OpenDetailForm(object h, System.EventArgs p)
+    private void OpenDetailForm(object sender, System.EventArgs e)
     {
         bool found = false;
 
@@ -668,7 +668,7 @@ public sealed partial class MainForm : RadForm
         }
     }
     
-    private void OpenAdminForm(object h, System.EventArgs p)
+    private void OpenAdminForm(object sender, System.EventArgs e)
     {
         // Non-admins get ShowAccessDenied, which currently does nothing visible.
         if (AppData.CurrentPersonel.isAdmin)
@@ -704,7 +704,7 @@ public sealed partial class MainForm : RadForm
 
     }
     
-    private void ShowArchivePanel(object h, System.EventArgs p)
+    private void ShowArchivePanel(object sender, System.EventArgs e)
     {
         MailOrderPaymentControl screen = (MailOrderPaymentControl)(object)AppData.OpenScreens.Find(c => c.Name == "hf");
         if (screen == null)
