@@ -162,7 +162,7 @@ public sealed class PaymentReportPanel : UserControl
             // A new client is made for every load, and the completion handler is attached to that
             // instance before the async call starts.
             TransferLibrary.ServicePolice.PoliceServiceClient _db = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_PoliceService", AppData.PoliceEndpoint);
-            _db.TahsilatListesiCompleted += new EventHandler<TransferLibrary.ServicePolice.TahsilatListesiCompletedEventArgs>(read_Click);
+            _db.TahsilatListesiCompleted += new EventHandler<TransferLibrary.ServicePolice.TahsilatListesiCompletedEventArgs>(OnPaymentListCompleted);
             // Both dates go through ToShortDateString and back through Parse. This drops the time
             // of day, so the service gets midnight of each picked day.
             _db.TahsilatListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, System.DateTime.Parse(startDatePicker.Value.ToShortDateString()), System.DateTime.Parse(endDatePicker.Value.ToShortDateString()), t);
@@ -173,16 +173,16 @@ public sealed class PaymentReportPanel : UserControl
     /// Completion handler for the list request. It replaces the payments list, rebinds the grid,
     /// updates the count and total, and removes the loading overlay.
     /// </summary>
-    private void read_Click(object h, TransferLibrary.ServicePolice.TahsilatListesiCompletedEventArgs p)
+    private void OnPaymentListCompleted(object sender, TransferLibrary.ServicePolice.TahsilatListesiCompletedEventArgs e)
     {
-        if (p.Error != null || p.Cancelled)
+        if (e.Error != null || e.Cancelled)
         {
             btnLoading.Visible = false;
             panel_DateTimePickers.Enabled = true;
             panel_Export.Enabled = true;
             return;
         }
-        this.payments = p.Result;
+        this.payments = e.Result;
         // The source is set to null and then assigned again between BeginUpdate and EndUpdate.
         // This makes the grid rebuild its rows even when the same list instance comes back, and it
         // redraws once.
@@ -200,9 +200,9 @@ public sealed class PaymentReportPanel : UserControl
         panel_Export.Enabled = true;
     }
     #region Chart
-    private void add_av_LabelFormatting(object h, ChartViewLabelFormattingEventArgs p)
+    private void add_av_LabelFormatting(object sender, ChartViewLabelFormattingEventArgs e)
     {
-        p.LabelElement.BackColor = ColorTranslator.FromHtml("#C9EAFD");
+        e.LabelElement.BackColor = ColorTranslator.FromHtml("#C9EAFD");
     }
     #endregion
     #region Grid View
@@ -517,9 +517,9 @@ public sealed class PaymentReportPanel : UserControl
         this.panel_DateTimePickers.Enabled = false;
         this.panel_Export.Enabled = false;
         TransferLibrary.ServicePolice.PoliceServiceClient _db = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_PoliceService", AppData.PoliceEndpoint);
-        _db.TaksitleriKapatCompleted += new EventHandler<TransferLibrary.ServicePolice.TaksitleriKapatCompletedEventArgs>(delegate(object s, TransferLibrary.ServicePolice.TaksitleriKapatCompletedEventArgs p)
+        _db.TaksitleriKapatCompleted += new EventHandler<TransferLibrary.ServicePolice.TaksitleriKapatCompletedEventArgs>(delegate(object s, TransferLibrary.ServicePolice.TaksitleriKapatCompletedEventArgs closeArgs)
         {
-            if (p.Error == null && !p.Cancelled && p.Result > 0)
+            if (closeArgs.Error == null && !closeArgs.Cancelled && closeArgs.Result > 0)
             {
                 LoadPayments();
             }
