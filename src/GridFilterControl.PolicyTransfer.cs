@@ -13,11 +13,11 @@ using System.Windows.Forms;
 public sealed partial class GridFilterControl : UserControl
 {
     #region Composite ANA EKRAN TASARIM MODÜLÜ
-    private void TransferPolicies(object fel, EventArgs gel)
+    private void TransferPolicies(object sender, EventArgs e)
     {
         // Nothing runs unless at least one pooled policy is marked as selected; the form stays
         // enabled in that case.
-        if (Policies.Count(lu => lu.isSec) == 0)
+        if (Policies.Count(x => x.isSec) == 0)
         {
             MessageBox.Show("POLİÇE SEÇİLMEMİŞ! İLERİ...");
             return;
@@ -26,7 +26,7 @@ public sealed partial class GridFilterControl : UserControl
         {
             // With the duplicate check on, every selected row must share one PolId. Two or more
             // distinct ids stop the transfer before the form is locked.
-            if (Policies.Where(lu => lu.isSec).GroupBy(lu => lu.PolId).Count() > 1)
+            if (Policies.Where(x => x.isSec).GroupBy(x => x.PolId).Count() > 1)
             {
                 MessageBox.Show("SEÇİLEN POLİÇE ID’LERİ UYUMSUZ! İLERİ...");
                 return;
@@ -66,17 +66,17 @@ public sealed partial class GridFilterControl : UserControl
 
         Liste = new List<PoliceSurrogate>();
 
-        foreach (PoliceSurrogate Surp in Policies.Where(pp => pp.isSec).OrderBy(lu => lu.SigortaEttirenAdi).OrderBy(lu => lu.SigortaliAdi))
+        foreach (PoliceSurrogate selectedPolicy in Policies.Where(x => x.isSec).OrderBy(x => x.SigortaEttirenAdi).OrderBy(x => x.SigortaliAdi))
         {
-            PoliceSurrogate PolP;
+            PoliceSurrogate pooledPolicy;
 
-            // PolP refers to the same object as the pool item, not a copy. Assignments to PolP,
+            // pooledPolicy refers to the same object as the pool item, not a copy. Assignments to pooledPolicy,
             // such as AcenteID below, change the row in Policies.
-            PolP = Surp;
+            pooledPolicy = selectedPolicy;
 
-            PoliceSurrogate Rms;
+            PoliceSurrogate transferPolicy;
 
-            Rms = new PoliceSurrogate();
+            transferPolicy = new PoliceSurrogate();
 
             try
             {
@@ -84,41 +84,41 @@ public sealed partial class GridFilterControl : UserControl
                 {
                     // This writes the chosen agency back onto the pooled policy itself, so the
                     // choice stays on that row after the transfer.
-                    PolP.AcenteID = (int)agencyDropDown.SelectedValue;
+                    pooledPolicy.AcenteID = (int)agencyDropDown.SelectedValue;
                 }
 
 
-                Rms.TemsilciID = branchDropDown.SelectedValue == null ? 0 : int.Parse(branchDropDown.SelectedValue.ToString());
+                transferPolicy.TemsilciID = branchDropDown.SelectedValue == null ? 0 : int.Parse(branchDropDown.SelectedValue.ToString());
 
-                Rms.HataLog = string.Empty;
+                transferPolicy.HataLog = string.Empty;
 
-                Rms.PolId = PolP.PolId;
+                transferPolicy.PolId = pooledPolicy.PolId;
 
                 // An agency id of 0 or -1 is stored as 1. The record checks below treat only ids
                 // above 1 as a participating agency, so these fall outside that check.
-                Rms.AcenteID = PolP.AcenteID == 0 || PolP.AcenteID == -1 ? 1 : PolP.AcenteID;
+                transferPolicy.AcenteID = pooledPolicy.AcenteID == 0 || pooledPolicy.AcenteID == -1 ? 1 : pooledPolicy.AcenteID;
 
-                Rms.AcenteNo = PolP.AcenteNo;
+                transferPolicy.AcenteNo = pooledPolicy.AcenteNo;
 
-                Rms.BaslangicTarihi = PolP.BaslangicTarihi;
+                transferPolicy.BaslangicTarihi = pooledPolicy.BaslangicTarihi;
 
-                Rms.BitisTarihi = PolP.BitisTarihi;
+                transferPolicy.BitisTarihi = pooledPolicy.BitisTarihi;
 
-                Rms.Brans = PolP.Brans;
+                transferPolicy.Brans = pooledPolicy.Brans;
 
-                Rms.BransNo = PolP.BransNo;
+                transferPolicy.BransNo = pooledPolicy.BransNo;
 
                 // An empty currency and "TL" are both stored as "TRY", so every later test for the
                 // local currency only has to compare against "TRY".
-                Rms.DovizTipi = PolP.DovizTipi == string.Empty || PolP.DovizTipi == "TL" ? "TRY" : PolP.DovizTipi;
+                transferPolicy.DovizTipi = pooledPolicy.DovizTipi == string.Empty || pooledPolicy.DovizTipi == "TL" ? "TRY" : pooledPolicy.DovizTipi;
 
                 // A local-currency record and a negative rate both get a rate of 1. A rate of
                 // exactly 0 is kept as 0.
-                Rms.Kur = PolP.Kur < 0 || Rms.DovizTipi == "TRY" ? 1f : (float)PolP.Kur;
+                transferPolicy.Kur = pooledPolicy.Kur < 0 || transferPolicy.DovizTipi == "TRY" ? 1f : (float)pooledPolicy.Kur;
 
-                Rms.NetPrim = PolP.NetPrim;
+                transferPolicy.NetPrim = pooledPolicy.NetPrim;
 
-                Rms.BrutPrim = PolP.BrutPrim;
+                transferPolicy.BrutPrim = pooledPolicy.BrutPrim;
 
                 #region Komisyon Giydirme
 
@@ -132,7 +132,7 @@ public sealed partial class GridFilterControl : UserControl
                 {
                     DisFirmaKomisyonSurregate KomisyonUrun;
 
-                    KomisyonUrun = AppData.ExternalCommissions.Find(lu => lu.SirketKodu == PolP.SirketKodu && lu.AcenteNo == PolP.AcenteNo && lu.BransNo == PolP.BransNo);
+                    KomisyonUrun = AppData.ExternalCommissions.Find(x => x.SirketKodu == pooledPolicy.SirketKodu && x.AcenteNo == pooledPolicy.AcenteNo && x.BransNo == pooledPolicy.BransNo);
 
                     // With a matching external commission row, the share is calculated from its
                     // package only when that package id is positive. With no matching row, the
@@ -141,17 +141,17 @@ public sealed partial class GridFilterControl : UserControl
                     {
                         if (KomisyonUrun.KomisyonDagilimi > 0)
                         {
-                            KomisyonD = CalculateCommission(PolP.Komisyon, PolP.NetPrim, KomisyonUrun.KomisyonDagilimi, PolP.SirketKodu, PolP.AcenteNo, PolP.BransNo);
+                            KomisyonD = CalculateCommission(pooledPolicy.Komisyon, pooledPolicy.NetPrim, KomisyonUrun.KomisyonDagilimi, pooledPolicy.SirketKodu, pooledPolicy.AcenteNo, pooledPolicy.BransNo);
                         }
                     }
                     else
                     {
-                        KomisyonD = PolP.Komisyon;
+                        KomisyonD = pooledPolicy.Komisyon;
                     }
                 }
                 catch
                 {
-                    Rms.AKomisyon = PolP.Komisyon;
+                    transferPolicy.AKomisyon = pooledPolicy.Komisyon;
                 }
 
                 #endregion
@@ -160,151 +160,151 @@ public sealed partial class GridFilterControl : UserControl
                 // package 0 gives KomisyonD 0, so AKomisyon keeps its default.
                 if (KomisyonD != 0)
                 {
-                    Rms.AKomisyon = KomisyonD;
+                    transferPolicy.AKomisyon = KomisyonD;
                 }
 
-                Rms.GiderVergisi = PolP.GiderVergisi;
+                transferPolicy.GiderVergisi = pooledPolicy.GiderVergisi;
 
-                Rms.YSV = PolP.YSV;
+                transferPolicy.YSV = pooledPolicy.YSV;
 
-                Rms.TrafikGelistirmeFonu = PolP.TrafikGelistirmeFonu;
+                transferPolicy.TrafikGelistirmeFonu = pooledPolicy.TrafikGelistirmeFonu;
 
-                Rms.GuvenceHesapPayi = PolP.GuvenceHesapPayi;
+                transferPolicy.GuvenceHesapPayi = pooledPolicy.GuvenceHesapPayi;
 
-                Rms.Komisyon = PolP.Komisyon;
+                transferPolicy.Komisyon = pooledPolicy.Komisyon;
 
                 #region TL Hesapları
-                if (Rms.DovizTipi == "TRY")
+                if (transferPolicy.DovizTipi == "TRY")
                 {
-                    Rms.NetPrimTL = Rms.NetPrim;
+                    transferPolicy.NetPrimTL = transferPolicy.NetPrim;
 
-                    Rms.BrutPrimTL = Rms.BrutPrim;
+                    transferPolicy.BrutPrimTL = transferPolicy.BrutPrim;
 
-                    Rms.KomisyonTL = Rms.Komisyon;
+                    transferPolicy.KomisyonTL = transferPolicy.Komisyon;
 
-                    Rms.GiderVergisiTL = Rms.GiderVergisi;
+                    transferPolicy.GiderVergisiTL = transferPolicy.GiderVergisi;
 
-                    Rms.YSVTL = Rms.YSV;
+                    transferPolicy.YSVTL = transferPolicy.YSV;
 
-                    Rms.TrafikGelistirmeFonuTL = Rms.TrafikGelistirmeFonu;
+                    transferPolicy.TrafikGelistirmeFonuTL = transferPolicy.TrafikGelistirmeFonu;
 
-                    Rms.GuvenceHesapPayiTL = Rms.GuvenceHesapPayi;
+                    transferPolicy.GuvenceHesapPayiTL = transferPolicy.GuvenceHesapPayi;
 
-                    Rms.AKomisyonTL = Rms.AKomisyon;
+                    transferPolicy.AKomisyonTL = transferPolicy.AKomisyon;
 
                 }
                 else
                 {
                     // The amount is multiplied by the rate in decimal and rounded to 2 places. Example:
                     // NetPrim 1000 at Kur 32.5 gives NetPrimTL 32500.00.
-                    Rms.NetPrimTL = Math.Round(Rms.NetPrim * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.NetPrimTL = Math.Round(transferPolicy.NetPrim * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                    Rms.BrutPrimTL = Math.Round(Rms.BrutPrim * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.BrutPrimTL = Math.Round(transferPolicy.BrutPrim * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                    Rms.KomisyonTL = Math.Round(Rms.Komisyon * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.KomisyonTL = Math.Round(transferPolicy.Komisyon * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                    Rms.GiderVergisiTL = Math.Round(Rms.GiderVergisi * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.GiderVergisiTL = Math.Round(transferPolicy.GiderVergisi * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                    Rms.YSVTL = Math.Round(Rms.YSV * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.YSVTL = Math.Round(transferPolicy.YSV * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                    Rms.TrafikGelistirmeFonuTL = Math.Round(Rms.TrafikGelistirmeFonu * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.TrafikGelistirmeFonuTL = Math.Round(transferPolicy.TrafikGelistirmeFonu * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                    Rms.GuvenceHesapPayiTL = Math.Round(Rms.GuvenceHesapPayi * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.GuvenceHesapPayiTL = Math.Round(transferPolicy.GuvenceHesapPayi * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                    Rms.AKomisyonTL = Math.Round(Rms.AKomisyon * Convert.ToDecimal(Rms.Kur), 2);
+                    transferPolicy.AKomisyonTL = Math.Round(transferPolicy.AKomisyon * Convert.ToDecimal(transferPolicy.Kur), 2);
                 }
                 #endregion
 
-                Rms.DKomisyon = 0;
+                transferPolicy.DKomisyon = 0;
 
-                Rms.DKomisyonTL = 0;
-                Rms.PerID = PolP.PerID;
+                transferPolicy.DKomisyonTL = 0;
+                transferPolicy.PerID = pooledPolicy.PerID;
 
-                Rms.Plaka = PolP.Plaka;
+                transferPolicy.Plaka = pooledPolicy.Plaka;
 
-                Rms.PoliceNo = PolP.PoliceNo;
+                transferPolicy.PoliceNo = pooledPolicy.PoliceNo;
 
-                Rms.PoliceTipi = 0;
+                transferPolicy.PoliceTipi = 0;
 
-                Rms.SirketAdi = PolP.SirketAdi;
+                transferPolicy.SirketAdi = pooledPolicy.SirketAdi;
 
-                Rms.SirketID = PolP.SirketID;
+                transferPolicy.SirketID = pooledPolicy.SirketID;
 
-                Rms.SirketKodu = PolP.SirketKodu;
+                transferPolicy.SirketKodu = pooledPolicy.SirketKodu;
 
-                Rms.TanzimTarihi = PolP.TanzimTarihi;
+                transferPolicy.TanzimTarihi = pooledPolicy.TanzimTarihi;
 
-                Rms.tescilKod = PolP.tescilKod;
+                transferPolicy.tescilKod = pooledPolicy.tescilKod;
 
-                Rms.tescilNo = PolP.tescilNo;
+                transferPolicy.tescilNo = pooledPolicy.tescilNo;
 
-                Rms.UrunKodu = PolP.UrunKodu;
+                transferPolicy.UrunKodu = pooledPolicy.UrunKodu;
 
-                Rms.YenilemeNo = PolP.YenilemeNo;
+                transferPolicy.YenilemeNo = pooledPolicy.YenilemeNo;
 
-                Rms.ZeyilNo = PolP.ZeyilNo;
+                transferPolicy.ZeyilNo = pooledPolicy.ZeyilNo;
 
-                Rms.ZeyilKodu = PolP.ZeyilKodu;
+                transferPolicy.ZeyilKodu = pooledPolicy.ZeyilKodu;
 
                 // Durum is the inverse of isAktif: 0 for an active policy, 1 otherwise.
-                Rms.Durum = PolP.isAktif == true ? 0 : 1;
+                transferPolicy.Durum = pooledPolicy.isAktif == true ? 0 : 1;
 
-                Rms.isAktif = PolP.isAktif;
+                transferPolicy.isAktif = pooledPolicy.isAktif;
 
                 // The customer id is read from the code box's Tag, not its Text. An empty or null
                 // Tag means no customer (0).
-                Rms.MusID = codeTextBox.Tag == string.Empty || codeTextBox.Tag == null ? 0 : int.Parse(codeTextBox.Tag.ToString());
+                transferPolicy.MusID = codeTextBox.Tag == string.Empty || codeTextBox.Tag == null ? 0 : int.Parse(codeTextBox.Tag.ToString());
 
-                Rms.SanalPos = PolP.SanalPos;
+                transferPolicy.SanalPos = pooledPolicy.SanalPos;
 
-                Rms.AracMarkasi = PolP.AracMarkasi;
+                transferPolicy.AracMarkasi = pooledPolicy.AracMarkasi;
 
-                Rms.AracMarkaTipi = PolP.AracMarkaTipi;
+                transferPolicy.AracMarkaTipi = pooledPolicy.AracMarkaTipi;
 
-                Rms.AracKodu = PolP.AracKodu;
+                transferPolicy.AracKodu = pooledPolicy.AracKodu;
 
-                Rms.AracModelYili = PolP.AracModelYili;
+                transferPolicy.AracModelYili = pooledPolicy.AracModelYili;
 
-                Rms.AracMotorNo = PolP.AracMotorNo;
+                transferPolicy.AracMotorNo = pooledPolicy.AracMotorNo;
 
-                Rms.AracSasiNo = PolP.AracSasiNo;
+                transferPolicy.AracSasiNo = pooledPolicy.AracSasiNo;
 
-                Rms.TrafikTescilTarihi = PolP.TrafikTescilTarihi;
+                transferPolicy.TrafikTescilTarihi = pooledPolicy.TrafikTescilTarihi;
 
-                Rms.KayitTarihi = PolP.KayitTarihi;
+                transferPolicy.KayitTarihi = pooledPolicy.KayitTarihi;
 
                 #region Sigortali Tc ve Vergin 11 Haneli Düzenleme
 
-                Rms.SKimlikTipi = PolP.SKimlikTipi;
+                transferPolicy.SKimlikTipi = pooledPolicy.SKimlikTipi;
 
-                Rms.isTC = PolP.isTC;
+                transferPolicy.isTC = pooledPolicy.isTC;
 
                 #region Sigortali Tc ve Vergin 11 Haneli Düzenleme
 
                 // Tax numbers that are not TC ids are left-padded to 11 digits. Example: the
                 // 9-digit "123456789" becomes "00123456789". Lengths other than 7, 8 or 9 are
                 // copied as they are.
-                if (PolP.isTC == false)
+                if (pooledPolicy.isTC == false)
                 {
-                    if (PolP.TCVergiNo != null)
+                    if (pooledPolicy.TCVergiNo != null)
                     {
-                        if (PolP.TCVergiNo.Length == 9)
+                        if (pooledPolicy.TCVergiNo.Length == 9)
                         {
-                            Rms.TCVergiNo = "00" + PolP.TCVergiNo;
+                            transferPolicy.TCVergiNo = "00" + pooledPolicy.TCVergiNo;
                         }
-                        else if (PolP.TCVergiNo.Length == 8)
+                        else if (pooledPolicy.TCVergiNo.Length == 8)
                         {
-                            Rms.TCVergiNo = "000" + PolP.TCVergiNo;
+                            transferPolicy.TCVergiNo = "000" + pooledPolicy.TCVergiNo;
                         }
-                        else if (PolP.TCVergiNo.Length == 7)
+                        else if (pooledPolicy.TCVergiNo.Length == 7)
                         {
-                            Rms.TCVergiNo = "0000" + PolP.TCVergiNo;
+                            transferPolicy.TCVergiNo = "0000" + pooledPolicy.TCVergiNo;
                         }
                         else
                         {
                             // A null tax number leaves TCVergiNo unset. The portfolio check below
                             // then treats it as missing.
-                            Rms.TCVergiNo = PolP.TCVergiNo;
+                            transferPolicy.TCVergiNo = pooledPolicy.TCVergiNo;
                         }
                     }
 
@@ -312,129 +312,129 @@ public sealed partial class GridFilterControl : UserControl
                 }
                 else
                 {
-                    Rms.TCVergiNo = PolP.TCVergiNo;
+                    transferPolicy.TCVergiNo = pooledPolicy.TCVergiNo;
                 }
 
                 #endregion
 
                 #endregion
 
-                Rms.SigortaliAdi = PolP.SigortaliAdi;
+                transferPolicy.SigortaliAdi = pooledPolicy.SigortaliAdi;
 
-                Rms.SigortaliSoyadi = PolP.SigortaliSoyadi;
+                transferPolicy.SigortaliSoyadi = pooledPolicy.SigortaliSoyadi;
 
-                Rms.SigortaliUnvan = PolP.SigortaliUnvan;
+                transferPolicy.SigortaliUnvan = pooledPolicy.SigortaliUnvan;
 
-                Rms.SigortaliIlAdi = PolP.SigortaliIlAdi;
+                transferPolicy.SigortaliIlAdi = pooledPolicy.SigortaliIlAdi;
 
-                Rms.SigortaliIlceAdi = PolP.SigortaliIlceAdi;
+                transferPolicy.SigortaliIlceAdi = pooledPolicy.SigortaliIlceAdi;
 
-                Rms.SigortaliDogumTarihi = PolP.SigortaliDogumTarihi;
+                transferPolicy.SigortaliDogumTarihi = pooledPolicy.SigortaliDogumTarihi;
 
-                Rms.SigortaliEPosta = PolP.SigortaliEPosta;
+                transferPolicy.SigortaliEPosta = pooledPolicy.SigortaliEPosta;
 
-                Rms.SigortaliTelefon = PolP.SigortaliTelefon;
+                transferPolicy.SigortaliTelefon = pooledPolicy.SigortaliTelefon;
 
-                Rms.SigortaliAdres = PolP.SigortaliAdres;
+                transferPolicy.SigortaliAdres = pooledPolicy.SigortaliAdres;
 
-                Rms.SigortaliIlKodu = PolP.SigortaliIlKodu;
+                transferPolicy.SigortaliIlKodu = pooledPolicy.SigortaliIlKodu;
 
-                Rms.SigortaliIlceKodu = PolP.SigortaliIlceKodu;
+                transferPolicy.SigortaliIlceKodu = pooledPolicy.SigortaliIlceKodu;
 
-                Rms.SigortaEttirenAdi = PolP.SigortaEttirenAdi;
+                transferPolicy.SigortaEttirenAdi = pooledPolicy.SigortaEttirenAdi;
 
-                Rms.SigortaEttirenSoyadi = PolP.SigortaEttirenSoyadi;
+                transferPolicy.SigortaEttirenSoyadi = pooledPolicy.SigortaEttirenSoyadi;
 
-                Rms.SigortaEttirenisTC = PolP.SigortaEttirenisTC;
+                transferPolicy.SigortaEttirenisTC = pooledPolicy.SigortaEttirenisTC;
 
                 #region Sigortalı Tc ve Vergin 11 Haneli Düzenlenmesi
                 // The same 11-digit padding is applied to the policyholder tax number.
-                if (PolP.SigortaEttirenisTC == false)
+                if (pooledPolicy.SigortaEttirenisTC == false)
                 {
-                    if (PolP.SigortaEttirenTCVergi != null)
+                    if (pooledPolicy.SigortaEttirenTCVergi != null)
                     {
-                        if (PolP.SigortaEttirenTCVergi.Length == 9)
+                        if (pooledPolicy.SigortaEttirenTCVergi.Length == 9)
                         {
-                            Rms.SigortaEttirenTCVergi = "00" + PolP.SigortaEttirenTCVergi;
+                            transferPolicy.SigortaEttirenTCVergi = "00" + pooledPolicy.SigortaEttirenTCVergi;
                         }
-                        else if (PolP.SigortaEttirenTCVergi.Length == 8)
+                        else if (pooledPolicy.SigortaEttirenTCVergi.Length == 8)
                         {
-                            Rms.SigortaEttirenTCVergi = "000" + PolP.SigortaEttirenTCVergi;
+                            transferPolicy.SigortaEttirenTCVergi = "000" + pooledPolicy.SigortaEttirenTCVergi;
                         }
-                        else if (PolP.SigortaEttirenTCVergi.Length == 7)
+                        else if (pooledPolicy.SigortaEttirenTCVergi.Length == 7)
                         {
-                            Rms.SigortaEttirenTCVergi = "0000" + PolP.SigortaEttirenTCVergi;
+                            transferPolicy.SigortaEttirenTCVergi = "0000" + pooledPolicy.SigortaEttirenTCVergi;
                         }
                         else
                         {
-                            Rms.SigortaEttirenTCVergi = PolP.SigortaEttirenTCVergi;
+                            transferPolicy.SigortaEttirenTCVergi = pooledPolicy.SigortaEttirenTCVergi;
                         }
                     }
 
                 }
                 else
                 {
-                    Rms.SigortaEttirenTCVergi = PolP.SigortaEttirenTCVergi;
+                    transferPolicy.SigortaEttirenTCVergi = pooledPolicy.SigortaEttirenTCVergi;
                 }
 
                 #endregion
 
-                Rms.SEKimlikTipi = PolP.SEKimlikTipi;
+                transferPolicy.SEKimlikTipi = pooledPolicy.SEKimlikTipi;
 
-                Rms.SigortaEttirenIlAdi = PolP.SigortaEttirenIlAdi;
+                transferPolicy.SigortaEttirenIlAdi = pooledPolicy.SigortaEttirenIlAdi;
 
-                Rms.SigortaEttirenIlceAdi = PolP.SigortaEttirenIlceAdi;
+                transferPolicy.SigortaEttirenIlceAdi = pooledPolicy.SigortaEttirenIlceAdi;
 
-                Rms.SigortaEttirenIlKodu = PolP.SigortaEttirenIlKodu;
+                transferPolicy.SigortaEttirenIlKodu = pooledPolicy.SigortaEttirenIlKodu;
 
-                Rms.SigortaEttirenIlceKodu = PolP.SigortaEttirenIlceKodu;
+                transferPolicy.SigortaEttirenIlceKodu = pooledPolicy.SigortaEttirenIlceKodu;
 
-                Rms.SigortaEttirenTelefon = PolP.SigortaEttirenTelefon;
+                transferPolicy.SigortaEttirenTelefon = pooledPolicy.SigortaEttirenTelefon;
 
-                Rms.SigortaEttirenEPosta = PolP.SigortaEttirenEPosta;
-
-
-
-                Rms.RizikoAdres = PolP.RizikoAdres;
-
-                Rms.RizikoIl = PolP.RizikoIl;
-
-                Rms.RizikoIlce = PolP.RizikoIlce;
-
-                Rms.RizikoIlceKodu = PolP.RizikoIlceKodu;
-
-                Rms.RizikoIlKodu = PolP.RizikoIlKodu;
+                transferPolicy.SigortaEttirenEPosta = pooledPolicy.SigortaEttirenEPosta;
 
 
-                Rms.SirketKullanici = PolP.SirketKullanici;
 
-                Rms.Ay = PolP.Ay;
+                transferPolicy.RizikoAdres = pooledPolicy.RizikoAdres;
 
-                Rms.Yil = PolP.Yil;
+                transferPolicy.RizikoIl = pooledPolicy.RizikoIl;
 
-                Rms.AracTrafikCikis = PolP.AracTrafikCikis;
+                transferPolicy.RizikoIlce = pooledPolicy.RizikoIlce;
 
-                Rms.AracVizeTarihi = PolP.AracVizeTarihi;
+                transferPolicy.RizikoIlceKodu = pooledPolicy.RizikoIlceKodu;
 
-                Rms.AracKullanimTarzi = PolP.AracKullanimTarzi;
+                transferPolicy.RizikoIlKodu = pooledPolicy.RizikoIlKodu;
 
-                Rms.SigortaEttirenAdresNo = PolP.SigortaEttirenAdresNo;
 
-                Rms.SigortaEttirenAdresi = PolP.SigortaEttirenAdresi;
+                transferPolicy.SirketKullanici = pooledPolicy.SirketKullanici;
 
-                Rms.DaskPoliceNo = PolP.DaskPoliceNo;
+                transferPolicy.Ay = pooledPolicy.Ay;
 
-                Rms.YenilemeMi = true;
+                transferPolicy.Yil = pooledPolicy.Yil;
 
-                Rms.PoliceSayisi = 1;
+                transferPolicy.AracTrafikCikis = pooledPolicy.AracTrafikCikis;
 
-                Rms.Dokuman = string.Empty;
+                transferPolicy.AracVizeTarihi = pooledPolicy.AracVizeTarihi;
+
+                transferPolicy.AracKullanimTarzi = pooledPolicy.AracKullanimTarzi;
+
+                transferPolicy.SigortaEttirenAdresNo = pooledPolicy.SigortaEttirenAdresNo;
+
+                transferPolicy.SigortaEttirenAdresi = pooledPolicy.SigortaEttirenAdresi;
+
+                transferPolicy.DaskPoliceNo = pooledPolicy.DaskPoliceNo;
+
+                transferPolicy.YenilemeMi = true;
+
+                transferPolicy.PoliceSayisi = 1;
+
+                transferPolicy.Dokuman = string.Empty;
 
                 // This default comes from the policy's virtual POS flag. The account settings
                 // below can override it.
-                Rms.TahsilatSekli = Rms.SanalPos == true ? 1 : 0;
+                transferPolicy.TahsilatSekli = transferPolicy.SanalPos == true ? 1 : 0;
 
-                Rms.Aciklama = PolP.Aciklama;
+                transferPolicy.Aciklama = pooledPolicy.Aciklama;
 
                 // An account value that parsed to 0 is told apart by its display text. "SANAL POS"
                 // means virtual POS; anything else means collection type 0 with account 0. Any
@@ -445,30 +445,30 @@ public sealed partial class GridFilterControl : UserControl
                     {
                         if (accountDropDown.SelectedItem.Text == "SANAL POS")
                         {
-                            Rms.TahsilatSekli = 1;
+                            transferPolicy.TahsilatSekli = 1;
 
-                            Rms.SanalPos = true;
+                            transferPolicy.SanalPos = true;
 
-                            Rms.TahsilatHesapID = 0;
+                            transferPolicy.TahsilatHesapID = 0;
                         }
                         else
                         {
-                            Rms.SanalPos = false;
+                            transferPolicy.SanalPos = false;
 
-                            Rms.TahsilatHesapID = RlmAyarID;
+                            transferPolicy.TahsilatHesapID = RlmAyarID;
 
-                            Rms.TahsilatSekli = 0;
+                            transferPolicy.TahsilatSekli = 0;
                         }
 
                     }
                 }
                 else
                 {
-                    Rms.SanalPos = false;
+                    transferPolicy.SanalPos = false;
 
-                    Rms.TahsilatSekli = 2;
+                    transferPolicy.TahsilatSekli = 2;
 
-                    Rms.TahsilatHesapID = RlmAyarID;
+                    transferPolicy.TahsilatHesapID = RlmAyarID;
 
                 }
 
@@ -480,13 +480,13 @@ public sealed partial class GridFilterControl : UserControl
                 // For company code "36", the district code is looked up again by the insured's
                 // district name. When no district matches, Find returns null, the dereference
                 // throws, the exception is swallowed and the original code is kept.
-                if (Rms.SigortaliIlceKodu != null & Rms.SigortaliIlceKodu != string.Empty)
+                if (transferPolicy.SigortaliIlceKodu != null & transferPolicy.SigortaliIlceKodu != string.Empty)
                 {
                     try
                     {
-                        if (Rms.SirketKodu == "36")
+                        if (transferPolicy.SirketKodu == "36")
                         {
-                            Rms.SigortaliIlceKodu = AppData.Districts.Find(lu => lu.IlceAdi == Rms.SigortaliIlceAdi).IlceKodu;
+                            transferPolicy.SigortaliIlceKodu = AppData.Districts.Find(x => x.IlceAdi == transferPolicy.SigortaliIlceAdi).IlceKodu;
                         }
                     }
                     catch
@@ -498,9 +498,9 @@ public sealed partial class GridFilterControl : UserControl
                 // It drives the tax-number check in the record checks.
                 bool Portfoy = true;
 
-                Rms.KomisyonDagilimi = false;
+                transferPolicy.KomisyonDagilimi = false;
 
-                Rms.isPortfoy = true;
+                transferPolicy.isPortfoy = true;
 
 
 
@@ -520,34 +520,34 @@ public sealed partial class GridFilterControl : UserControl
                         // group 0 instead. A group id missing from customerGroups makes
                         // FirstOrDefault return null, and the outer catch then skips the rest of
                         // this customer block.
-                        if (customerGroups.Where(lu => lu.GrupID == GrupNo).FirstOrDefault().isKilitli)
+                        if (customerGroups.Where(x => x.GrupID == GrupNo).FirstOrDefault().isKilitli)
                         {
                             GrupNo = 0;
 
-                            Rms.HataLog = "MÜŞTERİ GRUPLARI KİLİTLİ. KAYIT AKTARILAMADI." + Environment.NewLine;
+                            transferPolicy.HataLog = "MÜŞTERİ GRUPLARI KİLİTLİ. KAYIT AKTARILAMADI." + Environment.NewLine;
                         }
                     }
 
 
-                    Rms.Musteri = new PoliceMusteriSurregate();
+                    transferPolicy.Musteri = new PoliceMusteriSurregate();
 
                     //Poliçe gelen Müşteri bilgisinin değişmesini istediğimizden bu yapı kod bloğuna eklendi.
 
-                    if (PolP.Musteri != null)
+                    if (pooledPolicy.Musteri != null)
                     {
                         // The policy's own customer object is reused, not copied, so the changes
                         // below also show up on the pooled policy's customer.
-                        Rms.Musteri = PolP.Musteri;
+                        transferPolicy.Musteri = pooledPolicy.Musteri;
 
-                        Rms.Musteri.AcenteID = Rms.AcenteID;
+                        transferPolicy.Musteri.AcenteID = transferPolicy.AcenteID;
 
-                        Rms.Musteri.GrupID = GrupNo;
+                        transferPolicy.Musteri.GrupID = GrupNo;
 
-                        Rms.Musteri.GrupAdi = GrupNo == 0 ? string.Empty : groupDropDown.Text;
+                        transferPolicy.Musteri.GrupAdi = GrupNo == 0 ? string.Empty : groupDropDown.Text;
 
-                        Rms.Musteri.ReferansKisi = filterTextBox.Text;
+                        transferPolicy.Musteri.ReferansKisi = filterTextBox.Text;
 
-                        Rms.Musteri.MusteriTemsilcisiID = branchDropDown.SelectedValue == null ? 0 : int.Parse(branchDropDown.SelectedValue.ToString());
+                        transferPolicy.Musteri.MusteriTemsilcisiID = branchDropDown.SelectedValue == null ? 0 : int.Parse(branchDropDown.SelectedValue.ToString());
 
 
                         try
@@ -555,11 +555,11 @@ public sealed partial class GridFilterControl : UserControl
                             // Setting 654 copies the phone numbers onto the customer. If the
                             // setting is missing, the null dereference is swallowed and the phones
                             // are left unchanged.
-                            if (AppData.AppSettings.Where(lu => lu.Kod == 654).FirstOrDefault().Durum)
+                            if (AppData.AppSettings.Where(x => x.Kod == 654).FirstOrDefault().Durum)
                             {
-                                Rms.Musteri.Cep = Rms.SigortaliTelefon; ;
+                                transferPolicy.Musteri.Cep = transferPolicy.SigortaliTelefon; ;
 
-                                Rms.Musteri.Telefon1 = Rms.SigortaEttirenTelefon;
+                                transferPolicy.Musteri.Telefon1 = transferPolicy.SigortaEttirenTelefon;
 
                             }
                         }
@@ -577,7 +577,7 @@ public sealed partial class GridFilterControl : UserControl
 
                         // Without a customer on the policy, the agency settings decide the
                         // commission split and what the customer record is built from.
-                        Synezo = AppData.Agencies.Where(lu => lu.AcenteID == Rms.AcenteID).FirstOrDefault();
+                        Synezo = AppData.Agencies.Where(x => x.AcenteID == transferPolicy.AcenteID).FirstOrDefault();
 
                         if (Synezo != null)
                         {
@@ -586,56 +586,56 @@ public sealed partial class GridFilterControl : UserControl
                             {
                                 decimal Komisyont;
 
-                                Komisyont = PolP.Komisyon;
+                                Komisyont = pooledPolicy.Komisyon;
 
                                 PoliceSirketlerSurragate PrakSirketT;
 
-                                PrakSirketT = AppData.PolicyCompanies.Find(lu => lu.SirketKodu == PolP.SirketKodu);
+                                PrakSirketT = AppData.PolicyCompanies.Find(x => x.SirketKodu == pooledPolicy.SirketKodu);
 
                                 // For companies flagged isDiger, the split is based on the already
                                 // calculated share AKomisyon instead of the raw policy commission.
-                                if (PrakSirketT != null && PrakSirketT.isDiger == true) { Komisyont = Rms.AKomisyon; }
+                                if (PrakSirketT != null && PrakSirketT.isDiger == true) { Komisyont = transferPolicy.AKomisyon; }
 
-                                Rms.DKomisyon = CalculateCommission(Komisyont, PolP.NetPrim, Synezo.KomisyonDagilimi, PolP.SirketKodu, PolP.AcenteNo, PolP.BransNo);
+                                transferPolicy.DKomisyon = CalculateCommission(Komisyont, pooledPolicy.NetPrim, Synezo.KomisyonDagilimi, pooledPolicy.SirketKodu, pooledPolicy.AcenteNo, pooledPolicy.BransNo);
 
                                 // Example: DKomisyon 50 in USD at Kur 32.5 gives DKomisyonTL
                                 // 1625.00.
-                                Rms.DKomisyonTL = Rms.DovizTipi == "TRY" ? Rms.DKomisyon : Math.Round(Rms.DKomisyon * Convert.ToDecimal(Rms.Kur), 2);
+                                transferPolicy.DKomisyonTL = transferPolicy.DovizTipi == "TRY" ? transferPolicy.DKomisyon : Math.Round(transferPolicy.DKomisyon * Convert.ToDecimal(transferPolicy.Kur), 2);
 
-                                Rms.KomisyonDagilimi = true;
+                                transferPolicy.KomisyonDagilimi = true;
                             }
                             #endregion
 
-                            Rms.SyneZousID = Synezo.MusID;
+                            transferPolicy.SyneZousID = Synezo.MusID;
 
                             Portfoy = Synezo.isPortfoy;
 
-                            Rms.isPortfoy = Synezo.isPortfoy;
+                            transferPolicy.isPortfoy = Synezo.isPortfoy;
 
                             // A non-portfolio agency with no customer selected files the policy
                             // under the agency itself, built from its tax number. Without a tax
                             // number, the record is flagged instead.
-                            if (Synezo.isPortfoy == false && Rms.MusID == 0)
+                            if (Synezo.isPortfoy == false && transferPolicy.MusID == 0)
                             {
                                 if (Synezo.VergiNo == string.Empty)
                                 {
-                                    Rms.HataLog = "ACENTE MÜŞTERİSİ KAYITLI & AÇIK DEĞİL. KAYIT AKTARILAMADI." + Environment.NewLine;
+                                    transferPolicy.HataLog = "ACENTE MÜŞTERİSİ KAYITLI & AÇIK DEĞİL. KAYIT AKTARILAMADI." + Environment.NewLine;
                                 }
                                 else
                                 {
-                                    Rms.Musteri.AcenteID = Rms.AcenteID;
+                                    transferPolicy.Musteri.AcenteID = transferPolicy.AcenteID;
 
-                                    Rms.Musteri.Adi = Synezo.AcenteAdi;
+                                    transferPolicy.Musteri.Adi = Synezo.AcenteAdi;
 
-                                    Rms.Musteri.Soyadi = string.Empty;
+                                    transferPolicy.Musteri.Soyadi = string.Empty;
 
-                                    Rms.Musteri.TC = Synezo.VergiNo;
+                                    transferPolicy.Musteri.TC = Synezo.VergiNo;
 
-                                    Rms.Musteri.Turu = Synezo.R_FirmaAdi == string.Empty ? 0 : 1;
+                                    transferPolicy.Musteri.Turu = Synezo.R_FirmaAdi == string.Empty ? 0 : 1;
 
-                                    Rms.Musteri.Adres = Synezo.R_FirmaAdresi;
+                                    transferPolicy.Musteri.Adres = Synezo.R_FirmaAdresi;
 
-                                    Rms.Musteri.MusteriTipi = 1;
+                                    transferPolicy.Musteri.MusteriTipi = 1;
 
                                 }
                             }
@@ -644,44 +644,44 @@ public sealed partial class GridFilterControl : UserControl
                             {
                                 // Otherwise the customer is built from the policyholder, with
                                 // group, referrer and representative taken from the form.
-                                Rms.Musteri.MusID = Rms.MusID;
+                                transferPolicy.Musteri.MusID = transferPolicy.MusID;
 
-                                Rms.Musteri.AcenteID = Rms.AcenteID;
+                                transferPolicy.Musteri.AcenteID = transferPolicy.AcenteID;
 
-                                Rms.Musteri.Adi = Rms.SigortaEttirenAdi;
+                                transferPolicy.Musteri.Adi = transferPolicy.SigortaEttirenAdi;
 
-                                Rms.Musteri.Soyadi = Rms.SigortaEttirenSoyadi;
+                                transferPolicy.Musteri.Soyadi = transferPolicy.SigortaEttirenSoyadi;
 
-                                Rms.Musteri.TC = Rms.SigortaEttirenTCVergi;
+                                transferPolicy.Musteri.TC = transferPolicy.SigortaEttirenTCVergi;
 
-                                Rms.Musteri.Turu = Rms.SigortaEttirenisTC == true ? 0 : 1;
+                                transferPolicy.Musteri.Turu = transferPolicy.SigortaEttirenisTC == true ? 0 : 1;
 
-                                Rms.Musteri.Adres = Rms.SigortaEttirenAdresi;
+                                transferPolicy.Musteri.Adres = transferPolicy.SigortaEttirenAdresi;
 
-                                Rms.Musteri.Il = Rms.SigortaEttirenIlAdi;
+                                transferPolicy.Musteri.Il = transferPolicy.SigortaEttirenIlAdi;
 
-                                Rms.Musteri.Ilce = Rms.SigortaEttirenIlceAdi;
+                                transferPolicy.Musteri.Ilce = transferPolicy.SigortaEttirenIlceAdi;
 
-                                Rms.Musteri.MusteriTipi = 1;
+                                transferPolicy.Musteri.MusteriTipi = 1;
 
 
-                                Rms.Musteri.GrupID = GrupNo;
+                                transferPolicy.Musteri.GrupID = GrupNo;
 
-                                Rms.Musteri.GrupAdi = GrupNo == 0 ? string.Empty : groupDropDown.Text;
+                                transferPolicy.Musteri.GrupAdi = GrupNo == 0 ? string.Empty : groupDropDown.Text;
 
-                                Rms.Musteri.EPosta = Rms.SigortaliEPosta;
+                                transferPolicy.Musteri.EPosta = transferPolicy.SigortaliEPosta;
 
                                 try
                                 {
                                     // A birth date that cannot be parsed is skipped, and the
                                     // customer's date keeps its default.
-                                    Rms.Musteri.DogumTarihi = DateTime.Parse(Rms.SigortaliDogumTarihi);
+                                    transferPolicy.Musteri.DogumTarihi = DateTime.Parse(transferPolicy.SigortaliDogumTarihi);
                                 }
                                 catch { }
 
-                                Rms.Musteri.ReferansKisi = filterTextBox.Text;
+                                transferPolicy.Musteri.ReferansKisi = filterTextBox.Text;
 
-                                Rms.Musteri.MusteriTemsilcisiID = branchDropDown.SelectedValue == null ? 0 : int.Parse(branchDropDown.SelectedValue.ToString());
+                                transferPolicy.Musteri.MusteriTemsilcisiID = branchDropDown.SelectedValue == null ? 0 : int.Parse(branchDropDown.SelectedValue.ToString());
 
 
 
@@ -689,11 +689,11 @@ public sealed partial class GridFilterControl : UserControl
                                 {
                                     if (AppData.AppSettings.Count > 0)
                                     {
-                                        if (AppData.AppSettings.Where(lu => lu.Kod == 654).FirstOrDefault().Durum)
+                                        if (AppData.AppSettings.Where(x => x.Kod == 654).FirstOrDefault().Durum)
                                         {
-                                            Rms.Musteri.Cep = Rms.SigortaliTelefon; ;
+                                            transferPolicy.Musteri.Cep = transferPolicy.SigortaliTelefon; ;
 
-                                            Rms.Musteri.Telefon1 = Rms.SigortaEttirenTelefon;
+                                            transferPolicy.Musteri.Telefon1 = transferPolicy.SigortaEttirenTelefon;
                                         }
                                     }
                                 }
@@ -705,7 +705,7 @@ public sealed partial class GridFilterControl : UserControl
                         }
                         else
                         {
-                            Rms.HataLog = "POLİÇE AÇIK BİR ACENTEYE BAĞLI DEĞİL." + Environment.NewLine;
+                            transferPolicy.HataLog = "POLİÇE AÇIK BİR ACENTEYE BAĞLI DEĞİL." + Environment.NewLine;
                         }
                     }
                 }
@@ -721,29 +721,29 @@ public sealed partial class GridFilterControl : UserControl
                 // These checks are exclusive: each record gets at most one of these messages, the
                 // first rule it fails. Example: a participating agency without a split is never
                 // checked for branch 19 or missing names.
-                if (Rms.AcenteID > 1 && Rms.BrutPrim != 0 && Rms.KomisyonDagilimi == false)
+                if (transferPolicy.AcenteID > 1 && transferPolicy.BrutPrim != 0 && transferPolicy.KomisyonDagilimi == false)
                 {
-                    Rms.HataLog += "KATILIM AMA KOMİSYON DAĞILIMI YOK. KAYIT AKTARILAMADI..." + Environment.NewLine;
+                    transferPolicy.HataLog += "KATILIM AMA KOMİSYON DAĞILIMI YOK. KAYIT AKTARILAMADI..." + Environment.NewLine;
                 }
                 else
                 {
-                    if (Rms.BransNo == 19)
+                    if (transferPolicy.BransNo == 19)
                     {
-                        Rms.HataLog += "DESTEK POLİÇELERİ HARİCİNDEKİ ÜRÜNLER AKTARILABİLİYOR. KAYIT AKTARILAMADI..." + Environment.NewLine;
+                        transferPolicy.HataLog += "DESTEK POLİÇELERİ HARİCİNDEKİ ÜRÜNLER AKTARILABİLİYOR. KAYIT AKTARILAMADI..." + Environment.NewLine;
                     }
                     else
                     {
                         // Tax numbers are required only when Portfoy is true. A non-portfolio
                         // agency file needs no insured or policyholder numbers.
-                        if (Portfoy == true && (Rms.TCVergiNo == string.Empty || Rms.SigortaEttirenTCVergi == string.Empty || Rms.TCVergiNo == null || Rms.SigortaEttirenTCVergi == null))
+                        if (Portfoy == true && (transferPolicy.TCVergiNo == string.Empty || transferPolicy.SigortaEttirenTCVergi == string.Empty || transferPolicy.TCVergiNo == null || transferPolicy.SigortaEttirenTCVergi == null))
                         {
-                            Rms.HataLog += "ACENTE MÜŞTERİ OLUŞUYOR. SİGORTALI/SİGORTA ETTİREN TC/VERGİNO BULUNAMADI..." + Environment.NewLine;
+                            transferPolicy.HataLog += "ACENTE MÜŞTERİ OLUŞUYOR. SİGORTALI/SİGORTA ETTİREN TC/VERGİNO BULUNAMADI..." + Environment.NewLine;
                         }
                         else
                         {
-                            if (Rms.SigortaEttirenAdi == string.Empty | Rms.SigortaliAdi == string.Empty | Rms.SigortaEttirenAdi == null | Rms.SigortaliAdi == null)
+                            if (transferPolicy.SigortaEttirenAdi == string.Empty | transferPolicy.SigortaliAdi == string.Empty | transferPolicy.SigortaEttirenAdi == null | transferPolicy.SigortaliAdi == null)
                             {
-                                Rms.HataLog += "SİGORTA ETTİREN - SİGORTALI BULUNAMADI..." + Environment.NewLine + "BİZE ULAŞIN! 0 212 212 37 37" + Environment.NewLine;
+                                transferPolicy.HataLog += "SİGORTA ETTİREN - SİGORTALI BULUNAMADI..." + Environment.NewLine + "BİZE ULAŞIN! 0 212 212 37 37" + Environment.NewLine;
                             }
                         }
                     }
@@ -751,7 +751,7 @@ public sealed partial class GridFilterControl : UserControl
 
                 // Records with an error message are still added and sent. Any exception earlier in
                 // the try skips this Add, so that policy is never sent.
-                Liste.Add(Rms);
+                Liste.Add(transferPolicy);
 
                 #endregion
 
@@ -759,7 +759,7 @@ public sealed partial class GridFilterControl : UserControl
             }
             catch
             {
-                Rms.HataLog += "BİR HATA OLUŞTU. KAYIT AKTARILAMADI." + Environment.NewLine;
+                transferPolicy.HataLog += "BİR HATA OLUŞTU. KAYIT AKTARILAMADI." + Environment.NewLine;
             }
         }
 
@@ -780,7 +780,7 @@ public sealed partial class GridFilterControl : UserControl
             Toplam = batchCount += 1;
         }
 
-        for (int lu = 0; lu <= Toplam; lu++)
+        for (int batchIndex = 0; batchIndex <= Toplam; batchIndex++)
         {
             // put counts batches still in flight. Each completion decrements it, and the form is
             // reset only when it drops to zero.
@@ -792,9 +792,9 @@ public sealed partial class GridFilterControl : UserControl
 
             Kayitf.PoliceEkleSPCompleted += new EventHandler<PoliceEkleSPCompletedEventArgs>(OnPoliceSaveCompleted);
 
-            // Batch lu holds records 100*lu up to 100*lu+99. A batch past the end of the list is
+            // Batch batchIndex holds records 100*batchIndex up to 100*batchIndex+99. A batch past the end of the list is
             // sent as an empty list.
-            Kayitf.PoliceEkleSPAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Liste.Skip(100 * lu).Take(100).ToList(), false);
+            Kayitf.PoliceEkleSPAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Liste.Skip(100 * batchIndex).Take(100).ToList(), false);
         }
 
         #endregion
@@ -805,29 +805,29 @@ public sealed partial class GridFilterControl : UserControl
     /// Runs once per batch when the service call completes. A failed call is reported and treated as
     /// an empty batch; any other exception is swallowed after put has already been decremented.
     /// </summary>
-    private void OnPoliceSaveCompleted(object sb, PoliceEkleSPCompletedEventArgs mb)
+    private void OnPoliceSaveCompleted(object sender, PoliceEkleSPCompletedEventArgs e)
     {
         try
         {
             put--;
 
-            List<PoliceSurrogate> df;
+            List<PoliceSurrogate> savedPolicies;
 
-            if (mb.Error != null || mb.Cancelled)
+            if (e.Error != null || e.Cancelled)
             {
                 MessageBox.Show("POLİÇE AKTARIMI SIRASINDA HATA OLUŞTU.");
 
-                df = new List<PoliceSurrogate>();
+                savedPolicies = new List<PoliceSurrogate>();
             }
             else
             {
-                df = mb.Result;
+                savedPolicies = e.Result;
             }
             if (duplicateWarningShown == false)
             {
                 // The duplicate message is matched by its exact text. Any change to that wording
                 // on the service side stops this check from ever matching.
-                if (df.Find(lu => lu.HataLog.Contains("Sistemde poliçenize ait Brans ve acente nosu eşleşen mükerrer poliçe bulundu.")) != null)
+                if (savedPolicies.Find(x => x.HataLog.Contains("Sistemde poliçenize ait Brans ve acente nosu eşleşen mükerrer poliçe bulundu.")) != null)
                 {
                     // The flag is set before the message box is shown, so a completion that
                     // arrives during the modal box cannot show the warning a second time.
@@ -927,16 +927,16 @@ public sealed partial class GridFilterControl : UserControl
 
             // Rows are evaluated in list order, and every matching row overwrites the result, so
             // the last matching row wins. No matching row gives 0.
-            foreach (KomisyonSurregate Kok in AppData.Commissions.Where(lu => lu.PaketID == KomisyonDagilimi).ToList())
+            foreach (KomisyonSurregate commissionRule in AppData.Commissions.Where(x => x.PaketID == KomisyonDagilimi).ToList())
             {
                 #region Paket 1
                 // Package type 0 matches any policy. Type 1 needs the same company and agency
                 // number. Type 2 needs the same branch. Type 3 needs all three to match.
-                if (Kok.PaketTipi == 0)
+                if (commissionRule.PaketTipi == 0)
                 {
-                    Oran = Kok.Oran;
+                    Oran = commissionRule.Oran;
 
-                    if (Kok.Komisyon == 0)
+                    if (commissionRule.Komisyon == 0)
                     {
                         KomisyonOrani = (Komisyon * Oran / 100);
                     }
@@ -950,13 +950,13 @@ public sealed partial class GridFilterControl : UserControl
 
                 #region Paket 2
 
-                if (Kok.PaketTipi == 1)
+                if (commissionRule.PaketTipi == 1)
                 {
-                    if (Kok.SirketKodu == SirketKodu && Kok.AcenteNo == AcenteNo)
+                    if (commissionRule.SirketKodu == SirketKodu && commissionRule.AcenteNo == AcenteNo)
                     {
-                        AcenteOran = Kok.Oran;
+                        AcenteOran = commissionRule.Oran;
 
-                        if (Kok.Komisyon == 0)
+                        if (commissionRule.Komisyon == 0)
                         {
                             KomisyonOrani = (Komisyon * AcenteOran / 100);
                         }
@@ -971,13 +971,13 @@ public sealed partial class GridFilterControl : UserControl
 
                 #region Paket 3
 
-                if (Kok.PaketTipi == 2)
+                if (commissionRule.PaketTipi == 2)
                 {
-                    if (Kok.BransNo == BransNo)
+                    if (commissionRule.BransNo == BransNo)
                     {
-                        BransOran = Kok.Oran;
+                        BransOran = commissionRule.Oran;
 
-                        if (Kok.Komisyon == 0)
+                        if (commissionRule.Komisyon == 0)
                         {
                             KomisyonOrani = (Komisyon * BransOran / 100);
                         }
@@ -994,13 +994,13 @@ public sealed partial class GridFilterControl : UserControl
 
                 #region Paket 4
 
-                if (Kok.PaketTipi == 3)
+                if (commissionRule.PaketTipi == 3)
                 {
-                    if (Kok.BransNo == BransNo && Kok.SirketKodu == SirketKodu && Kok.AcenteNo == AcenteNo)
+                    if (commissionRule.BransNo == BransNo && commissionRule.SirketKodu == SirketKodu && commissionRule.AcenteNo == AcenteNo)
                     {
-                        AcenteBransOran = Kok.Oran;
+                        AcenteBransOran = commissionRule.Oran;
 
-                        if (Kok.Komisyon == 0)
+                        if (commissionRule.Komisyon == 0)
                         {
                             KomisyonOrani = (Komisyon * AcenteBransOran / 100);
                         }
