@@ -51,7 +51,7 @@ public sealed class CashLedgerControl : System.Windows.Forms.UserControl
         this.btnYenile.ButtonElement.SetThemeValueOverride(ImagePrimitive.ImageProperty, Resources2.aim(), string.Empty);
         this.btnYenile.ButtonElement.SetThemeValueOverride(ImagePrimitive.ImageProperty, Resources2.ain(), "Dispose");
     }
-    private void CashLedgerControl_Load(object sender, System.EventArgs ee)
+    private void CashLedgerControl_Load(object sender, System.EventArgs e)
     {
         // Setting the date raises SelectionChanged, which calls KasaDefteriGetir before any
         // account is bound; the null check there makes that call do nothing.
