@@ -168,7 +168,7 @@ public sealed class AccountPlanForm2 : ShapedForm
         e.RowElement.RowInfo.Height = 21;
     }
 
-    void searchTextBox_TextChanged(object h, EventArgs p)
+    void searchTextBox_TextChanged(object sender, EventArgs e)
     {
         // Refreshing the template re-runs accountGrid_CustomFiltering for every row.
         accountGrid.MasterTemplate.Refresh();
