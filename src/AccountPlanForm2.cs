@@ -70,11 +70,11 @@ public sealed class AccountPlanForm2 : ShapedForm
     void LoadAccounts()
     {
         accountRows.Clear();
-        PoliceServiceClient z = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
-        z.HesapPlaniCompleted += OnHesapPlaniCompleted;
+        PoliceServiceClient client = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
+        client.HesapPlaniCompleted += OnHesapPlaniCompleted;
         // The result arrives in OnHesapPlaniCompleted, so the grid stays empty until the call
         // returns.
-        z.HesapPlaniAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 0, string.Empty);
+        client.HesapPlaniAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 0, string.Empty);
     }
 
     void OnHesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs e)
@@ -94,18 +94,18 @@ public sealed class AccountPlanForm2 : ShapedForm
 
         // Adds one header row for each main account in AppData.Accounts whose code appears as
         // AnaHesap in at least one returned row. Main accounts with no sub-accounts get no header.
-        foreach (AppData.Hesap w in AppData.Accounts)
+        foreach (AppData.Hesap account in AppData.Accounts)
         {
-            if (accountRows.Exists(zxc => zxc.AnaHesap == w.HesapKodu))
+            if (accountRows.Exists(x => x.AnaHesap == account.HesapKodu))
             {
                 // Header rows have an empty HesapKodu and set isAnaHesap, which the formatting
                 // handlers use to draw them bold.
                 accountRows.Add(new HesapPlaniSurregate()
                 {
-                    AnaHesap = w.HesapKodu,
-                    Hesap = w.HesapKodu,
+                    AnaHesap = account.HesapKodu,
+                    Hesap = account.HesapKodu,
                     HesapKodu = string.Empty,
-                    HesapAdi = w.HesapAdi,
+                    HesapAdi = account.HesapAdi,
                     isAnaHesap = true
                 });
             }
@@ -123,12 +123,12 @@ public sealed class AccountPlanForm2 : ShapedForm
     {
         // The form stays disabled until the popup's FormClosed handler enables it again.
         Enabled = false;
-        TimedPopupForm z = new TimedPopupForm();
-        z.FormClosed += StatusForm_FormClosed;
-        z.ApplyStatus(x, y);
+        TimedPopupForm popup = new TimedPopupForm();
+        popup.FormClosed += StatusForm_FormClosed;
+        popup.ApplyStatus(x, y);
         // Only the horizontal position is centred on this form.
-        z.Left = this.Left + (this.Width - z.Width)/2;
-        z.ShowDialog();
+        popup.Left = this.Left + (this.Width - popup.Width)/2;
+        popup.ShowDialog();
     }
        
     void StatusForm_FormClosed(object sender, FormClosedEventArgs e)
@@ -217,10 +217,10 @@ public sealed class AccountPlanForm2 : ShapedForm
     {
         try
         {
-            GridViewDataRowInfo y = e.CurrentRow as GridViewDataRowInfo;
+            GridViewDataRowInfo row = e.CurrentRow as GridViewDataRowInfo;
             // selectedAccount is the first row in accountRows whose Hesap matches. Errors, such as
             // a non-data current row, leave the previous value in place.
-            selectedAccount = accountRows.Find(ff => ff.Hesap == y.Cells["Hesap"].Value.ToString());
+            selectedAccount = accountRows.Find(x => x.Hesap == row.Cells["Hesap"].Value.ToString());
         }
         catch
         {
@@ -237,14 +237,14 @@ public sealed class AccountPlanForm2 : ShapedForm
             // unchanged.
             if ((bool)e.RowElement.RowInfo.Cells["AnaHesap"].Value)
             {
-                var b = new Font(new FontFamily("Open Sans Semi bold"), 8, FontStyle.Bold);
-                e.RowElement.Font = b;
+                var font = new Font(new FontFamily("Open Sans Semi bold"), 8, FontStyle.Bold);
+                e.RowElement.Font = font;
                 e.RowElement.ForeColor = Color.Black;
             }
             else
             {
-                var b = new Font(new FontFamily("Open Sans Semi bold"), 8, FontStyle.Regular);
-                e.RowElement.Font = b;
+                var font = new Font(new FontFamily("Open Sans Semi bold"), 8, FontStyle.Regular);
+                e.RowElement.Font = font;
                 e.RowElement.ForeColor = Color.DimGray;
             }
         }
