@@ -311,7 +311,7 @@ public sealed partial class PaymentForm : ShapedForm
             // cheque and mail order parts of the same payment object are not cleared here.
             payment.cari = new List<CariHareketlerSurregate>();
             payment.kart = null;
-            CariHareketlerSurregate _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1 = new CariHareketlerSurregate();
+            CariHareketlerSurregate movement = new CariHareketlerSurregate();
             List<TaksitlerSurregate> taksitRosset = new List<TaksitlerSurregate>();
 
 
@@ -320,7 +320,7 @@ public sealed partial class PaymentForm : ShapedForm
             int polID = 0;
             // This is true only when the rows with a policy number all share exactly one number.
             // Only then do the entries carry that policy number and policy ID.
-            bool hh = collectionRows.Where(x => x.PoliceNo != null).GroupBy(x => x.PoliceNo).Count() == 1 ? true : false;
+            bool singlePolicy = collectionRows.Where(x => x.PoliceNo != null).GroupBy(x => x.PoliceNo).Count() == 1 ? true : false;
             FarkTutar = Convert.ToDecimal(amountBox.Value);
             // One reference is shared by every movement of this save, which ties the customer
             // entries and the account entry together as one document.
@@ -330,7 +330,7 @@ public sealed partial class PaymentForm : ShapedForm
             // books against the insurer's account instead of the selected plan account.
             payment.SanalPos = accountDropDown.SelectedValue.ToString() == "24" ? true : false;
 
-            if (accountDropDown.SelectedValue.ToString() == "24" & !hh)
+            if (accountDropDown.SelectedValue.ToString() == "24" & !singlePolicy)
             {
                 ShowInputDialog(4, "<Sanal Pos>ekranından sadece tek Musteri alabilir.");
                 EnterEditMode(sender, e);
@@ -339,11 +339,11 @@ public sealed partial class PaymentForm : ShapedForm
 
             // A matching insurer that has no account set (HesapID 0) stops the save. If no insurer
             // matches, the check passes.
-            if (accountDropDown.SelectedValue.ToString() == "24" & hh)
+            if (accountDropDown.SelectedValue.ToString() == "24" & singlePolicy)
             {
-                var tt = insurerCompanies.Find(MatchesFirstAgency);
+                var insurer = insurerCompanies.Find(MatchesFirstAgency);
 
-                if (tt != null && tt.HesapID == 0)
+                if (insurer != null && insurer.HesapID == 0)
                 {
                     ShowInputDialog(4, "<Sigorta Şirket Hesabı> seçmeniz lazım.");
                     EnterEditMode(sender, e);
@@ -392,47 +392,47 @@ public sealed partial class PaymentForm : ShapedForm
             // This holds the first group's customer ID. It becomes the card's customer ID, so a
             // card is always linked to the first customer in row order. It stays 0 when nothing
             // was spread.
-            int ___vvvv = 0;
+            int firstCustomerId = 0;
 
             foreach (Grup item in groups)
             {
-                if (___vvvv == 0)
-                    ___vvvv = item.MusID;
+                if (firstCustomerId == 0)
+                    firstCustomerId = item.MusID;
 
                 // The whole gap goes to the first group only and is zeroed afterwards. Example:
                 // groups 600 and 300 with a gap of 100 become 700 and 300.
                 item.Tutar = item.Tutar + _HaraketEklenecekFarkTutar;
                 _HaraketEklenecekFarkTutar = decimal.Zero;
 
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1 = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (item.Tutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
+                movement = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
+                movement.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (item.Tutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
                 // A non-negative total is booked as credit and a negative one as debit. A zero
                 // total yields a movement with both sides zero and type 7.
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak = item.Tutar < 0 ? decimal.Zero : Math.Abs(item.Tutar);
+                movement.Alacak = item.Tutar < 0 ? decimal.Zero : Math.Abs(item.Tutar);
                 // Non-TL amounts are converted with the typed rate in decimal and rounded to
                 // 2 places. Example: 150 at rate 32.5 gives 4875.00.
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = item.Tutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeNo = hh ? PoliceNo : string.Empty;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeTarihi = documentDatePicker.Value;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc = item.Tutar > 0 ? decimal.Zero : Math.Abs(item.Tutar);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = item.Tutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * decimal.Parse(exchangeRateBox.Text), 2);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Doviz = currencyDropDown.Text;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTarihi = documentDatePicker.Value;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTipi = (item.Tutar > 0) ? 1 : 7;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Kur = (float)float.Parse(exchangeRateBox.Text);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.MusID = item.MusID;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapID = 0;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapKodu = string.Empty;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.PolID = hh ? polID : 0;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.VadeTarihi = dueDatePicker.Value;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapReferans = HesapReferansKodu;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama2 = descriptionBox.Text;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.SanalPos = accountDropDown.SelectedValue.ToString() == "24" ? true : false;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AcenteKarti = false;
+                movement.AlacakTL = item.Tutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? movement.Alacak : Math.Round(movement.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
+                movement.BelgeNo = singlePolicy ? PoliceNo : string.Empty;
+                movement.BelgeTarihi = documentDatePicker.Value;
+                movement.Borc = item.Tutar > 0 ? decimal.Zero : Math.Abs(item.Tutar);
+                movement.BorcTL = item.Tutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? movement.Borc : Math.Round(movement.Borc * decimal.Parse(exchangeRateBox.Text), 2);
+                movement.Doviz = currencyDropDown.Text;
+                movement.IslemTarihi = documentDatePicker.Value;
+                movement.IslemTipi = (item.Tutar > 0) ? 1 : 7;
+                movement.Kur = (float)float.Parse(exchangeRateBox.Text);
+                movement.MusID = item.MusID;
+                movement.HesapID = 0;
+                movement.HesapKodu = string.Empty;
+                movement.PolID = singlePolicy ? polID : 0;
+                movement.VadeTarihi = dueDatePicker.Value;
+                movement.HesapReferans = HesapReferansKodu;
+                movement.Aciklama2 = descriptionBox.Text;
+                movement.SanalPos = accountDropDown.SelectedValue.ToString() == "24" ? true : false;
+                movement.AcenteKarti = false;
                 // Every customer movement carries the same full instalment list, not just that
                 // customer's instalments.
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Taksit = taksitRosset;
-                payment.cari.Add(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1);
+                movement.Taksit = taksitRosset;
+                payment.cari.Add(movement);
 
             }
 
@@ -440,32 +440,32 @@ public sealed partial class PaymentForm : ShapedForm
             // chosen plan account. Example: 1000 TL collected gives Borc 1000 and Alacak 0.
             if (accountDropDown.SelectedValue.ToString() != "24")
             {
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1 = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (FarkTutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak = FarkTutar > 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeNo = hh ? PoliceNo : string.Empty;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeTarihi = documentDatePicker.Value;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc = FarkTutar < 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * decimal.Parse(exchangeRateBox.Text), 2);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Doviz = currencyDropDown.Text;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTarihi = documentDatePicker.Value;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTipi = FarkTutar > 0 ? 1 : 7;
+                movement = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
+                movement.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (FarkTutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
+                movement.Alacak = FarkTutar > 0 ? decimal.Zero : Math.Abs(FarkTutar);
+                movement.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? movement.Alacak : Math.Round(movement.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
+                movement.BelgeNo = singlePolicy ? PoliceNo : string.Empty;
+                movement.BelgeTarihi = documentDatePicker.Value;
+                movement.Borc = FarkTutar < 0 ? decimal.Zero : Math.Abs(FarkTutar);
+                movement.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? movement.Borc : Math.Round(movement.Borc * decimal.Parse(exchangeRateBox.Text), 2);
+                movement.Doviz = currencyDropDown.Text;
+                movement.IslemTarihi = documentDatePicker.Value;
+                movement.IslemTipi = FarkTutar > 0 ? 1 : 7;
 
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Kur = (float)float.Parse(exchangeRateBox.Text);
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.MusID = 0;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapID = (int)accountDropDown.SelectedValue;
+                movement.Kur = (float)float.Parse(exchangeRateBox.Text);
+                movement.MusID = 0;
+                movement.HesapID = (int)accountDropDown.SelectedValue;
                 // The placeholder row has ID 0 and an empty Hesap. If it is still selected, the
                 // code is empty and HesapID is 0.
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapKodu = accountPlans.Find(x => x.HesapPlaniID == (int)accountDropDown.SelectedValue).Hesap;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.PolID = hh ? polID : 0;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.VadeTarihi = dueDatePicker.Value;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapReferans = HesapReferansKodu;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama2 = descriptionBox.Text;
-                _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Taksit = null;
+                movement.HesapKodu = accountPlans.Find(x => x.HesapPlaniID == (int)accountDropDown.SelectedValue).Hesap;
+                movement.PolID = singlePolicy ? polID : 0;
+                movement.VadeTarihi = dueDatePicker.Value;
+                movement.HesapReferans = HesapReferansKodu;
+                movement.Aciklama2 = descriptionBox.Text;
+                movement.Taksit = null;
 
 
-                payment.cari.Add(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1);
+                payment.cari.Add(movement);
             }
             else
             {
@@ -473,39 +473,39 @@ public sealed partial class PaymentForm : ShapedForm
                 // none is found, or its ID is not positive, no counter entry is added at all.
                 TransferLibrary.ServicePolice.PoliceServiceClient polServis = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
 
-                TransferLibrary.ServicePolice.HesapPlaniSurregate ttt = new HesapPlaniSurregate();
+                TransferLibrary.ServicePolice.HesapPlaniSurregate insurerAccountPlan = new HesapPlaniSurregate();
 
-                TransferLibrary.ServicePolice.PoliceSirketlerSurragate t = insurerCompanies.Find(MatchesSecondAgency);
-                if (t != null)
+                TransferLibrary.ServicePolice.PoliceSirketlerSurragate insurerCompany = insurerCompanies.Find(MatchesSecondAgency);
+                if (insurerCompany != null)
                 {
-                    ttt = polServis.HesapPlaniGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, t.HesapID);
-                    if (ttt.HesapPlaniID > 0)
+                    insurerAccountPlan = polServis.HesapPlaniGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, insurerCompany.HesapID);
+                    if (insurerAccountPlan.HesapPlaniID > 0)
                     {
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1 = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (FarkTutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak = FarkTutar > 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeNo = hh ? PoliceNo : string.Empty;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BelgeTarihi = documentDatePicker.Value;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc = FarkTutar < 0 ? decimal.Zero : Math.Abs(FarkTutar);
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc : Math.Round(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Borc * decimal.Parse(exchangeRateBox.Text), 2);
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Doviz = currencyDropDown.Text;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTarihi = documentDatePicker.Value;
+                        movement = new TransferLibrary.ServicePolice.CariHareketlerSurregate();
+                        movement.Aciklama = agencyList.Text + "[" + accountDropDown.Text + " > " + (FarkTutar < 0 ? " BORC " : "ALACAK") + descriptionBox.Text;
+                        movement.Alacak = FarkTutar > 0 ? decimal.Zero : Math.Abs(FarkTutar);
+                        movement.AlacakTL = FarkTutar > 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? movement.Alacak : Math.Round(movement.Alacak * decimal.Parse(exchangeRateBox.Text), 2);
+                        movement.BelgeNo = singlePolicy ? PoliceNo : string.Empty;
+                        movement.BelgeTarihi = documentDatePicker.Value;
+                        movement.Borc = FarkTutar < 0 ? decimal.Zero : Math.Abs(FarkTutar);
+                        movement.BorcTL = FarkTutar < 0 ? decimal.Zero : currencyDropDown.Text == "TL" ? movement.Borc : Math.Round(movement.Borc * decimal.Parse(exchangeRateBox.Text), 2);
+                        movement.Doviz = currencyDropDown.Text;
+                        movement.IslemTarihi = documentDatePicker.Value;
                         // The insurer entry is always type 2, whatever the sign of the amount.
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.IslemTipi = 2;
+                        movement.IslemTipi = 2;
 
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Kur = (float)float.Parse(exchangeRateBox.Text);
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.MusID = 0;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapID = ttt.HesapPlaniID;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapKodu = ttt.Hesap;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.PolID = hh ? polID : 0;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.VadeTarihi = dueDatePicker.Value;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.HesapReferans = HesapReferansKodu;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Aciklama2 = descriptionBox.Text;
-                        _HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1.Taksit = null;
+                        movement.Kur = (float)float.Parse(exchangeRateBox.Text);
+                        movement.MusID = 0;
+                        movement.HesapID = insurerAccountPlan.HesapPlaniID;
+                        movement.HesapKodu = insurerAccountPlan.Hesap;
+                        movement.PolID = singlePolicy ? polID : 0;
+                        movement.VadeTarihi = dueDatePicker.Value;
+                        movement.HesapReferans = HesapReferansKodu;
+                        movement.Aciklama2 = descriptionBox.Text;
+                        movement.Taksit = null;
 
 
-                        payment.cari.Add(_HesaplarHaraketlerioncelikleTahakkukVarmiKontrol1);
+                        payment.cari.Add(movement);
                     }
                 }
             }
@@ -534,9 +534,9 @@ public sealed partial class PaymentForm : ShapedForm
                     payment.kart.Master_Visa = payment.kart.KartTipi;//0 master
 
 
-                    payment.kart.MusID = ___vvvv;
+                    payment.kart.MusID = firstCustomerId;
 
-                    payment.kart.TeklifID = hh ? polID : 0;
+                    payment.kart.TeklifID = singlePolicy ? polID : 0;
                     payment.kart.sonKullanmaAy = int.Parse(cardExpireMonthSpin.Value.ToString());
                     payment.kart.sonKullanmaYil = int.Parse(cardExpireYearSpin.Value.ToString());
                 }
