@@ -344,45 +344,45 @@ public sealed partial class MainForm : RadForm
 
         if (!formVarMi)
         {
-            PoliceRecordsForm dsa = new PoliceRecordsForm();
-            dsa.searchBox.Text = TextBoxSearch.Text;
-            dsa.Show();
+            PoliceRecordsForm recordsForm = new PoliceRecordsForm();
+            recordsForm.searchBox.Text = TextBoxSearch.Text;
+            recordsForm.Show();
         }
     }
 
     /// <summary>
-    /// ds is indexed at 0, 1, 2, 3 and 5, so the service must return at least six counts. Index 4
+    /// counts is indexed at 0, 1, 2, 3 and 5, so the service must return at least six counts. Index 4
     /// is never shown. A shorter list throws, and the catch hides the error.
     /// </summary>
     private void OnAgencyCountCompleted(object sender, SyrotecAraSayisiCompletedEventArgs e)
     {
         try
         {
-            List<int> ds = e.Result;
+            List<int> counts = e.Result;
 
-            if (ds != null)
+            if (counts != null)
             {
                 // Each non-zero category adds one row and 25 pixels of popup height; for example,
                 // three hits give 75 pixels.
-                int ysr = 0;
+                int popupHeight = 0;
 
                 DataTable dt = new DataTable();
                 dt.Columns.Add(StringResolver.Resolve(-1422774252), typeof(string));
                 dt.Columns.Add(StringResolver.Resolve(-1422774176), typeof(string));
                 dt.Columns.Add(StringResolver.Resolve(-1422774164), typeof(string));
 
-                if (ds[0] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422774147), ds[0].ToString(), StringResolver.Resolve(-1422774199)); ysr += 25; }
+                if (counts[0] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422774147), counts[0].ToString(), StringResolver.Resolve(-1422774199)); popupHeight += 25; }
 
-                if (ds[1] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422774124), ds[1].ToString(), StringResolver.Resolve(-1422774045)); ysr += 25; }
+                if (counts[1] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422774124), counts[1].ToString(), StringResolver.Resolve(-1422774045)); popupHeight += 25; }
 
-                if (ds[2] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422773958), ds[2].ToString(), StringResolver.Resolve(-1422773999)); ysr += 25; }
+                if (counts[2] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422773958), counts[2].ToString(), StringResolver.Resolve(-1422773999)); popupHeight += 25; }
 
-                if (ds[3] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422773852), ds[3].ToString(), StringResolver.Resolve(-1422773887)); ysr += 25; }
+                if (counts[3] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422773852), counts[3].ToString(), StringResolver.Resolve(-1422773887)); popupHeight += 25; }
 
-                if (ds[5] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422773798), ds[5].ToString(), StringResolver.Resolve(-1422772698)); ysr += 25; }
+                if (counts[5] > 0) { dt.Rows.Add(StringResolver.Resolve(-1422773798), counts[5].ToString(), StringResolver.Resolve(-1422772698)); popupHeight += 25; }
 
                 this.ListViewMain.DataSource = dt;
-                this.PopupContainerMain.Height = ysr;
+                this.PopupContainerMain.Height = popupHeight;
                 this.PopupEditorMain.PopupEditorElement.ShowPopup();
             }
         }
