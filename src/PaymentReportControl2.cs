@@ -339,8 +339,8 @@ public sealed class PaymentReportControl2 : UserControl {
     {
         // The ToplamTutar cell must hold a non-null decimal, or the unboxing cast throws. Negative
         // totals turn the row red, and zero or positive totals turn it black.
-        decimal o = (decimal)e.RowElement.RowInfo.Cells["ToplamTutar"].Value;
-        if (o < 0)
+        decimal totalAmount = (decimal)e.RowElement.RowInfo.Cells["ToplamTutar"].Value;
+        if (totalAmount < 0)
         {
             e.RowElement.ForeColor = Color.Red;
         }
@@ -585,11 +585,11 @@ public sealed class PaymentReportControl2 : UserControl {
         this.loadingButton.Visible = true;
         this.filterPanel.Enabled = false;
         this.exportPanel.Enabled = false;
-        PoliceServiceClient fff = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
-        fff.TaksitleriKapatCompleted += Client_TaksitleriKapatCompleted;
+        PoliceServiceClient client = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
+        client.TaksitleriKapatCompleted += Client_TaksitleriKapatCompleted;
         // Every loaded row with TakOdeme above zero is sent, whatever the state of the grid check
         // boxes. Rows with zero or negative TakOdeme are never sent.
-        fff.TaksitleriKapatAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, payments.Where(c => c.TakOdeme > 0).ToList());
+        client.TaksitleriKapatAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, payments.Where(c => c.TakOdeme > 0).ToList());
 
     }
 
