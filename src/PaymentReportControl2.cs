@@ -174,9 +174,9 @@ public sealed class PaymentReportControl2 : UserControl {
             // Only the items ticked in the drop-downs are sent, because each list binds its
             // CheckedMember to the same Checked flag. When nothing is ticked, the lists stay empty
             // rather than null.
-            var suresirketler = AppData.PolicyCompanies.Where(c => c.Checked == true);
-            foreach (var sanasirket in suresirketler) {
-                pfs.Sirketler2.Add(new Sirketler2 { AcenteKodu = sanasirket.AcenteKodu, SirketKodu = sanasirket.SirketKodu });
+            var selectedCompanies = AppData.PolicyCompanies.Where(c => c.Checked == true);
+            foreach (var company in selectedCompanies) {
+                pfs.Sirketler2.Add(new Sirketler2 { AcenteKodu = company.AcenteKodu, SirketKodu = company.SirketKodu });
             }
 
 
@@ -198,11 +198,11 @@ public sealed class PaymentReportControl2 : UserControl {
             pfs.BaslangicTarihi = useStartDateMenuItem.IsChecked;
             // Each load creates a new client and subscribes its own handler, so a repeated click
             // raises its own completion.
-            PoliceServiceClient a = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
-            a.TahsilatListesiCompleted += Client_TahsilatListesiCompleted;
+            PoliceServiceClient client = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
+            client.TahsilatListesiCompleted += Client_TahsilatListesiCompleted;
             // Both dates go through ToShortDateString and then Parse, which drops the time of day.
             // The service therefore always receives midnight of each picked day.
-            a.TahsilatListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, DateTime.Parse(this.startDatePicker.Value.ToShortDateString()), DateTime.Parse(this.endDatePicker.Value.ToShortDateString()), pfs);
+            client.TahsilatListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, DateTime.Parse(this.startDatePicker.Value.ToShortDateString()), DateTime.Parse(this.endDatePicker.Value.ToShortDateString()), pfs);
 
         }
     }
