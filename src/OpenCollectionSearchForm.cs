@@ -147,20 +147,20 @@ public sealed class OpenCollectionSearchForm : ShapedForm
         // The wait image fills the grid until the completed handler hides it.
         waitPicture.Dock = DockStyle.Fill;
         waitPicture.Visible = true;
-        PoliceFiltreSurregate ffts = new PoliceFiltreSurregate();
+        PoliceFiltreSurregate filter = new PoliceFiltreSurregate();
         // The search term is sent upper-cased with the current culture's rules.
-        ffts.Arama = searchTextBox.Text.ToUpper();
+        filter.Arama = searchTextBox.Text.ToUpper();
 
-        PoliceServiceClient ssc = new PoliceServiceClient("NetTcpBinding_IPoliceService", AppData.PoliceEndpoint);
-        ssc.AcikTahsilatListesiCompleted += Ssc_AcikTahsilatListesiCompleted;
+        PoliceServiceClient client = new PoliceServiceClient("NetTcpBinding_IPoliceService", AppData.PoliceEndpoint);
+        client.AcikTahsilatListesiCompleted += Client_AcikTahsilatListesiCompleted;
         // Returns at once. A new client is made on every search, so pressing Enter twice can raise
         // two completions, and the one that arrives last fills the grid.
-        ssc.AcikTahsilatListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, ffts);
+        client.AcikTahsilatListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, filter);
         
         return;
     }
 
-    private void Ssc_AcikTahsilatListesiCompleted(object sender, AcikTahsilatListesiCompletedEventArgs e)
+    private void Client_AcikTahsilatListesiCompleted(object sender, AcikTahsilatListesiCompletedEventArgs e)
     {
         collectionItems = (e.Error == null && !e.Cancelled) ? e.Result : new List<MusteriTahsilatSurregate>();
         grdMusteri.MasterTemplate.BeginUpdate();
