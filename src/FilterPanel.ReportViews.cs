@@ -207,12 +207,12 @@ public sealed partial class FilterPanel : UserControl
     {
         try
         {
-            PoliceSirketlerSurragate srgt = PolicyCompanies.Find(IsMatch);
-            PolicyFilter.SirketKodu = srgt.SirketKodu;
-            PolicyFilter.DisAcente = srgt.isDisAcente;
-            PolicyFilter.AcenteNo = srgt.AcenteKodu;
-            PolicyFilter.MusID = srgt.SirketSifre;
-            int hesapid = srgt.HesapID;
+            PoliceSirketlerSurragate company = PolicyCompanies.Find(IsMatch);
+            PolicyFilter.SirketKodu = company.SirketKodu;
+            PolicyFilter.DisAcente = company.isDisAcente;
+            PolicyFilter.AcenteNo = company.AcenteKodu;
+            PolicyFilter.MusID = company.SirketSifre;
+            int hesapid = company.HesapID;
             PoliceServiceClient servis = new PoliceServiceClient(System.ServiceModel.BasicHttpSecurityMode.None.ToString(), AppData.PoliceEndpoint);
             servis.SirketMutabakatCompleted += new EventHandler<SirketMutabakatCompletedEventArgs>(OnCompanyReconciliationLoaded);
             servis.SirketMutabakatAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value, endDatePicker.Value, hesapid, PolicyFilter);
@@ -492,13 +492,13 @@ public sealed partial class FilterPanel : UserControl
     {
         try
         {
-            CollectionAgingReport tt = new CollectionAgingReport();
-            tt.StartDate = EndDatePicker.Value;
-            tt.EndDate = StartDatePicker.Value;
-            tt.HeaderSubtitle.Value = EndDatePicker.Value.ToShortDateString() + " - " + StartDatePicker.Value.ToShortDateString();
-            this.reportViewer.ReportSource = tt;
+            CollectionAgingReport agingReport = new CollectionAgingReport();
+            agingReport.StartDate = EndDatePicker.Value;
+            agingReport.EndDate = StartDatePicker.Value;
+            agingReport.HeaderSubtitle.Value = EndDatePicker.Value.ToShortDateString() + " - " + StartDatePicker.Value.ToShortDateString();
+            this.reportViewer.ReportSource = agingReport;
 
-            tt.BindData(e.Result);
+            agingReport.BindData(e.Result);
 
             this.reportViewer.RefreshReport();
         }
