@@ -133,9 +133,9 @@ public sealed partial class PoliceLedgerPanel : UserControl
     public void LoadCustomers()
     {
         bool musAktif = AppData.CurrentPersonel.isYonetici | AppData.CurrentPersonel.isAdmin;
-        PoliceServiceClient mymodel = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-        mymodel.CariMusteriListesiCompleted += MyModel_CariMusteriListesiCompleted;
-        mymodel.CariMusteriListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, AppData.CurrentPersonel.AcenteID, musAktif);
+        PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+        client.CariMusteriListesiCompleted += MyModel_CariMusteriListesiCompleted;
+        client.CariMusteriListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, AppData.CurrentPersonel.AcenteID, musAktif);
     }
 
     private void MyModel_CariMusteriListesiCompleted(object sender, CariMusteriListesiCompletedEventArgs e)
@@ -226,9 +226,9 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
             if (AracPlaka > 0)
             {
-                PoliceServiceClient mymodel = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-                mymodel.CariDefterCompleted += Mymodel_CariDefterCompleted;
-                mymodel.CariDefterAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value, endDatePicker.Value, filtrex);
+                PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+                client.CariDefterCompleted += Mymodel_CariDefterCompleted;
+                client.CariDefterAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value, endDatePicker.Value, filtrex);
             }
             else
             {
@@ -638,7 +638,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
         }
     }
 
-    private void ExcelExportList(int xtip)
+    private void ExcelExportList(int exportType)
     {
         if (FileDialogReport.ShowDialog() != DialogResult.OK)
         {
@@ -653,7 +653,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
         string path = FileDialogReport.FileName;
         bool sonuc = false;
-        switch (xtip)
+        switch (exportType)
         {
             case 0:
                 XlsExp(path, ref sonuc);
@@ -684,11 +684,11 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
     private void CSVExp(string cPath, ref bool sonuc)
     {
-        ExportToCSV mytm = new ExportToCSV(this.dataRapor);
-        mytm.SummariesExportOption = SummariesOption.ExportAll;
+        ExportToCSV exporter = new ExportToCSV(this.dataRapor);
+        exporter.SummariesExportOption = SummariesOption.ExportAll;
         try
         {
-            mytm.RunExport(cPath);
+            exporter.RunExport(cPath);
             RadMessageBox.SetThemeName(this.dataRapor.ThemeName);
             if (RadMessageBox.Show("Kaydediğiniz belgeyi açmak ister misiniz ?.", "Dosya Açılsın Mı?", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
             {
@@ -704,14 +704,14 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
     private void HTMLExp(string cPath, ref bool sonuc)
     {
-        ExportToHTML mytm = new ExportToHTML(this.dataRapor);
-        mytm.SummariesExportOption = SummariesOption.ExportAll;
-        mytm.ExportVisualSettings = true;
-        mytm.TableCaption = "Cari Hareketleri " + this.startDatePicker.Text + "-" + this.endDatePicker.Text;
+        ExportToHTML exporter = new ExportToHTML(this.dataRapor);
+        exporter.SummariesExportOption = SummariesOption.ExportAll;
+        exporter.ExportVisualSettings = true;
+        exporter.TableCaption = "Cari Hareketleri " + this.startDatePicker.Text + "-" + this.endDatePicker.Text;
 
         try
         {
-            mytm.RunExport(cPath);
+            exporter.RunExport(cPath);
             RadMessageBox.SetThemeName(this.dataRapor.ThemeName);
             if (RadMessageBox.Show("Kaydediğiniz belgeyi açmak ister misiniz ?.", "Dosya Açılsın Mı?", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
             {
@@ -778,9 +778,9 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
                 if (AracPlaka > 0)
                 {
-                    PoliceServiceClient mymodel = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-                    mymodel.CariDefterCompleted += celpxCompleted;
-                    mymodel.CariDefterAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value, endDatePicker.Value, filtrex);
+                    PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+                    client.CariDefterCompleted += OnGroupLedgerCompleted;
+                    client.CariDefterAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value, endDatePicker.Value, filtrex);
                     return;
                 }
             }
@@ -790,8 +790,8 @@ public sealed partial class PoliceLedgerPanel : UserControl
                 kayit.SelectedReport = AppData.userRaporlar.caridefter;
                 try
                 {
-                    Syrotec.ServicePersonel.PersonelServiceClient mymodel = new Syrotec.ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", AppData.BBEndpoint);
-                    Byte[] kayitBilgi = mymodel.AcenteLogoGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 1);
+                    Syrotec.ServicePersonel.PersonelServiceClient client = new Syrotec.ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", AppData.BBEndpoint);
+                    Byte[] kayitBilgi = client.AcenteLogoGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 1);
                     if (kayitBilgi != null)
                     {
                         kayit.LogoBytes = kayitBilgi;
@@ -807,7 +807,7 @@ public sealed partial class PoliceLedgerPanel : UserControl
         }
     }
 
-    private void celpxCompleted(object sender, CariDefterCompletedEventArgs e)
+    private void OnGroupLedgerCompleted(object sender, CariDefterCompletedEventArgs e)
     {
         CariDefterSurregate cari = e.Result;
         ReportHostForm kayit = new ReportHostForm();
@@ -1196,14 +1196,14 @@ public sealed partial class PoliceLedgerPanel : UserControl
                         string strJson = frm.SelectedBackup.YedekDetay.Replace("~~", string.Empty);
                         strJson = strJson.Substring(1, strJson.Length - 2);
 
-                        CariDefterSurregate cvd = JsonConvert.DeserializeObject<CariDefterSurregate>(strJson);
-                        foreach (var item in cvd.cari)
+                        CariDefterSurregate backupLedger = JsonConvert.DeserializeObject<CariDefterSurregate>(strJson);
+                        foreach (var item in backupLedger.cari)
                         {
-                            EntryHolder cliy = new EntryHolder();
-                            cliy.Entry = item;
-                            cliy.Entry.Hata = cariDefter.cari.Where(cliy.MatchesEntry).Count() == 0;
+                            EntryHolder holder = new EntryHolder();
+                            holder.Entry = item;
+                            holder.Entry.Hata = cariDefter.cari.Where(holder.MatchesEntry).Count() == 0;
                         }
-                        cariDefter = cvd;
+                        cariDefter = backupLedger;
                         this.labelBakiyeTarih.Text = "Yapılan işlem " + frm.SelectedBackup.YedekZamani.ToString();
                         BakiyeTutar();
                     }
