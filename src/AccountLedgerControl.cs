@@ -122,10 +122,10 @@ public sealed class AccountLedgerControl : UserControl
                 // service result.
                 if (accounts.Exists(p => p.AnaHesap == item.HesapKodu))
                 {
-                    decimal bkyc;
+                    decimal headerBalance;
                     // The header balance is the sum of its children's balances, taken before the
                     // header row itself is added to the list.
-                    bkyc = accounts.Where(p => p.AnaHesap == item.HesapKodu).Sum(p => p.Bakiye);
+                    headerBalance = accounts.Where(p => p.AnaHesap == item.HesapKodu).Sum(p => p.Bakiye);
 
                     // The header row gets an empty HesapKodu, so ordering by HesapKodu places
                     // these rows ahead of every coded account. isAnaHesap marks them, and
@@ -136,7 +136,7 @@ public sealed class AccountLedgerControl : UserControl
                         Hesap = item.HesapKodu,
                         HesapKodu = string.Empty,
                         HesapAdi = item.HesapAdi,
-                        Bakiye = bkyc,
+                        Bakiye = headerBalance,
                         isAnaHesap = true
                     });
 
