@@ -18,7 +18,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
     private const int UyariHata = 1;
     private const int UyariDikkat = 4;
 
-    private Thread anamt;
+    private Thread mernisThread;
     public int customerId;
     public bool isCustomerSaved;
     private TransferLibrary.AxaTransfer axa;
@@ -1165,8 +1165,8 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         waitingBar1.StartWaiting();
         waitingBar1.Visible = true;
         anaKapanabilir = false;
-        anamt = new Thread(new ThreadStart(TumMernisleriSorgula));
-        anamt.Start();
+        mernisThread = new Thread(new ThreadStart(TumMernisleriSorgula));
+        mernisThread.Start();
 
     }
 
@@ -2020,8 +2020,8 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         {
             waitingBar1.StopWaiting();
             waitingBar1.Visible = false;
-            if (anamt != null)
-                anamt.Abort();
+            if (mernisThread != null)
+                mernisThread.Abort();
         }
     }
 
