@@ -17,51 +17,51 @@ public sealed partial class GridFilterControl : UserControl
         cancelButton.Enabled = false;
         // The second OrderBy is stable, so approved policies end up sorted by PoliceNo, with
         // Dosyano only breaking ties between equal policy numbers.
-        foreach (var bs in Policies.Where(q => q.Onayli == true).OrderBy(a => a.Dosyano).OrderBy(a => a.PoliceNo))
+        foreach (var policy in Policies.Where(q => q.Onayli == true).OrderBy(a => a.Dosyano).OrderBy(a => a.PoliceNo))
         {
             try
             {
                 // Clear the log first so each run reports this pass's findings only, without
                 // piling on earlier messages.
-                bs.HataLog = string.Empty;
-                if (bs.AcenteID > 1)
+                policy.HataLog = string.Empty;
+                if (policy.AcenteID > 1)
                 {
                     // If no agency matches AcenteID, FirstOrDefault returns null and reading
                     // KomisyonDagilimi throws. The catch below then records the generic message
                     // for that policy.
-                    var ass = AppData.Agencies.Where(a => a.AcenteID == bs.AcenteID).FirstOrDefault();
-                    bs.DKomisyon = CalculateCommission(bs.Komisyon, bs.NetPrim, ass.KomisyonDagilimi, bs.SirketKodu, bs.AcenteNo, bs.BransNo);
+                    var agency = AppData.Agencies.Where(a => a.AcenteID == policy.AcenteID).FirstOrDefault();
+                    policy.DKomisyon = CalculateCommission(policy.Komisyon, policy.NetPrim, agency.KomisyonDagilimi, policy.SirketKodu, policy.AcenteNo, policy.BransNo);
                 }
                 // This is an else-if chain, so a policy gets at most one message per pass: the
                 // first rule it fails, in this order.
-                if (bs.AcenteID > 1 && bs.BrutPrim != 0 && bs.DKomisyon == 0)
+                if (policy.AcenteID > 1 && policy.BrutPrim != 0 && policy.DKomisyon == 0)
                 {
-                    bs.HataLog += "Dağıtılmış Komisyon Değeri Sıfıra Eşittir. " + Environment.NewLine;
+                    policy.HataLog += "Dağıtılmış Komisyon Değeri Sıfıra Eşittir. " + Environment.NewLine;
                 }
-                else if (bs.BransNo == 19)
+                else if (policy.BransNo == 19)
                 {
-                    bs.HataLog += "Trafik Branşına Ait Police Veri Havuzu Üzerinden Değiştirilemez.." + Environment.NewLine;
+                    policy.HataLog += "Trafik Branşına Ait Police Veri Havuzu Üzerinden Değiştirilemez.." + Environment.NewLine;
                 }
-                else if (bs.TCVergiNo == string.Empty || bs.SigortaEttirenTCVergi == string.Empty || bs.TCVergiNo == null || bs.SigortaEttirenTCVergi == null)
+                else if (policy.TCVergiNo == string.Empty || policy.SigortaEttirenTCVergi == string.Empty || policy.TCVergiNo == null || policy.SigortaEttirenTCVergi == null)
                 {
-                    bs.HataLog += "Veri Tabanında Sigorta Ettiren ve Sigortalıların  TC ve Vergi No Verilerinde Hata Var... " + Environment.NewLine;
+                    policy.HataLog += "Veri Tabanında Sigorta Ettiren ve Sigortalıların  TC ve Vergi No Verilerinde Hata Var... " + Environment.NewLine;
                 }
-                else if (bs.SigortaEttirenAdi == string.Empty || bs.SigortaliAdi == string.Empty || bs.SigortaEttirenAdi == null || bs.SigortaliAdi == null)
+                else if (policy.SigortaEttirenAdi == string.Empty || policy.SigortaliAdi == string.Empty || policy.SigortaEttirenAdi == null || policy.SigortaliAdi == null)
                 {
-                    bs.HataLog += "Veri Tabanında Sigorta Ettiren ve Sigortalıların Ad Verilerinde Hata Var... " + Environment.NewLine;
+                    policy.HataLog += "Veri Tabanında Sigorta Ettiren ve Sigortalıların Ad Verilerinde Hata Var... " + Environment.NewLine;
                 }
             }
             catch
             {
-                bs.HataLog += "Hata Ayrıntısı Belirlenemedi..... " + Environment.NewLine;
+                policy.HataLog += "Hata Ayrıntısı Belirlenemedi..... " + Environment.NewLine;
             }
         }
 
-        var ProperityClient0 = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
-        ProperityClient0.HavuzHataKontrolDuzeltCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzHataKontrolDuzeltCompletedEventArgs>(OnValidationCompleted);
+        var client = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
+        client.HavuzHataKontrolDuzeltCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzHataKontrolDuzeltCompletedEventArgs>(OnValidationCompleted);
         // All approved policies are sent, including those that just got a message. The correction
         // call does not wait for the loop's results beyond what it places in HataLog.
-        ProperityClient0.HavuzHataKontrolDuzeltAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Policies.Where(a => a.Onayli).ToList());
+        client.HavuzHataKontrolDuzeltAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Policies.Where(a => a.Onayli).ToList());
     }
     void OnValidationCompleted(object sender, TransferLibrary.ServicePolice.HavuzHataKontrolDuzeltCompletedEventArgs e)
     {
@@ -112,62 +112,62 @@ public sealed partial class GridFilterControl : UserControl
         try
         {
             int policeId = int.Parse(policyGrid.CurrentRow.Cells[jp.jur(-1422769599)].Value.ToString());
-            PolicyForm st = new PolicyForm();
-            st.PoolPolicy = Policies.FirstOrDefault(a => a.PoliceID == policeId);
+            PolicyForm policyForm = new PolicyForm();
+            policyForm.PoolPolicy = Policies.FirstOrDefault(a => a.PoliceID == policeId);
 
-            if (st.PoolPolicy != null)
+            if (policyForm.PoolPolicy != null)
             {
                 try
                 {
-                    CurrencyPickerForm kur1 = new CurrencyPickerForm();
-                    kur1.LoadRates(st.PoolPolicy.TanzimTarihi, st.PoolPolicy.DovizTipi);
-                    kur1.ShowDialog();
+                    CurrencyPickerForm currencyPicker = new CurrencyPickerForm();
+                    currencyPicker.LoadRates(policyForm.PoolPolicy.TanzimTarihi, policyForm.PoolPolicy.DovizTipi);
+                    currencyPicker.ShowDialog();
                     // If the dialog is closed without confirming, the policy's stored rate is used
                     // for the conversion.
-                    if (kur1.IsConfirmed) { st.PoolPolicy.Kur = kur1.SelectedAmount; }
+                    if (currencyPicker.IsConfirmed) { policyForm.PoolPolicy.Kur = currencyPicker.SelectedAmount; }
                     // Each amount is multiplied by the rate as a decimal and rounded to 2 places.
                     // For example, 100 at a rate of 30.5 gives 3050.00.
-                    st.PoolPolicy.NetPrim = Math.Round(Convert.ToDecimal(st.PoolPolicy.NetPrim) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.BrutPrim = Math.Round(Convert.ToDecimal(st.PoolPolicy.BrutPrim) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.Komisyon = Math.Round(Convert.ToDecimal(st.PoolPolicy.Komisyon) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.AKomisyon = Math.Round(Convert.ToDecimal(st.PoolPolicy.AKomisyon) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.GiderVergisi = Math.Round(Convert.ToDecimal(st.PoolPolicy.GiderVergisi) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.YSV = Math.Round(Convert.ToDecimal(st.PoolPolicy.YSV) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.TrafikGelistirmeFonu = Math.Round(Convert.ToDecimal(st.PoolPolicy.TrafikGelistirmeFonu) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.GuvenceHesapPayi = Math.Round(Convert.ToDecimal(st.PoolPolicy.GuvenceHesapPayi) * Convert.ToDecimal(st.PoolPolicy.Kur), 2);
-                    st.PoolPolicy.AKomisyonTL = st.PoolPolicy.AKomisyon;
-                    st.PoolPolicy.NetPrimTL = st.PoolPolicy.NetPrim;
-                    st.PoolPolicy.BrutPrimTL = st.PoolPolicy.BrutPrim;
-                    st.PoolPolicy.KomisyonTL = st.PoolPolicy.Komisyon;
-                    st.PoolPolicy.GiderVergisiTL = st.PoolPolicy.GiderVergisi;
-                    st.PoolPolicy.YSVTL = st.PoolPolicy.YSV;
-                    st.PoolPolicy.TrafikGelistirmeFonuTL = st.PoolPolicy.TrafikGelistirmeFonu;
-                    st.PoolPolicy.GuvenceHesapPayiTL = st.PoolPolicy.GuvenceHesapPayi;
+                    policyForm.PoolPolicy.NetPrim = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.NetPrim) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.BrutPrim = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.BrutPrim) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.Komisyon = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.Komisyon) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.AKomisyon = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.AKomisyon) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.GiderVergisi = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.GiderVergisi) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.YSV = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.YSV) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.TrafikGelistirmeFonu = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.TrafikGelistirmeFonu) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.GuvenceHesapPayi = Math.Round(Convert.ToDecimal(policyForm.PoolPolicy.GuvenceHesapPayi) * Convert.ToDecimal(policyForm.PoolPolicy.Kur), 2);
+                    policyForm.PoolPolicy.AKomisyonTL = policyForm.PoolPolicy.AKomisyon;
+                    policyForm.PoolPolicy.NetPrimTL = policyForm.PoolPolicy.NetPrim;
+                    policyForm.PoolPolicy.BrutPrimTL = policyForm.PoolPolicy.BrutPrim;
+                    policyForm.PoolPolicy.KomisyonTL = policyForm.PoolPolicy.Komisyon;
+                    policyForm.PoolPolicy.GiderVergisiTL = policyForm.PoolPolicy.GiderVergisi;
+                    policyForm.PoolPolicy.YSVTL = policyForm.PoolPolicy.YSV;
+                    policyForm.PoolPolicy.TrafikGelistirmeFonuTL = policyForm.PoolPolicy.TrafikGelistirmeFonu;
+                    policyForm.PoolPolicy.GuvenceHesapPayiTL = policyForm.PoolPolicy.GuvenceHesapPayi;
                     // After conversion the amounts are in local currency, so the currency is
                     // switched and the rate set to 1. Saving again then leaves the amounts
                     // unchanged.
-                    st.PoolPolicy.DovizTipi = jp.jur(-1422754709);
-                    st.PoolPolicy.Kur = 1;
+                    policyForm.PoolPolicy.DovizTipi = jp.jur(-1422754709);
+                    policyForm.PoolPolicy.Kur = 1;
                 }
                 catch
                 {
 
                 }
 
-                var ProperityClient0 = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
+                var client = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
                 bool PrimMalEticaret = false;
                 // The reconciliation check runs only for agencies with AcenteID above 1. For the
                 // rest, PrimMalEticaret stays false and the save always goes ahead.
-                if (st.PoolPolicy.AcenteID > 1)
+                if (policyForm.PoolPolicy.AcenteID > 1)
                 {
-                    PrimMalEticaret = ProperityClient0.KaynakMutabakatKontrol(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, st.PoolPolicy.Ay, st.PoolPolicy.Yil, 0, st.PoolPolicy.AcenteID);
+                    PrimMalEticaret = client.KaynakMutabakatKontrol(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, policyForm.PoolPolicy.Ay, policyForm.PoolPolicy.Yil, 0, policyForm.PoolPolicy.AcenteID);
                 }
                 // When the check returns true for the month and year, nothing is saved and no
                 // refresh follows.
                 if (!PrimMalEticaret)
                 {
-                    ProperityClient0.HavuzKaydetCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzKaydetCompletedEventArgs>(OnSaveCompleted);
-                    ProperityClient0.HavuzKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, st.PoolPolicy);
+                    client.HavuzKaydetCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzKaydetCompletedEventArgs>(OnSaveCompleted);
+                    client.HavuzKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, policyForm.PoolPolicy);
                 }
             }
         }
@@ -227,9 +227,9 @@ public sealed partial class GridFilterControl : UserControl
             loadingButton.Visible = true;
             // With no agency selected, 0 is sent to the service.
             int AcenteID = agencyDropDown.SelectedValue == null ? 0 : int.Parse(agencyDropDown.SelectedValue.ToString());
-            var ProperityClient0 = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
-            ProperityClient0.PoliceTuruKontrolCompleted += new EventHandler<TransferLibrary.ServicePolice.PoliceTuruKontrolCompletedEventArgs>(OnPoliceTypeCheckCompleted);
-            ProperityClient0.PoliceTuruKontrolAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value.Date, endDatePicker.Value.Date, AcenteID);
+            var client = new TransferLibrary.ServicePolice.PoliceServiceClient(jp.jur(-1422770469), AppData.PoliceEndpoint);
+            client.PoliceTuruKontrolCompleted += new EventHandler<TransferLibrary.ServicePolice.PoliceTuruKontrolCompletedEventArgs>(OnPoliceTypeCheckCompleted);
+            client.PoliceTuruKontrolAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, startDatePicker.Value.Date, endDatePicker.Value.Date, AcenteID);
         }
         catch
         {
