@@ -202,16 +202,16 @@ public sealed partial class ExcelImportForm : UserControl
     {
         if (listele != null)
         {
-            TransferLibrary.ServicePolice.PoliceServiceClient myc = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-            myc.musteriListesiKaydetCompleted += myc_musteriListesiKaydetCompleted;
+            TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+            client.musteriListesiKaydetCompleted += client_musteriListesiKaydetCompleted;
             // The call runs asynchronously. The completed handler only updates the label with the
             // number of records the service returned.
-            myc.musteriListesiKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, listele);
+            client.musteriListesiKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, listele);
         }
 
     }
 
-    void myc_musteriListesiKaydetCompleted(object sender, TransferLibrary.ServicePolice.musteriListesiKaydetCompletedEventArgs e)
+    void client_musteriListesiKaydetCompleted(object sender, TransferLibrary.ServicePolice.musteriListesiKaydetCompletedEventArgs e)
     {
         try
         {
