@@ -45,9 +45,9 @@ public sealed class CheckListControl : UserControl
     {
         // The agencies are shared through AppData, so secim is cleared so that no branch opens
         // checked.
-        foreach (AcenteSurregate dd in AppData.Agencies.Where(d => d.IsSubeEsasli == true).ToList())
+        foreach (AcenteSurregate agency in AppData.Agencies.Where(d => d.IsSubeEsasli == true).ToList())
         {
-            dd.secim = false;
+            agency.secim = false;
         }
         radCheckedDropDownList3.DataSource = AppData.Agencies.OrderBy(s => s.Adi);
         radCheckedDropDownList3.DisplayMember = "Adi";
@@ -85,9 +85,9 @@ public sealed class CheckListControl : UserControl
             pf.Durumlar.Add(dr.Index);
         }
 
-        PoliceServiceClient en = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-        en.CekListesiCompleted += OnChecksLoaded;
-        en.CekListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, pf);
+        PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+        client.CekListesiCompleted += OnChecksLoaded;
+        client.CekListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, pf);
     }
 
     /// <summary>
