@@ -252,12 +252,12 @@ public sealed partial class ChequePaymentForm : ShapedForm
 			}
 			else 
 			{
-			    AyarSurregate gm = AppData.AppSettings.Find(MatchesSettingValue);
-				if (gm != null)
+			    AyarSurregate setting = AppData.AppSettings.Find(MatchesSettingValue);
+				if (setting != null)
 				{
 					// A setting of "1" shows the cheque section. The grid shrinks to make room for
 					// the cheque grid only when the portfolio holds cheques.
-					if (gm.Ayar == "1")
+					if (setting.Ayar == "1")
 					{
 						chequeSection.Left = 56;chequeSection.Top = 384;
 						chequeSection.Visible = true;
