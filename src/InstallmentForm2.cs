@@ -313,8 +313,8 @@ public sealed class InstallmentForm2 : ShapedForm
         PoliceServiceClient BusinessRequest1 = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
         BusinessRequest1.TaksitleriKaydetCompleted += new EventHandler<TaksitleriKaydetCompletedEventArgs>(RequestOnTaksitleriKaydetCompleted);
         // Only payable (type 1) instalments are sent, regardless of which rows are visible.
-        List<TaksitlerSurregate> tmp = LTaksitler.Where<TaksitlerSurregate>(w => w.SistemTaksitTipiID == 1).ToList();
-        BusinessRequest1.TaksitleriKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, tmp);
+        List<TaksitlerSurregate> borcTaksitleri = LTaksitler.Where<TaksitlerSurregate>(w => w.SistemTaksitTipiID == 1).ToList();
+        BusinessRequest1.TaksitleriKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, borcTaksitleri);
     }
 
     private void btn_OdemeYap_Click(object sender, EventArgs e)
@@ -326,7 +326,7 @@ public sealed class InstallmentForm2 : ShapedForm
             // KalanTutar recompute.
             decimal odenecektOlusanTaksit = Ledger.cari.Where<CariHareketlerSurregate>(w => w.OnayDurumu == true).Sum(s => s.Borc - s.Alacak);
             decimal odenecekTutar = new decimal();
-            decimal tmp = new decimal();
+            decimal taksitTutari = new decimal();
             // Rows are filled in grid order, each closed up to its full amount until TotalAmount
             // is used up. Example: TotalAmount 150 with rows of 100, 100 and 100 gives closed
             // amounts 100, 50 and 0, and KalanTutar 0, 50 and 100.
@@ -334,15 +334,15 @@ public sealed class InstallmentForm2 : ShapedForm
             {
                 if (odenecektOlusanTaksit != 0 && (decimal)rw.Cells["TaksitTutar"].Value != 0)
                 {
-                    tmp = (decimal)rw.Cells["TaksitTutar"].Value;
+                    taksitTutari = (decimal)rw.Cells["TaksitTutar"].Value;
 
-                    if (TotalAmount - odenecekTutar < tmp)
+                    if (TotalAmount - odenecekTutar < taksitTutari)
                     {
                         rw.Cells["KapananTutar"].Value = TotalAmount - odenecekTutar;
                     }
                     else
                     {
-                        rw.Cells["KapananTutar"].Value = tmp;
+                        rw.Cells["KapananTutar"].Value = taksitTutari;
                     }
 
                     odenecekTutar += (decimal)rw.Cells["KapananTutar"].Value;
