@@ -170,17 +170,17 @@ public sealed partial class AgencyCompanyForm : ShapedForm
     {
         try
         {
-            List<KomisyonPaketSurregate> l = e.Result;
+            List<KomisyonPaketSurregate> paketler = e.Result;
             KomisyonPaketSurregate km = new KomisyonPaketSurregate();
             km.PaketAdi = StringResolver.jur(-1422690968);
             km.PaketID = 0;
             km.isDisSirket = true;
             // A placeholder package with PaketID 0 and isDisSirket set is added before the list is
             // filtered to packages where isDisSirket is false.
-            l.Add(km);
+            paketler.Add(km);
 
             rcmbKomisyonDagilimi.DataSource = null;
-            rcmbKomisyonDagilimi.DataSource = l.Where(p => p.isDisSirket == false).ToList();
+            rcmbKomisyonDagilimi.DataSource = paketler.Where(p => p.isDisSirket == false).ToList();
             rcmbKomisyonDagilimi.DisplayMember = StringResolver.jur(-1422908313);
             rcmbKomisyonDagilimi.ValueMember = StringResolver.jur(-1422906259);
             // Value 0 selects the entry whose PaketID is 0, if one is bound.
@@ -800,14 +800,14 @@ public sealed partial class AgencyCompanyForm : ShapedForm
     /// </summary>
 	void myClient_DisFirmaSirketBilgileriAlCompleted(object sender, DisFirmaSirketBilgileriAlCompletedEventArgs e)
 	{
-        List<SirketlerSurragate> s1 = e.Result;
+        List<SirketlerSurragate> disFirmaSirketleri = e.Result;
         // An empty result saves nothing, but the firm and code boxes are re-enabled either way.
-        if (s1.Count > 0)
+        if (disFirmaSirketleri.Count > 0)
         {
 
             TeklifServiceClient myClient = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
             myClient.SirketSifreKaydetCompleted += new EventHandler<SirketSifreKaydetCompletedEventArgs>(myClient_SirketSifreKaydetCompleted);
-            myClient.SirketSifreKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, s1);
+            myClient.SirketSifreKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, disFirmaSirketleri);
         }
         rtxtDogrulamaKodu.Enabled = true;
         rtxtFirmaAdi.Enabled = true;
