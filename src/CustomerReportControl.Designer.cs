@@ -121,13 +121,13 @@ public sealed class CustomerReportControl : UserControl
                 }
             }
 
-            PoliceServiceClient reqM = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+            PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
 
-            reqM.MusteriListesiFiltreliCompleted += MusteriListesiFiltreli_Completed;
-            reqM.MusteriListesiFiltreliAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, gelenKelime, filtre);
+            client.MusteriListesiFiltreliCompleted += MusteriListesiFiltreli_Completed;
+            client.MusteriListesiFiltreliAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, gelenKelime, filtre);
 
-            reqM.MusteriDashboardCompleted += MusteriWC_Completed;
-            reqM.MusteriDashboardAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
+            client.MusteriDashboardCompleted += MusteriWC_Completed;
+            client.MusteriDashboardAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
 
         }
         catch
@@ -369,9 +369,9 @@ public sealed class CustomerReportControl : UserControl
             if (MessageBox.Show("Secili Musteri Silinecek.\r\nDevam Edilsin Mi?", "UYARI", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
             {
                 int musteriID = int.Parse(this.radGridView1.CurrentRow.Cells["MusteriID"].Value.ToString());
-                PoliceServiceClient source3 = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-                source3.MusteriSilCompleted += MusteriSil_Completed;
-                source3.MusteriSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, musteriID);
+                PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+                client.MusteriSilCompleted += MusteriSil_Completed;
+                client.MusteriSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, musteriID);
             }
         }
         catch
