@@ -129,7 +129,7 @@ public sealed partial class CustomerUploadForm : UserControl {
             e.RowElement.Font = f;
         }
         else {
-            var m = new System.Drawing.Font(new System.Drawing.FontFamily("Cambria"), 9f);
+            var font = new System.Drawing.Font(new System.Drawing.FontFamily("Cambria"), 9f);
             // The grid reuses row elements, so local values are cleared here so that data rows do
             // not keep the navy header fill and colours.
             e.RowElement
@@ -144,7 +144,7 @@ public sealed partial class CustomerUploadForm : UserControl {
             e.RowElement
                 .ResetValue(Telerik.WinControls.VisualElement.ForeColorProperty,
                     Telerik.WinControls.ValueResetFlags.Local);
-            e.RowElement.Font = m;
+            e.RowElement.Font = font;
         }
 
         // This fixed height is applied to header rows and data rows alike.
