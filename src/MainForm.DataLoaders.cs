@@ -145,11 +145,11 @@ public sealed partial class MainForm : RadForm
 
             foreach (var item in result)
             {
-                ServiceBB.IlIlceSurregate surregate1 = new ServiceBB.IlIlceSurregate();
-                surregate1.IlAdi = item.IlAdi;
-                surregate1.IlKodu = item.IlKodu;
+                ServiceBB.IlIlceSurregate city = new ServiceBB.IlIlceSurregate();
+                city.IlAdi = item.IlAdi;
+                city.IlKodu = item.IlKodu;
 
-                AppData.Cities.Add(surregate1);
+                AppData.Cities.Add(city);
             }
         }
         catch
