@@ -202,17 +202,17 @@ public sealed partial class FilterPanel : System.Windows.Forms.UserControl
     /// </summary>
     private void BindPersonnelList()
     {
-        foreach (Syrotec.ServicePersonel.PersonelSurragate ws in AppData.Personnel.OrderBy(a => a.PerAdi))
+        foreach (Syrotec.ServicePersonel.PersonelSurragate person in AppData.Personnel.OrderBy(a => a.PerAdi))
         {
             PersonnelItems.Add(new Syrotec.ServicePersonel.PersonelSurragate()
             {
-                PerAdi = ws.PerAdi,
-                PerID = ws.PerID
+                PerAdi = person.PerAdi,
+                PerID = person.PerID
             });
             PersonnelOptions.Add(new Syrotec.ServicePersonel.PersonelSurragate()
             {
-                PerAdi = ws.PerAdi,
-                PerID = ws.PerID
+                PerAdi = person.PerAdi,
+                PerID = person.PerID
             });
         }
         // The rows are new objects that carry only PerAdi and PerID from the source personnel.
