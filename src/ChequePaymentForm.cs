@@ -315,7 +315,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
         this.cancelButton.Enabled = false;
 
 
-        List<TransferLibrary.ServicePolice.CariHareketlerSurregate> Ch = new List<TransferLibrary.ServicePolice.CariHareketlerSurregate>();
+        List<TransferLibrary.ServicePolice.CariHareketlerSurregate> movements = new List<TransferLibrary.ServicePolice.CariHareketlerSurregate>();
         try
         {
             var policeClient = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
@@ -405,7 +405,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
             c.Aciklama2 = noteTextBox.Text;
 
             c.Taksit = taksitler;
-            Ch.Add(c);
+            movements.Add(c);
 
             // Account value 8 is the one also used to flag virtual POS instalments; for it only
             // the insurer-side entry is written and no counter entry is posted to the selected
@@ -437,7 +437,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
                 c.Aciklama2 = noteTextBox.Text;
 
                 c.Taksit = null;
-                Ch.Add(c);
+                movements.Add(c);
             }
             // Cheques are endorsed only while the cheque section is shown; otherwise the list is
             // still sent but its endorsement fields stay unset.
@@ -454,7 +454,7 @@ public sealed partial class ChequePaymentForm : ShapedForm
             // A new client per save, so this handler is attached only once per request.
             policeClient.PoliceOdemeCompleted += OnPaymentSaved; 
 
-            policeClient.PoliceOdemeAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Ch, cheques);
+            policeClient.PoliceOdemeAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, movements, cheques);
 
             #endregion
         }
