@@ -149,36 +149,36 @@ public sealed class InstallmentPlanForm : ShapedForm
         var first = originalInstallments.FirstOrDefault() ?? new TransferLibrary.ServicePolice.TaksitlerSurregate();
         for(int i = 1; i < (decimal)(txtTaksit.Value + 1); i++)
         {
-            TransferLibrary.ServicePolice.TaksitlerSurregate st = new TransferLibrary.ServicePolice.TaksitlerSurregate();
+            TransferLibrary.ServicePolice.TaksitlerSurregate taksit = new TransferLibrary.ServicePolice.TaksitlerSurregate();
             // Policy, customer and card fields are copied from the first original row, or left
             // at their defaults when originalInstallments is empty.
-            st.isPolice=first.isPolice;
-            st.PolID = first.PolID;
-            st.TaksitNo = (int)i;
+            taksit.isPolice=first.isPolice;
+            taksit.PolID = first.PolID;
+            taksit.TaksitNo = (int)i;
             // The first installment falls on the picked date and each next one a month later.
             // AddMonths clamps to the month's end, so a start on the 31st lands on the 28th, 29th
             // or 30th in shorter months.
-            st.Tarih = (DateTime)(i != 1 ? (txtTarih.Value).Date.AddMonths(i - 1) : (txtTarih.Value).Date);
+            taksit.Tarih = (DateTime)(i != 1 ? (txtTarih.Value).Date.AddMonths(i - 1) : (txtTarih.Value).Date);
             // Only the first row takes the first-payment amount when one is given. All other rows
             // take the per-installment amount Fark.
-            st.Tutar = (decimal)(i == 1 && Convert.ToDecimal(txtTutar.Value) != 0 ? Convert.ToDecimal(txtTutar.Value) : (decimal)Fark);
+            taksit.Tutar = (decimal)(i == 1 && Convert.ToDecimal(txtTutar.Value) != 0 ? Convert.ToDecimal(txtTutar.Value) : (decimal)Fark);
             // Prepaid plans count every installment as received and paid, so their balance starts
             // at zero.
-            st.AlinanTutar = (decimal)(IsPrepaid == true ? st.Tutar : 0);
-            st.OdenenTutar = (decimal)(IsPrepaid == true ? st.Tutar : 0);
+            taksit.AlinanTutar = (decimal)(IsPrepaid == true ? taksit.Tutar : 0);
+            taksit.OdenenTutar = (decimal)(IsPrepaid == true ? taksit.Tutar : 0);
             // Corporate plans work out the balance from OdenenTutar, others from AlinanTutar.
-            st.Bakiye = (decimal)(IsCorporate == true ? st.Tutar - st.OdenenTutar : st.Tutar - st.AlinanTutar);
-            st.Ay = st.Tarih.Month;
-            st.Yil = st.Tarih.Year;
-            st.MusID = first.MusID;
-            st.isSirket = (bool)IsCorporate;
-            st.KKAdi = first.KKAdi;
-            st.KKNo = first.KKNo;
-            st.KKSK = first.KKSK;
-            st.KKGv = first.KKGv;
-            st.Aciklama = i.ToString() + ".Taksit";
+            taksit.Bakiye = (decimal)(IsCorporate == true ? taksit.Tutar - taksit.OdenenTutar : taksit.Tutar - taksit.AlinanTutar);
+            taksit.Ay = taksit.Tarih.Month;
+            taksit.Yil = taksit.Tarih.Year;
+            taksit.MusID = first.MusID;
+            taksit.isSirket = (bool)IsCorporate;
+            taksit.KKAdi = first.KKAdi;
+            taksit.KKNo = first.KKNo;
+            taksit.KKSK = first.KKSK;
+            taksit.KKGv = first.KKGv;
+            taksit.Aciklama = i.ToString() + ".Taksit";
 
-            installments.Add(st);
+            installments.Add(taksit);
         }
         // The leftover goes onto one installment only when there are several and the rows do not
         // add up to the total. A single installment already carries the whole amount.
