@@ -360,11 +360,11 @@ public sealed partial class PaymentForm : ShapedForm
             {
                 if (item.Dagitilan != decimal.Zero)
                 {
-                    TaksitlerSurregate ts = new TaksitlerSurregate();
-                    ts.TaksitID = item.TaksitID;
-                    ts.SanalPos = accountDropDown.SelectedValue.ToString() == "24" ? true : false;
-                    ts.AlinanTutar = item.AlinanTutar;
-                    ts.DagitilanTutar = item.Dagitilan;
+                    TaksitlerSurregate taksit = new TaksitlerSurregate();
+                    taksit.TaksitID = item.TaksitID;
+                    taksit.SanalPos = accountDropDown.SelectedValue.ToString() == "24" ? true : false;
+                    taksit.AlinanTutar = item.AlinanTutar;
+                    taksit.DagitilanTutar = item.Dagitilan;
 
 
                     PoliceNo = item.PoliceNo;
@@ -384,7 +384,7 @@ public sealed partial class PaymentForm : ShapedForm
                     {
                         groups.Find(x => x.MusID == item.MusID).Tutar += item.Dagitilan;
                     }
-                    taksitRosset.Add(ts);
+                    taksitRosset.Add(taksit);
                 }
             }
 
