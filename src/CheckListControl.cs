@@ -73,9 +73,9 @@ public sealed class CheckListControl : UserControl
 
         // Every agency with IsSubeEsasli set is sent as a source, whatever is checked in the
         // branch dropdown.
-        foreach (AcenteSurregate sb in AppData.Agencies.Where(s => s.IsSubeEsasli == true))
+        foreach (AcenteSurregate agency in AppData.Agencies.Where(s => s.IsSubeEsasli == true))
         {
-            pf.Kaynaklar.Add(sb.AcenteID);
+            pf.Kaynaklar.Add(agency.AcenteID);
         }
 
         foreach (RadCheckedListDataItem dr in radCheckedDropDownList1.CheckedItems)
@@ -132,14 +132,14 @@ public sealed class CheckListControl : UserControl
     {
         if (e.RowElement is GridTableHeaderRowElement)
         {
-            Font ms = new Font(new FontFamily("Microsoft Sans Serif"), 8F);
+            Font font = new Font(new FontFamily("Microsoft Sans Serif"), 8F);
             e.RowElement.DrawFill = true;
             e.RowElement.NumberOfColors = 1;
-            e.RowElement.Font = ms;
+            e.RowElement.Font = font;
         }
         else
         {
-            Font ms = new Font(new FontFamily("Microsoft Sans Serif"), 8F);
+            Font font = new Font(new FontFamily("Microsoft Sans Serif"), 8F);
 
             // Row elements are reused, so the local fill set on the header row is reset here to
             // keep it off data rows.
@@ -148,7 +148,7 @@ public sealed class CheckListControl : UserControl
             e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
 
-            e.RowElement.Font = ms;
+            e.RowElement.Font = font;
         }
 
         // Every row, header included, is forced to a height of 21.
