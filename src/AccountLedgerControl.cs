@@ -436,7 +436,7 @@ public sealed class AccountLedgerControl : UserControl
         Export(0);
     }
 
-    void Export(int q)
+    void Export(int exportKind)
     {
         if (exportDialog.ShowDialog() != DialogResult.OK) return;
 
@@ -444,13 +444,13 @@ public sealed class AccountLedgerControl : UserControl
         if (exportDialog.FileName.Equals(string.Empty)) { RadMessageBox.SetThemeName(ledgerGrid.ThemeName); RadMessageBox.Show("Dosya Yolu Seçilmeli..!"); return; }
 
         string path = exportDialog.FileName;
-        bool wd = false;
+        bool openFile = false;
 
         // Zero is the only export kind handled. Any other value writes nothing and opens nothing.
-        if (q == 0) ExportToExcel(path,ref wd);
+        if (exportKind == 0) ExportToExcel(path,ref openFile);
 
         // The file is opened only when the user answered yes after a successful export.
-        if (wd)
+        if (openFile)
         {
             try
             {
@@ -464,7 +464,7 @@ public sealed class AccountLedgerControl : UserControl
 
     }
 
-    void ExportToExcel(string path,ref bool wd)
+    void ExportToExcel(string path,ref bool openFile)
     {
         Telerik.WinControls.UI.Export.ExportToExcelML exp= new Telerik.WinControls.UI.Export.ExportToExcelML(ledgerGrid);
 
@@ -482,7 +482,7 @@ public sealed class AccountLedgerControl : UserControl
             RadMessageBox.SetThemeName(ledgerGrid.ThemeName);
             if (RadMessageBox.Show("Excel Çýktý Alýndý\r\nDosya Açýlsýn Mý ?",  "Bilgi Ekraný", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
             {
-                wd = true; 
+                openFile = true; 
             }
 
         }
