@@ -2031,11 +2031,11 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         try
         {
             int polid = int.Parse(gridPoliceler.CurrentRow.Cells["PolId"].Value.ToString());
-            PolicyForm fpd = new PolicyForm();
-            fpd.Policy = analiz.PoliceListesi.Where(pol => pol.PolId == polid).FirstOrDefault();
-            fpd.ShowDialog(this);
+            PolicyForm policyForm = new PolicyForm();
+            policyForm.Policy = analiz.PoliceListesi.Where(pol => pol.PolId == polid).FirstOrDefault();
+            policyForm.ShowDialog(this);
 
-            if (fpd.IsLoading)
+            if (policyForm.IsLoading)
             {
                 LoadCustomerCard();
             }
