@@ -525,12 +525,12 @@ public sealed class AccountEntryForm : ShapedForm
 	/// <summary>
 	/// Disables the form while the modal popup is open. The FormClosed handler enables it again.
 	/// </summary>
-	private void KomutBilgiGoster(int h, string p)
+	private void KomutBilgiGoster(int islemTipi, string mesaj)
 	{
 		this.Enabled = false;
 		TimedPopupForm popup = new TimedPopupForm();
 		popup.FormClosed += new FormClosedEventHandler(this.onBilgiFormClosed);
-		popup.ApplyStatus(h, p);
+		popup.ApplyStatus(islemTipi, mesaj);
 		popup.Left = this.Left + (this.Width - popup.Width) / 2;
 		popup.ShowDialog();
 	}
