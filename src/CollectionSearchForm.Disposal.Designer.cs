@@ -4,12 +4,12 @@ using Telerik.WinControls.UI;
 public sealed partial class CollectionSearchForm : ShapedForm
 {
   //Form overrides dispose to clean up the component list.
-  protected override void Dispose(bool h)
+  protected override void Dispose(bool disposing)
   {
-    if (h && components != null)
+    if (disposing && components != null)
     {
       components.Dispose();
     }
-    base.Dispose(h);
+    base.Dispose(disposing);
   }
 }
