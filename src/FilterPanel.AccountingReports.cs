@@ -41,14 +41,14 @@ public sealed partial class FilterPanel : UserControl
     {
         try
         {
-            var v = new AccountMovementReport();
-            this.reportViewer.ReportSource = v;
-            v.Movements = e.Result;
-            v.ReportTitleBox.Value = startDatePicker.Value.ToShortDateString() + " TARİHİNDE SON DURUM. \r\nDÖNEM AÇIKLAMASI " + endDatePicker.Value.ToShortDateString();
-            v.UpdateReportData();
+            var report = new AccountMovementReport();
+            this.reportViewer.ReportSource = report;
+            report.Movements = e.Result;
+            report.ReportTitleBox.Value = startDatePicker.Value.ToShortDateString() + " TARİHİNDE SON DURUM. \r\nDÖNEM AÇIKLAMASI " + endDatePicker.Value.ToShortDateString();
+            report.UpdateReportData();
             this.reportViewer.RefreshReport();
         }
-        catch (Exception h) { MessageBox.Show((h.InnerException ?? h).Message); }
+        catch (Exception ex) { MessageBox.Show((ex.InnerException ?? ex).Message); }
     }
     void RequestGeneralLedger()
     {
@@ -104,14 +104,14 @@ public sealed partial class FilterPanel : UserControl
                 item.AlacakBakiye = (bakiye < 0 ? Math.Abs(bakiye) : 0);
             }
 
-            var v = new AccountPlanReport2();
-            this.reportViewer.ReportSource = v;
-            v.AccountRows = table.OrderBy(a => a.Hesap).ToList();
-            v.ReportTitle.Value = startDatePicker.Value.ToShortDateString() + " TARİHİNDE SON DURUM. \r\nDÖNEM AÇIKLAMASI " + endDatePicker.Value.ToShortDateString();
-            v.BindReportData();
+            var report = new AccountPlanReport2();
+            this.reportViewer.ReportSource = report;
+            report.AccountRows = table.OrderBy(a => a.Hesap).ToList();
+            report.ReportTitle.Value = startDatePicker.Value.ToShortDateString() + " TARİHİNDE SON DURUM. \r\nDÖNEM AÇIKLAMASI " + endDatePicker.Value.ToShortDateString();
+            report.BindReportData();
             this.reportViewer.RefreshReport();
         }
-        catch (Exception h) { MessageBox.Show((h.InnerException ?? h).Message); }
+        catch (Exception ex) { MessageBox.Show((ex.InnerException ?? ex).Message); }
     }
     void RequestProfitLoss()
     {
@@ -156,14 +156,14 @@ public sealed partial class FilterPanel : UserControl
                 }
             }
 
-            var v = new AccountPlanReport();
-            this.reportViewer.ReportSource = v;
-            v.Accounts = table.OrderBy(a => a.Hesap).ToList();
-            v.CompanyNameBox.Value = startDatePicker.Value.ToShortDateString() + " TARİHİNDE SON DURUM. \r\nDÖNEM AÇIKLAMASI " + endDatePicker.Value.ToShortDateString();
-            v.RefreshTotals();
+            var report = new AccountPlanReport();
+            this.reportViewer.ReportSource = report;
+            report.Accounts = table.OrderBy(a => a.Hesap).ToList();
+            report.CompanyNameBox.Value = startDatePicker.Value.ToShortDateString() + " TARİHİNDE SON DURUM. \r\nDÖNEM AÇIKLAMASI " + endDatePicker.Value.ToShortDateString();
+            report.RefreshTotals();
             this.reportViewer.RefreshReport();
         }
-        catch (Exception h) { MessageBox.Show((h.InnerException ?? h).Message); }
+        catch (Exception ex) { MessageBox.Show((ex.InnerException ?? ex).Message); }
     }
     private void ClearReportHistory(object sender, EventArgs e)
     {
