@@ -1507,8 +1507,8 @@ public sealed class AccountEntryForm : ShapedForm
 	/// is an ordinal, case-sensitive comparison. The single | evaluates both sides even when the
 	/// first already matches.
 	/// </summary>
-	private bool HesapEslesir(HesapPlaniSurregate h)
+	private bool HesapEslesir(HesapPlaniSurregate account)
 	{
-		return h.HesapAdi.Contains(this.searchTextBox.Text) | h.Hesap.Contains(this.searchTextBox.Text);
+		return account.HesapAdi.Contains(this.searchTextBox.Text) | account.Hesap.Contains(this.searchTextBox.Text);
 	}
 }
