@@ -7,26 +7,26 @@ using TransferLibrary.ServicePolice;
 
 public sealed partial class FilterPanel : UserControl
 {
-  private bool IsMatch(PoliceMusteriSurregate h)
+  private bool IsMatch(PoliceMusteriSurregate customer)
   {
-    return PolicyFilter.Gruplar.Contains(h.GrupID);
+    return PolicyFilter.Gruplar.Contains(customer.GrupID);
   }
-  private bool IsMatch(AcenteSurregate h)
+  private bool IsMatch(AcenteSurregate agency)
   {
-    return h.AcenteID == PolicyFilter.AcenteID;
+    return agency.AcenteID == PolicyFilter.AcenteID;
   }
 
-  private bool IsMatch(PoliceSirketlerSurragate h)
+  private bool IsMatch(PoliceSirketlerSurragate company)
   {
     // Both the displayed text and the selected value must match. Nothing matches when nothing is
     // selected or the value is not an int.
-    return h.SirketAdi == CustomerDropDown.Text &&
-           CustomerDropDown.SelectedValue is int sirketSifre && h.SirketSifre == sirketSifre;
+    return company.SirketAdi == CustomerDropDown.Text &&
+           CustomerDropDown.SelectedValue is int sirketSifre && company.SirketSifre == sirketSifre;
   }
 
-  private bool IsMatch(CariHareketlerSurregate h)
+  private bool IsMatch(CariHareketlerSurregate movement)
   {
     // Every movement matches when no item is selected.
-    return InsurerDropDown.SelectedItem == null || h.Doviz == InsurerDropDown.SelectedItem.Text;
+    return InsurerDropDown.SelectedItem == null || movement.Doviz == InsurerDropDown.SelectedItem.Text;
   }
 }
