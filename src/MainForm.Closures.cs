@@ -78,12 +78,12 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesSetting(AyarSurregate h)
+        internal bool MatchesSetting(AyarSurregate setting)
         {
             // Uses non-short-circuit & on bools, so all three comparisons always run;
             // AppData.CurrentPersonel must be non-null and menuItem must be set before this is
             // called.
-            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == menuItem.Name.ToString());
+            return ((setting.Secim == AppData.CurrentPersonel.PerID) & (setting.Aciklama == StringResolver.jur(-1422771381))) & (setting.Ayar == menuItem.Name.ToString());
         }
     }
 
@@ -95,13 +95,13 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesTag(UserControl h)
+        internal bool MatchesTag(UserControl screen)
         {
             // Reference comparison of object to the menu item's Text string, not string equality.
             // It holds only when Tag was set to that very string instance; an equal but separate
             // string would not match. tag must be a RadMenuItem, or the cast yields null and
             // throws.
-            return h.Tag == (object)(tag as RadMenuItem).Text;
+            return screen.Tag == (object)(tag as RadMenuItem).Text;
         }
     }
 
@@ -139,11 +139,11 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesPermission(YetkiSurregate h)
+        internal bool MatchesPermission(YetkiSurregate permission)
         {
             // Item text is trimmed before comparing, so stored permission names must not carry
             // surrounding spaces; a null Text throws here.
-            return (h.Menu == StringResolver.jur(-1422771267)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771267)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
@@ -159,24 +159,24 @@ public sealed partial class MainForm : RadForm
         /// Exact month equality; a record whose Ay is outside the range the caller uses simply
         /// never matches.
         /// </summary>
-        internal bool MatchesBransMonth(PoliceBransDagilimi h)
+        internal bool MatchesBransMonth(PoliceBransDagilimi distribution)
         {
-            return h.Ay == month;
+            return distribution.Ay == month;
         }
 
         /// <summary>
         /// Same test as MatchesBransMonth; either can serve a branch or policy query.
         /// </summary>
-        internal bool MatchesPoliceMonth(PoliceBransDagilimi h)
+        internal bool MatchesPoliceMonth(PoliceBransDagilimi distribution)
         {
-            return h.Ay == month;
+            return distribution.Ay == month;
         }
 
-        internal bool MatchesTargetMonth(HedefSurregate h)
+        internal bool MatchesTargetMonth(HedefSurregate target)
         {
             // Targets match on month alone, so targets from different years with the same Ay all
             // pass.
-            return h.Ay == month;
+            return target.Ay == month;
         }
     }
 
@@ -299,10 +299,10 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesSecondaryPermission(YetkiSurregate h)
+        internal bool MatchesSecondaryPermission(YetkiSurregate permission)
         {
             // Shares its menu key with FifthSubItemHolder.MatchesQuinaryPermission.
-            return (h.Menu == StringResolver.jur(-1422771283)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771283)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
@@ -314,10 +314,10 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesTertiaryPermission(YetkiSurregate h)
+        internal bool MatchesTertiaryPermission(YetkiSurregate permission)
         {
             // Shares its menu key with ItemPermissionFilter5.MatchesSenaryPermission.
-            return (h.Menu == StringResolver.jur(-1422771318)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771318)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
@@ -329,11 +329,11 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesNoteId(NotSurregate h)
+        internal bool MatchesNoteId(NotSurregate candidate)
         {
             // Matches by id only, so two note objects with the same NotID count as the same note
             // even if their content differs.
-            return h.NotID == note.NotID;
+            return candidate.NotID == note.NotID;
         }
     }
 
@@ -354,11 +354,11 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesQuaternaryPermission(YetkiSurregate h)
+        internal bool MatchesQuaternaryPermission(YetkiSurregate permission)
         {
             // Uses the same menu key as PermissionItemFilter, so the two filters accept exactly
             // the same permissions.
-            return (h.Menu == StringResolver.jur(-1422771267)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771267)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
@@ -370,15 +370,15 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesPageText(RadPageViewPage h)
+        internal bool MatchesPageText(RadPageViewPage tabPage)
         {
             // Exact, case-sensitive title match; a renamed tab no longer matches.
-            return h.Text == pageText;
+            return tabPage.Text == pageText;
         }
 
-        internal bool MatchesPageTextAgain(RadPageViewPage h)
+        internal bool MatchesPageTextAgain(RadPageViewPage tabPage)
         {
-            return h.Text == pageText;
+            return tabPage.Text == pageText;
         }
     }
 
@@ -400,9 +400,9 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesQuinaryPermission(YetkiSurregate h)
+        internal bool MatchesQuinaryPermission(YetkiSurregate permission)
         {
-            return (h.Menu == StringResolver.jur(-1422771283)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771283)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
@@ -414,9 +414,9 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesSenaryPermission(YetkiSurregate h)
+        internal bool MatchesSenaryPermission(YetkiSurregate permission)
         {
-            return (h.Menu == StringResolver.jur(-1422771318)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771318)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
@@ -428,11 +428,11 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesNoteIdAgain(NotSurregate h)
+        internal bool MatchesNoteIdAgain(NotSurregate candidate)
         {
             // Same id rule as NoteFilter.MatchesNoteId; note must be set before use or this
             // throws.
-            return h.NotID == note.NotID;
+            return candidate.NotID == note.NotID;
         }
     }
 
@@ -458,12 +458,12 @@ public sealed partial class MainForm : RadForm
             
         }
 
-        internal bool MatchesSettingAgain(AyarSurregate h)
+        internal bool MatchesSettingAgain(AyarSurregate setting)
         {
             // Same three-part test as SecondMenuShortcutHolder.MatchesSetting: setting owner
             // equals the current staff id, description equals the resolved key, and Ayar equals
             // the menu item's Name. Keep these in step if the rule changes.
-            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == menuItem.Name.ToString());
+            return ((setting.Secim == AppData.CurrentPersonel.PerID) & (setting.Aciklama == StringResolver.jur(-1422771381))) & (setting.Ayar == menuItem.Name.ToString());
         }
     }
 
@@ -475,11 +475,11 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesSettingThird(AyarSurregate h)
+        internal bool MatchesSettingThird(AyarSurregate setting)
         {
             // Third copy of the same per-user menu setting match; all three comparisons are
             // evaluated even when an earlier one is false.
-            return ((h.Secim == AppData.CurrentPersonel.PerID) & (h.Aciklama == StringResolver.jur(-1422771381))) & (h.Ayar == menuItem.Name.ToString());
+            return ((setting.Secim == AppData.CurrentPersonel.PerID) & (setting.Aciklama == StringResolver.jur(-1422771381))) & (setting.Ayar == menuItem.Name.ToString());
         }
     }
 
@@ -491,10 +491,10 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesNoteIdValue(NotSurregate h)
+        internal bool MatchesNoteIdValue(NotSurregate candidate)
         {
             // Compares against a plain id, so no note instance needs to be held.
-            return h.NotID == noteId;
+            return candidate.NotID == noteId;
         }
     }
 
@@ -515,11 +515,11 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesSeptenaryPermission(YetkiSurregate h)
+        internal bool MatchesSeptenaryPermission(YetkiSurregate permission)
         {
             // Permission rows match only when both the menu key and the trimmed item text agree; a
             // row for the same name under another menu is ignored.
-            return (h.Menu == StringResolver.jur(-1422771331)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771331)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
@@ -531,10 +531,10 @@ public sealed partial class MainForm : RadForm
         {
         }
 
-        internal bool MatchesOctonaryPermission(YetkiSurregate h)
+        internal bool MatchesOctonaryPermission(YetkiSurregate permission)
         {
             // Same rule as the other permission filters, keyed to a different menu group.
-            return (h.Menu == StringResolver.jur(-1422771362)) && (h.YetkiAdi == item.Text.Trim());
+            return (permission.Menu == StringResolver.jur(-1422771362)) && (permission.YetkiAdi == item.Text.Trim());
         }
     }
 
