@@ -721,12 +721,12 @@ public sealed partial class MainForm : RadForm
         AddPageTab("Mail Order Payment", (System.Windows.Forms.UserControl)(object)screen, DropDownSettings);
     }
 
-    protected override void Dispose(bool h)
+    protected override void Dispose(bool disposing)
 	{
-		if ((h && (Components != null)))
+		if ((disposing && (Components != null)))
 		{
 			Components.Dispose();
 		}
-		base.Dispose(h);
+		base.Dispose(disposing);
 	}
 }
