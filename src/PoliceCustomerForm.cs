@@ -1658,9 +1658,9 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
         catch { }
     }
 
-    private bool AxaIlArama(Syrotec.ServiceBB.IlIlceSurregate h)
+    private bool AxaIlArama(Syrotec.ServiceBB.IlIlceSurregate ilIlce)
     {
-        return h.IlAdi == axa.IlAdi;
+        return ilIlce.IlAdi == axa.IlAdi;
     }
 
     #region DİĞER ŞİRKETLER
