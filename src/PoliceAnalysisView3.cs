@@ -225,26 +225,26 @@ public sealed class PoliceAnalysisView3 : UserControl
     /// checked. For example, with column 0 values A, A, B, the second A is hidden and B starts a
     /// new group.
     /// </summary>
-    void policeGridView_MergeCells(RadGridView rgview, int[] clmen)
+    void policeGridView_MergeCells(RadGridView rgview, int[] columnIndexes)
     {
         GridViewRowInfo rowOld = null;
         foreach (GridViewRowInfo rowInfo in rgview.Rows)
         {
             if (rowOld != null)
             {
-                string ceskyOld = string.Empty;
-                string ceskyNow = string.Empty;
-                foreach (int i in clmen)
+                string newText = string.Empty;
+                string oldText = string.Empty;
+                foreach (int i in columnIndexes)
                 {
                     GridViewCellInfo cellOld = rowOld.Cells[i];
                     GridViewCellInfo cellNow = rowInfo.Cells[i];
-                    // The two names are swapped here, but the equality test is symmetric, so the
-                    // result is the same.
-                    ceskyNow = cellOld == null || cellOld.Value == null ? string.Empty : cellOld.Value.ToString();
-                    ceskyOld = cellNow == null || cellNow.Value == null ? string.Empty : cellNow.Value.ToString();
+                    // oldText comes from the previous row and newText from this row; only their
+                    // equality is tested.
+                    oldText = cellOld == null || cellOld.Value == null ? string.Empty : cellOld.Value.ToString();
+                    newText = cellNow == null || cellNow.Value == null ? string.Empty : cellNow.Value.ToString();
                     SetRowMerge(cellOld, Color.FromArgb(209, 225, 245));
                     SetRowMerge(cellNow, Color.FromArgb(209, 225, 245));
-                    if (ceskyNow == ceskyOld)
+                    if (oldText == newText)
                     {
                         cellOld.Style.BorderBottomColor = Color.Transparent;
                         cellNow.Style.BorderTopColor = Color.Transparent;
