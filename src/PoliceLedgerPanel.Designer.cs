@@ -1092,10 +1092,10 @@ public sealed partial class PoliceLedgerPanel : UserControl
 
     private void HareketDetay_Click(object sender, EventArgs e)
     {
-        string kanket = dataRapor.CurrentRow.Cells["CariID"].Value.ToString();
+        string cariId = dataRapor.CurrentRow.Cells["CariID"].Value.ToString();
         TransactionEntryForm2 plDetay = new TransactionEntryForm2();
         plDetay.IsDirty = true;
-        plDetay.AccountReference = kanket;
+        plDetay.AccountReference = cariId;
         plDetay.ShowDialog();
     }
 
@@ -1252,28 +1252,28 @@ public sealed partial class PoliceLedgerPanel : UserControl
         {
             return;
         }
-        InstallmentForm2 tahsez = new InstallmentForm2();
+        InstallmentForm2 installmentForm = new InstallmentForm2();
         if (this.dataPlaka.Text.IndexOf("Acentelerim") > 0)
         {
-            tahsez.PageIndex = cariCollection.Find(MusYedekle).AcenteID;
-            tahsez.PageSize = 2;
+            installmentForm.PageIndex = cariCollection.Find(MusYedekle).AcenteID;
+            installmentForm.PageSize = 2;
         }
         else if (this.dataPlaka.Text.IndexOf("Grup") > 0)
         {
-            tahsez.PageIndex = int.Parse(dataPlaka.SelectedValue.ToString());
-            tahsez.PageSize = 1;
+            installmentForm.PageIndex = int.Parse(dataPlaka.SelectedValue.ToString());
+            installmentForm.PageSize = 1;
         }
         else
         {
-            tahsez.PageIndex = int.Parse(dataPlaka.SelectedValue.ToString());
+            installmentForm.PageIndex = int.Parse(dataPlaka.SelectedValue.ToString());
         }
-        tahsez.TotalAmount = Convert.ToDecimal(labelTutar.Text);
-        tahsez.StartDate = startDatePicker.Value;
-        tahsez.EndDate = endDatePicker.Value;
-        tahsez.Ledger = new CariDefterSurregate();
-        tahsez.Ledger.cari = cariDefter.cari;
-        tahsez.ShowDialog(this);
-        if (tahsez.IsSaved)
+        installmentForm.TotalAmount = Convert.ToDecimal(labelTutar.Text);
+        installmentForm.StartDate = startDatePicker.Value;
+        installmentForm.EndDate = endDatePicker.Value;
+        installmentForm.Ledger = new CariDefterSurregate();
+        installmentForm.Ledger.cari = cariDefter.cari;
+        installmentForm.ShowDialog(this);
+        if (installmentForm.IsSaved)
         {
             Getir();
         }
@@ -1372,9 +1372,9 @@ public sealed partial class PoliceLedgerPanel : UserControl
             int CariID = int.Parse(dataRapor.CurrentRow.Cells["PolID"].Value.ToString());
             if ((string)dataRapor.CurrentRow.Cells["belgeno"].Value == "Onayla")
             {
-                PolicyForm polce = new PolicyForm();
-                polce.Policy.PolId = CariID;
-                polce.Show(this);
+                PolicyForm policyForm = new PolicyForm();
+                policyForm.Policy.PolId = CariID;
+                policyForm.Show(this);
             }
         }
         catch
