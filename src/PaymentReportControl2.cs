@@ -383,7 +383,7 @@ public sealed class PaymentReportControl2 : UserControl {
     }
 
     #region Rapor Olustur
-    private void ExportExcel(string dosyayolu, ref bool prgsure)
+    private void ExportExcel(string dosyayolu, ref bool dosyaAcilsin)
     {
         var _export = new Telerik.WinControls.UI.Export.ExportToExcelML(paymentsGrid);
         _export.SheetName = "Tahsilat Raporu  " + startDatePicker.Value.ToShortDateString() + "  - " + endDatePicker.Value.ToShortDateString();
@@ -400,7 +400,7 @@ public sealed class PaymentReportControl2 : UserControl {
             RadMessageBox.SetThemeName(paymentsGrid.ThemeName);
             if (RadMessageBox.Show("Rapor Oluşturuldu. Dosyayı Açmak İster Misiniz?", "İşlem Tamam", MessageBoxButtons.YesNo, RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                prgsure = true;
+                dosyaAcilsin = true;
             }
         }
         catch (System.IO.IOException ex)
@@ -410,7 +410,7 @@ public sealed class PaymentReportControl2 : UserControl {
         }
     }
 
-    private void ExportPdf(string dosyayolu, ref bool prgsure)
+    private void ExportPdf(string dosyayolu, ref bool dosyaAcilsin)
     {
         var _export = new Telerik.WinControls.UI.Export.ExportToPDF(paymentsGrid);
         _export.PdfExportSettings.Title = "Tahsilat Raporu";
@@ -431,7 +431,7 @@ public sealed class PaymentReportControl2 : UserControl {
             RadMessageBox.SetThemeName(paymentsGrid.ThemeName);
             if (RadMessageBox.Show("Rapor Oluşturuldu. Dosyayı Açmak İster Misiniz?", "İşlem Tamam", MessageBoxButtons.YesNo, RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                prgsure = true;
+                dosyaAcilsin = true;
             }
         }
         catch (System.IO.IOException ex)
@@ -443,7 +443,7 @@ public sealed class PaymentReportControl2 : UserControl {
 
     /// <summary>
     /// The value of deger picks the format: 0 is Excel, 1 is CSV, 2 is HTML and 3 is PDF. Any other
-    /// value writes nothing, and prgsure stays false.
+    /// value writes nothing, and dosyaAcilsin stays false.
     /// </summary>
     private void Export(int deger)
     {
@@ -464,25 +464,25 @@ public sealed class PaymentReportControl2 : UserControl {
        
         // The exporters set this flag only when the user answers Yes after a successful write. It
         // stays false on an IOException or a No answer.
-        bool prgsure = false;
+        bool dosyaAcilsin = false;
             switch (deger)
         {
             case 0:
-                ExportExcel(dosyayolu, ref prgsure);
+                ExportExcel(dosyayolu, ref dosyaAcilsin);
                 break;
             case 1:
-                ExportCsv(dosyayolu, ref prgsure);
+                ExportCsv(dosyayolu, ref dosyaAcilsin);
                 break;
             case 2:
-                ExportHtml(dosyayolu, ref prgsure);
+                ExportHtml(dosyayolu, ref dosyaAcilsin);
                 break;
             case 3:
-                ExportPdf(dosyayolu, ref prgsure);
+                ExportPdf(dosyayolu, ref dosyaAcilsin);
                 break;
 
         }
 
-        if (prgsure == true)
+        if (dosyaAcilsin == true)
         {
             try
             {
@@ -501,7 +501,7 @@ public sealed class PaymentReportControl2 : UserControl {
 
 
 
-    private void ExportCsv(string dosyayolu, ref bool prgsure)
+    private void ExportCsv(string dosyayolu, ref bool dosyaAcilsin)
     {
 
 
@@ -514,7 +514,7 @@ public sealed class PaymentReportControl2 : UserControl {
             RadMessageBox.SetThemeName(paymentsGrid.ThemeName);
             if (RadMessageBox.Show("Rapor Oluşturuldu. Dosyayı Açmak İster Misiniz?", "İşlem Tamam", MessageBoxButtons.YesNo, RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                prgsure = true;
+                dosyaAcilsin = true;
             }
     
     }
@@ -524,7 +524,7 @@ public sealed class PaymentReportControl2 : UserControl {
             RadMessageBox.Show(this, ex.Message, "Hata", MessageBoxButtons.OK, RadMessageIcon.Error);
         }
     }
-    private void ExportHtml(string dosyayolu, ref bool prgsure)
+    private void ExportHtml(string dosyayolu, ref bool dosyaAcilsin)
     {
         var _export = new Telerik.WinControls.UI.Export.ExportToHTML(paymentsGrid);
         _export.SummariesExportOption = SummariesOption.ExportAll;
@@ -542,7 +542,7 @@ public sealed class PaymentReportControl2 : UserControl {
             RadMessageBox.SetThemeName(paymentsGrid.ThemeName);
             if (RadMessageBox.Show("Rapor Oluşturuldu. Dosyayı Açmak İster Misiniz?", "İşlem Tamam", MessageBoxButtons.YesNo, RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                prgsure = true;
+                dosyaAcilsin = true;
             }
         }
         catch (System.IO.IOException ex)
