@@ -16,7 +16,7 @@ public sealed partial class CustomerUploadForm : UserControl {
         InitializeComponent();
     }
 
-    private List<TransferLibrary.ServicePolice.PoliceMusteriSurregate> mtpolice = new List<
+    private List<TransferLibrary.ServicePolice.PoliceMusteriSurregate> customers = new List<
         TransferLibrary.ServicePolice.PoliceMusteriSurregate>();
 
     private void nmSonucla_SelectedIndexChanged(object sender, EventArgs e) {
@@ -40,8 +40,8 @@ public sealed partial class CustomerUploadForm : UserControl {
         mnTxtSayac.Text = "0";
         mnPrimitoplam.Enabled = false;
 
-        if (mtpolice.Count > 0) {
-            mtpolice.Clear();
+        if (customers.Count > 0) {
+            customers.Clear();
         }
 
         // With no control file chosen, the controls go back to the same start state that
@@ -70,12 +70,12 @@ public sealed partial class CustomerUploadForm : UserControl {
     }
 
     private void MusteriPoliceExcellAktar() {
-        if (mtpolice != null) {
-            mnCnnItemSayac.Text = mtpolice.Count().ToString();
+        if (customers != null) {
+            mnCnnItemSayac.Text = customers.Count().ToString();
             // Number of 100-record batches, rounded up: 250 records give 2 here, and the check
             // below raises it to 3.
-            int Calisan = mtpolice.Count / 100;
-            if (Calisan * 100 < mtpolice.Count()) {
+            int Calisan = customers.Count / 100;
+            if (Calisan * 100 < customers.Count()) {
                 Calisan = Calisan + 1;
             }
 
@@ -91,7 +91,7 @@ public sealed partial class CustomerUploadForm : UserControl {
                 // user's name and password and the mnPrimitoplam checkbox state.
                 clientCounterInService.musteriListesiKaydet2Async(AppData.CurrentPersonel.Kullanici,
                     AppData.CurrentPersonel.Sifre,
-                    mtpolice.Skip(100 * i).Take(100).ToList(), mnPrimitoplam.Checked);
+                    customers.Skip(100 * i).Take(100).ToList(), mnPrimitoplam.Checked);
             }
         }
     }
@@ -178,7 +178,7 @@ public sealed partial class CustomerUploadForm : UserControl {
         rdgrd.DataSource = null;
         // Setting the source to null first makes the grid rebind, even though the same list
         // instance is assigned again.
-        rdgrd.DataSource = mtpolice;
+        rdgrd.DataSource = customers;
         MusteriPoliceExcellAktar();
     }
 }
