@@ -897,9 +897,9 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
 
         try
         {
-            FileInfo dongu = new FileInfo(fdlg.FileName);
+            FileInfo dosyaBilgisi = new FileInfo(fdlg.FileName);
 
-            if (dongu.Length > 5242880)
+            if (dosyaBilgisi.Length > 5242880)
             {
                 UyariVer(UyariDikkat, "5 MB'dan Daha Büyük Dosyalar Yüklenemez.");
                 return;
