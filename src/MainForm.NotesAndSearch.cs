@@ -160,9 +160,9 @@ public sealed partial class MainForm : RadForm
     {
         try
         {
-            int nodel = int.Parse(FieldCheckList.SelectedItem.Value.ToString());
+            int noteId = int.Parse(FieldCheckList.SelectedItem.Value.ToString());
 
-            new NoteForm() { currentNote = Notices.Where(p => p.NotID == nodel).FirstOrDefault() }.Show(this);
+            new NoteForm() { currentNote = Notices.Where(p => p.NotID == noteId).FirstOrDefault() }.Show(this);
         }
         catch { }
     }
