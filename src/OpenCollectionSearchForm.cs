@@ -92,14 +92,14 @@ public sealed class OpenCollectionSearchForm : ShapedForm
         }
         else
         {
-            Font fontr = new Font(new FontFamily("Segoe UI"), 8, FontStyle.Regular);
+            Font font = new Font(new FontFamily("Segoe UI"), 8, FontStyle.Regular);
             // Clears the local values set on header rows, because row elements are reused and
             // would otherwise keep the header styling.
             e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.BackColorProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.ForeColorProperty, ValueResetFlags.Local);
-            e.RowElement.Font = fontr;
+            e.RowElement.Font = font;
             e.RowElement.BorderWidth = 0;
         }
 
