@@ -97,8 +97,8 @@ public sealed partial class MeetingRecordForm : ShapedForm
     {
         if (e.Error == null && e.Result == true)
         {
-            MainForm frmop = (MainForm)Application.OpenForms["Form1"];
-            frmop.ShowNotification("Görüşme Girişi", CustomerNameBox.Text + " isimli firma için görüşme kaydı girilmiştir.", Resources2.ahb());
+            MainForm mainForm = (MainForm)Application.OpenForms["Form1"];
+            mainForm.ShowNotification("Görüşme Girişi", CustomerNameBox.Text + " isimli firma için görüşme kaydı girilmiştir.", Resources2.ahb());
             IsSaved = true;
             Close();
         }
