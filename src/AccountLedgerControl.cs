@@ -245,10 +245,10 @@ public sealed class AccountLedgerControl : UserControl
 
     void LedgerGrid_DoubleClick(object sender, EventArgs e)
     {
-        bool isfrmdg = false;
+        bool formFound = false;
         // An already open form with this name is brought forward instead of opening a second one.
-        foreach (Form frm in Application.OpenForms) if (frm.Name == "IatL2") { isfrmdg = true; frm.Activate(); }
-        if (!isfrmdg)
+        foreach (Form frm in Application.OpenForms) if (frm.Name == "IatL2") { formFound = true; frm.Activate(); }
+        if (!formFound)
         {
             int i = int.Parse(ledgerGrid.CurrentRow.Cells["iatt2OrginId"].Value.ToString());                
 
