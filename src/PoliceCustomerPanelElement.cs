@@ -210,8 +210,8 @@ public sealed class PoliceCustomerPanelElement : GridVisualElement, IGridView
 
     private void BtnKaydet_Click(object sender, EventArgs e)
     {
-        GridViewDataRowInfo poliserow = GridViewElement.GridControl.CurrentRow as GridViewDataRowInfo;
-        if (poliserow == null || poliserow.Cells["PoliceID"].Value == null || ddlPoliceTipi.SelectedIndex < 0)
+        GridViewDataRowInfo policyRow = GridViewElement.GridControl.CurrentRow as GridViewDataRowInfo;
+        if (policyRow == null || policyRow.Cells["PoliceID"].Value == null || ddlPoliceTipi.SelectedIndex < 0)
         {
             return;
         }
@@ -222,7 +222,7 @@ public sealed class PoliceCustomerPanelElement : GridVisualElement, IGridView
         // Sends the status dropdown's SelectedIndex as the new renewal status, so the order of the
         // items added to ddlPoliceTipi decides which value the service receives. The PoliceID cell
         // is parsed from its string form; a missing current row, cell value or status skips the call.
-        wcfPolice.YenilemeDurumGuncelleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, int.Parse(poliserow.Cells["PoliceID"].Value.ToString()),ddlPoliceTipi.SelectedIndex);
+        wcfPolice.YenilemeDurumGuncelleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, int.Parse(policyRow.Cells["PoliceID"].Value.ToString()),ddlPoliceTipi.SelectedIndex);
     }
 
     private void WcfPolice_YenilemeDurumGuncelleCompleted(object sender, YenilemeDurumGuncelleCompletedEventArgs e)
