@@ -54,11 +54,11 @@ public sealed partial class MainForm : RadForm
         LoadPoliceLogColumns();
     }
 
-    private bool HasSelectedPageText(global::Telerik.WinControls.UI.RadPageViewPage h)
+    private bool HasSelectedPageText(global::Telerik.WinControls.UI.RadPageViewPage tabPage)
     {
         // Compares by display text, not by reference, so any page whose title matches the selected
         // one counts, including a different page carrying the same title.
-        return h.Text == ((Control)PageView.SelectedPage).Text;
+        return tabPage.Text == ((Control)PageView.SelectedPage).Text;
     }
 
     private sealed class FourthMenuShortcutHolder
@@ -111,7 +111,7 @@ public sealed partial class MainForm : RadForm
     /// </summary>
     public sealed class CustomFormBehavior : RadFormBehavior
     {
-        public CustomFormBehavior(IComponentTreeHandler h, bool p) : base(h, p)
+        public CustomFormBehavior(IComponentTreeHandler treeHandler, bool shouldCreateChildren) : base(treeHandler, shouldCreateChildren)
         {
         }
 
