@@ -23,42 +23,42 @@ namespace Syrotec.Police
                                 var f = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "040").FirstOrDefault();
                                 System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("http://" + f.link + "/TeklifService.svc");
                                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", address);
-                                ServiceTeklif.SirketlerSurragate SqSata = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
-                                if (SqSata != null)
+                                ServiceTeklif.SirketlerSurragate disSirket = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == SqSata.kod).FirstOrDefault();
-                                    sirket.Kullanici = SqSata.Kullanici;
-                                    sirket.Sifre = SqSata.Sifre;
-                                    sirket.AcenteKodu = SqSata.AcenteKodu;
-                                    sirket.IP = SqSata.IP;
-                                    sirket.isCookieAlive = SqSata.isCookieAlive;
+                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    sirket.Kullanici = disSirket.Kullanici;
+                                    sirket.Sifre = disSirket.Sifre;
+                                    sirket.AcenteKodu = disSirket.AcenteKodu;
+                                    sirket.IP = disSirket.IP;
+                                    sirket.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             axa.kullaniciAdi = sirket.Kullanici;
                             axa.sifre = sirket.Sifre;
                             axa.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
+                            string ip = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
 
-                            if (xx == tanimlama.benimIP)
+                            if (ip == tanimlama.benimIP)
                                 axa.isProxy = false;
                             else
                                 axa.isProxy = true;
 
-                            var Suer = sirket.cookies;
-                            if (Suer == null)
+                            var cookies = sirket.cookies;
+                            if (cookies == null)
                             {
                                 axaCookieKaydet(sirket);
                             }
                             else
                             {
-                                axa.yazilimVersiyonu = Suer.Link;
-                                foreach (var cookie in Suer.CookieDegerleri)
+                                axa.yazilimVersiyonu = cookies.Link;
+                                foreach (var cookie in cookies.CookieDegerleri)
                                 {
-                                    CookieBilgisi yd = new CookieBilgisi();
-                                    yd.Value = cookie.value;
-                                    yd.Name = cookie.name;
-                                    axa.kukiler.Add(yd);
+                                    CookieBilgisi cookieBilgisi = new CookieBilgisi();
+                                    cookieBilgisi.Value = cookie.value;
+                                    cookieBilgisi.Name = cookie.name;
+                                    axa.kukiler.Add(cookieBilgisi);
                                 }
 
 
@@ -122,23 +122,23 @@ namespace Syrotec.Police
                                 var f = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "004").FirstOrDefault();
                                 System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("http://" + f.link + "/TeklifService.svc");
                                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", address);
-                                ServiceTeklif.SirketlerSurragate SqSata = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
-                                if (SqSata != null)
+                                ServiceTeklif.SirketlerSurragate disSirket = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == SqSata.kod).FirstOrDefault();
-                                    sirket.Kullanici = SqSata.Kullanici;
-                                    sirket.Sifre = SqSata.Sifre;
-                                    sirket.AcenteKodu = SqSata.AcenteKodu;
-                                    sirket.IP = SqSata.IP;
-                                    sirket.isCookieAlive = SqSata.isCookieAlive;
+                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    sirket.Kullanici = disSirket.Kullanici;
+                                    sirket.Sifre = disSirket.Sifre;
+                                    sirket.AcenteKodu = disSirket.AcenteKodu;
+                                    sirket.IP = disSirket.IP;
+                                    sirket.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             HD.kullaniciAdi = sirket.Kullanici;
                             HD.sifre = sirket.Sifre;
                             HD.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
-                            if (xx == tanimlama.benimIP)
+                            string ip = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
+                            if (ip == tanimlama.benimIP)
                                 HD.isProxy = false;
                             else
                                 HD.isProxy = true;
@@ -198,23 +198,23 @@ namespace Syrotec.Police
                                 var f = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "045").FirstOrDefault();
                                 System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("http://" + f.link + "/TeklifService.svc");
                                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", address);
-                                ServiceTeklif.SirketlerSurragate SqSata = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
-                                if (SqSata != null)
+                                ServiceTeklif.SirketlerSurragate disSirket = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == SqSata.kod).FirstOrDefault();
-                                    sirket.Kullanici = SqSata.Kullanici;
-                                    sirket.Sifre = SqSata.Sifre;
-                                    sirket.AcenteKodu = SqSata.AcenteKodu;
-                                    sirket.IP = SqSata.IP;
-                                    sirket.isCookieAlive = SqSata.isCookieAlive;
+                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    sirket.Kullanici = disSirket.Kullanici;
+                                    sirket.Sifre = disSirket.Sifre;
+                                    sirket.AcenteKodu = disSirket.AcenteKodu;
+                                    sirket.IP = disSirket.IP;
+                                    sirket.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             Alz.kullanici = sirket.Kullanici;
                             Alz.sifre = sirket.Sifre;
                             Alz.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
-                            if (xx == tanimlama.benimIP)
+                            string ip = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
+                            if (ip == tanimlama.benimIP)
                                 Alz.isProxy = false;
                             else
                                 Alz.isProxy = true;
@@ -268,23 +268,23 @@ namespace Syrotec.Police
                                 var f = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "050").FirstOrDefault();
                                 System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("http://" + f.link + "/TeklifService.svc");
                                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", address);
-                                ServiceTeklif.SirketlerSurragate SqSata = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
-                                if (SqSata != null)
+                                ServiceTeklif.SirketlerSurragate disSirket = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == SqSata.kod).FirstOrDefault();
-                                    sirket.Kullanici = SqSata.Kullanici;
-                                    sirket.Sifre = SqSata.Sifre;
-                                    sirket.AcenteKodu = SqSata.AcenteKodu;
-                                    sirket.IP = SqSata.IP;
-                                    sirket.isCookieAlive = SqSata.isCookieAlive;
+                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    sirket.Kullanici = disSirket.Kullanici;
+                                    sirket.Sifre = disSirket.Sifre;
+                                    sirket.AcenteKodu = disSirket.AcenteKodu;
+                                    sirket.IP = disSirket.IP;
+                                    sirket.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             mpfr.kullaniciAdi = sirket.Kullanici;
                             mpfr.sifre = sirket.Sifre;
                             mpfr.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
-                            if (xx == tanimlama.benimIP)
+                            string ip = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
+                            if (ip == tanimlama.benimIP)
                                 mpfr.isProxy = false;
                             else
                                 mpfr.isProxy = true;
@@ -334,23 +334,23 @@ namespace Syrotec.Police
                                 var f = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "002").FirstOrDefault();
                                 System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("http://" + f.link + "/TeklifService.svc");
                                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", address);
-                                ServiceTeklif.SirketlerSurragate SqSata = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
-                                if (SqSata != null)
+                                ServiceTeklif.SirketlerSurragate disSirket = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == SqSata.kod).FirstOrDefault();
-                                    sirket.Kullanici = SqSata.Kullanici;
-                                    sirket.Sifre = SqSata.Sifre;
-                                    sirket.AcenteKodu = SqSata.AcenteKodu;
-                                    sirket.IP = SqSata.IP;
-                                    sirket.isCookieAlive = SqSata.isCookieAlive;
+                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    sirket.Kullanici = disSirket.Kullanici;
+                                    sirket.Sifre = disSirket.Sifre;
+                                    sirket.AcenteKodu = disSirket.AcenteKodu;
+                                    sirket.IP = disSirket.IP;
+                                    sirket.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             eur.kullaniciAdi = sirket.Kullanici;
                             eur.sifre = sirket.Sifre;
                             eur.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
-                            if (xx == tanimlama.benimIP)
+                            string ip = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
+                            if (ip == tanimlama.benimIP)
                                 eur.isProxy = false;
                             else
                                 eur.isProxy = true;
@@ -400,23 +400,23 @@ namespace Syrotec.Police
                                 var f = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "096").FirstOrDefault();
                                 System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("http://" + f.link + "/TeklifService.svc");
                                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", address);
-                                ServiceTeklif.SirketlerSurragate SqSata = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
-                                if (SqSata != null)
+                                ServiceTeklif.SirketlerSurragate disSirket = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == SqSata.kod).FirstOrDefault();
-                                    sirket.Kullanici = SqSata.Kullanici;
-                                    sirket.Sifre = SqSata.Sifre;
-                                    sirket.AcenteKodu = SqSata.AcenteKodu;
-                                    sirket.IP = SqSata.IP;
-                                    sirket.isCookieAlive = SqSata.isCookieAlive;
+                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    sirket.Kullanici = disSirket.Kullanici;
+                                    sirket.Sifre = disSirket.Sifre;
+                                    sirket.AcenteKodu = disSirket.AcenteKodu;
+                                    sirket.IP = disSirket.IP;
+                                    sirket.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             kor.kullaniciAdi = sirket.Kullanici;
                             kor.sifre = sirket.Sifre;
                             kor.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
-                            if (xx == tanimlama.benimIP)
+                            string ip = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
+                            if (ip == tanimlama.benimIP)
                                 kor.isProxy = false;
                             else
                                 kor.isProxy = true;
@@ -469,23 +469,23 @@ namespace Syrotec.Police
                                 var f = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "104").FirstOrDefault();
                                 System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("http://" + f.link + "/TeklifService.svc");
                                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", address);
-                                ServiceTeklif.SirketlerSurragate SqSata = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
-                                if (SqSata != null)
+                                ServiceTeklif.SirketlerSurragate disSirket = client.DisariSifreVer(f.kod, f.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == SqSata.kod).FirstOrDefault();
-                                    sirket.Kullanici = SqSata.Kullanici;
-                                    sirket.Sifre = SqSata.Sifre;
-                                    sirket.AcenteKodu = SqSata.AcenteKodu;
-                                    sirket.IP = SqSata.IP;
-                                    sirket.isCookieAlive = SqSata.isCookieAlive;
+                                    sirket = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    sirket.Kullanici = disSirket.Kullanici;
+                                    sirket.Sifre = disSirket.Sifre;
+                                    sirket.AcenteKodu = disSirket.AcenteKodu;
+                                    sirket.IP = disSirket.IP;
+                                    sirket.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             dga.kullaniciAdi = sirket.Kullanici;
                             dga.sifre = sirket.Sifre;
                             dga.proxy = sirket.IP.Trim();
                             int bol = sirket.IP.IndexOf(":");
-                            string xx = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
-                            if (xx == tanimlama.benimIP)
+                            string ip = bol >= 0 ? sirket.IP.Substring(0, bol) : sirket.IP;
+                            if (ip == tanimlama.benimIP)
                                 dga.isProxy = false;
                             else
                                 dga.isProxy = true;
