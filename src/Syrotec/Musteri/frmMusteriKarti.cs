@@ -1111,18 +1111,18 @@ namespace Syrotec.Musteri
                         {
                             SirketlerSurragate firmaBilgi = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "040").FirstOrDefault();
                             //Mernis bilgileri alınacak
-                            EndpointAddress konenk = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
+                            EndpointAddress adres = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
 
-                            var HTArackasco = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", konenk);
-                            Syrotec.ServiceTeklif.SirketlerSurragate ss = HTArackasco.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
-                            if (ss != null)
+                            var teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                            Syrotec.ServiceTeklif.SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
+                            if (disSirket != null)
                             {
-                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == ss.kod).FirstOrDefault();
-                                bilgiler.Kullanici = ss.Kullanici;
-                                bilgiler.Sifre = ss.Sifre;
-                                bilgiler.AcenteKodu = ss.AcenteKodu;
-                                bilgiler.IP = ss.IP;
-                                bilgiler.isCookieAlive = ss.isCookieAlive;
+                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.isCookieAlive = disSirket.isCookieAlive;
                             }
                         }
 
@@ -1130,28 +1130,28 @@ namespace Syrotec.Musteri
                         axa.sifre = bilgiler.Sifre;
                         axa.proxy = bilgiler.IP.Trim();
 
-                        int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
-                        if (poro == tanimlama.benimIP)
+                        int ikiNokta = bilgiler.IP.IndexOf(":");
+                        string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                        if (ip == tanimlama.benimIP)
                             axa.isProxy = false;
                         else
                             axa.isProxy = true;
 
                         //Kukiler alınıp kaydedilir
-                        CookiesSerregate KeyGenCookie = bilgiler.cookies;
-                        if (KeyGenCookie == null)
+                        CookiesSerregate sirketCookie = bilgiler.cookies;
+                        if (sirketCookie == null)
                         {
                             axaCookieKaydet(bilgiler);
                         }
                         else
                         {
-                            axa.yazilimVersiyonu = KeyGenCookie.Link;
+                            axa.yazilimVersiyonu = sirketCookie.Link;
 
-                            foreach (CookieSurregate cookies in KeyGenCookie.CookieDegerleri)
+                            foreach (CookieSurregate cookie in sirketCookie.CookieDegerleri)
                             {
                                 CookieBilgisi knkBilgi = new CookieBilgisi();
-                                knkBilgi.Value = cookies.value;
-                                knkBilgi.Name = cookies.name;
+                                knkBilgi.Value = cookie.value;
+                                knkBilgi.Name = cookie.name;
                                 axa.kukiler.Add(knkBilgi);
                             }
 
@@ -1215,27 +1215,27 @@ namespace Syrotec.Musteri
                         {
                             SirketlerSurragate firmaBilgi = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "004").FirstOrDefault();
                             //Mernis bilgileri alınacak
-                            EndpointAddress konenk = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
+                            EndpointAddress adres = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
 
-                            var HTArackasco = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", konenk);
-                            Syrotec.ServiceTeklif.SirketlerSurragate ss = HTArackasco.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
-                            if (ss != null)
+                            var teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                            Syrotec.ServiceTeklif.SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
+                            if (disSirket != null)
                             {
-                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == ss.kod).FirstOrDefault();
-                                bilgiler.Kullanici = ss.Kullanici;
-                                bilgiler.Sifre = ss.Sifre;
-                                bilgiler.AcenteKodu = ss.AcenteKodu;
-                                bilgiler.IP = ss.IP;
-                                bilgiler.isCookieAlive = ss.isCookieAlive;
+                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.isCookieAlive = disSirket.isCookieAlive;
                             }
                         }
                         aksigorta.kullaniciAdi = bilgiler.Kullanici;
                         aksigorta.sifre = bilgiler.Sifre;
                         aksigorta.proxy = bilgiler.IP.Trim();
 
-                        int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
-                        if (poro == tanimlama.benimIP)
+                        int ikiNokta = bilgiler.IP.IndexOf(":");
+                        string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                        if (ip == tanimlama.benimIP)
                             aksigorta.isProxy = false;
                         else
                             aksigorta.isProxy = true;
@@ -1331,26 +1331,26 @@ namespace Syrotec.Musteri
                         {
                             SirketlerSurragate firmaBilgi = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "045").FirstOrDefault();
                             //Mernis bilgileri alınacak
-                            EndpointAddress konenk = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
+                            EndpointAddress adres = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
 
-                            var HTArackasco = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", konenk);
-                            Syrotec.ServiceTeklif.SirketlerSurragate ss = HTArackasco.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
-                            if (ss != null)
+                            var teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                            Syrotec.ServiceTeklif.SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
+                            if (disSirket != null)
                             {
-                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == ss.kod).FirstOrDefault();
-                                bilgiler.Kullanici = ss.Kullanici;
-                                bilgiler.Sifre = ss.Sifre;
-                                bilgiler.AcenteKodu = ss.AcenteKodu;
-                                bilgiler.IP = ss.IP;
-                                bilgiler.isCookieAlive = ss.isCookieAlive;
+                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.isCookieAlive = disSirket.isCookieAlive;
                             }
                         }
                         allianz.kullanici = bilgiler.Kullanici;
                         allianz.sifre = bilgiler.Sifre;
                         allianz.proxy = bilgiler.IP.Trim();
-                        int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
-                        if (poro == tanimlama.benimIP)
+                        int ikiNokta = bilgiler.IP.IndexOf(":");
+                        string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                        if (ip == tanimlama.benimIP)
                             allianz.isProxy = false;
                         else
                             allianz.isProxy = true;
@@ -1426,27 +1426,27 @@ namespace Syrotec.Musteri
                         {
                             SirketlerSurragate firmaBilgi = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "050").FirstOrDefault();
                             //Mernis bilgileri alınacak
-                            EndpointAddress konenk = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
+                            EndpointAddress adres = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
 
-                            var HTArackasco = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", konenk);
-                            Syrotec.ServiceTeklif.SirketlerSurragate ss = HTArackasco.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
-                            if (ss != null)
+                            var teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                            Syrotec.ServiceTeklif.SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
+                            if (disSirket != null)
                             {
-                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == ss.kod).FirstOrDefault();
-                                bilgiler.Kullanici = ss.Kullanici;
-                                bilgiler.Sifre = ss.Sifre;
-                                bilgiler.AcenteKodu = ss.AcenteKodu;
-                                bilgiler.IP = ss.IP;
-                                bilgiler.isCookieAlive = ss.isCookieAlive;
+                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.isCookieAlive = disSirket.isCookieAlive;
                             }
                         }
 
                         mapfre.kullaniciAdi = bilgiler.Kullanici;
                         mapfre.sifre = bilgiler.Sifre;
                         mapfre.proxy = bilgiler.IP.Trim();
-                        int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
-                        if (poro == tanimlama.benimIP)
+                        int ikiNokta = bilgiler.IP.IndexOf(":");
+                        string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                        if (ip == tanimlama.benimIP)
                             mapfre.isProxy = false;
                         else
                             mapfre.isProxy = true;
@@ -1512,27 +1512,27 @@ namespace Syrotec.Musteri
                         {
                             SirketlerSurragate firmaBilgi = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "002").FirstOrDefault();
                             //Mernis bilgileri alınacak
-                            EndpointAddress konenk = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
+                            EndpointAddress adres = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
 
-                            var HTArackasco = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", konenk);
-                            Syrotec.ServiceTeklif.SirketlerSurragate ss = HTArackasco.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
-                            if (ss != null)
+                            var teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                            Syrotec.ServiceTeklif.SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
+                            if (disSirket != null)
                             {
-                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == ss.kod).FirstOrDefault();
-                                bilgiler.Kullanici = ss.Kullanici;
-                                bilgiler.Sifre = ss.Sifre;
-                                bilgiler.AcenteKodu = ss.AcenteKodu;
-                                bilgiler.IP = ss.IP;
-                                bilgiler.isCookieAlive = ss.isCookieAlive;
+                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.isCookieAlive = disSirket.isCookieAlive;
                             }
                         }
 
                         eureko.kullaniciAdi = bilgiler.Kullanici;
                         eureko.sifre = bilgiler.Sifre;
                         eureko.proxy = bilgiler.IP.Trim();
-                        int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
-                        if (poro == tanimlama.benimIP)
+                        int ikiNokta = bilgiler.IP.IndexOf(":");
+                        string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                        if (ip == tanimlama.benimIP)
                             eureko.isProxy = false;
                         else
                             eureko.isProxy = true;
@@ -1599,27 +1599,27 @@ namespace Syrotec.Musteri
                         {
                             SirketlerSurragate firmaBilgi = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "096").FirstOrDefault();
                             //Mernis bilgileri alınacak
-                            EndpointAddress konenk = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
+                            EndpointAddress adres = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
 
-                            var HTArackasco = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", konenk);
-                            Syrotec.ServiceTeklif.SirketlerSurragate ss = HTArackasco.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
-                            if (ss != null)
+                            var teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                            Syrotec.ServiceTeklif.SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
+                            if (disSirket != null)
                             {
-                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == ss.kod).FirstOrDefault();
-                                bilgiler.Kullanici = ss.Kullanici;
-                                bilgiler.Sifre = ss.Sifre;
-                                bilgiler.AcenteKodu = ss.AcenteKodu;
-                                bilgiler.IP = ss.IP;
-                                bilgiler.isCookieAlive = ss.isCookieAlive;
+                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.isCookieAlive = disSirket.isCookieAlive;
                             }
                         }
 
                         koru.kullaniciAdi = bilgiler.Kullanici;
                         koru.sifre = bilgiler.Sifre;
                         koru.proxy = bilgiler.IP.Trim();
-                        int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
-                        if (poro == tanimlama.benimIP)
+                        int ikiNokta = bilgiler.IP.IndexOf(":");
+                        string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                        if (ip == tanimlama.benimIP)
                             koru.isProxy = false;
                         else
                             koru.isProxy = true;
@@ -1712,27 +1712,27 @@ namespace Syrotec.Musteri
                         {
                             SirketlerSurragate firmaBilgi = tanimlama.mernisSigortaFirmalari.Where(q => q.SirketKodu == "104").FirstOrDefault();
                             //Mernis bilgileri alınacak
-                            EndpointAddress konenk = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
+                            EndpointAddress adres = new EndpointAddress("http://" + firmaBilgi.link + "/TeklifService.svc");
 
-                            var HTArackasco = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", konenk);
-                            Syrotec.ServiceTeklif.SirketlerSurragate ss = HTArackasco.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
-                            if (ss != null)
+                            var teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                            Syrotec.ServiceTeklif.SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaBilgi.kod, firmaBilgi.DogrulamaKodu);
+                            if (disSirket != null)
                             {
-                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == ss.kod).FirstOrDefault();
-                                bilgiler.Kullanici = ss.Kullanici;
-                                bilgiler.Sifre = ss.Sifre;
-                                bilgiler.AcenteKodu = ss.AcenteKodu;
-                                bilgiler.IP = ss.IP;
-                                bilgiler.isCookieAlive = ss.isCookieAlive;
+                                bilgiler = tanimlama.mernisSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.isCookieAlive = disSirket.isCookieAlive;
                             }
                         }
 
                         mapfre.kullaniciAdi = bilgiler.Kullanici;
                         mapfre.sifre = bilgiler.Sifre;
                         mapfre.proxy = bilgiler.IP.Trim();
-                        int iPkac = bilgiler.IP.IndexOf(":");
-                        string poro = iPkac >= 0 ? bilgiler.IP.Substring(0, iPkac) : bilgiler.IP;
-                        if (poro == tanimlama.benimIP)
+                        int ikiNokta = bilgiler.IP.IndexOf(":");
+                        string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                        if (ip == tanimlama.benimIP)
                             mapfre.isProxy = false;
                         else
                             mapfre.isProxy = true;
@@ -1852,14 +1852,14 @@ namespace Syrotec.Musteri
                     cookies.Add(ck);
                 }
 
-                CookiesSerregate KeyGenCookie = new CookiesSerregate();
-                KeyGenCookie.SirketSifre = bilgiler.SirketSifre;
-                KeyGenCookie.SirketKodu = "040";
-                KeyGenCookie.Link = axa.yazilimVersiyonu;
-                KeyGenCookie.Referans = "";
-                KeyGenCookie.CookieDegerleri = cookies;
+                CookiesSerregate sirketCookie = new CookiesSerregate();
+                sirketCookie.SirketSifre = bilgiler.SirketSifre;
+                sirketCookie.SirketKodu = "040";
+                sirketCookie.Link = axa.yazilimVersiyonu;
+                sirketCookie.Referans = "";
+                sirketCookie.CookieDegerleri = cookies;
 
-                client.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, KeyGenCookie);
+                client.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sirketCookie);
 
                 axa.CookieKontrol();
 
