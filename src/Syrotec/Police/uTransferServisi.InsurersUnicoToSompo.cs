@@ -91,9 +91,9 @@ namespace Syrotec.Police
                     #region DisFirma
                     if (sigorta.isShare == true)
                     {
-                        EndpointAddress addressdanis = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
-                        ServiceTeklif.TeklifServiceClient danis = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", addressdanis);
-                        ServiceTeklif.SirketlerSurragate csirket = danis.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
+                        EndpointAddress adres = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
+                        ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                        ServiceTeklif.SirketlerSurragate csirket = teklifClient.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
                         if (csirket != null)
                         {
                             try
@@ -159,20 +159,20 @@ namespace Syrotec.Police
 
                 #region Ayani ve Dosyayi Al
 
-                TransferAyarSurregate taycoz = sigorta.TransferAyar.Find(q => q.ServisTanimi == 0);
-                if (taycoz != null)
-                    anadolu.EPosta = taycoz.EPosta;
+                TransferAyarSurregate transferAyar = sigorta.TransferAyar.Find(q => q.ServisTanimi == 0);
+                if (transferAyar != null)
+                    anadolu.EPosta = transferAyar.EPosta;
 
                 bool mailtransfer = false;
 
                 if (eDialog.Value == null)
                 {
-                    if (taycoz != null)
+                    if (transferAyar != null)
                     {
-                        if (taycoz.isEPosta == true)
+                        if (transferAyar.isEPosta == true)
                         {
                             mailtransfer = true;
-                            havuz = anadolu.EPostaTransfer(taycoz);
+                            havuz = anadolu.EPostaTransfer(transferAyar);
                         }
                     }
 
@@ -192,12 +192,12 @@ namespace Syrotec.Police
                             anadolu.swepCode = ck.Referans;
                             anadolu.guid = ck.Link;
 
-                            foreach (CookieSurregate mm in ck.CookieDegerleri)
+                            foreach (CookieSurregate cookie in ck.CookieDegerleri)
                             {
-                                CookieBilgisi tt = new CookieBilgisi();
-                                tt.Value = mm.value;
-                                tt.Name = mm.name;
-                                anadolu.kukiler.Add(tt);
+                                CookieBilgisi cookieBilgisi = new CookieBilgisi();
+                                cookieBilgisi.Value = cookie.value;
+                                cookieBilgisi.Name = cookie.name;
+                                anadolu.kukiler.Add(cookieBilgisi);
                             }
                             bool ctrl = anadolu.CookieKontrol();
                             if (ctrl == false)
@@ -243,22 +243,22 @@ namespace Syrotec.Police
             {
                 ServiceTeklif.TeklifServiceClient client = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
                 List<CookieBilgisi> ckdata = anadolu.loginYeniGiris();
-                List<CookieSurregate> cksio2 = new List<CookieSurregate>();
-                foreach (CookieBilgisi mm in ckdata)
+                List<CookieSurregate> cookieDegerleri = new List<CookieSurregate>();
+                foreach (CookieBilgisi cookieBilgisi in ckdata)
                 {
-                    CookieSurregate tt = new CookieSurregate();
-                    tt.name = mm.Name;
-                    tt.value = mm.Value;
-                    cksio2.Add(tt);
+                    CookieSurregate cookie = new CookieSurregate();
+                    cookie.name = cookieBilgisi.Name;
+                    cookie.value = cookieBilgisi.Value;
+                    cookieDegerleri.Add(cookie);
                 }
-                CookiesSerregate cck = new CookiesSerregate();
-                cck.SirketSifre = bilgiler.SirketSifre;
-                cck.SirketKodu = "007";
-                cck.Link = anadolu.guid;
-                cck.Referans = anadolu.swepCode;
-                cck.EkranSecimi = bilgiler.EkranSecimi;
-                cck.CookieDegerleri = cksio2;
-                client.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cck);
+                CookiesSerregate sirketCookie = new CookiesSerregate();
+                sirketCookie.SirketSifre = bilgiler.SirketSifre;
+                sirketCookie.SirketKodu = "007";
+                sirketCookie.Link = anadolu.guid;
+                sirketCookie.Referans = anadolu.swepCode;
+                sirketCookie.EkranSecimi = bilgiler.EkranSecimi;
+                sirketCookie.CookieDegerleri = cookieDegerleri;
+                client.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sirketCookie);
 
                 anadolu.CookieKontrol();
 
@@ -322,9 +322,9 @@ namespace Syrotec.Police
                     #region DisFirma
                     if (sigorta.isShare == true)
                     {
-                        EndpointAddress addressdanis = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
-                        ServiceTeklif.TeklifServiceClient danis = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", addressdanis);
-                        ServiceTeklif.SirketlerSurragate csirket = danis.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
+                        EndpointAddress adres = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
+                        ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                        ServiceTeklif.SirketlerSurragate csirket = teklifClient.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
                         if (csirket != null)
                         {
                             try
@@ -374,9 +374,9 @@ namespace Syrotec.Police
                 koru.Limit = (int)sLimit.Value;
                 koru.Fark = fark;
 
-                TransferAyarSurregate taycoz = sigorta.TransferAyar.Find(q => q.ServisTanimi == 0);
-                if (taycoz != null)
-                    koru.EPosta = taycoz.EPosta;
+                TransferAyarSurregate transferAyar = sigorta.TransferAyar.Find(q => q.ServisTanimi == 0);
+                if (transferAyar != null)
+                    koru.EPosta = transferAyar.EPosta;
 
                 koru.isDisAcente = sigorta.isShare;
                 koru.perKullanici = tanimlama.KisiselBilgiler.Kullanici;
@@ -400,15 +400,15 @@ namespace Syrotec.Police
                 }
                 else
                 {
-                    if (taycoz != null)
+                    if (transferAyar != null)
                     {
-                        if (taycoz.isEPosta == true)
+                        if (transferAyar.isEPosta == true)
                         {
                             if (koru.transfer())
                             {
                                 if (!postakutusu.isMailAlindiKoru)
                                 {
-                                    postakutusu.transfer.Add(taycoz);
+                                    postakutusu.transfer.Add(transferAyar);
                                     postakutusu.kontrolKoru = KontrolList;
                                     postakutusu.SirketSifreKoru = sigorta.SirketSifre;
                                     postakutusu.KoruBasla();
@@ -478,9 +478,9 @@ namespace Syrotec.Police
                     #region DisFirma
                     if (sigorta.isShare == true)
                     {
-                        EndpointAddress addressdanis = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
-                        ServiceTeklif.TeklifServiceClient danis = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", addressdanis);
-                        ServiceTeklif.SirketlerSurragate csirket = danis.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
+                        EndpointAddress adres = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
+                        ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                        ServiceTeklif.SirketlerSurragate csirket = teklifClient.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
                         if (csirket != null)
                         {
                             try
@@ -595,9 +595,9 @@ namespace Syrotec.Police
                     #region DisFirma
                     if (sigorta.isShare == true)
                     {
-                        EndpointAddress addressdanis = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
-                        ServiceTeklif.TeklifServiceClient danis = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", addressdanis);
-                        ServiceTeklif.SirketlerSurragate csirket = danis.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
+                        EndpointAddress adres = new EndpointAddress("http://" + sigorta.link + "/TeklifService.svc");
+                        ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                        ServiceTeklif.SirketlerSurragate csirket = teklifClient.DisFirmaSirketSifreAl2(sigorta.kod, sigorta.Kullanici, sigorta.SirketKodu);
                         if (csirket != null)
                         {
                             try
