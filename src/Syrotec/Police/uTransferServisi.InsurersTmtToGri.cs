@@ -54,8 +54,8 @@ namespace Syrotec.Police
                 {
                     if (sir.isShare)
                     {
-                        EndpointAddress timeout = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
-                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", timeout);
+                        EndpointAddress adres = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
+                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
                         var sirket = client.DisFirmaSirketSifreAl2(sir.kod, sir.Kullanici, sir.SirketKodu);
                         if (sirket != null)
                         {
@@ -158,8 +158,8 @@ namespace Syrotec.Police
                 {
                     if (sir.isShare)
                     {
-                        EndpointAddress timeout = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
-                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", timeout);
+                        EndpointAddress adres = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
+                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
                         var sirket = client.DisFirmaSirketSifreAl2(sir.kod, sir.Kullanici, sir.SirketKodu);
                         if (sirket != null)
                         {
@@ -275,9 +275,9 @@ namespace Syrotec.Police
                 {
                     if (sir.isShare)
                     {
-                        EndpointAddress timeout = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
+                        EndpointAddress adres = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
 
-                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", timeout);
+                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
                         var sirket = client.DisFirmaSirketSifreAl2(sir.kod, sir.Kullanici, sir.SirketKodu);
                         if (sirket != null)
                         {
@@ -499,9 +499,9 @@ namespace Syrotec.Police
                 {
                     if (sir.isShare)
                     {
-                        EndpointAddress timeout = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
+                        EndpointAddress adres = new EndpointAddress("http://" + sir.link + "/TeklifService.svc");
 
-                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", timeout);
+                        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
                         var sirket = client.DisFirmaSirketSifreAl2(sir.kod, sir.Kullanici, sir.SirketKodu);
                         if (sirket != null)
                         {
