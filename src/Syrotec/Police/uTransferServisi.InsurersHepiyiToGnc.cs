@@ -100,9 +100,9 @@ namespace Syrotec.Police
                 hepiyi.SirketAdi = sirketFirma.SirketAdi;
                 hepiyi.isKosullu = radPageView2.SelectedPage == radPageViewPage2 ? true : false;
               
-                int ln = sirketFirma.IP.IndexOf(":");
-                string write = ln >= 0 ? sirketFirma.IP.Substring(0, ln) : sirketFirma.IP;
-                if ((write) == tanimlama.benimIP)
+                int ikiNokta = sirketFirma.IP.IndexOf(":");
+                string ip = ikiNokta >= 0 ? sirketFirma.IP.Substring(0, ikiNokta) : sirketFirma.IP;
+                if ((ip) == tanimlama.benimIP)
                     hepiyi.isProxy = false;
                 else
                     hepiyi.isProxy = true;
@@ -208,9 +208,9 @@ namespace Syrotec.Police
                 emaa.PerID = tanimlama.KisiselBilgiler.PerID;
                 emaa.SirketAdi = sirketFirma.SirketAdi;
                 emaa.isKosullu = radPageView2.SelectedPage == radPageViewPage2 ? true : false;
-                int ln = sirketFirma.IP.IndexOf(":");
-                string write = ln >= 0 ? sirketFirma.IP.Substring(0, ln) : sirketFirma.IP;
-                if ((write) == tanimlama.benimIP)
+                int ikiNokta = sirketFirma.IP.IndexOf(":");
+                string ip = ikiNokta >= 0 ? sirketFirma.IP.Substring(0, ikiNokta) : sirketFirma.IP;
+                if ((ip) == tanimlama.benimIP)
                     emaa.isProxy = false;
                 else
                     emaa.isProxy = true;
@@ -318,9 +318,9 @@ namespace Syrotec.Police
                 acnTurk.SirketAdi = sirketFirma.SirketAdi;
                 acnTurk.isKosullu = radPageView2.SelectedPage == radPageViewPage2 ? true : false;
                 acnTurk.EkranSecimi = sirketFirma.EkranSecimi;
-                int ln = sirketFirma.IP.IndexOf(":");
-                string write = ln >= 0 ? sirketFirma.IP.Substring(0, ln) : sirketFirma.IP;
-                if ((write) == tanimlama.benimIP)
+                int ikiNokta = sirketFirma.IP.IndexOf(":");
+                string ip = ikiNokta >= 0 ? sirketFirma.IP.Substring(0, ikiNokta) : sirketFirma.IP;
+                if ((ip) == tanimlama.benimIP)
                     acnTurk.isProxy = false;
                 else
                     acnTurk.isProxy = true;
