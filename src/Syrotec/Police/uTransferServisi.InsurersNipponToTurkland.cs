@@ -127,8 +127,8 @@ namespace Syrotec.Police
                                     {
                                         if (!string.IsNullOrEmpty(kod))
                                         {
-                                            var bgcook = nipponCookieKaydet(bilgiler, kod);
-                                            string[] dgrler = bgcook.Split(',');
+                                            var kayitSonucu = nipponCookieKaydet(bilgiler, kod);
+                                            string[] dgrler = kayitSonucu.Split(',');
                                             if (dgrler[0].ToString() == "true")
                                             {
                                                 nippon.link = dgrler[1].ToString();
@@ -165,8 +165,8 @@ namespace Syrotec.Police
                                             string kod = DogrulamaKodu(bilgiler.ApiCode);
                                             if (!string.IsNullOrEmpty(kod))
                                             {
-                                                var bgcook = nipponCookieKaydet(bilgiler, kod);
-                                                string[] dgrler = bgcook.Split(',');
+                                                var kayitSonucu = nipponCookieKaydet(bilgiler, kod);
+                                                string[] dgrler = kayitSonucu.Split(',');
                                                 if (dgrler[0].ToString() == "true")
                                                 {
                                                     nippon.link = dgrler[1].ToString();
@@ -233,7 +233,7 @@ namespace Syrotec.Police
             string dondur = "";
             btnTransfer.Invoke(new Action(() =>
             {
-                ServiceTeklif.TeklifServiceClient cok = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+                ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
 
                 nippon.authCode = code;
                 List<TBLibrary.CookieBilgisi> dgr = nippon.girisYap();
@@ -241,10 +241,10 @@ namespace Syrotec.Police
                 List<ServiceTeklif.CookieSurregate> lstCokie = new List<ServiceTeklif.CookieSurregate>();
                 foreach (TBLibrary.CookieBilgisi ck in dgr)
                 {
-                    ServiceTeklif.CookieSurregate ass = new ServiceTeklif.CookieSurregate();
-                    ass.name = ck.Name;
-                    ass.value = ck.Value;
-                    lstCokie.Add(ass);
+                    ServiceTeklif.CookieSurregate cookie = new ServiceTeklif.CookieSurregate();
+                    cookie.name = ck.Name;
+                    cookie.value = ck.Value;
+                    lstCokie.Add(cookie);
                 }
                 ServiceTeklif.CookiesSerregate cokies = new ServiceTeklif.CookiesSerregate();
                 cokies.SirketSifre = bilgiler.SirketSifre;
@@ -254,12 +254,12 @@ namespace Syrotec.Police
                 cokies.EkranSecimi = bilgiler.EkranSecimi;
                 cokies.CookieDegerleri = lstCokie;
                 cokies.Deger = "[";
-                foreach (ServiceTeklif.CookieSurregate kk in lstCokie)
+                foreach (ServiceTeklif.CookieSurregate cookie in lstCokie)
                 {
-                    cokies.Deger += "{\"Url\":null,\"Name\":\"" + kk.name + "\",\"Value\":\"" + kk.value + "\",\"Path\":\"" + kk.host + "\",\"Domain\":\"\"},";
+                    cokies.Deger += "{\"Url\":null,\"Name\":\"" + cookie.name + "\",\"Value\":\"" + cookie.value + "\",\"Path\":\"" + cookie.host + "\",\"Domain\":\"\"},";
                 }
                 cokies.Deger = cokies.Deger.Substring(0, cokies.Deger.Length - 1) + "]";
-                cok.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cokies);
+                teklifClient.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cokies);
                 var gr = nippon.Login3();
                 dondur = gr.ToString() + "," + nippon.link + "," + nippon.sfsYolu;
 
@@ -670,7 +670,7 @@ namespace Syrotec.Police
         private bool turklandCookieKaydet(TransferLibrary.ServicePolice.PoliceSirketlerSurragate bilgiler, string Kullanici, string Sifre, string kod)
         {
 
-            ServiceTeklif.TeklifServiceClient cok = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
             bool Devam = false;
             try
             {
@@ -687,7 +687,7 @@ namespace Syrotec.Police
                         cokies.EkranSecimi = bilgiler.EkranSecimi;
                         cokies.Deger = Newtonsoft.Json.JsonConvert.SerializeObject(dgr);
                         cokies.CookieDegerleri = new List<ServiceTeklif.CookieSurregate>();
-                        cok.CookieKaydet(Kullanici, Sifre, cokies);
+                        teklifClient.CookieKaydet(Kullanici, Sifre, cokies);
                     }
                     Devam = turkland.girisYapildiMi;
                 }
