@@ -84,8 +84,8 @@ namespace Syrotec.Police
                 dubai.kullaniciAdi = bilgiler.Kullanici;
                 dubai.sifre = bilgiler.Sifre;
                 dubai.isDisAcente = bilgiler.isShare ? dubai.isDisAcente = true : dubai.isDisAcente = false;
-                int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
+                int ikiNokta = bilgiler.IP.IndexOf(":");
+                string ipString = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
                 dubai.proxy = bilgiler.IP;
                 if (ipString == tanimlama.benimIP)
                     dubai.isProxy = false;
@@ -285,8 +285,8 @@ namespace Syrotec.Police
                 bereket.kullaniciAdi = bilgiler.Kullanici;
                 bereket.sifre = bilgiler.Sifre;
                 bereket.proxy = bilgiler.IP;
-                int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
+                int ikiNokta = bilgiler.IP.IndexOf(":");
+                string ipString = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
                 bereket.Ip = ipString;
                 if (ipString == tanimlama.benimIP)
                     bereket.isProxy = false;
@@ -425,15 +425,15 @@ namespace Syrotec.Police
                 List<CookieBilgisi> kukiler = bereket.girisKontrolEt();
                 if (neova.girisYapildiMi)
                 {
-                    Syrotec.ServiceTeklif.CookiesSerregate yen = new Syrotec.ServiceTeklif.CookiesSerregate();
-                    yen.SirketSifre = bilgiler.SirketSifre;
-                    yen.SirketKodu = "057";
-                    yen.Link = "https://nareks.bereket.com.tr/UIFrameSet.aspx";
-                    yen.Referans = "";
-                    yen.EkranSecimi = bilgiler.EkranSecimi;
-                    yen.Deger = JsonConvert.SerializeObject(kukiler);
-                    yen.CookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>();
-                    TsTeklif.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, yen);
+                    Syrotec.ServiceTeklif.CookiesSerregate sirketCookie = new Syrotec.ServiceTeklif.CookiesSerregate();
+                    sirketCookie.SirketSifre = bilgiler.SirketSifre;
+                    sirketCookie.SirketKodu = "057";
+                    sirketCookie.Link = "https://nareks.bereket.com.tr/UIFrameSet.aspx";
+                    sirketCookie.Referans = "";
+                    sirketCookie.EkranSecimi = bilgiler.EkranSecimi;
+                    sirketCookie.Deger = JsonConvert.SerializeObject(kukiler);
+                    sirketCookie.CookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>();
+                    TsTeklif.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sirketCookie);
                     if (bereket.UIFrameSet()) durum = true;
                     bereket.log = Durum.Log(2);
                     bereket.barDurum.Durum++;
@@ -512,8 +512,8 @@ namespace Syrotec.Police
                 zurich.ftpPassword = bilgiler.WebServiceSifre;
                 zurich.isDisAcente = bilgiler.isShare ? zurich.isDisAcente = true : zurich.isDisAcente = false;
                 zurich.proxy = bilgiler.IP;
-                int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
+                int ikiNokta = bilgiler.IP.IndexOf(":");
+                string ipString = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
                 if (ipString == tanimlama.benimIP)
                     zurich.isProxy = false;
                 else
@@ -624,8 +624,8 @@ namespace Syrotec.Police
                 quick.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
                 quick.acentekodu = bilgiler.AcenteKodu;
                 quick.isDisAcente = bilgiler.isShare ? quick.isDisAcente = true : quick.isDisAcente = false;
-                int ipSell = bilgiler.IP.IndexOf(":");
-                string ipString = ipSell >= 0 ? bilgiler.IP.Substring(0, ipSell) : bilgiler.IP;
+                int ikiNokta = bilgiler.IP.IndexOf(":");
+                string ipString = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
                 quick.SirketSifre = bilgiler.SirketSifre;
                 if (ipString == tanimlama.benimIP)
                     quick.isProxy = false;
