@@ -40,8 +40,8 @@ namespace Syrotec.Police
             t.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
             t.isDisAcente = bilgiler.isShare;
             t.proxy = bilgiler.IP;
-            int ipSell = bilgiler.IP == null ? -1 : bilgiler.IP.IndexOf(":");
-            t.isProxy = ipSell > -1 && bilgiler.IP.Substring(0, ipSell) != tanimlama.benimIP;
+            int ikiNokta = bilgiler.IP == null ? -1 : bilgiler.IP.IndexOf(":");
+            t.isProxy = ikiNokta > -1 && bilgiler.IP.Substring(0, ikiNokta) != tanimlama.benimIP;
         }
 
         void ilerlemeGoster(SirketTransferi t)
