@@ -228,12 +228,12 @@ namespace Syrotec.Police
                         request.Host = "api-host.example";
                         request.Headers.Add("Accept-Language: tr-TR");
                         var answer = request.GetResponse();
-                        var ss = answer.Headers;
-                        var sss = answer.GetResponseStream();
+                        var basliklar = answer.Headers;
+                        var akis = answer.GetResponseStream();
                         // The body is decoded as ISO-8859-9 (Turkish Latin-5), whatever charset
                         // the response declares.
-                        var deneme = new StreamReader(sss, Encoding.GetEncoding("iso-8859-9"));
-                        response = deneme.ReadToEnd();
+                        var okuyucu = new StreamReader(akis, Encoding.GetEncoding("iso-8859-9"));
+                        response = okuyucu.ReadToEnd();
                     }
                 }
             }
