@@ -35,10 +35,10 @@ namespace Syrotec.Police
                 List<ServiceTeklif.CookieSurregate> Cookies = new List<ServiceTeklif.CookieSurregate>();
                 foreach (var item in bilgiler)
                 {
-                    ServiceTeklif.CookieSurregate cr = new ServiceTeklif.CookieSurregate();
-                    cr.name = item.Name;
-                    cr.value = item.Value;
-                    Cookies.Add(cr);
+                    ServiceTeklif.CookieSurregate cookie = new ServiceTeklif.CookieSurregate();
+                    cookie.name = item.Name;
+                    cookie.value = item.Value;
+                    Cookies.Add(cookie);
                 }
 
                 ServiceTeklif.CookiesSerregate cSurregate = new ServiceTeklif.CookiesSerregate();
@@ -91,7 +91,7 @@ namespace Syrotec.Police
         {
             try
             {
-                bool caz = e.Result;
+                bool silindi = e.Result;
             }
             catch { }
         }
@@ -128,8 +128,8 @@ namespace Syrotec.Police
                                 sirket.IP = sirketDetay.IP;
                                 sirket.ApiCode = sirketDetay.ApiCode;
                                 sirket.isCookieKontrol = sirketDetay.isCookieKontrol;
-                                string s1 = JsonConvert.SerializeObject(sirketDetay.cookies);
-                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(s1);
+                                string cookieJson = JsonConvert.SerializeObject(sirketDetay.cookies);
+                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch
                             { }
@@ -293,8 +293,8 @@ namespace Syrotec.Police
                                 sirket.IP = sirketDetay.IP;
                                 sirket.ApiCode = sirketDetay.ApiCode;
                                 sirket.isCookieKontrol = sirketDetay.isCookieKontrol;
-                                string s1 = JsonConvert.SerializeObject(sirketDetay.cookies);
-                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(s1);
+                                string cookieJson = JsonConvert.SerializeObject(sirketDetay.cookies);
+                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch
                             { }
@@ -409,8 +409,8 @@ namespace Syrotec.Police
                                 sirket.IP = sirketDetay.IP;
                                 sirket.ApiCode = sirketDetay.ApiCode;
                                 sirket.isCookieKontrol = sirketDetay.isCookieKontrol;
-                                string s1 = JsonConvert.SerializeObject(sirketDetay.cookies);
-                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(s1);
+                                string cookieJson = JsonConvert.SerializeObject(sirketDetay.cookies);
+                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch
                             { }
@@ -522,8 +522,8 @@ namespace Syrotec.Police
                                 sirket.IP = sirketDetay.IP;
                                 sirket.ApiCode = sirketDetay.ApiCode;
                                 sirket.isCookieKontrol = sirketDetay.isCookieKontrol;
-                                string s1 = JsonConvert.SerializeObject(sirketDetay.cookies);
-                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(s1);
+                                string cookieJson = JsonConvert.SerializeObject(sirketDetay.cookies);
+                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch
                             { }
@@ -633,8 +633,8 @@ namespace Syrotec.Police
                                 sirket.IP = sirketDetay.IP;
                                 sirket.ApiCode = sirketDetay.ApiCode;
                                 sirket.isCookieKontrol = sirketDetay.isCookieKontrol;
-                                string s1 = JsonConvert.SerializeObject(sirketDetay.cookies);
-                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(s1);
+                                string cookieJson = JsonConvert.SerializeObject(sirketDetay.cookies);
+                                sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch
                             { }
