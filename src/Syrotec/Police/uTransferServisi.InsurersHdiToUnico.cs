@@ -35,25 +35,25 @@ namespace Syrotec.Police
                     if (sirket.isShare)
                     {
                         EndpointAddress epTeklif = new EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        TeklifServiceClient query = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
-                        SirketlerSurragate siri = query.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
+                        SirketlerSurragate disSirket = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
-                        if (siri != null)
+                        if (disSirket != null)
                         {
                             try
                             {
                                 #region verileri ata
-                                sirket.isAktif = siri.isAktif;
-                                sirket.Kullanici = siri.Kullanici;
-                                sirket.Sifre = siri.Sifre;
-                                sirket.WebServiceKullaniciAdi = siri.WebServiceKullaniciAdi;
-                                sirket.WebServiceSifre = siri.WebServiceSifre;
-                                sirket.isWebServis = siri.isWebServis;
-                                sirket.AcenteKodu = siri.AcenteKodu;
-                                sirket.IP = siri.IP;
-                                sirket.ApiCode = siri.ApiCode;
-                                sirket.isCookieKontrol = siri.isCookieKontrol;
-                                var responseString = JsonConvert.SerializeObject(siri.cookies);
+                                sirket.isAktif = disSirket.isAktif;
+                                sirket.Kullanici = disSirket.Kullanici;
+                                sirket.Sifre = disSirket.Sifre;
+                                sirket.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirket.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirket.isWebServis = disSirket.isWebServis;
+                                sirket.AcenteKodu = disSirket.AcenteKodu;
+                                sirket.IP = disSirket.IP;
+                                sirket.ApiCode = disSirket.ApiCode;
+                                sirket.isCookieKontrol = disSirket.isCookieKontrol;
+                                var responseString = JsonConvert.SerializeObject(disSirket.cookies);
                                 sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(responseString);
                                 #endregion
                             }
@@ -177,25 +177,25 @@ namespace Syrotec.Police
                     if (sirket.isShare)
                     {
                         System.ServiceModel.EndpointAddress epTeklif = new System.ServiceModel.EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        TeklifServiceClient query = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
-                        SirketlerSurragate siri = query.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
+                        SirketlerSurragate disSirket = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
-                        if (siri != null)
+                        if (disSirket != null)
                         {
                             try
                             {
                                 #region verileri ata
-                                sirket.isAktif = siri.isAktif;
-                                sirket.Kullanici = siri.Kullanici;
-                                sirket.Sifre = siri.Sifre;
-                                sirket.WebServiceKullaniciAdi = siri.WebServiceKullaniciAdi;
-                                sirket.WebServiceSifre = siri.WebServiceSifre;
-                                sirket.isWebServis = siri.isWebServis;
-                                sirket.AcenteKodu = siri.AcenteKodu;
-                                sirket.IP = siri.IP;
-                                sirket.ApiCode = siri.ApiCode;
-                                sirket.isCookieKontrol = siri.isCookieKontrol;
-                                var responseString = JsonConvert.SerializeObject(siri.cookies);
+                                sirket.isAktif = disSirket.isAktif;
+                                sirket.Kullanici = disSirket.Kullanici;
+                                sirket.Sifre = disSirket.Sifre;
+                                sirket.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirket.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirket.isWebServis = disSirket.isWebServis;
+                                sirket.AcenteKodu = disSirket.AcenteKodu;
+                                sirket.IP = disSirket.IP;
+                                sirket.ApiCode = disSirket.ApiCode;
+                                sirket.isCookieKontrol = disSirket.isCookieKontrol;
+                                var responseString = JsonConvert.SerializeObject(disSirket.cookies);
                                 sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(responseString);
                                 #endregion
                             }
@@ -277,25 +277,25 @@ namespace Syrotec.Police
                     if (sirket.isShare)
                     {
                         System.ServiceModel.EndpointAddress epTeklif = new System.ServiceModel.EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        TeklifServiceClient query = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
-                        SirketlerSurragate siri = query.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
+                        SirketlerSurragate disSirket = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
-                        if (siri != null)
+                        if (disSirket != null)
                         {
                             try
                             {
                                 #region verileri ata
-                                sirket.isAktif = siri.isAktif;
-                                sirket.Kullanici = siri.Kullanici;
-                                sirket.Sifre = siri.Sifre;
-                                sirket.WebServiceKullaniciAdi = siri.WebServiceKullaniciAdi;
-                                sirket.WebServiceSifre = siri.WebServiceSifre;
-                                sirket.isWebServis = siri.isWebServis;
-                                sirket.AcenteKodu = siri.AcenteKodu;
-                                sirket.IP = siri.IP;
-                                sirket.ApiCode = siri.ApiCode;
-                                sirket.isCookieKontrol = siri.isCookieKontrol;
-                                var responseString = JsonConvert.SerializeObject(siri.cookies);
+                                sirket.isAktif = disSirket.isAktif;
+                                sirket.Kullanici = disSirket.Kullanici;
+                                sirket.Sifre = disSirket.Sifre;
+                                sirket.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirket.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirket.isWebServis = disSirket.isWebServis;
+                                sirket.AcenteKodu = disSirket.AcenteKodu;
+                                sirket.IP = disSirket.IP;
+                                sirket.ApiCode = disSirket.ApiCode;
+                                sirket.isCookieKontrol = disSirket.isCookieKontrol;
+                                var responseString = JsonConvert.SerializeObject(disSirket.cookies);
                                 sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(responseString);
                                 #endregion
                             }
@@ -383,25 +383,25 @@ namespace Syrotec.Police
                     if (sirket.isShare)
                     {
                         System.ServiceModel.EndpointAddress epTeklif1 = new System.ServiceModel.EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        TeklifServiceClient query = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif1);
-                        SirketlerSurragate siri = query.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif1);
+                        SirketlerSurragate disSirket = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
-                        if (siri != null)
+                        if (disSirket != null)
                         {
                             try
                             {
                                 #region verileri ata
-                                sirket.isAktif = siri.isAktif;
-                                sirket.Kullanici = siri.Kullanici;
-                                sirket.Sifre = siri.Sifre;
-                                sirket.WebServiceKullaniciAdi = siri.WebServiceKullaniciAdi;
-                                sirket.WebServiceSifre = siri.WebServiceSifre;
-                                sirket.isWebServis = siri.isWebServis;
-                                sirket.AcenteKodu = siri.AcenteKodu;
-                                sirket.IP = siri.IP;
-                                sirket.ApiCode = siri.ApiCode;
-                                sirket.isCookieKontrol = siri.isCookieKontrol;
-                                var responseString = JsonConvert.SerializeObject(siri.cookies);
+                                sirket.isAktif = disSirket.isAktif;
+                                sirket.Kullanici = disSirket.Kullanici;
+                                sirket.Sifre = disSirket.Sifre;
+                                sirket.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirket.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirket.isWebServis = disSirket.isWebServis;
+                                sirket.AcenteKodu = disSirket.AcenteKodu;
+                                sirket.IP = disSirket.IP;
+                                sirket.ApiCode = disSirket.ApiCode;
+                                sirket.isCookieKontrol = disSirket.isCookieKontrol;
+                                var responseString = JsonConvert.SerializeObject(disSirket.cookies);
                                 sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(responseString);
                                 #endregion
                             }
@@ -605,25 +605,25 @@ namespace Syrotec.Police
                     if (sirket.isShare)
                     {
                         System.ServiceModel.EndpointAddress epTeklif = new System.ServiceModel.EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        TeklifServiceClient query = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
-                        SirketlerSurragate siri = query.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", epTeklif);
+                        SirketlerSurragate disSirket = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
-                        if (siri != null)
+                        if (disSirket != null)
                         {
                             try
                             {
                                 #region verileri ata
-                                sirket.isAktif = siri.isAktif;
-                                sirket.Kullanici = siri.Kullanici;
-                                sirket.Sifre = siri.Sifre;
-                                sirket.WebServiceKullaniciAdi = siri.WebServiceKullaniciAdi;
-                                sirket.WebServiceSifre = siri.WebServiceSifre;
-                                sirket.isWebServis = siri.isWebServis;
-                                sirket.AcenteKodu = siri.AcenteKodu;
-                                sirket.IP = siri.IP;
-                                sirket.ApiCode = siri.ApiCode;
-                                sirket.isCookieKontrol = siri.isCookieKontrol;
-                                var responseString = JsonConvert.SerializeObject(siri.cookies);
+                                sirket.isAktif = disSirket.isAktif;
+                                sirket.Kullanici = disSirket.Kullanici;
+                                sirket.Sifre = disSirket.Sifre;
+                                sirket.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirket.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirket.isWebServis = disSirket.isWebServis;
+                                sirket.AcenteKodu = disSirket.AcenteKodu;
+                                sirket.IP = disSirket.IP;
+                                sirket.ApiCode = disSirket.ApiCode;
+                                sirket.isCookieKontrol = disSirket.isCookieKontrol;
+                                var responseString = JsonConvert.SerializeObject(disSirket.cookies);
                                 sirket.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(responseString);
                                 #endregion
                             }
