@@ -611,7 +611,7 @@ namespace Syrotec.Police
         /// <summary>
         /// havuz doldur ve işlem bitti
         /// </summary>
-        private void havuzDoldur(bool disSyneZoi)
+        private void havuzDoldur(bool disAcente)
         {
             try
             {
@@ -625,7 +625,7 @@ namespace Syrotec.Police
                     eDialog.Text = "";
                     eDialog.Value = "";
                     lblHataliPolice.Text = ((int.Parse(lblPoliceAdedi.Text) - int.Parse(lblKayitliAdedi.Text) - int.Parse(lblTransferAdedi.Text)) + int.Parse(lblTransferAdedi.Text) - int.Parse(lblKaydedilenAdedi.Text)).ToString();
-                    if (!disSyneZoi)
+                    if (!disAcente)
                     {
                         if (radPageView2.SelectedPage == radPageViewPage2)
                         {
