@@ -413,7 +413,7 @@ namespace Syrotec.Police
 
         #endregion
 
-        void havuzDoldur(bool disSyneZoi)
+        void havuzDoldur(bool disAcente)
         {
             try
             {
