@@ -955,20 +955,20 @@ namespace Syrotec.Hasar
         {
             Syrotec.ServiceTeklif.TeklifServiceClient ts = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
             List<TBLibrary.CookieBilgisi> kukiler = sompo.login2();
-            List<Syrotec.ServiceTeklif.CookieSurregate> me = new List<Syrotec.ServiceTeklif.CookieSurregate>();
+            List<Syrotec.ServiceTeklif.CookieSurregate> cookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>();
             foreach (TBLibrary.CookieBilgisi cb in kukiler)
             {
                 Syrotec.ServiceTeklif.CookieSurregate r = new Syrotec.ServiceTeklif.CookieSurregate();
                 r.name = cb.Name;
                 r.value = cb.Value;
-                me.Add(r);
+                cookieDegerleri.Add(r);
             }
             Syrotec.ServiceTeklif.CookiesSerregate cookie = new Syrotec.ServiceTeklif.CookiesSerregate();
             cookie.SirketSifre = sompo.SirketSifre;
             cookie.SirketKodu = "061";
             cookie.Link = "";
             cookie.Referans = "";
-            cookie.CookieDegerleri = me;
+            cookie.CookieDegerleri = cookieDegerleri;
             // The cookies are saved before login2a is called, so they are stored even if that
             // login check then fails.
             ts.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cookie);
@@ -1462,23 +1462,23 @@ namespace Syrotec.Hasar
         {
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                Font ff = new Font(new FontFamily("Segoe UI"), 8);
+                Font font = new Font(new FontFamily("Segoe UI"), 8);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = Color.Navy;
                 e.RowElement.NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                e.RowElement.Font = ff;
+                e.RowElement.Font = font;
             }
             else
             {
-                Font ff = new Font(new FontFamily("Segoe UI"), 8);
+                Font font = new Font(new FontFamily("Segoe UI"), 8);
                 // Local values are cleared on data rows because row elements are reused, so header
                 // styling does not carry over to other rows.
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-                e.RowElement.Font = ff;
+                e.RowElement.Font = font;
             }
             e.RowElement.RowInfo.Height = 21;
         }
