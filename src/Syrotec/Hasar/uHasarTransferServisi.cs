@@ -867,8 +867,8 @@ namespace Syrotec.Hasar
                             }
                             // login2a checks the restored cookies. When it returns false the
                             // session is treated as expired and a new picture code is requested.
-                            bool ac = sompo.login2a();
-                            if (ac == false)
+                            bool cookieGecerli = sompo.login2a();
+                            if (cookieGecerli == false)
                             {
                                 btnTransfer.Invoke(new Action(() =>
                                 {
