@@ -383,16 +383,16 @@ namespace Syrotec.Police
                 try
                 {
                     policeler.Add(police);
-                    PoliceGuncelle O = new PoliceGuncelle();
+                    PoliceGuncelle guncelleyici = new PoliceGuncelle();
                     // Only the first updated result is used, and only its registration code and
                     // number are copied back.
-                    var xx = O.Basla(sifre, policeler,false).FirstOrDefault();
-                    if (xx != null)
+                    var guncellenen = guncelleyici.Basla(sifre, policeler,false).FirstOrDefault();
+                    if (guncellenen != null)
                     {
                         btnGuncelle.Invoke(new Action(() =>
                         {
-                            txtTescilKod.Text = xx.tescilKod;
-                            txtTescilNo.Text = xx.tescilNo;
+                            txtTescilKod.Text = guncellenen.tescilKod;
+                            txtTescilNo.Text = guncellenen.tescilNo;
                         }));
                     }
                 }
