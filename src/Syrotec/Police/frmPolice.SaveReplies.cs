@@ -25,15 +25,15 @@ namespace Syrotec.Police
                 mesajkutusu(1, "");
                 return;
             }
-            TransferLibrary.ServicePolice.PoliceSurrogate dnm = e.Result;
-            if (dnm.HataLog == "Kaydedildi")
+            TransferLibrary.ServicePolice.PoliceSurrogate sonuc = e.Result;
+            if (sonuc.HataLog == "Kaydedildi")
             {
                 onay = true;
                 mesajkutusu(0, "");
             }
-            else if (dnm.HataLog == "Kısıtlı kullanımdasınız..")
+            else if (sonuc.HataLog == "Kısıtlı kullanımdasınız..")
             {
-                mesajkutusu(4, dnm.HataLog);
+                mesajkutusu(4, sonuc.HataLog);
             }
             else
                 mesajkutusu(1, "");
@@ -74,9 +74,9 @@ namespace Syrotec.Police
         private void lstEkler_ItemDataBound(object sender, ListViewItemEventArgs e)
         {
             e.Item.TextImageRelation = TextImageRelation.ImageAboveText;
-            TransferLibrary.ServicePolice.PoliceEklerSurregate trm = (TransferLibrary.ServicePolice.PoliceEklerSurregate)e.Item.DataBoundItem;
+            TransferLibrary.ServicePolice.PoliceEklerSurregate ek = (TransferLibrary.ServicePolice.PoliceEklerSurregate)e.Item.DataBoundItem;
             Image resim;
-            switch (trm.DosyaUzanti)
+            switch (ek.DosyaUzanti)
             {
                 case ".pdf":
                     resim = Resources.ek_pdf;
@@ -114,8 +114,8 @@ namespace Syrotec.Police
         void EklerAlClient_EklerAlCompleted(object sender, Syrotec.ServiceTeklif.EklerAlCompletedEventArgs e)
         {
             byte[] eklenendosyalar = e.Result;
-            var llpath = Path.GetTempPath();
-            var dosyaYolu = Path.Combine(llpath, Path.GetFileName(gelenDosyaAdi));
+            var tempKlasor = Path.GetTempPath();
+            var dosyaYolu = Path.Combine(tempKlasor, Path.GetFileName(gelenDosyaAdi));
             File.WriteAllBytes(dosyaYolu, eklenendosyalar);
             Process.Start(dosyaYolu);
         }
