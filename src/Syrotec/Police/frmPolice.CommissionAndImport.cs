@@ -126,9 +126,9 @@ namespace Syrotec.Police
             decimal hesap = 0;
             try
             {
-                List<KomisyonSurregate> _k = komisyonlistesi.Where(q => q.PaketID == PaketID).ToList();
+                List<KomisyonSurregate> paketKomisyonlari = komisyonlistesi.Where(q => q.PaketID == PaketID).ToList();
 
-                foreach (KomisyonSurregate k in _k)
+                foreach (KomisyonSurregate k in paketKomisyonlari)
                 {
                     // PaketTipi 0 applies to every policy in the package. Type 1 applies only to
                     // the same company and agency, type 2 only to the same branch, and type 3
@@ -414,13 +414,13 @@ namespace Syrotec.Police
                                     // Looks for an existing record by policy number, endorsement
                                     // number, issue date and company. This is a blocking call on
                                     // the UI thread.
-                                    PoliceSurrogate _p = policeClient.PoliceBul3(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police.PoliceNo, police.ZeyilNo, police.TanzimTarihi, police.SirketKodu);
-                                    if (_p != null)
+                                    PoliceSurrogate bulunanPolice = policeClient.PoliceBul3(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police.PoliceNo, police.ZeyilNo, police.TanzimTarihi, police.SirketKodu);
+                                    if (bulunanPolice != null)
                                     {
                                         // An existing record replaces the parsed data, and only
                                         // then is it loaded through policeFiltre. The PDF values
                                         // are then not copied into the fields.
-                                        police = _p;
+                                        police = bulunanPolice;
                                         if (police.PolId > 0)
                                         {
                                             policeFiltre();
