@@ -125,16 +125,16 @@ namespace Syrotec.Police
             tanimlama.mernisSigortaFirmalari = sirketler.Where(q => q.SirketKodu != "000").ToList();
             // Clearing first keeps repeated service replies from adding the same insurers twice.
             btnMernisSecim.Items.Clear();
-            foreach (ServiceTeklif.SirketlerSurragate fnc in tanimlama.mernisSigortaFirmalari)
+            foreach (ServiceTeklif.SirketlerSurragate firma in tanimlama.mernisSigortaFirmalari)
             {
                 RadMenuItem myRadMenu = new RadMenuItem();
-                myRadMenu.Text = fnc.SirketAdi;
-                myRadMenu.Tag = fnc.SirketKodu;
+                myRadMenu.Text = firma.SirketAdi;
+                myRadMenu.Tag = firma.SirketKodu;
                 myRadMenu.Font = new Font(new FontFamily("Segoe UI"),7);
                 myRadMenu.CheckOnClick = true;
                 // Exactly one item is checked when the stored code matches an insurer; none are
                 // checked if nothing was stored or the code is no longer returned.
-                myRadMenu.IsChecked = tanimlama.mernissorgusirket == fnc.SirketKodu;
+                myRadMenu.IsChecked = tanimlama.mernissorgusirket == firma.SirketKodu;
                 btnMernisSecim.Items.Add(myRadMenu);
                 myRadMenu.Click += new EventHandler(myRadMenuMernis_Click);
             }
@@ -152,11 +152,11 @@ namespace Syrotec.Police
                 rKey.SetValue("mernis", (sender as RadMenuItem).Tag.ToString());
                 // Turning the others off makes the menu behave like a single choice, even though
                 // each item has CheckOnClick. Items without a Tag are left as they are.
-                foreach(RadMenuItem fg in btnMernisSecim.Items)
+                foreach(RadMenuItem menuItem in btnMernisSecim.Items)
                 {
-                    if(fg.Tag != null)
+                    if(menuItem.Tag != null)
                     {
-                        fg.IsChecked = fg.Tag.ToString() == (sender as RadMenuItem).Tag.ToString();
+                        menuItem.IsChecked = menuItem.Tag.ToString() == (sender as RadMenuItem).Tag.ToString();
                     }
                 }
             }
@@ -273,10 +273,10 @@ namespace Syrotec.Police
                 // An insurer is matched on both company code and agency number, because one
                 // company can appear once per agency. The combo's value is the matching entry's
                 // SirketSifre, not the company code.
-                var surr = tanimlama.sirketler.Find(q => q.SirketKodu == police.SirketKodu & q.AcenteKodu == police.AcenteNo);
-                if (surr != null)
+                var sirket = tanimlama.sirketler.Find(q => q.SirketKodu == police.SirketKodu & q.AcenteKodu == police.AcenteNo);
+                if (sirket != null)
                 {
-                    drpSirket.SelectedValue = surr.SirketSifre;
+                    drpSirket.SelectedValue = sirket.SirketSifre;
                 }
                 // Branch 19 is shown at index 12. Every other branch number is used as the index
                 // as it is, so the branch list order must follow those numbers.
