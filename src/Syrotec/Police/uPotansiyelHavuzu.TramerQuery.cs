@@ -161,8 +161,8 @@ namespace Syrotec.Police
                             {
                                 koru.urunKodu = "344";
                             }
-                            bool dd = koru.PlakaSorgu();
-                            if (dd)
+                            bool aracBulundu = koru.PlakaSorgu();
+                            if (aracBulundu)
                             {
                                 btnAracBul.Invoke(new Action(() =>
                                 {
@@ -234,9 +234,9 @@ namespace Syrotec.Police
                             {
                                 doga.urunKodu = "340";
                             }
-                            bool dd = doga.PlakaSorgu();
+                            bool aracBulundu = doga.PlakaSorgu();
                             if (doga.dur & doga.hatalog != "" & doga.hatalog != null) MessageBox.Show(doga.hatalog);
-                            if (dd)
+                            if (aracBulundu)
                             {
                                 btnAracBul.Invoke(new Action(() =>
                                 {
@@ -473,11 +473,11 @@ namespace Syrotec.Police
                 drpIlce.Items.Clear();
                 if (drpIl.Text != null)
                 {
-                    var aa = tanimlama.ilceler.Where(ss => ss.IlKodu == drpIl.SelectedValue.ToString()).OrderBy(ss => ss.IlceAdi);
+                    var ilceler = tanimlama.ilceler.Where(ss => ss.IlKodu == drpIl.SelectedValue.ToString()).OrderBy(ss => ss.IlceAdi);
                     int id = -1;
-                    if (aa != null)
+                    if (ilceler != null)
                     {
-                        foreach (var item in aa)
+                        foreach (var item in ilceler)
                         {
                             id = drpIlce.Items.Count;
                             if (item.HdiIlce)
