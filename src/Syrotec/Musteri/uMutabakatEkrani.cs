@@ -516,12 +516,12 @@ namespace Syrotec.Musteri
                 double diger = 0;
                 // Only Trafik and Kasko get their own slices; every other line of business is
                 // summed into "Diğer".
-                foreach (PoliceBransDagilimi dd in tanimlama.analiz.PoliceBrans.OrderByDescending(q => q.ToplamNetPrim).ToList())
+                foreach (PoliceBransDagilimi dagilim in tanimlama.analiz.PoliceBrans.OrderByDescending(q => q.ToplamNetPrim).ToList())
                 {
-                    if (dd.Brans == "Trafik" || dd.Brans == "Kasko")
-                        pieSeries1.DataPoints.Add(new Telerik.Charting.PieDataPoint((double)dd.ToplamNetPrim, dd.Brans));
+                    if (dagilim.Brans == "Trafik" || dagilim.Brans == "Kasko")
+                        pieSeries1.DataPoints.Add(new Telerik.Charting.PieDataPoint((double)dagilim.ToplamNetPrim, dagilim.Brans));
                     else
-                        diger += (double)dd.ToplamNetPrim;
+                        diger += (double)dagilim.ToplamNetPrim;
                 }
                 if (diger != 0)
                     pieSeries1.DataPoints.Add(new Telerik.Charting.PieDataPoint(diger, "Diğer"));
