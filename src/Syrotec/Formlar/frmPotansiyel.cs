@@ -119,8 +119,8 @@ namespace Syrotec.Formlar
             // When the agency number and company code match one of the agency's own companies, the
             // record is saved as a full policy. Otherwise it is saved as a potential with the old
             // company details.
-            TransferLibrary.ServicePolice.PoliceSirketlerSurragate cakirac = tanimlama.sirketler.Find(q=> q.AcenteKodu == txtAcenteNo.Text & q.SirketKodu == sirketkodu);
-            if (cakirac != null)
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate kendiSirketi = tanimlama.sirketler.Find(q=> q.AcenteKodu == txtAcenteNo.Text & q.SirketKodu == sirketkodu);
+            if (kendiSirketi != null)
             {
                 TransferLibrary.ServicePolice.PoliceSurrogate policebul = _policeCli.PoliceBul2(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,veri.pno,veri.zno,sirketkodu);
                 // Saves only when no policy already exists for this policy and endorsement number.
@@ -408,15 +408,15 @@ namespace Syrotec.Formlar
                 arackodu += veri.markatipi.Substring(0, tipAyrac).Trim();
 
                 // The agency number is the text before the first '-' in the agency field.
-                string[] ac = veri.acente.Split('-');
-                acenteno = ac[0].Trim();
+                string[] acenteParcalari = veri.acente.Split('-');
+                acenteno = acenteParcalari[0].Trim();
                 txtAcenteNo.Text = acenteno;
 
-                // The company value must read "code - name". A value with no '-' leaves sky[1] out
+                // The company value must read "code - name". A value with no '-' leaves sirketParcalari[1] out
                 // of range.
-                string[] sky = veri.sirket.Split('-');
-                sirketkodu = sky[0].Trim();
-                txtSirket.Text = sky[1].Trim();
+                string[] sirketParcalari = veri.sirket.Split('-');
+                sirketkodu = sirketParcalari[0].Trim();
+                txtSirket.Text = sirketParcalari[1].Trim();
 
                 // Slashes are replaced with dots so the date parses in the picker's dotted format.
                 txtBitis.Text = veri.bitistarihi.Replace("/", ".");
