@@ -283,13 +283,13 @@ namespace Syrotec.Formlar
                 int d = veri.markatipi.IndexOf("-");
                 arackodu += veri.markatipi.Substring(0, d).Trim();
 
-                string[] ac = veri.acente.Split('-');
-                acenteno = ac[0].Trim();
+                string[] acenteParcalari = veri.acente.Split('-');
+                acenteno = acenteParcalari[0].Trim();
 
-                // sirket is read as "code - name". Without a dash, sk[1] throws.
-                string[] sk = veri.sirket.Split('-');
-                sirketkodu = sk[0].Trim();
-                txtSirket.Text = sk[1].Trim();
+                // sirket is read as "code - name". Without a dash, sirketParcalari[1] throws.
+                string[] sirketParcalari = veri.sirket.Split('-');
+                sirketkodu = sirketParcalari[0].Trim();
+                txtSirket.Text = sirketParcalari[1].Trim();
                 // The registry date uses slashes, and the picker text is set with dots instead.
                 txtBitis.Text = veri.bitistarihi.Replace("/", ".");
 
