@@ -29,8 +29,8 @@ namespace Syrotec.Formlar {
                         kart.Banka = kartlar.First().BankaAdi;
                         kart.BankaAdi = int.Parse(kartlar.First().BankaKodu);
                         try {
-                            var msck = k[1] == "0000" ? null : kartlar.Find(q => q.KartNo1 == k[1].Substring(0, 2));
-                            kart.KartTipi = msck == null ? 0 : (msck.KartTipi == "VISA" ? 0 : 1);
+                            var eslesenKart = k[1] == "0000" ? null : kartlar.Find(q => q.KartNo1 == k[1].Substring(0, 2));
+                            kart.KartTipi = eslesenKart == null ? 0 : (eslesenKart.KartTipi == "VISA" ? 0 : 1);
                         } catch { }
 
                     } else {
