@@ -2380,8 +2380,8 @@ namespace Syrotec.Musteri
 
         private void MusteriClient_MusteriSilCompleted(object sender, MusteriSilCompletedEventArgs e)
         {
-            int al = e.Result;
-            if (al == 1)
+            int sonuc = e.Result;
+            if (sonuc == 1)
                 btnYeni.PerformClick();
             else
                 mesajkutusu(4, "Müşteriye bağlı kayıtlar bulunmaktadır, silemezsiniz!");
