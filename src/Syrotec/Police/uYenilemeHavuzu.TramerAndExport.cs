@@ -65,8 +65,8 @@ namespace Syrotec.Police
                             tramer.kullanici = SirketKodSurrogate.Kullanici;
                             tramer.sifre = SirketKodSurrogate.Sifre;
                             tramer.proxy = SirketKodSurrogate.IP.Trim();
-                            int port = SirketKodSurrogate.IP.IndexOf(":");
-                            string ip = port >= 0 ? SirketKodSurrogate.IP.Substring(0, port) : SirketKodSurrogate.IP;
+                            int ikiNokta = SirketKodSurrogate.IP.IndexOf(":");
+                            string ip = ikiNokta >= 0 ? SirketKodSurrogate.IP.Substring(0, ikiNokta) : SirketKodSurrogate.IP;
                             if (ip == tanimlama.benimIP) tramer.isProxy = false; else tramer.isProxy = true;
                         }
                         break;
@@ -98,8 +98,8 @@ namespace Syrotec.Police
                             doga.sifre = SirketKodSurrogate.Sifre;
                             doga.proxy = SirketKodSurrogate.IP.Trim();
                             doga.acentekodu = SirketKodSurrogate.AcenteKodu;
-                            int port = SirketKodSurrogate.IP.IndexOf(":");
-                            string ip = port >= 0 ? SirketKodSurrogate.IP.Substring(0, port) : SirketKodSurrogate.IP;
+                            int ikiNokta = SirketKodSurrogate.IP.IndexOf(":");
+                            string ip = ikiNokta >= 0 ? SirketKodSurrogate.IP.Substring(0, ikiNokta) : SirketKodSurrogate.IP;
                             if (ip == tanimlama.benimIP) doga.isProxy = false; else doga.isProxy = true;
                         }
                         break;
@@ -191,16 +191,16 @@ namespace Syrotec.Police
                                             if (aracbilgi != null)
                                             {
 
-                                                int sem = aracbilgi.marka.IndexOf("-");
-                                                string MarkaKodu = aracbilgi.marka.Substring(0, sem).Trim();
-                                                int cum = aracbilgi.markatipi.IndexOf("-");
-                                                string TipKodu = aracbilgi.markatipi.Substring(0, cum).Trim();
+                                                int markaTire = aracbilgi.marka.IndexOf("-");
+                                                string MarkaKodu = aracbilgi.marka.Substring(0, markaTire).Trim();
+                                                int tipTire = aracbilgi.markatipi.IndexOf("-");
+                                                string TipKodu = aracbilgi.markatipi.Substring(0, tipTire).Trim();
                                                 yeni.isHasar = aracbilgi.hasar;
                                                 yeni.KullanimTarzi = aracbilgi.kullanim.Substring(0, 2);
                                                 yeni.KullanimSekli = aracbilgi.kullanimsekli;
-                                                yeni.Marka = aracbilgi.marka.Substring(sem + 2).Trim();
+                                                yeni.Marka = aracbilgi.marka.Substring(markaTire + 2).Trim();
                                                 yeni.MarkaKodu = MarkaKodu;
-                                                yeni.Tip = aracbilgi.markatipi.Substring(cum + 2).Trim();
+                                                yeni.Tip = aracbilgi.markatipi.Substring(tipTire + 2).Trim();
                                                 yeni.TipKodu = TipKodu;
                                                 yeni.MotorNo = aracbilgi.motorno;
                                                 yeni.SasiNo = aracbilgi.sasino;
@@ -584,10 +584,10 @@ namespace Syrotec.Police
         {
             if (yenileme.Count != 0)
             {
-                Rapor.RaporOnizleme frn = new Rapor.RaporOnizleme();
-                frn.aktifRapor = tanimlama.userRaporlar.yenilemelistesi;
-                frn.police = yenileme;
-                frn.Show();
+                Rapor.RaporOnizleme raporOnizleme = new Rapor.RaporOnizleme();
+                raporOnizleme.aktifRapor = tanimlama.userRaporlar.yenilemelistesi;
+                raporOnizleme.police = yenileme;
+                raporOnizleme.Show();
             }
         }
 
