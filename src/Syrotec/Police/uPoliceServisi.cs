@@ -190,8 +190,8 @@ namespace Syrotec.Police
                 // SelectedIndex is -1 when nothing is chosen, otherwise 0 or 1 in the designer's
                 // item order. With ascending sort these are "İptal" and "Tahakkuk", and the raw
                 // index is sent as PoliceTipi.
-                RadDropDownListElement de = (RadDropDownListElement)mPoliceTipi.Children[3];
-                filtre.PoliceTipi = de.SelectedIndex;
+                RadDropDownListElement policeTipi = (RadDropDownListElement)mPoliceTipi.Children[3];
+                filtre.PoliceTipi = policeTipi.SelectedIndex;
                 filtre.Arama = radTextBox1.Text;
                 filtre.Branslar = new List<int>();
                 filtre.Sirketler = new List<string>();
@@ -1024,8 +1024,8 @@ namespace Syrotec.Police
         }
         private void filitreDurum()
         {
-            RadDropDownListElement de = (RadDropDownListElement)mPoliceTipi.Children[3];
-            if (mBaslangicTarihi.IsChecked || de.SelectedIndex > 0)
+            RadDropDownListElement policeTipi = (RadDropDownListElement)mPoliceTipi.Children[3];
+            if (mBaslangicTarihi.IsChecked || policeTipi.SelectedIndex > 0)
                 mFilitre.Image = Syrotec.Properties.Resources.filtre1;
             else
                 mFilitre.Image = Syrotec.Properties.Resources.filitre;
