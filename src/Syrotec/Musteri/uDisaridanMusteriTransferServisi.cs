@@ -149,16 +149,16 @@ namespace Syrotec.Musteri
         {
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                Font fl = new Font(new FontFamily("Segoe UI"), 9);
+                Font font = new Font(new FontFamily("Segoe UI"), 9);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = Color.Navy;
                 e.RowElement.NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                e.RowElement.Font = fl;
+                e.RowElement.Font = font;
             }
             else
             {
-                Font fl2 = new Font(new FontFamily("Segoe UI"), 9);
+                Font font = new Font(new FontFamily("Segoe UI"), 9);
                 // Row elements are recycled while scrolling, so local header styling must be reset
                 // or it would stay on data rows.
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
@@ -166,7 +166,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
 
-                e.RowElement.Font = fl2;
+                e.RowElement.Font = font;
             }
             // Every row, header included, is forced to 22 pixels high.
             e.RowElement.RowInfo.Height = 22;
