@@ -50,12 +50,12 @@ namespace Syrotec.Formlar
         {
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                Font fH = new Font(new FontFamily("Segoe UI"), 8);
+                Font font = new Font(new FontFamily("Segoe UI"), 8);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = Color.Navy;
                 e.RowElement.NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                e.RowElement.Font = fH;
+                e.RowElement.Font = font;
             }
             else
             {
