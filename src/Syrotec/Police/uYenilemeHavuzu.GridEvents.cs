@@ -22,16 +22,16 @@ namespace Syrotec.Police
                 MessageBox.Show(e.Error.Message);
                 return;
             }
-            List<TramerSurregate> quotationsTramer = e.Result;
+            List<TramerSurregate> tramerler = e.Result;
             // An empty result leaves the previous grid contents and keeps the popup closed, so a
             // plate with no records shows nothing.
-            if (quotationsTramer.Count() > 0)
+            if (tramerler.Count() > 0)
             {
 
                 // Clearing DataSource first makes the grid rebind even when the same list instance
                 // comes back.
                 this.radGridViewTramer.DataSource = null;
-                this.radGridViewTramer.DataSource = quotationsTramer;
+                this.radGridViewTramer.DataSource = tramerler;
 
                 this.pTramer.Top = 100;
                 this.pTramer.PopupEditorElement.ShowPopup();
@@ -162,8 +162,8 @@ namespace Syrotec.Police
                     // that customer's row.
                     int MusID = int.Parse(radGridViewYenileme.CurrentRow.Cells["MusID"].Value.ToString());
                     bilgi.Tag = MusID.ToString();
-                    MusteriKartiSurregate mst = tanimlama.musterikarti.Find(q => q.MusID == MusID);
-                    bilgi.MusteriGetir(mst);
+                    MusteriKartiSurregate musteri = tanimlama.musterikarti.Find(q => q.MusID == MusID);
+                    bilgi.MusteriGetir(musteri);
                     bilgi.Show();
                 }
                 catch { }
@@ -223,13 +223,13 @@ namespace Syrotec.Police
             foreach (var item in TescilPoliceler)
             {
                 PoliceServiceClient policeClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-                PoliceSirketlerSurragate susers2 = null;
+                PoliceSirketlerSurragate sifre = null;
                 try
                 {
-                    susers2 = policeClient.Tek_SifreAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, item.Key, item.FirstOrDefault().SirketKodu);
+                    sifre = policeClient.Tek_SifreAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, item.Key, item.FirstOrDefault().SirketKodu);
                 }
                 catch { }
-                if (susers2 != null)
+                if (sifre != null)
                 {
                     try
                     {
@@ -237,7 +237,7 @@ namespace Syrotec.Police
                         // and no registration number yet are sent.
                         List<PoliceSurrogate> police = yenileme.Where(q => q.secim == true && q.AcenteNo == item.Key && q.SirketKodu == item.FirstOrDefault().SirketKodu && (q.BransNo == 0 || q.BransNo == 1) && string.IsNullOrEmpty(q.tescilNo)).ToList();
                         PoliceGuncelle pg = new PoliceGuncelle();
-                        police = pg.Basla(susers2, police,false).ToList();
+                        police = pg.Basla(sifre, police,false).ToList();
                         // The async call is started through Invoke so its completion event is
                         // raised on the UI thread.
                         btnPoliceKontrol.Invoke((Action)(() =>
