@@ -266,10 +266,10 @@ namespace Syrotec.Police
             // from that thread.
             btnSorgulaTek.Invoke(new Action(() =>
             {
-                PoliceKontrol old = new PoliceKontrol();
+                PoliceKontrol kontrol = new PoliceKontrol();
                 // The returned list replaces the whole pool, so the save below and later
                 // formatting work on the checked results.
-                yenileme = old.Basla(liste);
+                yenileme = kontrol.Basla(liste);
                 this.PoliceGuncelle();
             }));
         }
