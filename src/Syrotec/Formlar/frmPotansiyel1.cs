@@ -489,9 +489,9 @@ namespace Syrotec.Formlar
             yeni.Durum = 0;
             policeler.Add(yeni);
 
-            TransferLibrary.ServicePolice.PoliceServiceClient pls = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-            pls.YenilemeEkleCompleted += policeClient_YenilemeEkleCompleted;
-            pls.YenilemeEkleAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, policeler);
+            TransferLibrary.ServicePolice.PoliceServiceClient policeClient = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            policeClient.YenilemeEkleCompleted += policeClient_YenilemeEkleCompleted;
+            policeClient.YenilemeEkleAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, policeler);
             }
         }
         private void policeClient_YenilemeEkleCompleted(object sender, TransferLibrary.ServicePolice.YenilemeEkleCompletedEventArgs e)
