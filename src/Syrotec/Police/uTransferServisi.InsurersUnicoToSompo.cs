@@ -109,8 +109,8 @@ namespace Syrotec.Police
                                 sigorta.ApiCode = csirket.ApiCode;
                                 sigorta.isCookieKontrol = csirket.isCookieKontrol;
 
-                                string smodel = JsonConvert.SerializeObject(csirket.cookies);
-                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(smodel);
+                                string cookieJson = JsonConvert.SerializeObject(csirket.cookies);
+                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(cookieJson);
                             }
                             catch
                             {
@@ -340,8 +340,8 @@ namespace Syrotec.Police
                                 sigorta.ApiCode = csirket.ApiCode;
                                 sigorta.isCookieKontrol = csirket.isCookieKontrol;
 
-                                string smodel = JsonConvert.SerializeObject(csirket.cookies);
-                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(smodel);
+                                string cookieJson = JsonConvert.SerializeObject(csirket.cookies);
+                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(cookieJson);
 
                             }
                             catch
@@ -496,8 +496,8 @@ namespace Syrotec.Police
                                 sigorta.ApiCode = csirket.ApiCode;
                                 sigorta.isCookieKontrol = csirket.isCookieKontrol;
 
-                                string smodel = JsonConvert.SerializeObject(csirket.cookies);
-                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(smodel);
+                                string cookieJson = JsonConvert.SerializeObject(csirket.cookies);
+                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(cookieJson);
 
                             }
                             catch
@@ -613,8 +613,8 @@ namespace Syrotec.Police
                                 sigorta.ApiCode = csirket.ApiCode;
                                 sigorta.isCookieKontrol = csirket.isCookieKontrol;
 
-                                string smodel = JsonConvert.SerializeObject(csirket.cookies);
-                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(smodel);
+                                string cookieJson = JsonConvert.SerializeObject(csirket.cookies);
+                                sigorta.cookies = JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(cookieJson);
 
                             }
                             catch
