@@ -343,11 +343,11 @@ namespace Syrotec.Police
                         }
                         else
                         {
-                            Syrotec.ServicePersonel.AcenteSurregate ss = tanimlama.acenteler.Where(q => q.AcenteID == plc.AcenteID).FirstOrDefault();
-                            if (ss != null)
+                            Syrotec.ServicePersonel.AcenteSurregate acente = tanimlama.acenteler.Where(q => q.AcenteID == plc.AcenteID).FirstOrDefault();
+                            if (acente != null)
                             {
 
-                                if (ss.KomisyonDagilimi > 0)
+                                if (acente.KomisyonDagilimi > 0)
                                 {
                                     // For companies marked isDiger, the split is computed from the
                                     // external share AKomisyon instead of the full commission.
@@ -360,34 +360,34 @@ namespace Syrotec.Police
                                             komisyon = plc.AKomisyon;
                                         }
                                     }
-                                    plc.DKomisyon = komisyonHesapla(komisyon, plcs.NetPrim, ss.KomisyonDagilimi, plcs.SirketKodu, plcs.AcenteNo, plcs.BransNo);
+                                    plc.DKomisyon = komisyonHesapla(komisyon, plcs.NetPrim, acente.KomisyonDagilimi, plcs.SirketKodu, plcs.AcenteNo, plcs.BransNo);
                                     // The split share gets the same TL conversion as the other
                                     // amounts.
                                     plc.DKomisyonTL = plc.DovizTipi == "TL" ? plc.DKomisyon : Math.Round(plc.DKomisyon * Convert.ToDecimal(plc.Kur), 2);
                                     plc.KomisyonDagilimi = true;
                                 }
-                                plc.SyneZousID = ss.MusID;
-                                portfoy = ss.isPortfoy;
-                                plc.isPortfoy = ss.isPortfoy;
+                                plc.SyneZousID = acente.MusID;
+                                portfoy = acente.isPortfoy;
+                                plc.isPortfoy = acente.isPortfoy;
                                 // For a non-portfolio source with no account chosen, the customer
                                 // record is built from the source's own identity instead of the
                                 // policyholder's.
-                                if (!ss.isPortfoy & plc.MusID == 0)
+                                if (!acente.isPortfoy & plc.MusID == 0)
                                 {
-                                    if (ss.VergiNo == "")
+                                    if (acente.VergiNo == "")
                                     {
                                         plc.HataLog = "Kaynak TCVergi tanımsız" + Environment.NewLine;
                                     }
                                     else
                                     {
                                         plc.Musteri.AcenteID = plc.AcenteID;
-                                        plc.Musteri.Adi = ss.AcenteAdi;
+                                        plc.Musteri.Adi = acente.AcenteAdi;
                                         plc.Musteri.Soyadi = "";
-                                        plc.Musteri.TC = ss.VergiNo;
+                                        plc.Musteri.TC = acente.VergiNo;
                                         // An empty R_FirmaAdi marks the source as a person (0),
                                         // otherwise as a company (1).
-                                        plc.Musteri.Turu = ss.R_FirmaAdi == "" ? 0 : 1;
-                                        plc.Musteri.Adres = ss.R_FirmaAdresi;
+                                        plc.Musteri.Turu = acente.R_FirmaAdi == "" ? 0 : 1;
+                                        plc.Musteri.Adres = acente.R_FirmaAdresi;
                                         plc.Musteri.MusteriTipi = 1;
                                     }
 
