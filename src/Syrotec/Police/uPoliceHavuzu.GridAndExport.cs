@@ -543,11 +543,11 @@ namespace Syrotec.Police
                 foreach (PoliceSurrogate item in havuz.Where(q => q.secim && q.BransNo == 19))
                 {
                     // UrunKodu.Trim throws on a null product code, and nothing catches it here.
-                    TransferLibrary.Branslar.Brans _b = TransferLibrary.Branslar.branslar.Find(q => q.SirketKodu == item.SirketKodu & q.UrunKodu == item.UrunKodu.Trim());
-                    if (_b != null)
+                    TransferLibrary.Branslar.Brans brans = TransferLibrary.Branslar.branslar.Find(q => q.SirketKodu == item.SirketKodu & q.UrunKodu == item.UrunKodu.Trim());
+                    if (brans != null)
                     {
-                        item.Brans = _b.BransAdi;
-                        item.BransNo = _b.BransNo;
+                        item.Brans = brans.BransAdi;
+                        item.BransNo = brans.BransNo;
                     }
                 }
 
