@@ -943,10 +943,10 @@ namespace Syrotec.Musteri
                     AyarSurregate ayar = tanimlama.ayarListesi.Find(q => q.Ayar == "Komisyon_Hesabi");
                     if (ayar != null)
                     {
-                        int H = ayar.Secim;
+                        int komisyonHesabi = ayar.Secim;
                         // A synchronous service call, so the screen waits until the account record
                         // returns.
-                        hesap = Client.HesapPlaniGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, H);
+                        hesap = Client.HesapPlaniGetir(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, komisyonHesabi);
                     }
                 }
                 catch
