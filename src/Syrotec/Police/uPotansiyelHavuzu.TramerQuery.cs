@@ -25,17 +25,17 @@ namespace Syrotec.Police
                         {
                             if (firmaSommpo.isShare)
                             {
-                                EndpointAddress add = new EndpointAddress("http://" + firmaSommpo.link + "/TeklifService.svc");
-                                ServiceTeklif.TeklifServiceClient nisanClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", add);
-                                SirketlerSurragate snsirket = nisanClient.DisariSifreVer(firmaSommpo.kod, firmaSommpo.DogrulamaKodu);
-                                if (snsirket != null)
+                                EndpointAddress adres = new EndpointAddress("http://" + firmaSommpo.link + "/TeklifService.svc");
+                                ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                                SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaSommpo.kod, firmaSommpo.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    firmaSommpo = tanimlama.tramerSigortaFirmalari.Where(q => q.kod == snsirket.kod).FirstOrDefault();
-                                    firmaSommpo.Kullanici = snsirket.Kullanici;
-                                    firmaSommpo.Sifre = snsirket.Sifre;
-                                    firmaSommpo.AcenteKodu = snsirket.AcenteKodu;
-                                    firmaSommpo.IP = snsirket.IP;
-                                    firmaSommpo.isCookieAlive = snsirket.isCookieAlive;
+                                    firmaSommpo = tanimlama.tramerSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    firmaSommpo.Kullanici = disSirket.Kullanici;
+                                    firmaSommpo.Sifre = disSirket.Sifre;
+                                    firmaSommpo.AcenteKodu = disSirket.AcenteKodu;
+                                    firmaSommpo.IP = disSirket.IP;
+                                    firmaSommpo.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
 
@@ -43,9 +43,9 @@ namespace Syrotec.Police
                             sbm.kullanici = firmaSommpo.Kullanici;
                             sbm.sifre = firmaSommpo.Sifre;
                             sbm.proxy = firmaSommpo.IP.Trim();
-                            int ix2 = firmaSommpo.IP.IndexOf(":");
-                            string ip2 = ix2 >= 0 ? firmaSommpo.IP.Substring(0, ix2) : firmaSommpo.IP;
-                            if (ip2 == tanimlama.benimIP) sbm.isProxy = false; else sbm.isProxy = true;
+                            int ikiNokta = firmaSommpo.IP.IndexOf(":");
+                            string ip = ikiNokta >= 0 ? firmaSommpo.IP.Substring(0, ikiNokta) : firmaSommpo.IP;
+                            if (ip == tanimlama.benimIP) sbm.isProxy = false; else sbm.isProxy = true;
 
                             sbm.kimlikTipi = txtKimlikNo.Text.Length == 11 ? "1" : "2";
                             sbm.tcNo = txtKimlikNo.Text;
@@ -76,8 +76,8 @@ namespace Syrotec.Police
                                                     int ixTip = veri.markatipi.IndexOf("-");
                                                     string aracKoduTip = veri.markatipi.Substring(0, ixTip).Trim();
 
-                                                    int ix3 = veri.sirket.IndexOf("-");
-                                                    string ssKodu = veri.sirket.Substring(0, ix3).Trim();
+                                                    int tire = veri.sirket.IndexOf("-");
+                                                    string ssKodu = veri.sirket.Substring(0, tire).Trim();
                                                     police.isAktif = trm.aktif;
                                                     police.AracKodu = aracKodu.ToString() + aracKoduTip;
                                                     police.MarkaKodu = aracKodu;
@@ -120,25 +120,25 @@ namespace Syrotec.Police
                         {
                             if (firmaKoru1.isShare)
                             {
-                                EndpointAddress add = new EndpointAddress("http://" + firmaKoru1.link + "/TeklifService.svc");
-                                ServiceTeklif.TeklifServiceClient nisanClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", add);
-                                SirketlerSurragate snsirket = nisanClient.DisariSifreVer(firmaKoru1.kod, firmaKoru1.DogrulamaKodu);
-                                if (snsirket != null)
+                                EndpointAddress adres = new EndpointAddress("http://" + firmaKoru1.link + "/TeklifService.svc");
+                                ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                                SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaKoru1.kod, firmaKoru1.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    firmaKoru1 = tanimlama.tramerSigortaFirmalari.Where(q => q.kod == snsirket.kod).FirstOrDefault();
-                                    firmaKoru1.Kullanici = snsirket.Kullanici;
-                                    firmaKoru1.Sifre = snsirket.Sifre;
-                                    firmaKoru1.AcenteKodu = snsirket.AcenteKodu;
-                                    firmaKoru1.IP = snsirket.IP;
-                                    firmaKoru1.isCookieAlive = snsirket.isCookieAlive;
+                                    firmaKoru1 = tanimlama.tramerSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    firmaKoru1.Kullanici = disSirket.Kullanici;
+                                    firmaKoru1.Sifre = disSirket.Sifre;
+                                    firmaKoru1.AcenteKodu = disSirket.AcenteKodu;
+                                    firmaKoru1.IP = disSirket.IP;
+                                    firmaKoru1.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
                             koru.kullaniciAdi = firmaKoru1.Kullanici;
                             koru.sifre = firmaKoru1.Sifre;
                             koru.proxy = firmaKoru1.IP.Trim();
-                            int ix2 = firmaKoru1.IP.IndexOf(":");
-                            string ip2 = ix2 >= 0 ? firmaKoru1.IP.Substring(0, ix2) : firmaKoru1.IP;
-                            if (ip2 == tanimlama.benimIP) koru.isProxy = false; else koru.isProxy = true;
+                            int ikiNokta = firmaKoru1.IP.IndexOf(":");
+                            string ip = ikiNokta >= 0 ? firmaKoru1.IP.Substring(0, ikiNokta) : firmaKoru1.IP;
+                            if (ip == tanimlama.benimIP) koru.isProxy = false; else koru.isProxy = true;
 
                             koru.tcNo = txtKimlikNo.Text;
                             koru.plaka0 = txtPlaka.Text.Substring(0, 2);
@@ -191,17 +191,17 @@ namespace Syrotec.Police
                         {
                             if (firmaDoga.isShare)
                             {
-                                EndpointAddress add = new EndpointAddress("http://" + firmaDoga.link + "/TeklifService.svc");
-                                ServiceTeklif.TeklifServiceClient nisanClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", add);
-                                SirketlerSurragate snsirket = nisanClient.DisariSifreVer(firmaDoga.kod, firmaDoga.DogrulamaKodu);
-                                if (snsirket != null)
+                                EndpointAddress adres = new EndpointAddress("http://" + firmaDoga.link + "/TeklifService.svc");
+                                ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
+                                SirketlerSurragate disSirket = teklifClient.DisariSifreVer(firmaDoga.kod, firmaDoga.DogrulamaKodu);
+                                if (disSirket != null)
                                 {
-                                    firmaDoga = tanimlama.tramerSigortaFirmalari.Where(q => q.kod == snsirket.kod).FirstOrDefault();
-                                    firmaDoga.Kullanici = snsirket.Kullanici;
-                                    firmaDoga.Sifre = snsirket.Sifre;
-                                    firmaDoga.AcenteKodu = snsirket.AcenteKodu;
-                                    firmaDoga.IP = snsirket.IP;
-                                    firmaDoga.isCookieAlive = snsirket.isCookieAlive;
+                                    firmaDoga = tanimlama.tramerSigortaFirmalari.Where(q => q.kod == disSirket.kod).FirstOrDefault();
+                                    firmaDoga.Kullanici = disSirket.Kullanici;
+                                    firmaDoga.Sifre = disSirket.Sifre;
+                                    firmaDoga.AcenteKodu = disSirket.AcenteKodu;
+                                    firmaDoga.IP = disSirket.IP;
+                                    firmaDoga.isCookieAlive = disSirket.isCookieAlive;
                                 }
                             }
 
@@ -209,9 +209,9 @@ namespace Syrotec.Police
                             doga.sifre = firmaDoga.Sifre;
                             doga.proxy = firmaDoga.IP.Trim();
                             doga.acentekodu = firmaDoga.AcenteKodu;
-                            int ix2 = firmaDoga.IP.IndexOf(":");
-                            string ip2 = ix2 >= 0 ? firmaDoga.IP.Substring(0, ix2) : firmaDoga.IP;
-                            if (ip2 == tanimlama.benimIP) doga.isProxy = false; else doga.isProxy = true;
+                            int ikiNokta = firmaDoga.IP.IndexOf(":");
+                            string ip = ikiNokta >= 0 ? firmaDoga.IP.Substring(0, ikiNokta) : firmaDoga.IP;
+                            if (ip == tanimlama.benimIP) doga.isProxy = false; else doga.isProxy = true;
                             doga.tcNo = txtKimlikNo.Text;
                             doga.urunKodu = drpBranslar.SelectedIndex == 0 ? "310" : "340";
                             doga.plaka0 = txtPlaka.Text.Substring(0, 2);
