@@ -223,9 +223,9 @@ namespace Syrotec.Police
         }
         public void sirketleriGetir()
         {
-            Syrotec.ServiceTeklif.TeklifServiceClient srv = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
-            srv.Tramer_SirketleriAlCompleted += HTFirmaAlClient_Tramer_SirketleriAlCompleted;
-            srv.Tramer_SirketleriAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
+            Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+            teklifClient.Tramer_SirketleriAlCompleted += HTFirmaAlClient_Tramer_SirketleriAlCompleted;
+            teklifClient.Tramer_SirketleriAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
         }
 
         private void HTFirmaAlClient_Tramer_SirketleriAlCompleted(object sender, Syrotec.ServiceTeklif.Tramer_SirketleriAlCompletedEventArgs e)
@@ -329,9 +329,9 @@ namespace Syrotec.Police
 
                 // A new client is created per request, and the list arrives through the Completed
                 // event.
-                TransferLibrary.ServicePolice.PoliceServiceClient poll = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-                poll.PotansiyelListesiCompleted += PoliceClient_PotansiyelListesiCompleted;
-                poll.PotansiyelListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, filtre);
+                TransferLibrary.ServicePolice.PoliceServiceClient policeClient = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+                policeClient.PotansiyelListesiCompleted += PoliceClient_PotansiyelListesiCompleted;
+                policeClient.PotansiyelListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, filtre);
             }
             catch { }
         }
