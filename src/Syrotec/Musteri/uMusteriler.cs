@@ -444,10 +444,10 @@ namespace Syrotec.Musteri
                 MessageBox.Show(e.Error.Message);
                 return;
             }
-            int o = e.Result;
-            if (o == 1)
+            int sonuc = e.Result;
+            if (sonuc == 1)
                 havuzDoldur(arama);
-            else if (o == 2)
+            else if (sonuc == 2)
                 MessageBox.Show("Hareket görmüş müşteri silemezsiniz!");
         }
         private void mMernisSorgula_Click(object sender, EventArgs e)
