@@ -31,25 +31,25 @@ namespace Syrotec.Police
                     {
                         EndpointAddress endPoint = new EndpointAddress("http://" + bilgiler.link + "/TeklifService.svc");
                         ServiceTeklif.TeklifServiceClient ws = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", endPoint);
-                        ServiceTeklif.SirketlerSurragate dgr = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        ServiceTeklif.SirketlerSurragate disSirket = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
                         //Paylaşılanlar için şirket ile bilgiler ilk baştaki bilgilerin üzerine yazılıyor
                         //Böylelikle her tablede oluşmuyor, güncelleme de ise paylaşılan sigortaların parolası sadece ilk baştaki tabloda değiştiriliyor
 
-                        if (dgr != null)
+                        if (disSirket != null)
                         {
                             try
                             {
-                                bilgiler.isAktif = dgr.isAktif;
-                                bilgiler.Kullanici = dgr.Kullanici;
-                                bilgiler.Sifre = dgr.Sifre;
-                                bilgiler.WebServiceKullaniciAdi = dgr.WebServiceKullaniciAdi;
-                                bilgiler.WebServiceSifre = dgr.WebServiceSifre;
-                                bilgiler.isWebServis = dgr.isWebServis;
-                                bilgiler.AcenteKodu = dgr.AcenteKodu;
-                                bilgiler.IP = dgr.IP;
-                                bilgiler.ApiCode = dgr.ApiCode;
-                                bilgiler.isCookieKontrol = dgr.isCookieKontrol;
-                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(dgr.cookies);
+                                bilgiler.isAktif = disSirket.isAktif;
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disSirket.WebServiceSifre;
+                                bilgiler.isWebServis = disSirket.isWebServis;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.ApiCode = disSirket.ApiCode;
+                                bilgiler.isCookieKontrol = disSirket.isCookieKontrol;
+                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(disSirket.cookies);
                                 bilgiler.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonDegerler);
                             }
                             catch { }
@@ -151,9 +151,9 @@ namespace Syrotec.Police
                                     {
                                         cok.Deger = cok.Deger.Replace("\\", string.Empty).Replace("\"[", "[").Replace("]\"", "]");
                                         List<TBLibrary.CookieBilgisi> lstCookie = JsonConvert.DeserializeObject<List<TBLibrary.CookieBilgisi>>(cok.Deger);
-                                        foreach (TBLibrary.CookieBilgisi dgr in lstCookie)
+                                        foreach (TBLibrary.CookieBilgisi cookie in lstCookie)
                                         {
-                                            nippon.kukiler.Add(new TBLibrary.CookieBilgisi { Name = dgr.Name, Value = dgr.Value });
+                                            nippon.kukiler.Add(new TBLibrary.CookieBilgisi { Name = cookie.Name, Value = cookie.Value });
                                         }
                                     }
                                     catch { }
@@ -236,10 +236,10 @@ namespace Syrotec.Police
                 ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
 
                 nippon.authCode = code;
-                List<TBLibrary.CookieBilgisi> dgr = nippon.girisYap();
+                List<TBLibrary.CookieBilgisi> kukiler = nippon.girisYap();
 
                 List<ServiceTeklif.CookieSurregate> lstCokie = new List<ServiceTeklif.CookieSurregate>();
-                foreach (TBLibrary.CookieBilgisi ck in dgr)
+                foreach (TBLibrary.CookieBilgisi ck in kukiler)
                 {
                     ServiceTeklif.CookieSurregate cookie = new ServiceTeklif.CookieSurregate();
                     cookie.name = ck.Name;
@@ -284,25 +284,25 @@ namespace Syrotec.Police
                     {
                         EndpointAddress endPoint = new EndpointAddress("http://" + bilgiler.link + "/TeklifService.svc");
                         ServiceTeklif.TeklifServiceClient ws = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", endPoint);
-                        ServiceTeklif.SirketlerSurragate dgr = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        ServiceTeklif.SirketlerSurragate disSirket = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
                         //Paylaşılanlar için şirket ile bilgiler ilk baştaki bilgilerin üzerine yazılıyor
                         //Böylelikle her tablede oluşmuyor, güncelleme de ise paylaşılan sigortaların parolası sadece ilk baştaki tabloda değiştiriliyor
 
-                        if (dgr != null)
+                        if (disSirket != null)
                         {
                             try
                             {
-                                bilgiler.isAktif = dgr.isAktif;
-                                bilgiler.Kullanici = dgr.Kullanici;
-                                bilgiler.Sifre = dgr.Sifre;
-                                bilgiler.WebServiceKullaniciAdi = dgr.WebServiceKullaniciAdi;
-                                bilgiler.WebServiceSifre = dgr.WebServiceSifre;
-                                bilgiler.isWebServis = dgr.isWebServis;
-                                bilgiler.AcenteKodu = dgr.AcenteKodu;
-                                bilgiler.IP = dgr.IP;
-                                bilgiler.ApiCode = dgr.ApiCode;
-                                bilgiler.isCookieKontrol = dgr.isCookieKontrol;
-                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(dgr.cookies);
+                                bilgiler.isAktif = disSirket.isAktif;
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disSirket.WebServiceSifre;
+                                bilgiler.isWebServis = disSirket.isWebServis;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.ApiCode = disSirket.ApiCode;
+                                bilgiler.isCookieKontrol = disSirket.isCookieKontrol;
+                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(disSirket.cookies);
                                 bilgiler.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonDegerler);
                             }
                             catch { }
@@ -392,25 +392,25 @@ namespace Syrotec.Police
                     {
                         EndpointAddress endPoint = new EndpointAddress("http://" + bilgiler.link + "/TeklifService.svc");
                         ServiceTeklif.TeklifServiceClient ws = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", endPoint);
-                        ServiceTeklif.SirketlerSurragate dgr = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        ServiceTeklif.SirketlerSurragate disSirket = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
                         //Paylaşılanlar için şirket ile bilgiler ilk baştaki bilgilerin üzerine yazılıyor
                         //Böylelikle her tablede oluşmuyor, güncelleme de ise paylaşılan sigortaların parolası sadece ilk baştaki tabloda değiştiriliyor
 
-                        if (dgr != null)
+                        if (disSirket != null)
                         {
                             try
                             {
-                                bilgiler.isAktif = dgr.isAktif;
-                                bilgiler.Kullanici = dgr.Kullanici;
-                                bilgiler.Sifre = dgr.Sifre;
-                                bilgiler.WebServiceKullaniciAdi = dgr.WebServiceKullaniciAdi;
-                                bilgiler.WebServiceSifre = dgr.WebServiceSifre;
-                                bilgiler.isWebServis = dgr.isWebServis;
-                                bilgiler.AcenteKodu = dgr.AcenteKodu;
-                                bilgiler.IP = dgr.IP;
-                                bilgiler.ApiCode = dgr.ApiCode;
-                                bilgiler.isCookieKontrol = dgr.isCookieKontrol;
-                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(dgr.cookies);
+                                bilgiler.isAktif = disSirket.isAktif;
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disSirket.WebServiceSifre;
+                                bilgiler.isWebServis = disSirket.isWebServis;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.ApiCode = disSirket.ApiCode;
+                                bilgiler.isCookieKontrol = disSirket.isCookieKontrol;
+                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(disSirket.cookies);
                                 bilgiler.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonDegerler);
                             }
                             catch { }
@@ -497,25 +497,25 @@ namespace Syrotec.Police
                     {
                         EndpointAddress endPoint = new EndpointAddress("http://" + bilgiler.link + "/TeklifService.svc");
                         ServiceTeklif.TeklifServiceClient ws = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", endPoint);
-                        ServiceTeklif.SirketlerSurragate dgr = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
+                        ServiceTeklif.SirketlerSurragate disSirket = ws.DisFirmaSirketSifreAl2(bilgiler.kod, bilgiler.Kullanici, bilgiler.SirketKodu);
                         //Paylaşılanlar için şirket ile bilgiler ilk baştaki bilgilerin üzerine yazılıyor
                         //Böylelikle her tablede oluşmuyor, güncelleme de ise paylaşılan sigortaların parolası sadece ilk baştaki tabloda değiştiriliyor
 
-                        if (dgr != null)
+                        if (disSirket != null)
                         {
                             try
                             {
-                                bilgiler.isAktif = dgr.isAktif;
-                                bilgiler.Kullanici = dgr.Kullanici;
-                                bilgiler.Sifre = dgr.Sifre;
-                                bilgiler.WebServiceKullaniciAdi = dgr.WebServiceKullaniciAdi;
-                                bilgiler.WebServiceSifre = dgr.WebServiceSifre;
-                                bilgiler.isWebServis = dgr.isWebServis;
-                                bilgiler.AcenteKodu = dgr.AcenteKodu;
-                                bilgiler.IP = dgr.IP;
-                                bilgiler.ApiCode = dgr.ApiCode;
-                                bilgiler.isCookieKontrol = dgr.isCookieKontrol;
-                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(dgr.cookies);
+                                bilgiler.isAktif = disSirket.isAktif;
+                                bilgiler.Kullanici = disSirket.Kullanici;
+                                bilgiler.Sifre = disSirket.Sifre;
+                                bilgiler.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                bilgiler.WebServiceSifre = disSirket.WebServiceSifre;
+                                bilgiler.isWebServis = disSirket.isWebServis;
+                                bilgiler.AcenteKodu = disSirket.AcenteKodu;
+                                bilgiler.IP = disSirket.IP;
+                                bilgiler.ApiCode = disSirket.ApiCode;
+                                bilgiler.isCookieKontrol = disSirket.isCookieKontrol;
+                                string jsonDegerler = Newtonsoft.Json.JsonConvert.SerializeObject(disSirket.cookies);
                                 bilgiler.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonDegerler);
                             }
                             catch { }
@@ -580,9 +580,9 @@ namespace Syrotec.Police
                             {
                                 cok.Deger = cok.Deger.Replace("\\", string.Empty).Replace("\"[", "[").Replace("]\"", "]");
                                 List<TBLibrary.CookieBilgisi> lstCookie = JsonConvert.DeserializeObject<List<TBLibrary.CookieBilgisi>>(cok.Deger);
-                                foreach (TBLibrary.CookieBilgisi dgr in lstCookie)
+                                foreach (TBLibrary.CookieBilgisi cookie in lstCookie)
                                 {
-                                    turkland.kukiler.Add(new TBLibrary.CookieBilgisi { Name = dgr.Name, Value = dgr.Value });
+                                    turkland.kukiler.Add(new TBLibrary.CookieBilgisi { Name = cookie.Name, Value = cookie.Value });
                                 }
                                 login = turkland.UIFrameSet();
                             }
@@ -676,7 +676,7 @@ namespace Syrotec.Police
             {
                 if (!turkland.dur)
                 {
-                    List<TBLibrary.CookieBilgisi> dgr = turkland.girisDevam(kod);
+                    List<TBLibrary.CookieBilgisi> kukiler = turkland.girisDevam(kod);
                     if (turkland.girisYapildiMi)
                     {
                         ServiceTeklif.CookiesSerregate cokies = new ServiceTeklif.CookiesSerregate();
@@ -685,7 +685,7 @@ namespace Syrotec.Police
                         cokies.Link = "https://sigorta.corpussigorta.com.tr/UIFrameSet.aspx";
                         cokies.Referans = "";
                         cokies.EkranSecimi = bilgiler.EkranSecimi;
-                        cokies.Deger = Newtonsoft.Json.JsonConvert.SerializeObject(dgr);
+                        cokies.Deger = Newtonsoft.Json.JsonConvert.SerializeObject(kukiler);
                         cokies.CookieDegerleri = new List<ServiceTeklif.CookieSurregate>();
                         teklifClient.CookieKaydet(Kullanici, Sifre, cokies);
                     }
