@@ -26,26 +26,26 @@ namespace Syrotec.Police
                         Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
 
 
-                        var o = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
+                        var disSirket = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
 
 
-                        if (o != null)
+                        if (disSirket != null)
                         {
 
                             try
                             {
-                                s.isAktif = o.isAktif;
-                                s.Kullanici = o.Kullanici;
-                                s.Sifre = o.Sifre;
-                                s.WebServiceKullaniciAdi = o.WebServiceKullaniciAdi;
-                                s.WebServiceSifre = o.WebServiceSifre;
-                                s.isWebServis = o.isWebServis;
-                                s.AcenteKodu = o.AcenteKodu;
-                                s.IP = o.IP;
-                                s.ApiCode = o.ApiCode;
-                                s.isCookieKontrol = o.isCookieKontrol;
-                                var c1 = JsonConvert.SerializeObject(o.cookies);
-                                s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(c1);
+                                s.isAktif = disSirket.isAktif;
+                                s.Kullanici = disSirket.Kullanici;
+                                s.Sifre = disSirket.Sifre;
+                                s.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                s.WebServiceSifre = disSirket.WebServiceSifre;
+                                s.isWebServis = disSirket.isWebServis;
+                                s.AcenteKodu = disSirket.AcenteKodu;
+                                s.IP = disSirket.IP;
+                                s.ApiCode = disSirket.ApiCode;
+                                s.isCookieKontrol = disSirket.isCookieKontrol;
+                                var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
 
 
 
@@ -172,26 +172,26 @@ namespace Syrotec.Police
                         Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
 
 
-                        var o = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
+                        var disSirket = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
 
 
-                        if (o != null)
+                        if (disSirket != null)
                         {
 
                             try
                             {
-                                s.isAktif = o.isAktif;
-                                s.Kullanici = o.Kullanici;
-                                s.Sifre = o.Sifre;
-                                s.WebServiceKullaniciAdi = o.WebServiceKullaniciAdi;
-                                s.WebServiceSifre = o.WebServiceSifre;
-                                s.isWebServis = o.isWebServis;
-                                s.AcenteKodu = o.AcenteKodu;
-                                s.IP = o.IP;
-                                s.ApiCode = o.ApiCode;
-                                s.isCookieKontrol = o.isCookieKontrol;
-                                var c1 = JsonConvert.SerializeObject(o.cookies);
-                                s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(c1);
+                                s.isAktif = disSirket.isAktif;
+                                s.Kullanici = disSirket.Kullanici;
+                                s.Sifre = disSirket.Sifre;
+                                s.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                s.WebServiceSifre = disSirket.WebServiceSifre;
+                                s.isWebServis = disSirket.isWebServis;
+                                s.AcenteKodu = disSirket.AcenteKodu;
+                                s.IP = disSirket.IP;
+                                s.ApiCode = disSirket.ApiCode;
+                                s.isCookieKontrol = disSirket.isCookieKontrol;
+                                var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
 
 
 
@@ -311,26 +311,26 @@ namespace Syrotec.Police
                             Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
 
 
-                            var o = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
+                            var disSirket = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
 
 
-                            if (o != null)
+                            if (disSirket != null)
                             {
 
                                 try
                                 {
-                                    s.isAktif = o.isAktif;
-                                    s.Kullanici = o.Kullanici;
-                                    s.Sifre = o.Sifre;
-                                    s.WebServiceKullaniciAdi = o.WebServiceKullaniciAdi;
-                                    s.WebServiceSifre = o.WebServiceSifre;
-                                    s.isWebServis = o.isWebServis;
-                                    s.AcenteKodu = o.AcenteKodu;
-                                    s.IP = o.IP;
-                                    s.ApiCode = o.ApiCode;
-                                    s.isCookieKontrol = o.isCookieKontrol;
-                                    var c1 = JsonConvert.SerializeObject(o.cookies);
-                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(c1);
+                                    s.isAktif = disSirket.isAktif;
+                                    s.Kullanici = disSirket.Kullanici;
+                                    s.Sifre = disSirket.Sifre;
+                                    s.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                    s.WebServiceSifre = disSirket.WebServiceSifre;
+                                    s.isWebServis = disSirket.isWebServis;
+                                    s.AcenteKodu = disSirket.AcenteKodu;
+                                    s.IP = disSirket.IP;
+                                    s.ApiCode = disSirket.ApiCode;
+                                    s.isCookieKontrol = disSirket.isCookieKontrol;
+                                    var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
 
 
 
@@ -447,26 +447,26 @@ namespace Syrotec.Police
                             Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
 
 
-                            var o = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
+                            var disSirket = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
 
 
-                            if (o != null)
+                            if (disSirket != null)
                             {
 
                                 try
                                 {
-                                    s.isAktif = o.isAktif;
-                                    s.Kullanici = o.Kullanici;
-                                    s.Sifre = o.Sifre;
-                                    s.WebServiceKullaniciAdi = o.WebServiceKullaniciAdi;
-                                    s.WebServiceSifre = o.WebServiceSifre;
-                                    s.isWebServis = o.isWebServis;
-                                    s.AcenteKodu = o.AcenteKodu;
-                                    s.IP = o.IP;
-                                    s.ApiCode = o.ApiCode;
-                                    s.isCookieKontrol = o.isCookieKontrol;
-                                    var c1 = JsonConvert.SerializeObject(o.cookies);
-                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(c1);
+                                    s.isAktif = disSirket.isAktif;
+                                    s.Kullanici = disSirket.Kullanici;
+                                    s.Sifre = disSirket.Sifre;
+                                    s.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                    s.WebServiceSifre = disSirket.WebServiceSifre;
+                                    s.isWebServis = disSirket.isWebServis;
+                                    s.AcenteKodu = disSirket.AcenteKodu;
+                                    s.IP = disSirket.IP;
+                                    s.ApiCode = disSirket.ApiCode;
+                                    s.isCookieKontrol = disSirket.isCookieKontrol;
+                                    var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
 
 
 
@@ -570,26 +570,26 @@ namespace Syrotec.Police
                             Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
 
 
-                            var o = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
+                            var disSirket = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
 
 
-                            if (o != null)
+                            if (disSirket != null)
                             {
 
                                 try
                                 {
-                                    s.isAktif = o.isAktif;
-                                    s.Kullanici = o.Kullanici;
-                                    s.Sifre = o.Sifre;
-                                    s.WebServiceKullaniciAdi = o.WebServiceKullaniciAdi;
-                                    s.WebServiceSifre = o.WebServiceSifre;
-                                    s.isWebServis = o.isWebServis;
-                                    s.AcenteKodu = o.AcenteKodu;
-                                    s.IP = o.IP;
-                                    s.ApiCode = o.ApiCode;
-                                    s.isCookieKontrol = o.isCookieKontrol;
-                                    var c1 = JsonConvert.SerializeObject(o.cookies);
-                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(c1);
+                                    s.isAktif = disSirket.isAktif;
+                                    s.Kullanici = disSirket.Kullanici;
+                                    s.Sifre = disSirket.Sifre;
+                                    s.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                    s.WebServiceSifre = disSirket.WebServiceSifre;
+                                    s.isWebServis = disSirket.isWebServis;
+                                    s.AcenteKodu = disSirket.AcenteKodu;
+                                    s.IP = disSirket.IP;
+                                    s.ApiCode = disSirket.ApiCode;
+                                    s.isCookieKontrol = disSirket.isCookieKontrol;
+                                    var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
 
 
 
@@ -719,26 +719,26 @@ namespace Syrotec.Police
                             Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
 
 
-                            var o = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
+                            var disSirket = servis.DisFirmaSirketSifreAl2(s.kod, s.Kullanici, s.SirketKodu);
 
 
-                            if (o != null)
+                            if (disSirket != null)
                             {
 
                                 try
                                 {
-                                    s.isAktif = o.isAktif;
-                                    s.Kullanici = o.Kullanici;
-                                    s.Sifre = o.Sifre;
-                                    s.WebServiceKullaniciAdi = o.WebServiceKullaniciAdi;
-                                    s.WebServiceSifre = o.WebServiceSifre;
-                                    s.isWebServis = o.isWebServis;
-                                    s.AcenteKodu = o.AcenteKodu;
-                                    s.IP = o.IP;
-                                    s.ApiCode = o.ApiCode;
-                                    s.isCookieKontrol = o.isCookieKontrol;
-                                    var c1 = JsonConvert.SerializeObject(o.cookies);
-                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(c1);
+                                    s.isAktif = disSirket.isAktif;
+                                    s.Kullanici = disSirket.Kullanici;
+                                    s.Sifre = disSirket.Sifre;
+                                    s.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                    s.WebServiceSifre = disSirket.WebServiceSifre;
+                                    s.isWebServis = disSirket.isWebServis;
+                                    s.AcenteKodu = disSirket.AcenteKodu;
+                                    s.IP = disSirket.IP;
+                                    s.ApiCode = disSirket.ApiCode;
+                                    s.isCookieKontrol = disSirket.isCookieKontrol;
+                                    var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                    s.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
 
 
 
