@@ -51,26 +51,26 @@ namespace Syrotec.Police
                 {
                     if (sirketFirma.isShare == true)
                     {
-                        var client_ = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
-                        TeklifServiceClient csclient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", client_);
+                        var adres = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
 
-                        var admin = csclient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
-                        if (admin != null)
+                        var disSirket = teklifClient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
+                        if (disSirket != null)
                         {
                             try
                             {
-                                sirketFirma.isAktif = admin.isAktif;
-                                sirketFirma.Kullanici = admin.Kullanici;
-                                sirketFirma.Sifre = admin.Sifre;
-                                sirketFirma.WebServiceKullaniciAdi = admin.WebServiceKullaniciAdi;
-                                sirketFirma.WebServiceSifre = admin.WebServiceSifre;
-                                sirketFirma.isWebServis = admin.isWebServis;
-                                sirketFirma.AcenteKodu = admin.AcenteKodu;
-                                sirketFirma.IP = admin.IP;
-                                sirketFirma.ApiCode = admin.ApiCode;
-                                sirketFirma.isCookieKontrol = admin.isCookieKontrol;
-                                var admin2json = JsonConvert.SerializeObject(admin.cookies);
-                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(admin2json);
+                                sirketFirma.isAktif = disSirket.isAktif;
+                                sirketFirma.Kullanici = disSirket.Kullanici;
+                                sirketFirma.Sifre = disSirket.Sifre;
+                                sirketFirma.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirketFirma.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirketFirma.isWebServis = disSirket.isWebServis;
+                                sirketFirma.AcenteKodu = disSirket.AcenteKodu;
+                                sirketFirma.IP = disSirket.IP;
+                                sirketFirma.ApiCode = disSirket.ApiCode;
+                                sirketFirma.isCookieKontrol = disSirket.isCookieKontrol;
+                                var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch { }
                         }
@@ -160,26 +160,26 @@ namespace Syrotec.Police
                 {
                     if (sirketFirma.isShare == true)
                     {
-                        var client_ = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
-                        TeklifServiceClient csclient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", client_);
+                        var adres = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
 
-                        var admin = csclient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
-                        if (admin != null)
+                        var disSirket = teklifClient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
+                        if (disSirket != null)
                         {
                             try
                             {
-                                sirketFirma.isAktif = admin.isAktif;
-                                sirketFirma.Kullanici = admin.Kullanici;
-                                sirketFirma.Sifre = admin.Sifre;
-                                sirketFirma.WebServiceKullaniciAdi = admin.WebServiceKullaniciAdi;
-                                sirketFirma.WebServiceSifre = admin.WebServiceSifre;
-                                sirketFirma.isWebServis = admin.isWebServis;
-                                sirketFirma.AcenteKodu = admin.AcenteKodu;
-                                sirketFirma.IP = admin.IP;
-                                sirketFirma.ApiCode = admin.ApiCode;
-                                sirketFirma.isCookieKontrol = admin.isCookieKontrol;
-                                var admin2json = JsonConvert.SerializeObject(admin.cookies);
-                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(admin2json);
+                                sirketFirma.isAktif = disSirket.isAktif;
+                                sirketFirma.Kullanici = disSirket.Kullanici;
+                                sirketFirma.Sifre = disSirket.Sifre;
+                                sirketFirma.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirketFirma.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirketFirma.isWebServis = disSirket.isWebServis;
+                                sirketFirma.AcenteKodu = disSirket.AcenteKodu;
+                                sirketFirma.IP = disSirket.IP;
+                                sirketFirma.ApiCode = disSirket.ApiCode;
+                                sirketFirma.isCookieKontrol = disSirket.isCookieKontrol;
+                                var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch { }
                         }
@@ -265,26 +265,26 @@ namespace Syrotec.Police
                 {
                     if (sirketFirma.isShare == true)
                     {
-                        var client_ = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
-                        TeklifServiceClient csclient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", client_);
+                        var adres = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
 
-                        var admin = csclient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
-                        if (admin != null)
+                        var disSirket = teklifClient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
+                        if (disSirket != null)
                         {
                             try
                             {
-                                sirketFirma.isAktif = admin.isAktif;
-                                sirketFirma.Kullanici = admin.Kullanici;
-                                sirketFirma.Sifre = admin.Sifre;
-                                sirketFirma.WebServiceKullaniciAdi = admin.WebServiceKullaniciAdi;
-                                sirketFirma.WebServiceSifre = admin.WebServiceSifre;
-                                sirketFirma.isWebServis = admin.isWebServis;
-                                sirketFirma.AcenteKodu = admin.AcenteKodu;
-                                sirketFirma.IP = admin.IP;
-                                sirketFirma.ApiCode = admin.ApiCode;
-                                sirketFirma.isCookieKontrol = admin.isCookieKontrol;
-                                var admin2json = JsonConvert.SerializeObject(admin.cookies);
-                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(admin2json);
+                                sirketFirma.isAktif = disSirket.isAktif;
+                                sirketFirma.Kullanici = disSirket.Kullanici;
+                                sirketFirma.Sifre = disSirket.Sifre;
+                                sirketFirma.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirketFirma.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirketFirma.isWebServis = disSirket.isWebServis;
+                                sirketFirma.AcenteKodu = disSirket.AcenteKodu;
+                                sirketFirma.IP = disSirket.IP;
+                                sirketFirma.ApiCode = disSirket.ApiCode;
+                                sirketFirma.isCookieKontrol = disSirket.isCookieKontrol;
+                                var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch { }
                         }
@@ -379,26 +379,26 @@ namespace Syrotec.Police
                 {
                     if (sirketFirma.isShare == true)
                     {
-                        var client_ = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
-                        TeklifServiceClient csclient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", client_);
+                        var adres = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
 
-                        var admin = csclient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
-                        if (admin != null)
+                        var disSirket = teklifClient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
+                        if (disSirket != null)
                         {
                             try
                             {
-                                sirketFirma.isAktif = admin.isAktif;
-                                sirketFirma.Kullanici = admin.Kullanici;
-                                sirketFirma.Sifre = admin.Sifre;
-                                sirketFirma.WebServiceKullaniciAdi = admin.WebServiceKullaniciAdi;
-                                sirketFirma.WebServiceSifre = admin.WebServiceSifre;
-                                sirketFirma.isWebServis = admin.isWebServis;
-                                sirketFirma.AcenteKodu = admin.AcenteKodu;
-                                sirketFirma.IP = admin.IP;
-                                sirketFirma.ApiCode = admin.ApiCode;
-                                sirketFirma.isCookieKontrol = admin.isCookieKontrol;
-                                var admin2json = JsonConvert.SerializeObject(admin.cookies);
-                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(admin2json);
+                                sirketFirma.isAktif = disSirket.isAktif;
+                                sirketFirma.Kullanici = disSirket.Kullanici;
+                                sirketFirma.Sifre = disSirket.Sifre;
+                                sirketFirma.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirketFirma.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirketFirma.isWebServis = disSirket.isWebServis;
+                                sirketFirma.AcenteKodu = disSirket.AcenteKodu;
+                                sirketFirma.IP = disSirket.IP;
+                                sirketFirma.ApiCode = disSirket.ApiCode;
+                                sirketFirma.isCookieKontrol = disSirket.isCookieKontrol;
+                                var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch { }
                         }
@@ -482,26 +482,26 @@ namespace Syrotec.Police
                 {
                     if (sirketFirma.isShare == true)
                     {
-                        var client_ = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
-                        TeklifServiceClient csclient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", client_);
+                        var adres = new EndpointAddress("http://" + sirketFirma.link + "/TeklifService.svc");
+                        TeklifServiceClient teklifClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adres);
 
-                        var admin = csclient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
-                        if (admin != null)
+                        var disSirket = teklifClient.DisFirmaSirketSifreAl2(sirketFirma.kod, sirketFirma.Kullanici, sirketFirma.SirketKodu);
+                        if (disSirket != null)
                         {
                             try
                             {
-                                sirketFirma.isAktif = admin.isAktif;
-                                sirketFirma.Kullanici = admin.Kullanici;
-                                sirketFirma.Sifre = admin.Sifre;
-                                sirketFirma.WebServiceKullaniciAdi = admin.WebServiceKullaniciAdi;
-                                sirketFirma.WebServiceSifre = admin.WebServiceSifre;
-                                sirketFirma.isWebServis = admin.isWebServis;
-                                sirketFirma.AcenteKodu = admin.AcenteKodu;
-                                sirketFirma.IP = admin.IP;
-                                sirketFirma.ApiCode = admin.ApiCode;
-                                sirketFirma.isCookieKontrol = admin.isCookieKontrol;
-                                var admin2json = JsonConvert.SerializeObject(admin.cookies);
-                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(admin2json);
+                                sirketFirma.isAktif = disSirket.isAktif;
+                                sirketFirma.Kullanici = disSirket.Kullanici;
+                                sirketFirma.Sifre = disSirket.Sifre;
+                                sirketFirma.WebServiceKullaniciAdi = disSirket.WebServiceKullaniciAdi;
+                                sirketFirma.WebServiceSifre = disSirket.WebServiceSifre;
+                                sirketFirma.isWebServis = disSirket.isWebServis;
+                                sirketFirma.AcenteKodu = disSirket.AcenteKodu;
+                                sirketFirma.IP = disSirket.IP;
+                                sirketFirma.ApiCode = disSirket.ApiCode;
+                                sirketFirma.isCookieKontrol = disSirket.isCookieKontrol;
+                                var cookieJson = JsonConvert.SerializeObject(disSirket.cookies);
+                                sirketFirma.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookieJson);
                             }
                             catch { }
                         }
