@@ -111,8 +111,8 @@ namespace Syrotec.Police
                     if (sirket.isShare == true)
                     {
                         EndpointAddress ep = new EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        Syrotec.ServiceTeklif.TeklifServiceClient cKontrol4 = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
-                        var sirketDetay = cKontrol4.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
+                        var sirketDetay = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
                         if (sirketDetay != null)
                         {
@@ -276,8 +276,8 @@ namespace Syrotec.Police
                     if (sirket.isShare == true)
                     {
                         EndpointAddress ep = new EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        Syrotec.ServiceTeklif.TeklifServiceClient cKontrol4 = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
-                        var sirketDetay = cKontrol4.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
+                        var sirketDetay = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
                         if (sirketDetay != null)
                         {
@@ -392,8 +392,8 @@ namespace Syrotec.Police
                     if (sirket.isShare == true)
                     {
                         EndpointAddress ep = new EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        Syrotec.ServiceTeklif.TeklifServiceClient cKontrol4 = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
-                        var sirketDetay = cKontrol4.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
+                        var sirketDetay = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
                         if (sirketDetay != null)
                         {
@@ -505,8 +505,8 @@ namespace Syrotec.Police
                     if (sirket.isShare == true)
                     {
                         EndpointAddress ep = new EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        Syrotec.ServiceTeklif.TeklifServiceClient cKontrol4 = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
-                        var sirketDetay = cKontrol4.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
+                        var sirketDetay = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
                         if (sirketDetay != null)
                         {
@@ -616,8 +616,8 @@ namespace Syrotec.Police
                     if (sirket.isShare == true)
                     {
                         EndpointAddress ep = new EndpointAddress("http://" + sirket.link + "/TeklifService.svc");
-                        Syrotec.ServiceTeklif.TeklifServiceClient cKontrol4 = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
-                        var sirketDetay = cKontrol4.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
+                        Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", ep);
+                        var sirketDetay = teklifClient.DisFirmaSirketSifreAl2(sirket.kod, sirket.Kullanici, sirket.SirketKodu);
 
                         if (sirketDetay != null)
                         {
