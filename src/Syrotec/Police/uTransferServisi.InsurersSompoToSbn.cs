@@ -21,11 +21,11 @@ namespace Syrotec.Police
             
             try
             {
-                Syrotec.ServiceTeklif.TeklifServiceClient ePoliString = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+                Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
                 List<CookieBilgisi> bilgiler = sompo.login2();
 
                 string sms = "";
-                sms = ePoliString.DogrulamaKoduAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sifree);
+                sms = teklifClient.DogrulamaKoduAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sifree);
                 Thread.Sleep(10000);
                 if (!string.IsNullOrEmpty(sms))
                 {
@@ -50,7 +50,7 @@ namespace Syrotec.Police
                 cSurregate.Deger = JsonConvert.SerializeObject(bilgiler);
                 cSurregate.CookieDegerleri = new List<ServiceTeklif.CookieSurregate>();
 
-                ePoliString.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cSurregate);
+                teklifClient.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cSurregate);
                 sompo.login2a();
 
                 trSompoJapan = new Thread(SompoBasla);
@@ -73,9 +73,9 @@ namespace Syrotec.Police
                     if (dk > 60) geri = true;
                     if (geri == true)
                     {
-                        Syrotec.ServiceTeklif.TeklifServiceClient ePoliString = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
-                        ePoliString.CookieSilCompleted += CookieAlClient_CookieSilCompleted;
-                        ePoliString.CookieSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cookies.SirketSifre, SirketKodu);
+                        Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+                        teklifClient.CookieSilCompleted += CookieAlClient_CookieSilCompleted;
+                        teklifClient.CookieSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cookies.SirketSifre, SirketKodu);
                     }
                 }
             }
@@ -228,7 +228,7 @@ namespace Syrotec.Police
         {
             try
             {
-                Syrotec.ServiceTeklif.TeklifServiceClient ePoli = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+                Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
                 if (groupama.groupamaLogin())
                 {
                     List<CookieBilgisi> cookies = groupama.kukiler;
@@ -250,7 +250,7 @@ namespace Syrotec.Police
                     cSurregate.CookieDegerleri = CookieSurregate;
 
 
-                    ePoli.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cSurregate);
+                    teklifClient.CookieKaydet(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, cSurregate);
 
                     if (groupama.cookieYasiyormu())
                     {
