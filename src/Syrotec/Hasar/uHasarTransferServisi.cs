@@ -832,10 +832,10 @@ namespace Syrotec.Hasar
                 }
                 else
                 {
-                    Syrotec.ServiceTeklif.TeklifServiceClient tc = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
+                    Syrotec.ServiceTeklif.TeklifServiceClient teklifClient = new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
                     // Asks the service for cookies saved earlier for this company. A null result
                     // means none are stored.
-                    Syrotec.ServiceTeklif.CookiesSerregate cookie = tc.CookieAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sigorta.SirketSifre);
+                    Syrotec.ServiceTeklif.CookiesSerregate cookie = teklifClient.CookieAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, sigorta.SirketSifre);
                     if (cookie == null)
                     {
                         // Panel setup is marshalled to the UI thread. The panel is centred over
