@@ -67,7 +67,7 @@ namespace Syrotec.Police
         bool? IsQuick = null;
         public List<PoliceSurrogate> Basla(List<PoliceSurrogate> policeler)
         {
-            PoliceServiceClient h = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            PoliceServiceClient policeClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
             var gruplar = policeler.GroupBy(q => new { q.SirketKodu, q.AcenteNo });
 
             // Groups are processed one after another on the calling thread.
@@ -75,7 +75,7 @@ namespace Syrotec.Police
             {
                 // A credential call is made for every insurer/agency group, including groups whose
                 // company code falls to the default branch below.
-                PoliceSirketlerSurragate bilgiler = h.Tek_SifreAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, item.Key.AcenteNo, item.Key.SirketKodu);
+                PoliceSirketlerSurragate bilgiler = policeClient.Tek_SifreAl(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, item.Key.AcenteNo, item.Key.SirketKodu);
                 var policeajans = policeler.Where(q => q.AcenteNo == item.Key.AcenteNo && q.SirketKodu == item.Key.SirketKodu).ToList();
                 // Only company codes "045" and "104" are sent to a checker; policies in other
                 // groups come back untouched.
