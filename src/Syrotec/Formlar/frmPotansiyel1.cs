@@ -63,9 +63,9 @@ namespace Syrotec.Formlar
 
             // The portfolio manager list is loaded asynchronously each time page 1 is left.
             // drpTemsilci is filled in the completion handler.
-            ServicePersonel.PersonelServiceClient personeller = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
-            personeller.PersonelAcenteAlCompleted += ListeALClient_PersonelAcenteAlCompleted;
-            personeller.PersonelAcenteAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
+            ServicePersonel.PersonelServiceClient personelClient = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
+            personelClient.PersonelAcenteAlCompleted += ListeALClient_PersonelAcenteAlCompleted;
+            personelClient.PersonelAcenteAlAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre);
         }
         private void ListeALClient_PersonelAcenteAlCompleted(object sender, ServicePersonel.PersonelAcenteAlCompletedEventArgs e)
         {
