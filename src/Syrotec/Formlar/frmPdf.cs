@@ -183,13 +183,13 @@ namespace Syrotec.Formlar
             allianz.sifre = bilgiler.Sifre;
             allianz.proxy = bilgiler.IP;
             allianz.SirketSifre = bilgiler.SirketSifre;
-            int SonKarekter;
+            int ikiNokta;
 
-             SonKarekter= bilgiler.IP.IndexOf(":");
+             ikiNokta= bilgiler.IP.IndexOf(":");
 
-            string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+            string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
 
-            if (myIP == tanimlama.benimIP)
+            if (ip == tanimlama.benimIP)
                 allianz.isProxy = false;
             else
                 allianz.isProxy = true;
@@ -214,12 +214,12 @@ namespace Syrotec.Formlar
             PoliceSirketlerSurragate bilgiler = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault();
             ankara = new tAnkara();
 
-            int SonKarekter;
+            int ikiNokta;
 
-            SonKarekter = bilgiler.IP.IndexOf(":");
+            ikiNokta = bilgiler.IP.IndexOf(":");
 
-            string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
-            if (myIP == tanimlama.benimIP)
+            string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+            if (ip == tanimlama.benimIP)
                 ankara.isProxy = false;
             else
                 ankara.isProxy = true;
@@ -234,12 +234,12 @@ namespace Syrotec.Formlar
                    mapfre.sifre = bilgiler.Sifre;
                   mapfre.proxy = bilgiler.IP.Trim();
 
-                  int SonKarekter;
+                  int ikiNokta;
 
-               SonKarekter = bilgiler.IP.IndexOf(":");
+               ikiNokta = bilgiler.IP.IndexOf(":");
 
-               string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
-                   if (myIP == tanimlama.benimIP)
+               string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                   if (ip == tanimlama.benimIP)
                     mapfre.isProxy = false;
                    else
                        mapfre.isProxy = true;
@@ -256,13 +256,13 @@ namespace Syrotec.Formlar
                     neova.proxy = bilgiler.IP.Trim();
                     neova.acenteNo = bilgiler.AcenteKodu;
                     neova.SirketSifre = bilgiler.SirketSifre;
-                    int SonKarekter;
+                    int ikiNokta;
 
-                   SonKarekter= bilgiler.IP.IndexOf(":");
+                   ikiNokta= bilgiler.IP.IndexOf(":");
 
-                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+                   string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
 
-                    if (myIP == tanimlama.benimIP)
+                    if (ip == tanimlama.benimIP)
                         neova.isProxy = false;
                     else
                         neova.isProxy = true;
@@ -327,12 +327,12 @@ namespace Syrotec.Formlar
             orient.proxy = bilgiler.IP.Trim();
             orient.acenteNo = bilgiler.AcenteKodu;
             orient.SirketSifre = bilgiler.SirketSifre;
-            int SonKarekter;
+            int ikiNokta;
 
-          SonKarekter= bilgiler.IP.IndexOf(":");
+          ikiNokta= bilgiler.IP.IndexOf(":");
           
-            string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
-            if (myIP == tanimlama.benimIP)
+            string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+            if (ip == tanimlama.benimIP)
                 orient.isProxy = false;
             else
                 orient.isProxy = true;
@@ -347,13 +347,13 @@ namespace Syrotec.Formlar
                     unico.Sifre = bilgiler.Sifre;
                     unico.proxy = bilgiler.IP.Trim();
                     unico.SirketSifre = bilgiler.SirketSifre;
-                    int SonKarekter;
+                    int ikiNokta;
 
-                   SonKarekter= bilgiler.IP.IndexOf(":");
+                   ikiNokta= bilgiler.IP.IndexOf(":");
 
-                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+                    string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
 
-                    if (myIP == tanimlama.benimIP)
+                    if (ip == tanimlama.benimIP)
                         unico.isProxy = false;
                     else
                         unico.isProxy = true;
@@ -374,12 +374,12 @@ namespace Syrotec.Formlar
                         doga.kullaniciAdi = bilgiler.Kullanici;
                         doga.sifre = bilgiler.Sifre;
                         doga.proxy =bilgiler.IP.Trim();
-                    int SonKarekter;
+                    int ikiNokta;
 
-                    SonKarekter= bilgiler.IP.IndexOf(":");
+                    ikiNokta= bilgiler.IP.IndexOf(":");
 
-                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
-                    if (myIP == tanimlama.benimIP)
+                    string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                    if (ip == tanimlama.benimIP)
                         doga.isProxy = false;
                     else
                         doga.isProxy = true;
@@ -446,11 +446,11 @@ namespace Syrotec.Formlar
                     axa.kullaniciAdi = bilgiler.Kullanici;
                     axa.sifre = bilgiler.Sifre;
                     axa.proxy = bilgiler.IP;
-                    int SonKarekter;
-                    SonKarekter= bilgiler.IP.IndexOf(":");
-                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+                    int ikiNokta;
+                    ikiNokta= bilgiler.IP.IndexOf(":");
+                    string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
 
-                    if (myIP == tanimlama.benimIP)
+                    if (ip == tanimlama.benimIP)
                         axa.isProxy = false;
                     else
                         axa.isProxy = true;
@@ -464,13 +464,13 @@ namespace Syrotec.Formlar
                     ray.sifre = bilgiler.Sifre;
                     ray.SanalPos = bilgiler.SanalPos;
                     ray.proxy = bilgiler.IP;
-                    int SonKarekter;
+                    int ikiNokta;
 
-                   SonKarekter= bilgiler.IP.IndexOf(":");
+                   ikiNokta= bilgiler.IP.IndexOf(":");
 
-                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+                   string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
 
-                    if (myIP == tanimlama.benimIP)
+                    if (ip == tanimlama.benimIP)
                         ray.isProxy = false;
                     else
                         ray.isProxy = true;
@@ -496,11 +496,11 @@ namespace Syrotec.Formlar
                     sbn.Sifre = bilgiler.Sifre;
                     sbn.SanalPos = bilgiler.SanalPos;
 
-                    int SonKarekter;
+                    int ikiNokta;
 
-                   SonKarekter= bilgiler.IP.IndexOf(":");
+                   ikiNokta= bilgiler.IP.IndexOf(":");
 
-                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+                    string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
         }
 
         tNippon nippon;
@@ -512,13 +512,13 @@ namespace Syrotec.Formlar
                     nippon.Sifre = bilgiler.Sifre;
                     nippon.proxy = bilgiler.IP;
                     nippon.SanalPos = bilgiler.SanalPos;
-                    int SonKarekter;
+                    int ikiNokta;
 
-                   SonKarekter= bilgiler.IP.IndexOf(":");
+                   ikiNokta= bilgiler.IP.IndexOf(":");
 
-                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+                   string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
 
-                    if (myIP == tanimlama.benimIP)
+                    if (ip == tanimlama.benimIP)
                         nippon.isProxy = false;
                     else
                         nippon.isProxy = true;
@@ -532,13 +532,13 @@ namespace Syrotec.Formlar
                     aig.sifre = bilgiler.Sifre;
                     aig.proxy = bilgiler.IP;
                     aig.SanalPos = bilgiler.SanalPos;
-                    int SonKarekter;
+                    int ikiNokta;
 
-                   SonKarekter= bilgiler.IP.IndexOf(":");
+                   ikiNokta= bilgiler.IP.IndexOf(":");
 
-                    string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
+                    string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
 
-                    if (myIP == tanimlama.benimIP)
+                    if (ip == tanimlama.benimIP)
                         aig.isProxy = false;
                     else
                         aig.isProxy = true;
@@ -551,12 +551,12 @@ namespace Syrotec.Formlar
                     ethica.kullaniciAdi = bilgiler.Kullanici;
                     ethica.sifre = bilgiler.Sifre;
 
-                    int SonKarekter;
+                    int ikiNokta;
 
-                   SonKarekter= bilgiler.IP.IndexOf(":");
+                   ikiNokta= bilgiler.IP.IndexOf(":");
 
-                   string myIP = SonKarekter >= 0 ? bilgiler.IP.Substring(0, SonKarekter) : bilgiler.IP;
-                    ethica.ip = myIP;
+                   string ip = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
+                    ethica.ip = ip;
         }
         tDubai dubai;
         private void DubaiBasla()
