@@ -276,9 +276,9 @@ namespace Syrotec.Police
 
             // Sirket.IP is expected as "host:port". Without a colon, IndexOf gives -1 and the
             // proxy is used.
-            var son = Sirket.IP.IndexOf(":");
+            var ikiNokta = Sirket.IP.IndexOf(":");
             // A proxy is used unless the company's host equals this machine's own address.
-            if (son >= 0 && Sirket.IP.Substring(0, son) == tanimlama.benimIP)
+            if (ikiNokta >= 0 && Sirket.IP.Substring(0, ikiNokta) == tanimlama.benimIP)
                 allianz.isProxy = false;
             else allianz.isProxy = true;
 
@@ -347,8 +347,8 @@ namespace Syrotec.Police
                 doga.isDisAcente = Sirket.isShare;
             }
 
-            var son = Sirket.IP.IndexOf(":");
-            if (son >= 0 && Sirket.IP.Substring(0, son) == tanimlama.benimIP)
+            var ikiNokta = Sirket.IP.IndexOf(":");
+            if (ikiNokta >= 0 && Sirket.IP.Substring(0, ikiNokta) == tanimlama.benimIP)
                 doga.isProxy = false;
             else doga.isProxy = true;
 
@@ -547,44 +547,44 @@ namespace Syrotec.Police
 
         private void btnSifre_Click(object sender, EventArgs e)
         {
-            bool atmi = false;
+            bool acik = false;
             // Open forms are matched by Name. An already open company form is activated instead of
             // opening a second one.
             foreach (Form form in Application.OpenForms)
             {
                 if (form.Name == "frmSirketler")
                 {
-                    atmi = true;
+                    acik = true;
                     form.Activate();
                 }
             }
 
-            if (!atmi)
+            if (!acik)
             {
-                var doldur = new Syrotec.Tanimlar.frmSirket();
-                doldur.ShowDialog(this);
+                var frm = new Syrotec.Tanimlar.frmSirket();
+                frm.ShowDialog(this);
                 // The company list is reloaded only when the dialog reports confirmation.
-                if (doldur.onay)
+                if (frm.onay)
                 sirketleriAl();
             }
         }
 
         private void btnAyarlar_Click(object sender, EventArgs e)
         {
-            bool atmi = false;
+            bool acik = false;
             foreach (Form form in Application.OpenForms)
             {
                 if (form.Name == "frmTransferTanim")
                 {
-                    atmi = true;
+                    acik = true;
                     form.Activate();
                 }
             }
 
-            if (!atmi)
+            if (!acik)
             {
-                var doldur = new Syrotec.Formlar.frmTransferTanim();
-                doldur.ShowDialog(this);
+                var frm = new Syrotec.Formlar.frmTransferTanim();
+                frm.ShowDialog(this);
             }
         }
 
