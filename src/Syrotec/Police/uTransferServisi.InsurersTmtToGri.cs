@@ -105,9 +105,9 @@ namespace Syrotec.Police
                 tmt.PerID = tanimlama.KisiselBilgiler.PerID;
                 tmt.SirketAdi = sir.SirketAdi;
                 tmt.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
-                var sayi = sir.IP.IndexOf(":");
-                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
-                if (sonuc == tanimlama.benimIP)
+                var ikiNokta = sir.IP.IndexOf(":");
+                string ip = ikiNokta >= 0 ? sir.IP.Substring(0, ikiNokta) : sir.IP;
+                if (ip == tanimlama.benimIP)
                     tmt.isProxy = false;
                 else
                     tmt.isProxy = true;
@@ -219,9 +219,9 @@ namespace Syrotec.Police
                     turkiye.WSSifre = sir.WebServiceSifre;
                     turkiye.isWebServis = sir.WebServiceKullaniciAdi.Length > 0;
                 }
-                var sayi = sir.IP.IndexOf(":");
-                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
-                if (sonuc == tanimlama.benimIP)
+                var ikiNokta = sir.IP.IndexOf(":");
+                string ip = ikiNokta >= 0 ? sir.IP.Substring(0, ikiNokta) : sir.IP;
+                if (ip == tanimlama.benimIP)
                     turkiye.isProxy = false;
                 else
                     turkiye.isProxy = true;
@@ -330,9 +330,9 @@ namespace Syrotec.Police
                 nnhayat.PerID = tanimlama.KisiselBilgiler.PerID;
                 nnhayat.SirketAdi = sir.SirketAdi;
                 nnhayat.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
-                var sayi = sir.IP.IndexOf(":");
-                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
-                if (sonuc == tanimlama.benimIP)
+                var ikiNokta = sir.IP.IndexOf(":");
+                string ip = ikiNokta >= 0 ? sir.IP.Substring(0, ikiNokta) : sir.IP;
+                if (ip == tanimlama.benimIP)
                     nnhayat.isProxy = false;
                 else
                     nnhayat.isProxy = true;
@@ -550,9 +550,9 @@ namespace Syrotec.Police
                 gri.PerID = tanimlama.KisiselBilgiler.PerID;
                 gri.SirketAdi = sir.SirketAdi;
                 gri.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
-                var sayi = sir.IP.IndexOf(":");
-                string sonuc = sayi >= 0 ? sir.IP.Substring(0, sayi) : sir.IP;
-                if (sonuc == tanimlama.benimIP)
+                var ikiNokta = sir.IP.IndexOf(":");
+                string ip = ikiNokta >= 0 ? sir.IP.Substring(0, ikiNokta) : sir.IP;
+                if (ip == tanimlama.benimIP)
                     gri.isProxy = false;
                 else
                     gri.isProxy = true;
