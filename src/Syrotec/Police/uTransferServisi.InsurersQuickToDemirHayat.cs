@@ -112,8 +112,8 @@ namespace Syrotec.Police
                 quickhayat.acentekodu = sigorta.AcenteKodu;
                 quickhayat.isDisAcente = sigorta.isShare ? true : false;
 
-                var b = sigorta.IP.IndexOf(":");
-                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
+                var ikiNokta = sigorta.IP.IndexOf(":");
+                var ip = ikiNokta >= 0 ? sigorta.IP.Substring(0, ikiNokta) : sigorta.IP;
                 quickhayat.SirketSifre = sigorta.SirketSifre;
                 if (ip == tanimlama.benimIP)
                     quickhayat.isProxy = false;
@@ -222,8 +222,8 @@ namespace Syrotec.Police
                 atlas.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
                 atlas.Doviz = drpDoviz.Text;
                 atlas.apiCode = sigorta.ApiCode;
-                var b = sigorta.IP.IndexOf(":");
-                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
+                var ikiNokta = sigorta.IP.IndexOf(":");
+                var ip = ikiNokta >= 0 ? sigorta.IP.Substring(0, ikiNokta) : sigorta.IP;
                 if (ip == tanimlama.benimIP)
                     atlas.isProxy = false;
                 else
@@ -454,8 +454,8 @@ namespace Syrotec.Police
                 magdeburger.acenKodu = sigorta.AcenteKodu;
                 magdeburger.isDisAcente = sigorta.isShare ? true : false;
 
-                var b = sigorta.IP.IndexOf(":");
-                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
+                var ikiNokta = sigorta.IP.IndexOf(":");
+                var ip = ikiNokta >= 0 ? sigorta.IP.Substring(0, ikiNokta) : sigorta.IP;
                 magdeburger.SirketSifre = sigorta.SirketSifre;
                 if (!string.IsNullOrEmpty(sigorta.WebServiceKullaniciAdi))
                 {
@@ -569,8 +569,8 @@ namespace Syrotec.Police
                 demirhayat.acenteKodu = sigorta.AcenteKodu;
                 demirhayat.isDisAcente = sigorta.isShare ? true : false;
 
-                var b = sigorta.IP.IndexOf(":");
-                var ip = b >= 0 ? sigorta.IP.Substring(0, b) : sigorta.IP;
+                var ikiNokta = sigorta.IP.IndexOf(":");
+                var ip = ikiNokta >= 0 ? sigorta.IP.Substring(0, ikiNokta) : sigorta.IP;
                 demirhayat.SirketSifre = sigorta.SirketSifre;
                 if (ip == tanimlama.benimIP)
                     demirhayat.isProxy = false;
