@@ -604,8 +604,8 @@ namespace Syrotec.Hasar
             allianz.baslamatarihi = tarih1.Value.ToShortDateString();
             allianz.bitistarihi = tarih2.Value.ToShortDateString();
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) allianz.isProxy = false; else allianz.isProxy = true;
             // Only rows the user ticked that belong to this insurer key are handed over, so one
             // run never mixes claims from different insurers.
@@ -621,8 +621,8 @@ namespace Syrotec.Hasar
             var bilgiler = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault();
             ankara = new TransferLibrary.tAnkara();
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) ankara.isProxy = false; else ankara.isProxy = true;
             ankara.SanalPos = bilgiler.SanalPos;
         }
@@ -647,8 +647,8 @@ namespace Syrotec.Hasar
             neova.acenteNo = bilgiler.AcenteKodu;
             neova.SirketSifre = bilgiler.SirketSifre;
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) neova.isProxy = false; else neova.isProxy = true;
 
             TeklifServiceClient CookieAlClient = new TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif);
@@ -710,8 +710,8 @@ namespace Syrotec.Hasar
             unico.Sifre = bilgiler.Sifre;
             unico.proxy = bilgiler.IP.Trim();
             unico.SirketSifre = bilgiler.SirketSifre;
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) unico.isProxy = false; else unico.isProxy = true;
         }
 
@@ -728,8 +728,8 @@ namespace Syrotec.Hasar
             orient.acenteNo = bilgiler.AcenteKodu;
             orient.SirketSifre = bilgiler.SirketSifre;
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) orient.isProxy = false; else orient.isProxy = true;
         }
 
@@ -752,8 +752,8 @@ namespace Syrotec.Hasar
             doga.kullaniciAdi = bilgiler.Kullanici;
             doga.sifre = bilgiler.Sifre;
             doga.proxy = bilgiler.IP.Trim();
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) doga.isProxy = false; else doga.isProxy = true;
             doga.pdftransfer();
         }
@@ -812,8 +812,8 @@ namespace Syrotec.Hasar
             axa.sifre = bilgiler.Sifre;
             axa.proxy = bilgiler.IP;
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) axa.isProxy = false; else axa.isProxy = true;
         }
 
@@ -828,8 +828,8 @@ namespace Syrotec.Hasar
             ray.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             ray.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) ray.isProxy = false; else ray.isProxy = true;
         }
 
@@ -860,8 +860,8 @@ namespace Syrotec.Hasar
             sbn.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", string.Empty);
             sbn.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", string.Empty);
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
         }
 
         private void NipponBasla()
@@ -876,8 +876,8 @@ namespace Syrotec.Hasar
             nippon.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             nippon.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) nippon.isProxy = false; else nippon.isProxy = true;
         }
 
@@ -893,8 +893,8 @@ namespace Syrotec.Hasar
             aig.baslangicTarihi = tarih1.Value.ToShortDateString().Replace(".", "/");
             aig.bitisTarihi = tarih2.Value.ToShortDateString().Replace(".", "/");
 
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             if (IP == tanimlama.benimIP) aig.isProxy = false; else aig.isProxy = true;
         }
 
@@ -904,8 +904,8 @@ namespace Syrotec.Hasar
             var bilgiler = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault();
             ethica.kullaniciAdi = bilgiler.Kullanici;
             ethica.sifre = bilgiler.Sifre;
-            int deger = bilgiler.IP.IndexOf(":");
-            string IP = deger >= 0 ? bilgiler.IP.Substring(0, deger) : bilgiler.IP;
+            int ikiNokta = bilgiler.IP.IndexOf(":");
+            string IP = ikiNokta >= 0 ? bilgiler.IP.Substring(0, ikiNokta) : bilgiler.IP;
             // Only the host part of the "host:port" string is passed on. The port is dropped.
             ethica.ip = IP;
 
