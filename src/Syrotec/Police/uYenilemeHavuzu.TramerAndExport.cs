@@ -473,24 +473,24 @@ namespace Syrotec.Police
                 return;
             }
 
-            //olanları tek ve aktif değişkenlerinde tutatlım.
-            string tek = saveFileDialog.FileName;
+            //olanları dosyaAdi ve aktif değişkenlerinde tutatlım.
+            string dosyaAdi = saveFileDialog.FileName;
             bool aktif = false;
 
             //hangi format tipi var diye bakıp ona göre dosyayı çıkartalım
             switch (index)
             {
                 case 0:
-                    RunExportToExcelML(tek, ref aktif);
+                    RunExportToExcelML(dosyaAdi, ref aktif);
                     break;
                 case 1:
-                    RunExportToCSV(tek, ref aktif);
+                    RunExportToCSV(dosyaAdi, ref aktif);
                     break;
                 case 2:
-                    RunExportToHTML(tek, ref aktif);
+                    RunExportToHTML(dosyaAdi, ref aktif);
                     break;
                 case 3:
-                    RunExportToPDF(tek, ref aktif);
+                    RunExportToPDF(dosyaAdi, ref aktif);
                     break;
             }
 
@@ -499,7 +499,7 @@ namespace Syrotec.Police
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(tek);
+                    System.Diagnostics.Process.Start(dosyaAdi);
                 }
                 catch (System.Exception ex)
                 {
