@@ -95,13 +95,13 @@ namespace Syrotec.Police
                     // the grid.
                     try
                     {
-                        var YILLIK_BILEDIKLERIM = xlRange.Cells[basSatir, policeNoAddr].Value.ToString();
+                        var policeNo = xlRange.Cells[basSatir, policeNoAddr].Value.ToString();
                         // A missing endorsement number is stored as "0", matching the default used
                         // for manual entry.
                         var dt2 = xlRange.Cells[basSatir, zeyilNoAddr].Value != null ? xlRange.Cells[basSatir, zeyilNoAddr].Value.ToString() : "0";
                         policeSurrogate.Add(new PoliceSurrogate()
                         {
-                            PoliceNo = YILLIK_BILEDIKLERIM,
+                            PoliceNo = policeNo,
                             ZeyilNo = dt2,
 
                         });
