@@ -162,25 +162,25 @@ namespace Syrotec.Formlar
                 try
                 {
                     string musteriAdi = "";
-                    string headerText = "";
-                    string footerText = "";
+                    string tcText = "";
+                    string yetkiliText = "";
                     string gsmText = "";
                     string adresText = "";
 
                     // The Musteri cell is expected to hold the customer object itself. Any other
                     // value, or null, takes the "Müşteri Yok" branch, and the detail labels are
                     // set to empty text.
-                    PoliceMusteriSurregate m = row.Cells["Musteri"].Value as PoliceMusteriSurregate;
+                    PoliceMusteriSurregate musteri = row.Cells["Musteri"].Value as PoliceMusteriSurregate;
 
-                    if (m != null)
+                    if (musteri != null)
                     {
-                        musteriAdi = string.Format("{0} ", m.MusteriAdi + " ");
+                        musteriAdi = string.Format("{0} ", musteri.MusteriAdi + " ");
                         // The "<html>" prefix turns on Telerik's HTML-like text formatting. This
                         // is what makes the <b> captions render bold.
-                        headerText = string.Format("<html><b>TC Kimlik No:</b> {0} ", m.TC);
-                        footerText = string.Format("<html><b>Yetkili:</b> {0} ", m.Yetkili);
-                        gsmText = string.Format("<html><b>İletişim:</b> {0} ", m.Cep);
-                        adresText = string.Format("<html><b>Adres: </b> {0} ", m.Adres);
+                        tcText = string.Format("<html><b>TC Kimlik No:</b> {0} ", musteri.TC);
+                        yetkiliText = string.Format("<html><b>Yetkili:</b> {0} ", musteri.Yetkili);
+                        gsmText = string.Format("<html><b>İletişim:</b> {0} ", musteri.Cep);
+                        adresText = string.Format("<html><b>Adres: </b> {0} ", musteri.Adres);
                     }
                     else
 
@@ -189,8 +189,8 @@ namespace Syrotec.Formlar
                     // Every label is reassigned on each update, including to empty strings. Text
                     // from the previously selected customer therefore never lingers.
                     groupBoxElement.HeaderText = musteriAdi;
-                    labelPosition.Text = headerText;
-                    labelYetkili.Text = footerText;
+                    labelPosition.Text = tcText;
+                    labelYetkili.Text = yetkiliText;
                     labelGsm.Text = gsmText;
                     labelAdres.Text = adresText;
 
