@@ -17,49 +17,49 @@ namespace Syrotec.Police
             return bilgiler;
         }
 
-        void ortakAyarla(SirketTransferi t, PoliceSirketlerSurragate bilgiler)
+        void ortakAyarla(SirketTransferi sirketTransferi, PoliceSirketlerSurragate bilgiler)
         {
             if (bilgiler.isAktif != true)
             {
-                t.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
-                t.dur = true;
-                t.barDurum.Durum++;
+                sirketTransferi.log = "Bu şirket geçici olarak sorgulamaya kapatılmıştır!";
+                sirketTransferi.dur = true;
+                sirketTransferi.barDurum.Durum++;
             }
-            t.kontrol = KontrolList;
+            sirketTransferi.kontrol = KontrolList;
             radProgressBar1.Maximum = 8;
             radProgressBar1.Value1 = 0;
-            t.SirketSifre = bilgiler.SirketSifre;
-            t.SanalPos = bilgiler.SanalPos;
-            t.Limit = (int)sLimit.Value;
-            t.Fark = fark;
-            t.perKullanici = tanimlama.KisiselBilgiler.Kullanici;
-            t.perSifre = tanimlama.KisiselBilgiler.Sifre;
-            t.epPolice = tanimlama.epPolice;
-            t.PerID = tanimlama.KisiselBilgiler.PerID;
-            t.SirketAdi = bilgiler.SirketAdi;
-            t.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
-            t.isDisAcente = bilgiler.isShare;
-            t.proxy = bilgiler.IP;
+            sirketTransferi.SirketSifre = bilgiler.SirketSifre;
+            sirketTransferi.SanalPos = bilgiler.SanalPos;
+            sirketTransferi.Limit = (int)sLimit.Value;
+            sirketTransferi.Fark = fark;
+            sirketTransferi.perKullanici = tanimlama.KisiselBilgiler.Kullanici;
+            sirketTransferi.perSifre = tanimlama.KisiselBilgiler.Sifre;
+            sirketTransferi.epPolice = tanimlama.epPolice;
+            sirketTransferi.PerID = tanimlama.KisiselBilgiler.PerID;
+            sirketTransferi.SirketAdi = bilgiler.SirketAdi;
+            sirketTransferi.isKosullu = radPageView2.SelectedPage == radPageViewPage2;
+            sirketTransferi.isDisAcente = bilgiler.isShare;
+            sirketTransferi.proxy = bilgiler.IP;
             int ikiNokta = bilgiler.IP == null ? -1 : bilgiler.IP.IndexOf(":");
-            t.isProxy = ikiNokta > -1 && bilgiler.IP.Substring(0, ikiNokta) != tanimlama.benimIP;
+            sirketTransferi.isProxy = ikiNokta > -1 && bilgiler.IP.Substring(0, ikiNokta) != tanimlama.benimIP;
         }
 
-        void ilerlemeGoster(SirketTransferi t)
+        void ilerlemeGoster(SirketTransferi sirketTransferi)
         {
             this.btnTransfer.Invoke(new Action(() =>
             {
                 try
                 {
-                    if (t.IsOkunan > 0 & t.IsTransfer == 0)
-                        radProgressBar1.Maximum = t.IsOkunan + 10;
-                    lblPoliceAdedi.Text = t.IsOkunan.ToString();
-                    lblTransferAdedi.Text = t.IsTransfer.ToString();
-                    lblKayitliAdedi.Text = t.IsKayitli.ToString();
-                    lblKaydedilenAdedi.Text = t.IsKaydedilen.ToString();
-                    radProgressBar1.Value1 = t.barDurum.Durum;
-                    radProgressBar1.Text = t.log;
-                    if (t.dur)
-                        havuzDoldur(t.isDisAcente);
+                    if (sirketTransferi.IsOkunan > 0 & sirketTransferi.IsTransfer == 0)
+                        radProgressBar1.Maximum = sirketTransferi.IsOkunan + 10;
+                    lblPoliceAdedi.Text = sirketTransferi.IsOkunan.ToString();
+                    lblTransferAdedi.Text = sirketTransferi.IsTransfer.ToString();
+                    lblKayitliAdedi.Text = sirketTransferi.IsKayitli.ToString();
+                    lblKaydedilenAdedi.Text = sirketTransferi.IsKaydedilen.ToString();
+                    radProgressBar1.Value1 = sirketTransferi.barDurum.Durum;
+                    radProgressBar1.Text = sirketTransferi.log;
+                    if (sirketTransferi.dur)
+                        havuzDoldur(sirketTransferi.isDisAcente);
                 }
                 catch
                 {
