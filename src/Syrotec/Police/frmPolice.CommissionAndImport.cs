@@ -99,14 +99,14 @@ namespace Syrotec.Police
                 string SirketKodu = tanimlama.sirketler.Find(q => q.SirketSifre == (int)drpSirket.SelectedValue).SirketKodu;
                 // The match is by company code and agency number together. KomisyonDagilimi from
                 // this row is passed on as the PaketID for komisyonHesapla.
-                ServiceTeklif.DisFirmaKomisyonSurregate d = tanimlama.diskomisyon.Find(q => q.SirketKodu == SirketKodu && q.AcenteKodu == txtAcenteNo.Text);
-                if (d != null)
+                ServiceTeklif.DisFirmaKomisyonSurregate disKomisyon = tanimlama.diskomisyon.Find(q => q.SirketKodu == SirketKodu && q.AcenteKodu == txtAcenteNo.Text);
+                if (disKomisyon != null)
                 {
                     // When KomisyonDagilimi is zero or negative, the fields are left as they were,
                     // with no fallback to the company commission.
-                    if (d.KomisyonDagilimi > 0)
+                    if (disKomisyon.KomisyonDagilimi > 0)
                     {
-                        txtDKomisyon.Value = komisyonHesapla(Convert.ToDecimal(txtKomisyon.Value), Convert.ToDecimal(txtNetPrim.Value), d.KomisyonDagilimi, SirketKodu, txtAcenteNo.Text, drpBrans.SelectedIndex);
+                        txtDKomisyon.Value = komisyonHesapla(Convert.ToDecimal(txtKomisyon.Value), Convert.ToDecimal(txtNetPrim.Value), disKomisyon.KomisyonDagilimi, SirketKodu, txtAcenteNo.Text, drpBrans.SelectedIndex);
                         txtDKomisyonTL.Value = drpDoviz.Text == "TL" ? txtDKomisyon.Value : Math.Round(Convert.ToDecimal(txtDKomisyon.Value.ToString()) * Convert.ToDecimal(txtKur.Value.ToString()), 2);
                     }
                 }
@@ -243,21 +243,21 @@ namespace Syrotec.Police
         {
             try
             {
-                ServiceTeklif.MusteriSurregate m = e.Result;
-                if (m != null)
+                ServiceTeklif.MusteriSurregate musteri = e.Result;
+                if (musteri != null)
                 {
                     // The identity type comes from the customer record. Changing it can change how
                     // the length check above treats the same number.
-                    drpKimlikTipi.SelectedIndex = m.Turu;
-                    txtSigortaliAdi.Text        = m.Adi;
-                    txtSigortaliSoyadi.Text     = m.Soyadi;
-                    txtSigortaliAdresi.Text     = m.Adres;
+                    drpKimlikTipi.SelectedIndex = musteri.Turu;
+                    txtSigortaliAdi.Text        = musteri.Adi;
+                    txtSigortaliSoyadi.Text     = musteri.Soyadi;
+                    txtSigortaliAdresi.Text     = musteri.Adres;
                     // IlceKodu is set before the province. The district is most likely chosen from
                     // it once the province list is filled.
-                    IlceKodu                    = m.ilceKodu.ToString();
-                    txtSigortaliIl.SelectedValue = m.ilKodu.ToString();
-                    txtCep.Text = m.Cep;
-                    txtEPosta.Text = m.EPosta;
+                    IlceKodu                    = musteri.ilceKodu.ToString();
+                    txtSigortaliIl.SelectedValue = musteri.ilKodu.ToString();
+                    txtCep.Text = musteri.Cep;
+                    txtEPosta.Text = musteri.EPosta;
                 }
             }
             catch
@@ -278,19 +278,19 @@ namespace Syrotec.Police
         {
             try
             {
-                ServiceTeklif.MusteriSurregate m = e.Result;
-                if (m != null)
+                ServiceTeklif.MusteriSurregate musteri = e.Result;
+                if (musteri != null)
                 {
-                    drpKimlikTipi1.SelectedIndex    = m.Turu;
-                    txtSEttirenAdi.Text             = m.Adi;
-                    txtSEttirenSoyadi.Text          = m.Soyadi;
-                    txtSEttirenAdres.Text           = m.Adres;
+                    drpKimlikTipi1.SelectedIndex    = musteri.Turu;
+                    txtSEttirenAdi.Text             = musteri.Adi;
+                    txtSEttirenSoyadi.Text          = musteri.Soyadi;
+                    txtSEttirenAdres.Text           = musteri.Adres;
                     // The same IlceKodu field is shared with the insured-person lookup, so
                     // whichever lookup completes last sets it.
-                    IlceKodu                    = m.ilceKodu.ToString();
-                    txtSEttirenIl.SelectedValue = m.ilKodu.ToString();
-                    txtSEttirenTelefon.Text = m.Cep;
-                    txtSEttirenEPosta.Text = m.EPosta;
+                    IlceKodu                    = musteri.ilceKodu.ToString();
+                    txtSEttirenIl.SelectedValue = musteri.ilKodu.ToString();
+                    txtSEttirenTelefon.Text = musteri.Cep;
+                    txtSEttirenEPosta.Text = musteri.EPosta;
                 }
             }
             catch
