@@ -144,10 +144,10 @@ namespace Syrotec.Police
         {
             // This assumes the fourth child of the combo menu item is its drop-down element. If
             // the menu item's layout changes, the cast fails.
-            RadDropDownListElement p = (RadDropDownListElement)this.mPoliceTipi.Children[3];
+            RadDropDownListElement policeTipi = (RadDropDownListElement)this.mPoliceTipi.Children[3];
             // The single | evaluates both sides. The filter icon turns active when the start-date
             // option is checked or any policy type other than the first is picked.
-            if (this.mBaslangicTarihi.IsChecked | p.SelectedIndex > 0)
+            if (this.mBaslangicTarihi.IsChecked | policeTipi.SelectedIndex > 0)
                 this.mFilitre.Image = global::Syrotec.Properties.Resources.filtre1;                            
             else this.mFilitre.Image = global::Syrotec.Properties.Resources.filitre;
         }
@@ -424,8 +424,8 @@ namespace Syrotec.Police
                     var Sirket = sigortaFirmalari.Where(q => q.SirketSifre == this.SirketSifre).FirstOrDefault();
                     TransferLibrary.ServicePolice.PoliceFiltreSurregate filtre = new TransferLibrary.ServicePolice.PoliceFiltreSurregate();
                     filtre.BaslangicTarihi = this.mBaslangicTarihi.IsChecked;
-                    RadDropDownListElement p = (RadDropDownListElement) this.mPoliceTipi.Children[3];
-                    filtre.PoliceTipi = p.SelectedIndex;
+                    RadDropDownListElement policeTipi = (RadDropDownListElement) this.mPoliceTipi.Children[3];
+                    filtre.PoliceTipi = policeTipi.SelectedIndex;
                     filtre.Branslar = new List<int>();
                     foreach (RadCheckedListDataItem item in drpBrans.CheckedItems)
                     {
