@@ -80,9 +80,9 @@ namespace Syrotec.Police
 
 
 
-                TransferAyarSurregate y = s.TransferAyar.Where(q => q.ServisTanimi == 0).FirstOrDefault();
-                if (y != null)
-                    ana.EPosta = y.EPosta;
+                TransferAyarSurregate transferAyar = s.TransferAyar.Where(q => q.ServisTanimi == 0).FirstOrDefault();
+                if (transferAyar != null)
+                    ana.EPosta = transferAyar.EPosta;
                 ana.isDisAcente = s.isShare;
                 ana.perKullanici = tanimlama.KisiselBilgiler.Kullanici;
                 ana.perSifre = tanimlama.KisiselBilgiler.Sifre;
