@@ -46,9 +46,9 @@ public sealed class frmMusteriSecim : ShapedForm
         this.radTextBox1.Focus();
     }
 
-    private void OnTextBoxItemPropertyChanged(object h, PropertyChangedEventArgs p)
+    private void OnTextBoxItemPropertyChanged(object sender, PropertyChangedEventArgs e)
     {
-        if (p.PropertyName == "AbsoluteSize")
+        if (e.PropertyName == "AbsoluteSize")
         {
             // Keeps the hosted text box 28 pixels narrower than the RadTextBox so it cannot grow
             // under the image added on the right; e.g. a 402-wide box gives a 374 maximum.
@@ -73,39 +73,39 @@ public sealed class frmMusteriSecim : ShapedForm
         X.ShowDialog();
     }
 
-    private void OnPopupClosed(object h, FormClosedEventArgs p)
+    private void OnPopupClosed(object sender, FormClosedEventArgs e)
     {
         this.Enabled = true;
     }
 
-    private void OnGridViewRowFormatting(object h, RowFormattingEventArgs p)
+    private void OnGridViewRowFormatting(object sender, RowFormattingEventArgs e)
     {
-        if (p.RowElement is Telerik.WinControls.UI.GridTableHeaderRowElement)
+        if (e.RowElement is Telerik.WinControls.UI.GridTableHeaderRowElement)
         {
             Font ff = new Font(new FontFamily("Tahoma"), 8f);
-            p.RowElement.DrawFill = true;
-            p.RowElement.BackColor = ColorTranslator.FromHtml("#ED3751");
-            p.RowElement.NumberOfColors = 1;
-            p.RowElement.ForeColor = Color.Black;
-            p.RowElement.Font = ff;
+            e.RowElement.DrawFill = true;
+            e.RowElement.BackColor = ColorTranslator.FromHtml("#ED3751");
+            e.RowElement.NumberOfColors = 1;
+            e.RowElement.ForeColor = Color.Black;
+            e.RowElement.Font = ff;
         }
         else
         {
             Font ff = new Font(new FontFamily("Tahoma"), 8f);
             // Row elements are reused, so header styling set locally must be reset on data rows.
-            p.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
-            p.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-            p.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
-            p.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-            p.RowElement.Font = ff;
-            p.RowElement.BorderWidth = 0;
+            e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.Font = ff;
+            e.RowElement.BorderWidth = 0;
 
         }
         // Every row, header included, is forced to 21 pixels.
-        p.RowElement.RowInfo.Height = 21;
+        e.RowElement.RowInfo.Height = 21;
     }
 
-    private void OnGridDoubleClick(object h, EventArgs p)
+    private void OnGridDoubleClick(object sender, EventArgs e)
     {
         try
         {
@@ -129,9 +129,9 @@ public sealed class frmMusteriSecim : ShapedForm
         }
     }
 
-    private void OnFormKeyDown(object h, KeyEventArgs p)
+    private void OnFormKeyDown(object sender, KeyEventArgs e)
     {
-        if (p.KeyCode == Keys.Escape)
+        if (e.KeyCode == Keys.Escape)
         {
             Close();
         }
@@ -140,9 +140,9 @@ public sealed class frmMusteriSecim : ShapedForm
     public PoliceMusteriSurregate mus = new PoliceMusteriSurregate();
     List<PoliceMusteriSurregate> customers = new List<PoliceMusteriSurregate>();
 
-    private void OnSearchBoxKeyDown(object h, KeyEventArgs p)
+    private void OnSearchBoxKeyDown(object sender, KeyEventArgs e)
     {
-        if (p.KeyCode == Keys.Return)
+        if (e.KeyCode == Keys.Return)
         {
             // Each Enter press creates a new client and starts another call, so several searches
             // can be in flight at once.
@@ -152,15 +152,15 @@ public sealed class frmMusteriSecim : ShapedForm
         }
     }
 
-    private void OnCustomerListCompleted(object h, MusteriListesiCompletedEventArgs p)
+    private void OnCustomerListCompleted(object sender, MusteriListesiCompletedEventArgs e)
     {
         // Replaces the list that double-click lookups search. Reading Result throws if the call
         // failed, so a failed call leaves the list and the grid as they were.
-        if (p.Error != null || p.Cancelled)
+        if (e.Error != null || e.Cancelled)
         {
             return;
         }
-        customers = p.Result;
+        customers = e.Result;
         // Clearing DataSource first makes the grid rebind even if the same list instance comes
         // back.
         customerGrid.MasterTemplate.BeginUpdate();
@@ -169,7 +169,7 @@ public sealed class frmMusteriSecim : ShapedForm
         this.customerGrid.MasterTemplate.EndUpdate();
     }
 
-    private void OnFormLoad(object h, EventArgs p)
+    private void OnFormLoad(object sender, EventArgs e)
     {
 
     }
