@@ -60,17 +60,17 @@ public sealed class frmMusteriSecim : ShapedForm
     /// Disables this form while the popup runs modally; OnPopupClosed is the only place that
     /// re-enables it, so the FormClosed handler must stay attached before ShowDialog.
     /// </summary>
-    private void ShowStatusPopup(int h, string p)
+    private void ShowStatusPopup(int mesajTipi, string mesaj)
     {
         this.Enabled = false;
 
 
-        frmMessageBox X = new frmMessageBox();
-        X.FormClosed += new FormClosedEventHandler(OnPopupClosed);
-        X.mesajDetay(h, p);
-        X.Left = this.Left + ((this.Width - X.Width) / 2);
+        frmMessageBox mesajKutusu = new frmMessageBox();
+        mesajKutusu.FormClosed += new FormClosedEventHandler(OnPopupClosed);
+        mesajKutusu.mesajDetay(mesajTipi, mesaj);
+        mesajKutusu.Left = this.Left + ((this.Width - mesajKutusu.Width) / 2);
 
-        X.ShowDialog();
+        mesajKutusu.ShowDialog();
     }
 
     private void OnPopupClosed(object sender, FormClosedEventArgs e)
@@ -82,22 +82,22 @@ public sealed class frmMusteriSecim : ShapedForm
     {
         if (e.RowElement is Telerik.WinControls.UI.GridTableHeaderRowElement)
         {
-            Font ff = new Font(new FontFamily("Tahoma"), 8f);
+            Font font = new Font(new FontFamily("Tahoma"), 8f);
             e.RowElement.DrawFill = true;
             e.RowElement.BackColor = ColorTranslator.FromHtml("#ED3751");
             e.RowElement.NumberOfColors = 1;
             e.RowElement.ForeColor = Color.Black;
-            e.RowElement.Font = ff;
+            e.RowElement.Font = font;
         }
         else
         {
-            Font ff = new Font(new FontFamily("Tahoma"), 8f);
+            Font font = new Font(new FontFamily("Tahoma"), 8f);
             // Row elements are reused, so header styling set locally must be reset on data rows.
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridRowElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-            e.RowElement.Font = ff;
+            e.RowElement.Font = font;
             e.RowElement.BorderWidth = 0;
 
         }
@@ -111,13 +111,13 @@ public sealed class frmMusteriSecim : ShapedForm
         {
             // Reads the hidden MusID column of the current row; a missing row, null cell or
             // non-numeric value throws and the catch below leaves the dialog open with no change.
-            int ff = int.Parse(this.customerGrid.CurrentRow.Cells["MusID"].Value.ToString());
+            int musID = int.Parse(this.customerGrid.CurrentRow.Cells["MusID"].Value.ToString());
 
             // Find returns null when no customer in the last result has this number, so
             // mus can end up null even when the dialog closes.
-            mus = customers.Find(x => x.MusID == ff);
+            mus = customers.Find(x => x.MusID == musID);
             // The dialog closes only for a positive number; zero or negative values keep it open.
-            if (ff > 0)
+            if (musID > 0)
             {
                 Close();
             }
@@ -146,9 +146,9 @@ public sealed class frmMusteriSecim : ShapedForm
         {
             // Each Enter press creates a new client and starts another call, so several searches
             // can be in flight at once.
-            PoliceServiceClient sr = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
-            sr.MusteriListesiCompleted += new EventHandler<MusteriListesiCompletedEventArgs>(OnCustomerListCompleted);
-            sr.MusteriListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, this.radTextBox1.Text);
+            PoliceServiceClient servis = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            servis.MusteriListesiCompleted += new EventHandler<MusteriListesiCompletedEventArgs>(OnCustomerListCompleted);
+            servis.MusteriListesiAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, this.radTextBox1.Text);
         }
     }
 
