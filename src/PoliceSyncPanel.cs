@@ -65,7 +65,7 @@ public sealed partial class PoliceSyncPanel : System.Windows.Forms.UserControl
         this.nsg();
     }
 
-    private void SetDefaultDates(object h, EventArgs p)
+    private void SetDefaultDates(object sender, EventArgs e)
     {
         this.startDatePicker.Value = new System.DateTime(System.DateTime.Now.Year, 1, 1);
         // The end date is the last day of the start year: 1 January plus one year minus one day,
@@ -102,7 +102,7 @@ public sealed partial class PoliceSyncPanel : System.Windows.Forms.UserControl
         this.choiceList.SelectedIndex = -1;
     }
 
-    private void StartProcessing(object h, EventArgs p)
+    private void StartProcessing(object sender, EventArgs e)
     {
         // Without a chosen file nothing starts; the user gets a message and the panel stays as it
         // was.
