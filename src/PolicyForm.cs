@@ -304,7 +304,7 @@ public sealed partial class PolicyForm : ShapedForm
 	/// record arrives. In the close path no handler is attached, so nothing in this method stops
 	/// it.
 	/// </summary>
-	private void OnFormLoad(object h, EventArgs p)
+	private void OnFormLoad(object sender, EventArgs e)
 	{
 		waitingBar.Visible = true;
 		waitingBar.StartWaiting();
@@ -393,14 +393,14 @@ public sealed partial class PolicyForm : ShapedForm
 		detailDropDown.ValueMember = StringResolver.Resolve(-1422750322);
 		detailDropDown.SelectedIndex = 0;
 	}
-	private void OnPoolPolicyLoaded(object h, HavuzAlIDCompletedEventArgs p)
+	private void OnPoolPolicyLoaded(object sender, HavuzAlIDCompletedEventArgs e)
 	{
 		try
 		{
 			// Reading Result throws when the service call failed or was cancelled. The empty catch
 			// swallows that, so the form stays with whatever it held before. Either way the
 			// waiting bar below is always stopped.
-			PoolPolicy = p.Result;
+			PoolPolicy = e.Result;
 			// The record is filled in only when the service returns a positive id. A zero or
 			// negative id leaves the form fields untouched.
 			if (PoolPolicy.PolId > 0)
@@ -416,13 +416,13 @@ public sealed partial class PolicyForm : ShapedForm
 		waitingBar.Visible = false;
 		waitingBar.StopWaiting();
 	}
-	private void OnPolicyLoaded(object h, PoliceAlIDCompletedEventArgs p)
+	private void OnPolicyLoaded(object sender, PoliceAlIDCompletedEventArgs e)
 	{
 		try
 		{
 			// The same pattern as the pool handler: a failed call leaves Policy as it was, and the
 			// spinner is stopped regardless.
-			Policy = p.Result;
+			Policy = e.Result;
 			if (Policy.PolId > 0)
 			{
 				FillPolicyForm();
@@ -440,13 +440,13 @@ public sealed partial class PolicyForm : ShapedForm
 		h.KomisyonAlCompleted += OnCommissionsLoaded;
 		h.KomisyonAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
 	}
-	private void OnCommissionsLoaded(object h, KomisyonAlCompletedEventArgs p)
+	private void OnCommissionsLoaded(object sender, KomisyonAlCompletedEventArgs e)
 	{
 		// When the result is null, the previous commission list is kept, so Commissions is never
 		// null here. It starts as an empty list.
-		if (p.Error == null && !p.Cancelled && p.Result != null)
+		if (e.Error == null && !e.Cancelled && e.Result != null)
 		{
-			Commissions = p.Result;
+			Commissions = e.Result;
 		}
 	}
 	private void BindInsurerDropDowns()
@@ -567,15 +567,15 @@ public sealed partial class PolicyForm : ShapedForm
 		h.Tramer_SirketleriAlCompleted += OnInsurersLoaded;
 		h.Tramer_SirketleriAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
 	}
-	private void OnInsurersLoaded(object h, Tramer_SirketleriAlCompletedEventArgs p)
+	private void OnInsurersLoaded(object sender, Tramer_SirketleriAlCompletedEventArgs e)
 	{
 		// Result throws if the insurer call failed. A failed or cancelled call, or a null reply,
 		// therefore leaves the menu and the offered insurers as they were.
-		if (p.Error != null || p.Cancelled || p.Result == null)
+		if (e.Error != null || e.Cancelled || e.Result == null)
 		{
 			return;
 		}
-		List<SirketlerSurragate> l = p.Result;
+		List<SirketlerSurragate> l = e.Result;
 		// The key is opened read-only, is never disposed, and may be missing. The null checks
 		// leave AppData.LastError unchanged when either the key or the value is absent.
 		RegistryKey p2 = Registry.CurrentUser.OpenSubKey(StringResolver.Resolve(-1422693399));
