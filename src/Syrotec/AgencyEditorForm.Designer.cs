@@ -357,9 +357,9 @@ namespace Syrotec
             personelServiceClient.PersonelLisansBilgisiAlAsync(AppData.ApplicationName);
         }
 
-        private void OnLicenseInfoLoaded(object h, PersonelLisansBilgisiAlCompletedEventArgs p)
+        private void OnLicenseInfoLoaded(object sender, PersonelLisansBilgisiAlCompletedEventArgs e)
         {
-            string result = p.Result;
+            string result = e.Result;
             if (result != "")
             {
                 string[] array = result.Split('-');
@@ -665,11 +665,11 @@ namespace Syrotec
             }
         }
 
-        private void OnUserCountsLoaded(object h, FirmaKulSayilariCompletedEventArgs p)
+        private void OnUserCountsLoaded(object sender, FirmaKulSayilariCompletedEventArgs e)
         {
             try
             {
-                userCounts = p.Result;
+                userCounts = e.Result;
                 if (licenseLimits != null)
                 {
                     agencyUserCountLabel.Text = "Synezo  " + userCounts.SynezoKulSay + " / " + licenseLimits.GetBasePremium() + " | Kullanıcı";
