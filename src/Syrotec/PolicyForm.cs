@@ -33,11 +33,11 @@ namespace Syrotec
 				}
 			} catch {}
 		}
-		void ValidateAndLookupCustomer(object h, EventArgs p) {
+		void ValidateAndLookupCustomer(object sender, EventArgs e) {
 			if ((cardHolderBox.Text.Length == 11 && contactTypeDropDown.SelectedIndex == 0 || cardHolderBox.Text.Length == 10 && contactTypeDropDown.SelectedIndex == 1) && Policy.PolId == 0 && PoolPolicy.PolId == 0)
 				RequestCustomerByInsuredId();
 		}
-		void CopyInsuredDetails(object h, EventArgs p) {
+		void CopyInsuredDetails(object sender, EventArgs e) {
 			contactTypeDropDown.SelectedIndex = insuredIdTypeList.SelectedIndex;
 			cardHolderBox.Text = insuredTaxNoBox.Text;
 			addressTextBox.Text = insuredNameBox.Text;
@@ -49,7 +49,7 @@ namespace Syrotec
 			emailTextBox.Text = insuredEmailBox.Text;
 			MessageBox.Show("Sigortalıyı Aynısı Seçili, Sigorta Ettirene Sigortaliyi Aktardı.");
 		}
-		void UpdateCommissionRate(object h, EventArgs p) {
+		void UpdateCommissionRate(object sender, EventArgs e) {
 			try {
 				commissionRateLabel.Text = string.Format("Komisyon Oranı: %{0:N2}", Convert.ToDecimal(commissionBox.Value) / Convert.ToDecimal(netPremiumBox.Value));
 			} catch {}
@@ -80,10 +80,10 @@ namespace Syrotec
 				}
 			} catch (Exception) { }
 		}
-		void OnPolicyFileDropped(object h, DragEventArgs p) {
+		void OnPolicyFileDropped(object sender, DragEventArgs e) {
 			ClearInputFields();
-			if (p.Data.GetDataPresent(DataFormats.FileDrop)) {
-				string[] strFiles = (string[])p.Data.GetData(DataFormats.FileDrop);
+			if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+				string[] strFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
 				foreach (string fl in strFiles) {
 					if (File.Exists(fl) && fl.IndexOf(".PDF") > -1 | fl.IndexOf(".pdf") > -1) {
 						try {
@@ -209,13 +209,13 @@ namespace Syrotec
 				}
 			}
 		}
-		void OnFileDragEnter(object h, DragEventArgs p) {
-			if (p.Data.GetDataPresent(DataFormats.FileDrop))
-				p.Effect = DragDropEffects.Copy;
+		void OnFileDragEnter(object sender, DragEventArgs e) {
+			if (e.Data.GetDataPresent(DataFormats.FileDrop))
+				e.Effect = DragDropEffects.Copy;
 			else
-				p.Effect = DragDropEffects.None;
+				e.Effect = DragDropEffects.None;
 		}
-		void OnCoveragePageChanged(object h, PositionChangedEventArgs p) {
+		void OnCoveragePageChanged(object sender, PositionChangedEventArgs e) {
 			if (branchList.SelectedIndex == 0 | branchList.SelectedIndex == 1 | branchList.SelectedIndex == 7 | branchList.SelectedIndex == 11) {
 				reviewPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Visible;
 				coverPage.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
@@ -242,8 +242,8 @@ namespace Syrotec
 				}
 			}
 		}
-		void OnUnusedEvent(object h, EventArgs p) { }
-		void OnAttachDocumentClicked(object h, EventArgs p) {
+		void OnUnusedEvent(object sender, EventArgs e) { }
+		void OnAttachDocumentClicked(object sender, EventArgs e) {
 			fileDialog.Title = "Eklenecek Dosyalar";
 			fileDialog.ShowDialog();
 			try {
@@ -307,7 +307,7 @@ namespace Syrotec
 			resultListView.DisplayMember = "DosyaAdi";
 			resultListView.ValueMember = "EkId";
 		}
-		void OnDeleteDocumentClicked(object h, EventArgs p) {
+		void OnDeleteDocumentClicked(object sender, EventArgs e) {
 			if (MessageBox.Show("Seçili Dosyayı Silmek İstediğinize Emin Misiniz ?", "Eklenecek Dosyalar", MessageBoxButtons.OKCancel) == DialogResult.OK) {
 				TransferLibrary.ServicePolice.PoliceEklerSurregate esr = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
 				if (esr != null) {
@@ -320,7 +320,7 @@ namespace Syrotec
 		void OnDocumentDeleted(object h, TransferLibrary.ServicePolice.EklerSilCompletedEventArgs p) {
 			attachments = p.Result; BindDocumentList();
 		}
-		void OnDownloadDocumentClicked(object h, EventArgs p) {
+		void OnDownloadDocumentClicked(object sender, EventArgs e) {
 			TransferLibrary.ServicePolice.PoliceEklerSurregate esr = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
 			if (esr == null) return;
 			downloadFileName = esr.DosyaAdi;
@@ -346,24 +346,24 @@ namespace Syrotec
 			pp.Left = Left + (Width - pp.Width) / 2;
 			pp.ShowDialog();
 		}
-		void OnMessageDialogClosed(object h, FormClosedEventArgs p) {
+		void OnMessageDialogClosed(object sender, FormClosedEventArgs e) {
 			Enabled = true;
 		}
-		void DisableInputControls(object h, EventArgs p) {
+		void DisableInputControls(object sender, EventArgs e) {
 			holderGroup.Enabled = false;
 			detailsGroupBox.Enabled = false;
 			customerGroup.Enabled = false;
 			vehicleGroup.Enabled = false;
 			coverGroupBox.Enabled = false;
 		}
-		void EnableInputControls(object h, EventArgs p) {
+		void EnableInputControls(object sender, EventArgs e) {
 			holderGroup.Enabled = true;
 			detailsGroupBox.Enabled = true;
 			customerGroup.Enabled = true;
 			vehicleGroup.Enabled = true;
 			coverGroupBox.Enabled = true;
 		}
-		void OnPolicyholderTypeChanged(object h, PositionChangedEventArgs p) {
+		void OnPolicyholderTypeChanged(object sender, PositionChangedEventArgs e) {
 			if (contactTypeDropDown.SelectedIndex == 1) {
 				addressTextBox.Width = 410;
 				accountNumberBox.Visible = false;
@@ -372,7 +372,7 @@ namespace Syrotec
 				accountNumberBox.Visible = true;
 			}
 		}
-		void OnInsuredTypeChanged(object h, PositionChangedEventArgs p) {
+		void OnInsuredTypeChanged(object sender, PositionChangedEventArgs e) {
 			if (insuredIdTypeList.SelectedIndex == 1) {
 				insuredNameBox.Width = 410;
 				insuredSurnameBox.Visible = false;
@@ -381,7 +381,7 @@ namespace Syrotec
 				insuredSurnameBox.Visible = true;
 			}
 		}
-		void RecalculatePremium(object h, EventArgs p) {
+		void RecalculatePremium(object sender, EventArgs e) {
 			double kez = 0.02, ger = 0.05;
 			try {
 				if (PoolPolicy.PolId == 0 && Policy.PolId == 0 && ignoreChanges) {
@@ -395,34 +395,34 @@ namespace Syrotec
 				}
 			} catch {}
 		}
-		void ApplyCommissionPercent(object h, EventArgs p) {
+		void ApplyCommissionPercent(object sender, EventArgs e) {
 			try {
 				if (PoolPolicy.PolId == 0 && Policy.PolId == 0 && Convert.ToDecimal(commissionBox.Value) != 0)
 					commissionBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(commissionBox.Value) / 100;
 			} catch {}
 		}
-		void RecalculateGrossPremium(object h, EventArgs p) {
+		void RecalculateGrossPremium(object sender, EventArgs e) {
 			try {
 				if (PoolPolicy.PolId == 0 && Policy.PolId == 0 && ignoreChanges)
 					grossPremiumBox.Value = Convert.ToDecimal(netPremiumBox.Value) + Convert.ToDecimal(expenseTaxBox.Value) + Convert.ToDecimal(ysvBox.Value) + Convert.ToDecimal(guaranteeFundBox.Value) + Convert.ToDecimal(trafficFundBox.Value);
 			} catch {}
 		}
-		void UpdateCommissionRatio(object h, EventArgs p) {
+		void UpdateCommissionRatio(object sender, EventArgs e) {
 			try {
 				contactTypeLabel.Text = string.Format("Komisyon Oranı: %{0:N2}", Convert.ToDecimal(agencyPhoneBox.Value) / Convert.ToDecimal(netPremiumBox.Value));
 			} catch {}
 		}
-		void OnCurrencyChanged(object h, PositionChangedEventArgs p) {
+		void OnCurrencyChanged(object sender, PositionChangedEventArgs e) {
 			if (currencyList.SelectedIndex == 0) {
 				exchangeRateBox.Value = 1;
 				exchangeRateBox.ReadOnly = true;
 			} else
 				exchangeRateBox.ReadOnly = false;
 		}
-		void UpdateVerifyButtonVisibility(object h, EventArgs p) {
+		void UpdateVerifyButtonVisibility(object sender, EventArgs e) {
 			verifyButton.Visible = (registrationNoBox.Text.Length >= 6);
 		}
-		void OnSearchPolicyClicked(object h, EventArgs p) {
+		void OnSearchPolicyClicked(object sender, EventArgs e) {
 			waitingBar.StartWaiting();
 			waitingBar.Visible = true;
 			registrationCodeBox.Enabled = false;
@@ -431,7 +431,7 @@ namespace Syrotec
 			Thread tarama = new Thread(SearchPolicies);
 			tarama.Start();
 		}
-		void OnInspectionQueryClicked(object h, EventArgs p) {
+		void OnInspectionQueryClicked(object sender, EventArgs e) {
 			waitingBar.StartWaiting();
 			waitingBar.Visible = true;
 			Thread tarama = new Thread(QueryInspectionInfo);
@@ -447,7 +447,7 @@ namespace Syrotec
 			} catch {}
 			try { uploadButton.Invoke(new Action(() => { waitingBar.Visible = false; waitingBar.StopWaiting(); })); } catch {}
 		}
-		void OnOpenReferenceClicked(object h, EventArgs p) {
+		void OnOpenReferenceClicked(object sender, EventArgs e) {
 			try {
 				if (customerIdBox.Text != string.Empty) {
 					PoliceCustomerForm pt = new PoliceCustomerForm() { customerId = int.Parse(customerIdBox.Text)};
@@ -455,10 +455,10 @@ namespace Syrotec
 				}
 			} catch {}
 		}
-		void HideWaitIndicator(object h, EventArgs p) {
+		void HideWaitIndicator(object sender, EventArgs e) {
 			waitingBar.Visible = false; waitingBar.StopWaiting();
 		}
-		void OnToggleCommissionClicked(object h, EventArgs p) {
+		void OnToggleCommissionClicked(object sender, EventArgs e) {
 			if (Policy.PolId > 0) {
 				if (agencyPhoneLabel.Text == "Detaylı Göster") {
 					agencyPhoneLabel.Text = "Sade Göster";
