@@ -387,7 +387,7 @@ public sealed partial class TransferPanel : UserControl
 		h.Item.Font = new Font(new FontFamily(StringResolver.jur(-1422770294)), 10f);
 	}
 
-	private void OnFormLoad(object h, EventArgs p)
+	private void OnFormLoad(object sender, EventArgs e)
 	{
 		try
 		{
@@ -433,13 +433,13 @@ public sealed partial class TransferPanel : UserControl
 		policeServiceClient.TransferSirketBilgileriAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
 	}
 
-	private void OnCompaniesLoaded(object h, TransferSirketBilgileriAlCompletedEventArgs p)
+	private void OnCompaniesLoaded(object sender, TransferSirketBilgileriAlCompletedEventArgs e)
 	{
 		try
 		{
 			// The local list is replaced by the server's result before binding. If the call
 			// failed, reading Result throws and the previous list stays in place.
-			companies = p.Result;
+			companies = e.Result;
 			companyDropDown.DataSource = companies;
 			companyDropDown.DisplayMember = StringResolver.jur(-1422759229);
 			companyDropDown.ValueMember = StringResolver.jur(-1422761718);
@@ -452,7 +452,7 @@ public sealed partial class TransferPanel : UserControl
 		}
 	}
 
-	private void OnSearchClick(object h, EventArgs p)
+	private void OnSearchClick(object sender, EventArgs e)
 	{
 		AppData.ghi();
 		try
@@ -570,13 +570,13 @@ public sealed partial class TransferPanel : UserControl
 		actionButton.Invoke(new Action(AbortAllWorkers));
 	}
 
-	private void OnPoolCheckCompleted(object h, HavuzKontrolCompletedEventArgs p)
+	private void OnPoolCheckCompleted(object sender, HavuzKontrolCompletedEventArgs e)
 	{
 		try
 		{
 			// The server's pending list replaces whatever was gathered locally. The dispatch that
 			// follows uses only that list.
-			poolControls = p.Result;
+			poolControls = e.Result;
 			DispatchTransfers();
 		}
 		catch (Exception ex)
