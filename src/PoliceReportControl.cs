@@ -939,11 +939,11 @@ public sealed partial class PoliceReportControl : UserControl
             servis.CariHareketKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, liste);
         }
     }
-    private void servis_CariHareketKaydetCompleted(object sender, CariHareketKaydetCompletedEventArgs f)
+    private void servis_CariHareketKaydetCompleted(object sender, CariHareketKaydetCompletedEventArgs e)
     {
         // A positive result means the entries were stored. The list is reloaded through
         // btnListele, and when setting 9 is on, a backup is started through btnYedek.
-        if (f.Result > 0)
+        if (e.Result > 0)
         {
             hatalar(4, "Cari Hareketler Kaydedildi. Kontrol Edip Onaylayınız!");
             btnVirman.Enabled = false;
