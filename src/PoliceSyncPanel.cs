@@ -85,13 +85,13 @@ public sealed partial class PoliceSyncPanel : System.Windows.Forms.UserControl
         client.SirketListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
     }
 
-    private void BindCompanies(object h, Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs p)
+    private void BindCompanies(object sender, Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs e)
     {
-        if (p.Error != null || p.Cancelled)
+        if (e.Error != null || e.Cancelled)
         {
             return;
         }
-        this.companies = p.Result;
+        this.companies = e.Result;
         // The filter delegate is built once and kept in FilterCache.CompanyFilter, so later loads
         // reuse it.
         this.choiceList.DataSource = this.companies.Where<Syrotec.ServiceTeklif.SirketlerSurragate>(FilterCache.CompanyFilter ?? (FilterCache.CompanyFilter = FilterCache.Instance.nsn));
