@@ -54,7 +54,7 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
         this.LoadAccountPlan();
     }
 
-    private void SetupWizardForm_Load(object h, System.EventArgs p)
+    private void SetupWizardForm_Load(object sender, System.EventArgs e)
     {
         // The company list is requested only once the form loads, after the account plan request
         // has started.
@@ -70,13 +70,13 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
         client.PoliceSirketListesi2Async(Syrotec.tanimlama.KisiselBilgiler.Kullanici, Syrotec.tanimlama.KisiselBilgiler.Sifre);
     }
 
-    private void OnCompaniesLoaded(object h, TransferLibrary.ServicePolice.PoliceSirketListesi2CompletedEventArgs p)
+    private void OnCompaniesLoaded(object sender, TransferLibrary.ServicePolice.PoliceSirketListesi2CompletedEventArgs e)
     {
         // Runs when the asynchronous call completes and replaces the list outright. If the call
         // failed or was cancelled, the list is left as it was.
-        if (p.Error == null && !p.Cancelled)
+        if (e.Error == null && !e.Cancelled)
         {
-            this.companies = p.Result;
+            this.companies = e.Result;
         }
     }
 
@@ -89,13 +89,13 @@ public sealed class SetupWizardForm: Telerik.WinControls.UI.ShapedForm
         client.HesapPlaniAsync(Syrotec.tanimlama.KisiselBilgiler.Kullanici, Syrotec.tanimlama.KisiselBilgiler.Sifre, 3, string.Empty);
     }
 
-    private void OnAccountPlanLoaded(object h, TransferLibrary.ServicePolice.HesapPlaniCompletedEventArgs p)
+    private void OnAccountPlanLoaded(object sender, TransferLibrary.ServicePolice.HesapPlaniCompletedEventArgs e)
     {
         // Replaces the empty list made at construction when the call succeeded (a failed call keeps
         // it), so code that reads accountPlan before this callback sees no accounts.
-        if (p.Error == null && !p.Cancelled)
+        if (e.Error == null && !e.Cancelled)
         {
-            this.accountPlan = p.Result;
+            this.accountPlan = e.Result;
         }
         // Any failure while reading the setting is ignored, so the form stays usable with the
         // defaults and accountPlan as it stands.
