@@ -18,9 +18,9 @@ namespace Syrotec
 {
 	public sealed partial class PolicyForm : ShapedForm
 	{
-		void FillCustomerInfo(object h, ServiceTeklif.MusteriBilgisiTekAlCompletedEventArgs p) {
+		void FillCustomerInfo(object sender, ServiceTeklif.MusteriBilgisiTekAlCompletedEventArgs e) {
 			try {
-				var musteri = p.Result;
+				var musteri = e.Result;
 				if (musteri != null) {
 					contactTypeDropDown.SelectedIndex = musteri.Turu;
 					addressTextBox.Text = musteri.Adi;
@@ -290,9 +290,9 @@ namespace Syrotec
 				ust.EklerTekEkleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, eska);
 			} catch { }
 		}
-		void OnDocumentAdded(object h, TransferLibrary.ServicePolice.EklerTekEkleCompletedEventArgs p) {
+		void OnDocumentAdded(object sender, TransferLibrary.ServicePolice.EklerTekEkleCompletedEventArgs e) {
 			try {
-				attachments = p.Result;
+				attachments = e.Result;
 				TransferLibrary.ServicePolice.PoliceEklerSurregate eked = attachments.Find(MatchesPolicyNumber);
 				if (eked != null) {
 					Policy.Dokuman = eked.DosyaAdi;
@@ -317,8 +317,8 @@ namespace Syrotec
 				}
 			}
 		}
-		void OnDocumentDeleted(object h, TransferLibrary.ServicePolice.EklerSilCompletedEventArgs p) {
-			attachments = p.Result; BindDocumentList();
+		void OnDocumentDeleted(object sender, TransferLibrary.ServicePolice.EklerSilCompletedEventArgs e) {
+			attachments = e.Result; BindDocumentList();
 		}
 		void OnDownloadDocumentClicked(object sender, EventArgs e) {
 			TransferLibrary.ServicePolice.PoliceEklerSurregate esr = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
@@ -330,9 +330,9 @@ namespace Syrotec
 				ust.EklerAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, esr.EkId);
 			} catch { }
 		}
-		void OnAttachmentDownloaded(object h, TransferLibrary.ServicePolice.EklerAlCompletedEventArgs p) {
+		void OnAttachmentDownloaded(object sender, TransferLibrary.ServicePolice.EklerAlCompletedEventArgs e) {
 			try {
-				byte[] srs = p.Result; string Path = System.IO.Path.GetTempPath();
+				byte[] srs = e.Result; string Path = System.IO.Path.GetTempPath();
 				string target = System.IO.Path.Combine(Path, System.IO.Path.GetFileName(downloadFileName));
 				File.WriteAllBytes(target, srs);
 				System.Diagnostics.Process.Start(target);
