@@ -21,11 +21,11 @@ namespace Syrotec
   /// Applies settings returned by the asynchronous AyarListesiGetir service call. Reads p.Result
   /// directly, so a faulted or cancelled call raises here instead of leaving the form half filled.
   /// </summary>
-  private void LoadSettingsCompleted(object h, Syrotec.ServicePersonel.AyarListesiGetirCompletedEventArgs p)
+  private void LoadSettingsCompleted(object sender, Syrotec.ServicePersonel.AyarListesiGetirCompletedEventArgs e)
   {
    // Replaces the shared settings list for the whole app, so other forms reading
    // AppData.AppSettings see this result from here on.
-   AppData.AppSettings = p.Result; 
+   AppData.AppSettings = e.Result; 
 
    // Any entry of EncodedStringsQuinary with no setting of the same Ayar gets a menu entry titled
    // with that string. Matching is exact and case-sensitive, and running this again adds duplicate
