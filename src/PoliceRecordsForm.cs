@@ -84,17 +84,17 @@ public sealed partial class PoliceRecordsForm : ShapedForm
         sender.Item.MinSize = new Size(0, 30);
     }
 
-    private void ShowStatus(int sender, string e)
+    private void ShowStatus(int messageType, string message)
     {
         // The form stays disabled until the popup's FormClosed fires. ShowDialog blocks here until
         // then.
         base.Enabled = false;
-        Syrotec.frmMessageBox pn = new Syrotec.frmMessageBox();
-        pn.FormClosed += new FormClosedEventHandler(this.Popup_FormClosed);
-        pn.mesajDetay(sender, e);
+        Syrotec.frmMessageBox popup = new Syrotec.frmMessageBox();
+        popup.FormClosed += new FormClosedEventHandler(this.Popup_FormClosed);
+        popup.mesajDetay(messageType, message);
         // Only the horizontal position is set. The popup is centred across this form's width.
-        pn.Left = this.Left + ((this.Width - pn.Width) / 2);
-        pn.ShowDialog();
+        popup.Left = this.Left + ((this.Width - popup.Width) / 2);
+        popup.ShowDialog();
     }
 
     private void Popup_FormClosed(object sender, FormClosedEventArgs e)
@@ -378,10 +378,10 @@ public sealed partial class PoliceRecordsForm : ShapedForm
             // The id comes from the "No" cell of the current policy row. With no current row, or a
             // value that is not an int, the exception is swallowed and nothing opens.
             int PolId = int.Parse(this.policeGrid.CurrentRow.Cells["No"].Value.ToString());
-            Syrotec.Police.frmPolice nn = new Syrotec.Police.frmPolice();
-            nn.police = new PoliceSurrogate();
-            nn.police.PolId = PolId;
-            nn.ShowDialog(this);
+            Syrotec.Police.frmPolice policyForm = new Syrotec.Police.frmPolice();
+            policyForm.police = new PoliceSurrogate();
+            policyForm.police.PolId = PolId;
+            policyForm.ShowDialog(this);
         }
         catch
         { }
