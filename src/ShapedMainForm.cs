@@ -21,7 +21,7 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
     /// Stop and Pause leave the same state: the panel and Play/Resume are enabled, and Pause, Stop
     /// and the extra button are disabled. Keep the two handlers in step.
     /// </summary>
-    private void StopButton_Click(object h, global::System.EventArgs p) {
+    private void StopButton_Click(object sender, global::System.EventArgs e) {
         ((global::System.Windows.Forms.Control)groupBox).Enabled = true;
         ((global::System.Windows.Forms.Control)PauseButton).Enabled = false;
         ((global::System.Windows.Forms.Control)StopButton).Enabled = false;
@@ -29,7 +29,7 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
         ((global::System.Windows.Forms.Control)ResumeButton).Enabled = true;
         ((global::System.Windows.Forms.Control)ExtraButton).Enabled = false;
     }
-    private void PauseButton_Click(object h, global::System.EventArgs p) {
+    private void PauseButton_Click(object sender, global::System.EventArgs e) {
         ((global::System.Windows.Forms.Control)groupBox).Enabled = true;
         ((global::System.Windows.Forms.Control)PauseButton).Enabled = false;
         ((global::System.Windows.Forms.Control)StopButton).Enabled = false;
@@ -41,7 +41,7 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
     /// Play and Resume set exactly the reverse of Stop/Pause, which locks the panel while running.
     /// Edit all four together, or a button can stay clickable in the wrong state.
     /// </summary>
-    private void PlayButton_Click(object h, global::System.EventArgs p) {
+    private void PlayButton_Click(object sender, global::System.EventArgs e) {
         ((global::System.Windows.Forms.Control)groupBox).Enabled = false;
         ((global::System.Windows.Forms.Control)PauseButton).Enabled = true;
         ((global::System.Windows.Forms.Control)StopButton).Enabled = true;
@@ -49,7 +49,7 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
         ((global::System.Windows.Forms.Control)ResumeButton).Enabled = false;
         ((global::System.Windows.Forms.Control)ExtraButton).Enabled = true;
     }
-    private void ResumeButton_Click(object h, global::System.EventArgs p) {
+    private void ResumeButton_Click(object sender, global::System.EventArgs e) {
         ((global::System.Windows.Forms.Control)groupBox).Enabled = false;
         ((global::System.Windows.Forms.Control)PauseButton).Enabled = true;
         ((global::System.Windows.Forms.Control)StopButton).Enabled = true;
@@ -57,13 +57,13 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
         ((global::System.Windows.Forms.Control)ResumeButton).Enabled = false;
         ((global::System.Windows.Forms.Control)ExtraButton).Enabled = true;
     }
-    protected override void Dispose(bool h) {
+    protected override void Dispose(bool disposing) {
         // Only on explicit disposal: the container owns the round shape, so it is released here.
-        if (h && components != null) {
+        if (disposing && components != null) {
             components.Dispose();
         }
         // Must run on both paths so the base form frees its own handle and controls.
-        base.Dispose(h);
+        base.Dispose(disposing);
     }
     private void InitializeComponent() {
         components = new global::System.ComponentModel.Container();
