@@ -189,7 +189,7 @@ public sealed class uFinansEkrani : UserControl
     /// selects the exporter: 0 for Excel, 1 for CSV, 2 for HTML and 3 for PDF. Any other value
     /// writes nothing and leaves ac false.
     /// </summary>
-    private void Yazdır(int o)
+    private void Yazdır(int tur)
     {
         string kayit = "";
         if (saveFileDialog1.ShowDialog() != DialogResult.OK)
@@ -204,7 +204,7 @@ public sealed class uFinansEkrani : UserControl
         }
         kayit = saveFileDialog1.FileName;
         bool ac = false;
-        switch (o)
+        switch (tur)
         {
             case 0:
                 Yazdır(kayit,ref ac);
@@ -369,21 +369,21 @@ public sealed class uFinansEkrani : UserControl
         {
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                Font fonty = new Font(new FontFamily("Segoe UI"), 9, FontStyle.Regular); ;
+                Font font = new Font(new FontFamily("Segoe UI"), 9, FontStyle.Regular); ;
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = Color.Navy;
                 e.RowElement.NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                e.RowElement.Font = fonty;
+                e.RowElement.Font = font;
             }
             else
             {
-                Font fonty = new Font(new FontFamily("Segoe UI"), 9, FontStyle.Regular); ;
+                Font font = new Font(new FontFamily("Segoe UI"), 9, FontStyle.Regular); ;
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                e.RowElement.Font = fonty;
+                e.RowElement.Font = font;
             }
             // Every row is forced to 22 px regardless of font metrics.
             e.RowElement.RowInfo.Height = 22;
@@ -400,16 +400,16 @@ public sealed class uFinansEkrani : UserControl
     /// </summary>
     private void radButton4_Click(object sender, EventArgs e)
     {
-        bool bFlag = false;
-        foreach (Form tmp in Application.OpenForms)
+        bool acik = false;
+        foreach (Form frm in Application.OpenForms)
         {
-            if (tmp.Name == "frmHesapIslem")
+            if (frm.Name == "frmHesapIslem")
             {
-                bFlag = true;
-                tmp.Activate();
+                acik = true;
+                frm.Activate();
             }
         }
-        if (!bFlag)
+        if (!acik)
         {
             frmHesapIslem form = new frmHesapIslem();
             form.ShowDialog(this);
