@@ -100,32 +100,32 @@ public sealed partial class uKaynakAnaliz : UserControl
     private void SirketAnalizHazirla()
     {
         PoliceServiceClient trkproxy = new PoliceServiceClient(StringResolver.jur(-1422770469), tanimlama.epPolice);
-        PoliceFiltreSurregate p = new PoliceFiltreSurregate();
-        p.Branslar = new List<int>();
-        p.Sirketler = new List<string>();
-        p.Kaynaklar = new List<int>();
-        p.Subeler = new List<int>();
-        p.AcenteTipi = new List<int>();
-        p.Sirketler2 = new List<TransferLibrary.ServicePolice.Sirketler2>();
+        PoliceFiltreSurregate filtre = new PoliceFiltreSurregate();
+        filtre.Branslar = new List<int>();
+        filtre.Sirketler = new List<string>();
+        filtre.Kaynaklar = new List<int>();
+        filtre.Subeler = new List<int>();
+        filtre.AcenteTipi = new List<int>();
+        filtre.Sirketler2 = new List<TransferLibrary.ServicePolice.Sirketler2>();
         // With no category selected, 0 is sent. Otherwise the bound value must parse as an int, or
         // int.Parse throws.
-        p.KategoriID = rddlGrupAlanlari.SelectedValue == null ? 0 : int.Parse(rddlGrupAlanlari.SelectedValue.ToString());
+        filtre.KategoriID = rddlGrupAlanlari.SelectedValue == null ? 0 : int.Parse(rddlGrupAlanlari.SelectedValue.ToString());
 
         // Only items whose InMy is true go into the filter lists. Checking a company or branch in
         // the drop-downs takes effect through that flag.
         foreach (Syrotec.ServiceTeklif.SirketlerSurragate item in sirketListesi.Where(x => x.secim.Equals(true)).Distinct().ToList())
         {
-            p.Sirketler.Add(item.SirketKodu);
+            filtre.Sirketler.Add(item.SirketKodu);
         }
         foreach (var item in tanimlama.branslistesi.Where(x => x.secim.Equals(true)))
         {
-            p.Branslar.Add(item.BransNo);
+            filtre.Branslar.Add(item.BransNo);
         }
 
         trkproxy.KaynakAnalizCompleted += SirketAnalizi2;
         // txYil is an editable drop-down, so int.Parse throws FormatException if the user types
         // text that is not a whole number.
-        trkproxy.KaynakAnalizAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, int.Parse(txYil.Text), rdlAy.SelectedIndex, p);
+        trkproxy.KaynakAnalizAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, int.Parse(txYil.Text), rdlAy.SelectedIndex, filtre);
     }
 
     private void SirketAnalizi2(object sender, KaynakAnalizCompletedEventArgs e)
@@ -275,19 +275,19 @@ public sealed partial class uKaynakAnaliz : UserControl
         string dest = sfdAnaliz.FileName;
         // Only the export methods set this flag, and only after a successful export that the user
         // chose to open.
-        bool acAxb = false;
+        bool ac = false;
 
         switch (i)
         {
             case 0:
-                ExportPdf(dest, ref acAxb);
+                ExportPdf(dest, ref ac);
                 break;
             case 1:
-                btnExceldetay(dest, ref acAxb);
+                btnExceldetay(dest, ref ac);
                 break;
         }
 
-        if (acAxb == true)
+        if (ac == true)
         {
             try
             {
@@ -305,27 +305,27 @@ public sealed partial class uKaynakAnaliz : UserControl
 
 
     }
-    private void ExportPdf(string jc, ref bool scx)
+    private void ExportPdf(string fileName, ref bool ac)
     {
-        ExportToPDF not = new ExportToPDF(rgvAnaliz);
+        ExportToPDF exporter = new ExportToPDF(rgvAnaliz);
 
-        not.PdfExportSettings.Title = "Döviz Cinsi";
+        exporter.PdfExportSettings.Title = "Döviz Cinsi";
 
         // 297 by 210 is A4 landscape in millimetres.
-        not.PdfExportSettings.PageWidth = 297;
-        not.PdfExportSettings.PageHeight = 210;
-        not.PageTitle = "Analizlerimiz " + txYil.Text + " / " + rdlAy.Text;
-        not.FitToPageWidth = true;
-        not.SummariesExportOption = SummariesOption.ExportAll;
-        not.ExportVisualSettings = true;
+        exporter.PdfExportSettings.PageWidth = 297;
+        exporter.PdfExportSettings.PageHeight = 210;
+        exporter.PageTitle = "Analizlerimiz " + txYil.Text + " / " + rdlAy.Text;
+        exporter.FitToPageWidth = true;
+        exporter.SummariesExportOption = SummariesOption.ExportAll;
+        exporter.ExportVisualSettings = true;
 
         try
         {
             // Only IOException is caught here, for example when the target file is open in another
             // program. Other exceptions propagate to the caller.
-            not.RunExport(jc);
+            exporter.RunExport(fileName);
             RadMessageBox.SetThemeName(this.rgvAnaliz.ThemeName);
-            if (RadMessageBox.Show("Dosya Oluşturuldu Açmak ister misiniz ?", "ANALİZ", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes) { scx = true; }
+            if (RadMessageBox.Show("Dosya Oluşturuldu Açmak ister misiniz ?", "ANALİZ", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes) { ac = true; }
 
         }
         catch (IOException ex)
@@ -338,23 +338,23 @@ public sealed partial class uKaynakAnaliz : UserControl
 
     }
 
-    private void btnExceldetay(string jc, ref bool scx)
+    private void btnExceldetay(string fileName, ref bool ac)
     {
-        ExportToExcelML not = new ExportToExcelML(rgvAnaliz);
+        ExportToExcelML exporter = new ExportToExcelML(rgvAnaliz);
 
-        not.SheetName = "Analizlerimiz " + txYil.Text + " / " + rdlAy.Text;
-        not.SummariesExportOption = SummariesOption.ExportAll;
+        exporter.SheetName = "Analizlerimiz " + txYil.Text + " / " + rdlAy.Text;
+        exporter.SummariesExportOption = SummariesOption.ExportAll;
         // 1048576 is the maximum number of rows on a single xlsx sheet.
-        not.SheetMaxRows = ExcelMaxRows._1048576;
-        not.ExportVisualSettings = true;
+        exporter.SheetMaxRows = ExcelMaxRows._1048576;
+        exporter.ExportVisualSettings = true;
 
         try
         {
 
-            not.RunExport(jc);
+            exporter.RunExport(fileName);
             RadMessageBox.SetThemeName(this.rgvAnaliz.ThemeName);
 
-            if (RadMessageBox.Show("Dosya Oluşturuldu Açmak ister misiniz ?", "ANALİZ", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes) { scx= true; }
+            if (RadMessageBox.Show("Dosya Oluşturuldu Açmak ister misiniz ?", "ANALİZ", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes) { ac= true; }
 
         }
         catch (IOException ex)
