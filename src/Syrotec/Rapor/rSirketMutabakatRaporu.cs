@@ -147,46 +147,46 @@ public sealed partial class rSirketMutabakatRaporu : Telerik.Reporting.Report
         this.AgencyNameTextBox.Value = mutabakat.AcenteAdi;
         this.DateTextBox.Value = mutabakat.Tarih;
 
-        decimal d1 = mutabakat.Devir;
-        decimal d2 = mutabakat.police.Sum(u => u.Prim);
+        decimal devir = mutabakat.Devir;
+        decimal prim = mutabakat.police.Sum(u => u.Prim);
 
-        decimal d3 = mutabakat.taksit.Sum(u => u.Tutar);
+        decimal tahsilat = mutabakat.taksit.Sum(u => u.Tutar);
         // The installment sum has its sign flipped before it enters the grand total, so
         // collections count against premiums. For example, a sum of 250 becomes -250 and a sum of
         // -250 becomes 250. Zero is left unchanged.
-        if (d3 < 0)
+        if (tahsilat < 0)
         {
-            d3 = Math.Abs(d3);
+            tahsilat = Math.Abs(tahsilat);
         }
-        else if (d3 > 0)
+        else if (tahsilat > 0)
         {
-            d3 = d3 * -1;
+            tahsilat = tahsilat * -1;
         }
 
         // Only rows whose IlgisizFatura is false count toward the account total, each adding Borc
         // minus alacak. Rows with IlgisizFatura set still appear in the account table, because the
         // data source below takes the whole list, but they are left out of this sum. The empty
         // check yields 0, which is also what Sum gives on an empty sequence.
-        decimal d4 = mutabakat.cari.Count == 0 ? 0 : mutabakat.cari.Where(u => u.IlgisizFatura == false).Sum(u => u.Borc - u.alacak);
+        decimal cari = mutabakat.cari.Count == 0 ? 0 : mutabakat.cari.Where(u => u.IlgisizFatura == false).Sum(u => u.Borc - u.alacak);
 
         // The grand total adds the carried-over balance, premiums, the sign-flipped collections
         // and the account net. For example, 1000 + 500 - 300 + 200 gives 1400.
-        decimal d5 = d1 + d4 + d3 + d2;
+        decimal genelToplam = devir + cari + tahsilat + prim;
 
         // All five totals go through the same resolved format string, so they print alike.
         // Changing it changes every total at once.
-        this.TransferTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), d1);
+        this.TransferTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), devir);
 
-        this.PoliceTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), d2);
-
-
-        this.CollectionTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), d3);
+        this.PoliceTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), prim);
 
 
-        this.AccountTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), d4);
+        this.CollectionTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), tahsilat);
 
 
-        this.GrandTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), d5);
+        this.AccountTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), cari);
+
+
+        this.GrandTotalTextBox.Value = string.Format(StringResolver.Resolve(-1422757276), genelToplam);
 
         // This reads the signed-in user from AppData at the moment the report is populated, so the
         // name shows who printed it, not who made the data.
