@@ -141,25 +141,25 @@ public sealed class rBorcAlacakListesi : Telerik.Reporting.Report
         {
             // The sender is the processing-time TextBox, so colour changes affect only this
             // rendered cell.
-            Telerik.Reporting.Processing.TextBox sendA = (Telerik.Reporting.Processing.TextBox)sender;
+            Telerik.Reporting.Processing.TextBox textBox = (Telerik.Reporting.Processing.TextBox)sender;
 
-            Telerik.Reporting.Processing.IDataObject dataObject = sendA.DataObject;
+            Telerik.Reporting.Processing.IDataObject dataObject = textBox.DataObject;
 
             // Sign of BorcBakiye sets the colour: positive red, negative blue, zero green. A cast
             // failure lands in the empty catch and leaves the default colour.
             if ((Decimal)dataObject["BorcBakiye"] > 0)
             {
-                sendA.Style.Color = Color.Red;
+                textBox.Style.Color = Color.Red;
             }
 
             else if ((Decimal)dataObject["BorcBakiye"] < 0)
             {
-                sendA.Style.Color = Color.Blue;
+                textBox.Style.Color = Color.Blue;
             }
 
             else if ((Decimal)dataObject["BorcBakiye"] == 0)
             {
-                sendA.Style.Color = Color.Green;
+                textBox.Style.Color = Color.Green;
             }
         }
 
@@ -176,9 +176,9 @@ public sealed class rBorcAlacakListesi : Telerik.Reporting.Report
 
         try
         {
-            Telerik.Reporting.Processing.TextBox sendA = (Telerik.Reporting.Processing.TextBox)sender;
+            Telerik.Reporting.Processing.TextBox textBox = (Telerik.Reporting.Processing.TextBox)sender;
 
-            Telerik.Reporting.Processing.IDataObject dataObject = sendA.DataObject;
+            Telerik.Reporting.Processing.IDataObject dataObject = textBox.DataObject;
             // Red marks a row whose balance differs from Alacak plus Alacak_1; rows whose TIP
             // contains "#Yd" are never flagged. Example: balance 100, Alacak 60, Alacak_1 30 gives
             // 10, so red. A missing field or a non-decimal value throws, the empty catch swallows
@@ -187,7 +187,7 @@ public sealed class rBorcAlacakListesi : Telerik.Reporting.Report
                && dataObject["TIP"].ToString().IndexOf(@"#Yd") == -1
                 )
             {
-                sendA.Style.Color = Color.Red;
+                textBox.Style.Color = Color.Red;
             }
         }
 
@@ -206,16 +206,16 @@ public sealed class rBorcAlacakListesi : Telerik.Reporting.Report
 
         try
         {
-            Telerik.Reporting.Processing.TextBox sendA = (Telerik.Reporting.Processing.TextBox)sender;
+            Telerik.Reporting.Processing.TextBox textBox = (Telerik.Reporting.Processing.TextBox)sender;
 
-            Telerik.Reporting.Processing.IDataObject dataObject = sendA.DataObject;
+            Telerik.Reporting.Processing.IDataObject dataObject = textBox.DataObject;
             // Same rule as in tbformat_ItemDataBinding but bound to another column; both must
             // change together to keep the two cells in agreement.
             if ((Decimal)dataObject["BorcBakiye"] - ((Decimal)dataObject["Alacak"] + (Decimal)dataObject["Alacak_1"]) != 0
                && dataObject["TIP"].ToString().IndexOf(@"#Yd") == -1
                )
             {
-                sendA.Style.Color = Color.Red;
+                textBox.Style.Color = Color.Red;
             }
         }
 
