@@ -751,12 +751,12 @@ namespace Syrotec.Tanimlar
         {
             this.Enabled = false;
 
-            frmMessageBox p = new frmMessageBox();
-            p.FormClosed += new FormClosedEventHandler(Mesajlar);
-            p.mesajDetay(mesajTipi, mesajText);
+            frmMessageBox mesajKutusu = new frmMessageBox();
+            mesajKutusu.FormClosed += new FormClosedEventHandler(Mesajlar);
+            mesajKutusu.mesajDetay(mesajTipi, mesajText);
             // Only the horizontal position is centred on the form.
-            p.Left = this.Left + ((this.Width - p.Width) / 2);
-            p.ShowDialog();
+            mesajKutusu.Left = this.Left + ((this.Width - mesajKutusu.Width) / 2);
+            mesajKutusu.ShowDialog();
         }
 
         void Mesajlar(object sender, FormClosedEventArgs e)
