@@ -158,7 +158,7 @@ namespace Syrotec
         {
             // The company list is reset the same way as the branch list, so the control opens with
             // nothing checked.
-            foreach (PoliceSirketlerSurragate sirket in AppData.PolicyCompanies.Where(sadasd => sadasd.secim == true).ToList())
+            foreach (PoliceSirketlerSurragate sirket in AppData.PolicyCompanies.Where(x => x.secim == true).ToList())
             {
                 sirket.secim = false;
             }
@@ -210,20 +210,20 @@ namespace Syrotec
             {
                 return;
             }
-            AppData.ActiveOfferCompanies = e.Result.Where(sadasd => sadasd.Durum == true).ToList();
+            AppData.ActiveOfferCompanies = e.Result.Where(x => x.Durum == true).ToList();
             // The registry key and both values are optional. A missing value leaves the earlier
             // AppData value unchanged.
-            RegistryKey regorrr = Registry.CurrentUser.OpenSubKey(StringResolver.okuben(-1422750372));
-            if (regorrr != null)
+            RegistryKey rKey = Registry.CurrentUser.OpenSubKey(StringResolver.okuben(-1422750372));
+            if (rKey != null)
             {
-                if (regorrr.GetValue(StringResolver.okuben(-1422750279)) != null)
+                if (rKey.GetValue(StringResolver.okuben(-1422750279)) != null)
                 {
-                    AppData.LastError = regorrr.GetValue(StringResolver.okuben(-1422750279)).ToString();
+                    AppData.LastError = rKey.GetValue(StringResolver.okuben(-1422750279)).ToString();
 
                 }
-                if (regorrr.GetValue(StringResolver.okuben(-1422704139)) != null)
+                if (rKey.GetValue(StringResolver.okuben(-1422704139)) != null)
                 {
-                    AppData.LastMessage = regorrr.GetValue(StringResolver.okuben(-1422704139)).ToString();
+                    AppData.LastMessage = rKey.GetValue(StringResolver.okuben(-1422704139)).ToString();
 
                 }
             }
@@ -234,16 +234,16 @@ namespace Syrotec
                 companyMenuButton.Items.Clear();
                 foreach (var sirket in AppData.ActiveOfferCompanies)
                 {
-                    RadMenuItem xcv = new RadMenuItem();
-                    xcv.Text = sirket.SirketAdi;
-                    xcv.Tag = sirket.SirketKodu;
-                    xcv.Font = new Font(new FontFamily(StringResolver.okuben(-1422770294)), 7);
-                    xcv.CheckOnClick = true;
+                    RadMenuItem menuItem = new RadMenuItem();
+                    menuItem.Text = sirket.SirketAdi;
+                    menuItem.Tag = sirket.SirketKodu;
+                    menuItem.Font = new Font(new FontFamily(StringResolver.okuben(-1422770294)), 7);
+                    menuItem.CheckOnClick = true;
                     // A menu item starts checked when its company code equals the code stored in
                     // AppData.LastMessage.
-                    xcv.IsChecked = AppData.LastMessage == sirket.SirketKodu;
-                    companyMenuButton.Items.Add(xcv);
-                    xcv.Click += new EventHandler(this.OnCompanyMenuItemClicked);
+                    menuItem.IsChecked = AppData.LastMessage == sirket.SirketKodu;
+                    companyMenuButton.Items.Add(menuItem);
+                    menuItem.Click += new EventHandler(this.OnCompanyMenuItemClicked);
                 }
             }
         }
@@ -254,12 +254,12 @@ namespace Syrotec
                 // The clicked item's code becomes the chosen insurer. The loop then unchecks every
                 // other item, so at most one stays checked.
                 AppData.LastMessage = ((sender as RadMenuItem).Tag).ToString();
-                foreach (RadMenuItem ıtem in companyMenuButton.Items)
+                foreach (RadMenuItem item in companyMenuButton.Items)
                 {
                     // Items without a Tag are left untouched.
-                    if (ıtem.Tag != null)
+                    if (item.Tag != null)
                     {
-                        ıtem.IsChecked = ıtem.Tag.ToString() == ((sender as RadMenuItem).Tag).ToString();
+                        item.IsChecked = item.Tag.ToString() == ((sender as RadMenuItem).Tag).ToString();
                     }
                 }
             }
