@@ -15,30 +15,30 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
         {
             demirHayatInsurer = new tDemirHayat();
             demirHayatInsurer.barDurum.DurumChange += OnDemirHayatStatusChanged;
-            TransferLibrary.ServicePolice.PoliceSirketlerSurragate pd =  companies.Where(MagdeburgerCompanyMatches).FirstOrDefault();
-            if (pd.isAktif == true)
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate company =  companies.Where(MagdeburgerCompanyMatches).FirstOrDefault();
+            if (company.isAktif == true)
             {
-                if(pd.isShare == true) 
+                if(company.isShare == true) 
                 {
-                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + pd.link + "/TS");
-                    Syrotec.ServiceTeklif.TeklifServiceClient txn = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
-                    var sr = txn.DisFirmaSirketSifreAl2(pd.kod, pd.Kullanici, pd.SirketKodu);
-                    if (sr != null )
+                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + company.link + "/TS");
+                    Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
+                    var sharedCompany = client.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null )
                     {
                         try
                         {
-                            pd.isAktif = sr.isAktif;
-                            pd.Kullanici = sr.Kullanici;
-                            pd.Sifre = sr.Sifre;
-                            pd.WebServiceKullaniciAdi = sr.WebServiceKullaniciAdi;
-                            pd.WebServiceSifre = sr.WebServiceSifre;
-                            pd.isWebServis = sr.isWebServis;
-                            pd.AcenteKodu = sr.AcenteKodu;
-                            pd.IP = sr.IP;
-                            pd.ApiCode = sr.ApiCode;
-                            pd.isCookieKontrol = sr.isCookieKontrol;
-                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sr.cookies);
-                            pd.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
+                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
                         }
                         catch {
                         }
@@ -46,17 +46,17 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
                 
                 }
             }
-            if (!pd.isAktif)
+            if (!company.isAktif)
             {
                 demirHayatInsurer.log = "Pasif Firma";
                 demirHayatInsurer.dur = true;
                 demirHayatInsurer.barDurum.Durum += 1;
             }
             demirHayatInsurer.kontrol = poolControls;
-            demirHayatInsurer.kullaniciAdi = pd.Kullanici;
-            demirHayatInsurer.sifre = pd.Sifre;
-            demirHayatInsurer.SanalPos = pd.SanalPos;
-            demirHayatInsurer.proxy = pd.IP;
+            demirHayatInsurer.kullaniciAdi = company.Kullanici;
+            demirHayatInsurer.sifre = company.Sifre;
+            demirHayatInsurer.SanalPos = company.SanalPos;
+            demirHayatInsurer.proxy = company.IP;
             demirHayatInsurer.baslangicTarihi = startDatePicker.Value.ToShortDateString();
             demirHayatInsurer.bitisTarihi = endDatePicker.Value.ToShortDateString();
             demirHayatInsurer.Fark = TimeOffset;
@@ -64,14 +64,14 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             demirHayatInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             demirHayatInsurer.epPolice = AppData.PoliceEndpoint;
             demirHayatInsurer.PerID = AppData.CurrentPersonel.PerID;
-            demirHayatInsurer.SirketAdi = pd.SirketAdi;
+            demirHayatInsurer.SirketAdi = company.SirketAdi;
             demirHayatInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
-            demirHayatInsurer.acenteKodu = pd.AcenteKodu;
-             demirHayatInsurer.isDisAcente = pd.isShare;
-            int nsa = pd.IP.IndexOf('-');
-            var work9a = nsa == -1 ? pd.IP : pd.IP.Substring(0, nsa);
-            demirHayatInsurer.SirketSifre = pd.SirketSifre;
-            if (work9a == AppData.SessionToken)
+            demirHayatInsurer.acenteKodu = company.AcenteKodu;
+             demirHayatInsurer.isDisAcente = company.isShare;
+            int dashIndex = company.IP.IndexOf('-');
+            var ipAddress = dashIndex == -1 ? company.IP : company.IP.Substring(0, dashIndex);
+            demirHayatInsurer.SirketSifre = company.SirketSifre;
+            if (ipAddress == AppData.SessionToken)
             {
                 demirHayatInsurer.isProxy = false;
             }
@@ -86,7 +86,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
         }
     }
 
-    private void ShowResult(bool b)
+    private void ShowResult(bool isDisAcente)
     {
         try
         {
@@ -145,19 +145,19 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
                     {
                         try
                         {
-                            decimal nut = 0;
+                            decimal commission = 0;
                             try
                             {
-                                nut = dt[0].paket.Komisyon ?? 0;
+                                commission = dt[0].paket.Komisyon ?? 0;
                             }
                             catch { }
 
 
-                            if (b == true)
+                            if (isDisAcente == true)
                             {
                                 policyGrid.Columns["KomisyonOran"].IsVisible = true;
                                 policyGrid.Columns["Komisyon"].IsVisible = true;
-                                if (nut == 0)
+                                if (commission == 0)
                                 {
                                     policyGrid.Columns["KomisyonOran"].IsVisible = false;
                                     policyGrid.Columns["Komisyon"].IsVisible = false;
@@ -287,24 +287,24 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
     {
         if (e.RowElement is Telerik.WinControls.UI.GridTableHeaderRowElement)
         {
-            var ct = new Font(new FontFamily("Segoe UI"), 8);
+            var font = new Font(new FontFamily("Segoe UI"), 8);
 
             e.RowElement.DrawFill = true;
 
             e.RowElement.BackColor = Color.Navy;
             e.RowElement.NumberOfColors = 1;
             e.RowElement.ForeColor = Color.Black;
-            e.RowElement.Font = ct;
+            e.RowElement.Font = font;
         }
         else
         {
-            var ct = new Font(new FontFamily("Segoe UI"), 8);
+            var font = new Font(new FontFamily("Segoe UI"), 8);
 
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridViewHeaderCellElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridViewHeaderCellElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridViewHeaderCellElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(Telerik.WinControls.UI.GridViewHeaderCellElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-            e.RowElement.Font = ct;
+            e.RowElement.Font = font;
         }
 
         e.RowElement.RowInfo.Height = 22;
@@ -321,64 +321,64 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
         {
             tmtInsurer = new TmtTransfer();
             tmtInsurer.barDurum.DurumChange += OnTmtStatusChanged;
-            TransferLibrary.ServicePolice.PoliceSirketlerSurragate pd = companies.Where(DemirHayatCompanyMatches).FirstOrDefault();
-            if (pd.isAktif == true)
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate company = companies.Where(DemirHayatCompanyMatches).FirstOrDefault();
+            if (company.isAktif == true)
             {
-                if (pd.isShare == true)
+                if (company.isShare == true)
                 {
-                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + pd.link + "/TS");
-                    Syrotec.ServiceTeklif.TeklifServiceClient txn = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
-                    var sr = txn.DisFirmaSirketSifreAl2(pd.kod, pd.Kullanici, pd.SirketKodu);
-                    if (sr != null )
+                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + company.link + "/TS");
+                    Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
+                    var sharedCompany = client.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null )
                     {
                         try
                         {
-                            pd.isAktif = sr.isAktif;
-                            pd.Kullanici = sr.Kullanici;
-                            pd.Sifre = sr.Sifre;
-                            pd.WebServiceKullaniciAdi = sr.WebServiceKullaniciAdi;
-                            pd.WebServiceSifre = sr.WebServiceSifre;
-                            pd.isWebServis = sr.isWebServis;
-                            pd.AcenteKodu = sr.AcenteKodu;
-                            pd.IP = sr.IP;
-                            pd.ApiCode = sr.ApiCode;
-                            pd.isCookieKontrol = sr.isCookieKontrol;
-                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sr.cookies);
-                            pd.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
+                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
                         }
                         catch { }
                     }
                 }
             }
-            if (!pd.isAktif)
+            if (!company.isAktif)
             {
                 tmtInsurer.log = "Pasif Firma";
                 tmtInsurer.dur = true;
                 tmtInsurer.barDurum.Durum += 1;
 
             }
-            tmtInsurer.SanalPos = pd.SanalPos;
-            tmtInsurer.kullanici = pd.Kullanici;
-            tmtInsurer .Sifre = pd.Sifre;
-            tmtInsurer.proxy = pd.IP.Trim();
+            tmtInsurer.SanalPos = company.SanalPos;
+            tmtInsurer.kullanici = company.Kullanici;
+            tmtInsurer .Sifre = company.Sifre;
+            tmtInsurer.proxy = company.IP.Trim();
             tmtInsurer.baslangicTarihi = startDatePicker.Value.ToShortDateString();
             tmtInsurer.bitisTarihi = endDatePicker.Value.ToShortDateString();
-            tmtInsurer.acenteNo = pd.AcenteKodu;
-            tmtInsurer.SirketSifre = pd.SirketSifre;
+            tmtInsurer.acenteNo = company.AcenteKodu;
+            tmtInsurer.SirketSifre = company.SirketSifre;
             tmtInsurer.kontrol = poolControls;
-            tmtInsurer.isDisAcente = pd.isShare;
+            tmtInsurer.isDisAcente = company.isShare;
             tmtInsurer.Limit = (int)limitSpinner.Value;
             tmtInsurer.Fark = TimeOffset;
             tmtInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             tmtInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             tmtInsurer.epPolice = AppData.PoliceEndpoint;
             tmtInsurer.PerID = AppData.CurrentPersonel.PerID;
-            tmtInsurer.SirketAdi = pd.SirketAdi;
+            tmtInsurer.SirketAdi = company.SirketAdi;
             tmtInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            int nsa = pd.IP.IndexOf('-');
-            var work9a = nsa == -1 ? pd.IP : pd.IP.Substring(0, nsa);
-            if (work9a == AppData.SessionToken)
+            int dashIndex = company.IP.IndexOf('-');
+            var ipAddress = dashIndex == -1 ? company.IP : company.IP.Substring(0, dashIndex);
+            if (ipAddress == AppData.SessionToken)
             {
                 tmtInsurer.isProxy = false;
             }
@@ -408,73 +408,73 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
         {
             turkiyeInsurer = new tTurkiye();
 
-            TransferLibrary.ServicePolice.PoliceSirketlerSurragate ptk = companies.Where(TmtCompanyMatches).FirstOrDefault();
-            if (ptk.isAktif == true)
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate company = companies.Where(TmtCompanyMatches).FirstOrDefault();
+            if (company.isAktif == true)
             {
-                if (ptk.isShare == true)
+                if (company.isShare == true)
                 {
-                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + ptk.link + "/TS");
-                    Syrotec.ServiceTeklif.TeklifServiceClient txn = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
-                    var sr = txn.DisFirmaSirketSifreAl2(ptk.kod, ptk.Kullanici, ptk.SirketKodu);
-                    if (sr != null )
+                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + company.link + "/TS");
+                    Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
+                    var sharedCompany = client.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null )
                     {
                         try
                         {
-                            ptk.isAktif = sr.isAktif;
-                            ptk.Kullanici = sr.Kullanici;
-                            ptk.Sifre = sr.Sifre;
-                            ptk.WebServiceKullaniciAdi = sr.WebServiceKullaniciAdi;
-                            ptk.WebServiceSifre = sr.WebServiceSifre;
-                            ptk.isWebServis = sr.isWebServis;
-                            ptk.AcenteKodu = sr.AcenteKodu;
-                            ptk.IP = sr.IP;
-                            ptk.ApiCode = sr.ApiCode;
-                            ptk.isCookieKontrol = sr.isCookieKontrol;
-                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sr.cookies);
-                            ptk.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
+                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
                         }
                         catch { }
                     }
 
                 }
             }
-            if (ptk.isAktif == false)
+            if (company.isAktif == false)
             {
                 turkiyeInsurer.log = "Pasif Firma";
                 turkiyeInsurer.dur = true;
                 turkiyeInsurer.barDurum.Durum += 1;
             }
 
-            turkiyeInsurer.SanalPos = ptk.SanalPos;
+            turkiyeInsurer.SanalPos = company.SanalPos;
             turkiyeInsurer.barDurum.DurumChange += OnTurkiyeStatusChanged;
-            turkiyeInsurer.kullanici = ptk.Kullanici;
-            turkiyeInsurer.sifre = ptk.Sifre;
-            turkiyeInsurer.proxy = ptk.IP.Trim();
+            turkiyeInsurer.kullanici = company.Kullanici;
+            turkiyeInsurer.sifre = company.Sifre;
+            turkiyeInsurer.proxy = company.IP.Trim();
             turkiyeInsurer.baslangicTarihi = startDatePicker.Value.ToShortDateString();
             turkiyeInsurer.bitisTarihi = endDatePicker.Value.ToShortDateString();
-            turkiyeInsurer.acenteNo = ptk.AcenteKodu;
-            turkiyeInsurer.SirketSifre = ptk.SirketSifre;
+            turkiyeInsurer.acenteNo = company.AcenteKodu;
+            turkiyeInsurer.SirketSifre = company.SirketSifre;
             turkiyeInsurer.kontrol = poolControls;
-            turkiyeInsurer.isDisAcente = ptk.isShare;
+            turkiyeInsurer.isDisAcente = company.isShare;
             turkiyeInsurer.Limit = (int)limitSpinner.Value;
             turkiyeInsurer.Fark = TimeOffset;
             turkiyeInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             turkiyeInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             turkiyeInsurer.epPolice = AppData.PoliceEndpoint;
             turkiyeInsurer.PerID = AppData.CurrentPersonel.PerID;
-            turkiyeInsurer.SirketAdi = ptk.SirketAdi;
+            turkiyeInsurer.SirketAdi = company.SirketAdi;
             turkiyeInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
-            turkiyeInsurer.EkranSecimi = ptk.EkranSecimi;
-            if (!string.IsNullOrEmpty(ptk.WebServiceKullaniciAdi))
+            turkiyeInsurer.EkranSecimi = company.EkranSecimi;
+            if (!string.IsNullOrEmpty(company.WebServiceKullaniciAdi))
             {
-                turkiyeInsurer.WSKullaniciAdi = ptk.WebServiceKullaniciAdi;
-                turkiyeInsurer.WSSifre = ptk.WebServiceSifre;
-                turkiyeInsurer.isWebServis = ptk.WebServiceKullaniciAdi.Length > 0;
+                turkiyeInsurer.WSKullaniciAdi = company.WebServiceKullaniciAdi;
+                turkiyeInsurer.WSSifre = company.WebServiceSifre;
+                turkiyeInsurer.isWebServis = company.WebServiceKullaniciAdi.Length > 0;
             }
 
-            int nsa = ptk.IP.IndexOf('-');
-            var work9a = nsa == -1 ? ptk.IP : ptk.IP.Substring(0, nsa);
-            if (work9a == AppData.SessionToken)
+            int dashIndex = company.IP.IndexOf('-');
+            var ipAddress = dashIndex == -1 ? company.IP : company.IP.Substring(0, dashIndex);
+            if (ipAddress == AppData.SessionToken)
             {
                 turkiyeInsurer.isProxy = false;
             }
@@ -503,64 +503,64 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
         {
             nnHayatInsurer = new tNNHayat();
             
-            TransferLibrary.ServicePolice.PoliceSirketlerSurragate pnn = companies.Where(TurkiyeCompanyMatches).FirstOrDefault();
-            if (pnn.isAktif == true)
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate company = companies.Where(TurkiyeCompanyMatches).FirstOrDefault();
+            if (company.isAktif == true)
             {
-              if (pnn.isShare == true)
+              if (company.isShare == true)
                 {
-                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + pnn.link + "/TS");
-                    Syrotec.ServiceTeklif.TeklifServiceClient txn = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
-                    var sr = txn.DisFirmaSirketSifreAl2(pnn.kod, pnn.Kullanici, pnn.SirketKodu);
-                    if (sr != null )
+                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + company.link + "/TS");
+                    Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
+                    var sharedCompany = client.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null )
                     {
                         try
                         {
-                            pnn.isAktif = sr.isAktif;
-                            pnn.Kullanici = sr.Kullanici;
-                            pnn.Sifre = sr.Sifre;
-                            pnn.WebServiceKullaniciAdi = sr.WebServiceKullaniciAdi;
-                            pnn.WebServiceSifre = sr.WebServiceSifre;
-                            pnn.isWebServis = sr.isWebServis;
-                            pnn.AcenteKodu = sr.AcenteKodu;
-                            pnn.IP = sr.IP;
-                            pnn.ApiCode = sr.ApiCode;
-                            pnn.isCookieKontrol = sr.isCookieKontrol;
-                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sr.cookies);
-                            pnn.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
+                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
                         } catch { }
                     }
 
                 }
             }
-            if (pnn.isAktif == false)
+            if (company.isAktif == false)
             {
                 nnHayatInsurer.log = "Pasif Firma";
                 nnHayatInsurer.dur = true;
                 nnHayatInsurer.barDurum.Durum += 1;
             }
-            nnHayatInsurer.SanalPos = pnn.SanalPos;
+            nnHayatInsurer.SanalPos = company.SanalPos;
             nnHayatInsurer.barDurum.DurumChange += OnNNHayatStatusChanged;
-            nnHayatInsurer.Kullanici = pnn.Kullanici;
-            nnHayatInsurer.Sifre = pnn.Sifre;
-            nnHayatInsurer.proxy = pnn.IP.Trim();
+            nnHayatInsurer.Kullanici = company.Kullanici;
+            nnHayatInsurer.Sifre = company.Sifre;
+            nnHayatInsurer.proxy = company.IP.Trim();
             nnHayatInsurer.baslangicTarihi = startDatePicker.Value.ToShortDateString();
             nnHayatInsurer.bitisTarihi = endDatePicker.Value.ToShortDateString();
-            nnHayatInsurer.acenteNo = pnn.AcenteKodu;
-            nnHayatInsurer.SirketSifre = pnn.SirketSifre;
+            nnHayatInsurer.acenteNo = company.AcenteKodu;
+            nnHayatInsurer.SirketSifre = company.SirketSifre;
             nnHayatInsurer.kontrol = poolControls;
-            nnHayatInsurer.isDisAcente = pnn.isShare;
+            nnHayatInsurer.isDisAcente = company.isShare;
             nnHayatInsurer.Limit = (int)limitSpinner.Value;
             nnHayatInsurer.Fark = TimeOffset;
             nnHayatInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             nnHayatInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             nnHayatInsurer.epPolice = AppData.PoliceEndpoint;
             nnHayatInsurer.PerID = AppData.CurrentPersonel.PerID;
-            nnHayatInsurer.SirketAdi = pnn.SirketAdi;
+            nnHayatInsurer.SirketAdi = company.SirketAdi;
             nnHayatInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            int nsa = pnn.IP.IndexOf('-');
-            var work9a = nsa == -1 ? pnn.IP : pnn.IP.Substring(0, nsa);
-            if (work9a == AppData.SessionToken)
+            int dashIndex = company.IP.IndexOf('-');
+            var ipAddress = dashIndex == -1 ? company.IP : company.IP.Substring(0, dashIndex);
+            if (ipAddress == AppData.SessionToken)
             {
                 nnHayatInsurer.isProxy = false;
             }
@@ -575,39 +575,39 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             }
             else
             {
-                Syrotec.ServiceTeklif.TeklifServiceClient txn = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", AppData.TeklifEndpoint);
+                Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", AppData.TeklifEndpoint);
 
-                var sr = txn.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, pnn.SirketSifre);
-                var nas = nfd(sr, pnn.SirketKodu);
+                var storedCookies = client.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, company.SirketSifre);
+                var nas = nfd(storedCookies, company.SirketKodu);
                 if (nas == true)
                 {
-                    sr = null;
+                    storedCookies = null;
                 }
-                if (sr != null)
+                if (storedCookies != null)
                 {
-                    if(sr.CookieDegerleri.Count() > 0 )
+                    if(storedCookies.CookieDegerleri.Count() > 0 )
                     {
-                        foreach (var a in sr.CookieDegerleri)
+                        foreach (var cookie in storedCookies.CookieDegerleri)
                         {
                             TBLibrary.CookieBilgisi bilgi = new TBLibrary.CookieBilgisi();
-                            bilgi.Value = a.value;
-                            bilgi.Name = a.name.Trim();
+                            bilgi.Value = cookie.value;
+                            bilgi.Name = cookie.name.Trim();
                             nnHayatInsurer.kukiler.Add(bilgi);
                         }
-                        bool lw = false;
+                        bool cookiesValid = false;
                         try
                         {
-                            lw = nnHayatInsurer.eAcente();
-                            if (lw == false)
+                            cookiesValid = nnHayatInsurer.eAcente();
+                            if (cookiesValid == false)
                             {
                                 nnHayatInsurer.kukiler.Clear();
                             }
                         }
                         catch {
-                            lw = false;
+                            cookiesValid = false;
                             nnHayatInsurer.kukiler.Clear();
                         }
-                        if (lw == false)
+                        if (cookiesValid == false)
                         {
                             actionButton.Invoke(new System.Action(ShowNNHayatCaptchaRetry));
                         }
@@ -653,16 +653,16 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
     {
         try
         {
-            Syrotec.ServiceTeklif.TeklifServiceClient tx = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", AppData.TeklifEndpoint);
-            List<TBLibrary.CookieBilgisi> ls = nnHayatInsurer.loginOl();
-            Syrotec.ServiceTeklif.CookiesSerregate sr = new Syrotec.ServiceTeklif.CookiesSerregate();
-            sr.SirketSifre = nnHayatInsurer.SirketSifre;
-            sr.SirketKodu = "-";
-            sr.Link = string.Empty;
-            sr.Referans = string.Empty;
-            sr.Deger = Newtonsoft.Json.JsonConvert.SerializeObject(ls);
-            sr.CookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>();
-            tx.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, sr);
+            Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", AppData.TeklifEndpoint);
+            List<TBLibrary.CookieBilgisi> loginCookies = nnHayatInsurer.loginOl();
+            Syrotec.ServiceTeklif.CookiesSerregate cookies = new Syrotec.ServiceTeklif.CookiesSerregate();
+            cookies.SirketSifre = nnHayatInsurer.SirketSifre;
+            cookies.SirketKodu = "-";
+            cookies.Link = string.Empty;
+            cookies.Referans = string.Empty;
+            cookies.Deger = Newtonsoft.Json.JsonConvert.SerializeObject(loginCookies);
+            cookies.CookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>();
+            client.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookies);
             nnHayatInsurer.eAcente();
             taskThread35 = new Thread(RunNNHayatTransfer);
             taskThread35.Start();
@@ -678,65 +678,65 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
         {
             griInsurer = new GriTransfer();
             griInsurer.barDurum.DurumChange += OnGriStatusChanged;
-            TransferLibrary.ServicePolice.PoliceSirketlerSurragate pg = companies.Where(NNHayatCompanyMatches).FirstOrDefault();
-            if (pg.isAktif == true)
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate company = companies.Where(NNHayatCompanyMatches).FirstOrDefault();
+            if (company.isAktif == true)
             {
-                if (pg.isShare == true)
+                if (company.isShare == true)
                 {
-                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + pg.link + "/TS");
-                    Syrotec.ServiceTeklif.TeklifServiceClient txn = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
-                    var sr = txn.DisFirmaSirketSifreAl2(pg.kod, pg.Kullanici, pg.SirketKodu);
-                    if (sr != null )
+                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + company.link + "/TS");
+                    Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
+                    var sharedCompany = client.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null )
                     {
                         try
                         {
-                            pg.isAktif = sr.isAktif;
-                            pg.Kullanici = sr.Kullanici;
-                            pg.Sifre = sr.Sifre;
-                            pg.WebServiceKullaniciAdi = sr.WebServiceKullaniciAdi;
-                            pg.WebServiceSifre = sr.WebServiceSifre;
-                            pg.isWebServis = sr.isWebServis;
-                            pg.AcenteKodu = sr.AcenteKodu;
-                            pg.IP = sr.IP;
-                            pg.ApiCode = sr.ApiCode;
-                            pg.isCookieKontrol = sr.isCookieKontrol;
-                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sr.cookies);
-                            pg.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
+                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
                         }
                         catch{
                         }
                     }
                 }
             }
-            if (!pg.isAktif)
+            if (!company.isAktif)
             {
                 griInsurer.log = "Pasif Firma";
                 griInsurer.dur = true;
                 griInsurer.barDurum.Durum += 1;
             }
 
-            griInsurer.SanalPos = pg.SanalPos;
-            griInsurer.kullaniciAdi = pg.Kullanici;
-            griInsurer.sifre = pg.Sifre;
-            griInsurer.acentekodu = pg.AcenteKodu;
-            griInsurer.proxy = pg.IP.Trim();
+            griInsurer.SanalPos = company.SanalPos;
+            griInsurer.kullaniciAdi = company.Kullanici;
+            griInsurer.sifre = company.Sifre;
+            griInsurer.acentekodu = company.AcenteKodu;
+            griInsurer.proxy = company.IP.Trim();
             griInsurer.t1 = startDatePicker.Value;
             griInsurer.t2 = endDatePicker.Value;
-            griInsurer.SirketSifre = pg.SirketSifre;
+            griInsurer.SirketSifre = company.SirketSifre;
             griInsurer.Limit = (int)limitSpinner.Value;
             griInsurer.Fark = TimeOffset;
             griInsurer.kontrol = poolControls;
-            griInsurer.isDisAcente = pg.isShare;
+            griInsurer.isDisAcente = company.isShare;
             griInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             griInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             griInsurer.epPolice = AppData.PoliceEndpoint;
             griInsurer.PerID = AppData.CurrentPersonel.PerID;
-            griInsurer.SirketAdi = pg.SirketAdi;
+            griInsurer.SirketAdi = company.SirketAdi;
             griInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            int nsa = pg.IP.IndexOf('-');
-            var work9a = nsa == -1 ? pg.IP : pg.IP.Substring(0, nsa);
-            if (work9a == AppData.SessionToken)
+            int dashIndex = company.IP.IndexOf('-');
+            var ipAddress = dashIndex == -1 ? company.IP : company.IP.Substring(0, dashIndex);
+            if (ipAddress == AppData.SessionToken)
             {
                 griInsurer.isProxy = false;
             }
@@ -773,30 +773,30 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             anaInsurer = new AnaTransfer();
             anaInsurer.barDurum.DurumChange += OnAnaStatusChanged;
 
-            TransferLibrary.ServicePolice.PoliceSirketlerSurragate pn = companies.Where(GriCompanyMatches).FirstOrDefault();
-            if (pn.isAktif == true)
+            TransferLibrary.ServicePolice.PoliceSirketlerSurragate company = companies.Where(GriCompanyMatches).FirstOrDefault();
+            if (company.isAktif == true)
             {
-                if (pn.isShare == true)
+                if (company.isShare == true)
                 {
-                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + pn.link + "/TS");
-                    Syrotec.ServiceTeklif.TeklifServiceClient txn = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
-                    var sr = txn.DisFirmaSirketSifreAl2(pn.kod, pn.Kullanici, pn.SirketKodu);
-                    if (sr != null)
+                    System.ServiceModel.EndpointAddress adres = new System.ServiceModel.EndpointAddress("http://203.0.113.10:8001/Service1.svc/Service1.svc/" + company.link + "/TS");
+                    Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient("TeklifServiceClient", adres);
+                    var sharedCompany = client.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
                         try
                         {
-                            pn.isAktif = sr.isAktif;
-                            pn.Kullanici = sr.Kullanici;
-                            pn.Sifre = sr.Sifre;
-                            pn.WebServiceKullaniciAdi = sr.WebServiceKullaniciAdi;
-                            pn.WebServiceSifre = sr.WebServiceSifre;
-                            pn.isWebServis = sr.isWebServis;
-                            pn.AcenteKodu = sr.AcenteKodu;
-                            pn.IP = sr.IP;
-                            pn.ApiCode = sr.ApiCode;
-                            pn.isCookieKontrol = sr.isCookieKontrol;
-                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sr.cookies);
-                            pn.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
+                            var jsonWrite = Newtonsoft.Json.JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = Newtonsoft.Json.JsonConvert.DeserializeObject<TransferLibrary.ServicePolice.PoliceCookiesSurregate>(jsonWrite);
 
                         }
                         catch
@@ -807,39 +807,39 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
 
                 }
             }
-            if (!pn.isAktif)
+            if (!company.isAktif)
             {
                 anaInsurer.log = "Pasif Firma";
                 anaInsurer.dur = true;
                 anaInsurer.barDurum.Durum += 1;
             }
-            anaInsurer.SanalPos = pn.SanalPos;
-            anaInsurer.kullaniciAdi = pn.Kullanici;
-            anaInsurer.sifre = pn.Sifre;
-            anaInsurer.acentekodu = pn.AcenteKodu;
-            anaInsurer.proxy = pn.IP.Trim();
+            anaInsurer.SanalPos = company.SanalPos;
+            anaInsurer.kullaniciAdi = company.Kullanici;
+            anaInsurer.sifre = company.Sifre;
+            anaInsurer.acentekodu = company.AcenteKodu;
+            anaInsurer.proxy = company.IP.Trim();
             anaInsurer.t1 = startDatePicker.Value;
             anaInsurer.t2 = endDatePicker.Value;
-            anaInsurer.SirketSifre = pn.SirketSifre;
+            anaInsurer.SirketSifre = company.SirketSifre;
             anaInsurer.Limit = (int)limitSpinner.Value;
             anaInsurer.Fark = TimeOffset;
             anaInsurer.kontrol = poolControls;
-            var ea = pn.TransferAyar.Find(iopt => iopt.TransferSirketAdi == "Sompo");
-            if (ea != null)
+            var sompoSettings = company.TransferAyar.Find(iopt => iopt.TransferSirketAdi == "Sompo");
+            if (sompoSettings != null)
             {
-                anaInsurer.EPosta = ea.EPosta;
+                anaInsurer.EPosta = sompoSettings.EPosta;
             }
-            anaInsurer.isDisAcente = pn.isShare;
+            anaInsurer.isDisAcente = company.isShare;
             anaInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             anaInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             anaInsurer.epPolice = AppData.PoliceEndpoint;
             anaInsurer.PerID = AppData.CurrentPersonel.PerID;
-            anaInsurer.SirketAdi = pn.SirketAdi;
+            anaInsurer.SirketAdi = company.SirketAdi;
             anaInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            int nsa = pn.IP.IndexOf('-');
-            var work9a = nsa == -1 ? pn.IP : pn.IP.Substring(0, nsa);
-            if (work9a == AppData.SessionToken)
+            int dashIndex = company.IP.IndexOf('-');
+            var ipAddress = dashIndex == -1 ? company.IP : company.IP.Substring(0, dashIndex);
+            if (ipAddress == AppData.SessionToken)
             {
                 anaInsurer.isProxy = false;
             }
