@@ -21,19 +21,19 @@ public sealed class PolicyTransferService
         /// branches, or when an updater fails. The telbeyyan flag is only used by the
         /// policeGuncelle3 path.
         /// </summary>
-        public List<PoliceSurrogate> UpdatePolicies(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste, bool telbeyyan)
+        public List<PoliceSurrogate> UpdatePolicies(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste, bool telbeyyan)
         {
-            string kod = h.SirketKodu;
+            string kod = company.SirketKodu;
             if (kod == StringResolver.jur(-1422739051))
-                policeGuncelle3(h, araliste, telbeyyan);
+                policeGuncelle3(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422774573))
-                policeGuncelle1(h, araliste, telbeyyan);
+                policeGuncelle1(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422737858))
-                policeGuncelle4(h, araliste, telbeyyan);
+                policeGuncelle4(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422737868))
-                policeGuncelle2(h, araliste, telbeyyan);
+                policeGuncelle2(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422737758))
-                policeGuncelle5(h, araliste, telbeyyan);
+                policeGuncelle5(company, araliste, telbeyyan);
             return araliste;
         }
         /// <summary>
@@ -41,56 +41,56 @@ public sealed class PolicyTransferService
         /// list rather than null. A matched fetcher returns its instance's ekler, which may be
         /// partly filled if the transfer stopped early.
         /// </summary>
-        public List<PoliceEklerSurregate> FetchAttachments(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        public List<PoliceEklerSurregate> FetchAttachments(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             List<PoliceEklerSurregate> ekliste = new List<PoliceEklerSurregate>();
-            string kod = h.SirketKodu;
+            string kod = company.SirketKodu;
             if (kod == StringResolver.jur(-1422774483))
-                ekliste = pdfAl14(h, araliste);
+                ekliste = pdfAl14(company, araliste);
             else if (kod == StringResolver.jur(-1422738952))
-                ekliste = pdfAl12(h, araliste);
+                ekliste = pdfAl12(company, araliste);
             else if (kod == StringResolver.jur(-1422739006))
-                ekliste = pdfAl3(h, araliste);
+                ekliste = pdfAl3(company, araliste);
             else if (kod == StringResolver.jur(-1422737832))
-                ekliste = pdfAl7(h, araliste);
+                ekliste = pdfAl7(company, araliste);
             else if (kod == StringResolver.jur(-1422737808))
-                ekliste = pdfAl4(h, araliste);
+                ekliste = pdfAl4(company, araliste);
             else if (kod == StringResolver.jur(-1422737892))
-                ekliste = pdfAl5(h, araliste);
+                ekliste = pdfAl5(company, araliste);
             else if (kod == StringResolver.jur(-1422774573))
-                ekliste = pdfAl1(h, araliste);
+                ekliste = pdfAl1(company, araliste);
             else if (kod == StringResolver.jur(-1422737818))
-                ekliste = pdfAl13(h, araliste);
+                ekliste = pdfAl13(company, araliste);
             else if (kod == StringResolver.jur(-1422737852))
-                ekliste = pdfAl11(h, araliste);
+                ekliste = pdfAl11(company, araliste);
             else if (kod == StringResolver.jur(-1422737858))
-                ekliste = pdfAl9(h, araliste);
+                ekliste = pdfAl9(company, araliste);
             else if (kod == StringResolver.jur(-1422737888))
-                ekliste = pdfAl8(h, araliste);
+                ekliste = pdfAl8(company, araliste);
             else if (kod == StringResolver.jur(-1422737868))
-                ekliste = pdfAl2(h, araliste);
+                ekliste = pdfAl2(company, araliste);
             else if (kod == StringResolver.jur(-1422737878))
-                ekliste = pdfAl6(h, araliste);
+                ekliste = pdfAl6(company, araliste);
             else if (kod == StringResolver.jur(-1422737758))
-                ekliste = pdfAl15(h, araliste);
+                ekliste = pdfAl15(company, araliste);
             else if (kod == StringResolver.jur(-1422718529))
-                ekliste = pdfAl10(h, araliste);
+                ekliste = pdfAl10(company, araliste);
             return ekliste;
         }
-        private List<PoliceSurrogate> policeGuncelle1(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste, bool telbeyyan)
+        private List<PoliceSurrogate> policeGuncelle1(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste, bool telbeyyan)
         {
             try
             {
                 tAllianz allianz = new tAllianz();
-                allianz.kullanici = h.Kullanici;
-                allianz.sifre = h.Sifre;
-                allianz.proxy = h.IP;
-                // h.IP is expected to hold "host:port"; without a colon the whole value is the
+                allianz.kullanici = company.Kullanici;
+                allianz.sifre = company.Sifre;
+                allianz.proxy = company.IP;
+                // company.IP is expected to hold "host:port"; without a colon the whole value is the
                 // host. Direct access is used only when the host
                 // part equals AppData.SessionToken; any other host sends the requests through the
                 // proxy.
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     allianz.isProxy = false;
                 else
                     allianz.isProxy = true;
@@ -104,18 +104,18 @@ public sealed class PolicyTransferService
             allianzTamam = true;
             return araliste;
         }
-        private List<PoliceEklerSurregate> pdfAl1(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl1(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             // The instance is created outside the try block so that ekler can still be returned
             // after a failure.
             tAllianz allianz = new tAllianz();
             try
             {
-                allianz.kullanici = h.Kullanici;
-                allianz.sifre = h.Sifre;
-                allianz.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                allianz.kullanici = company.Kullanici;
+                allianz.sifre = company.Sifre;
+                allianz.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     allianz.isProxy = false;
                 else
                     allianz.isProxy = true;
@@ -129,16 +129,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Generali
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl4(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl4(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tGenerali generali = new tGenerali();
             try
             {
-                generali.kullanici = h.Kullanici;
-                generali.Sifre = h.Sifre;
-                generali.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                generali.kullanici = company.Kullanici;
+                generali.Sifre = company.Sifre;
+                generali.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     generali.isProxy = false;
                 else
                     generali.isProxy = true;
@@ -152,16 +152,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Unico
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl3(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl3(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tUnico unico = new tUnico();
             try
             {
-                unico.Kullanici = h.Kullanici;
-                unico.Sifre = h.Sifre;
-                unico.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                unico.Kullanici = company.Kullanici;
+                unico.Sifre = company.Sifre;
+                unico.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     unico.isProxy = false;
                 else
                     unico.isProxy = true;
@@ -173,16 +173,16 @@ public sealed class PolicyTransferService
             return unico.ekler;
         }
 
-        private List<PoliceSurrogate> policeGuncelle2(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste, bool telbeyyan)
+        private List<PoliceSurrogate> policeGuncelle2(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste, bool telbeyyan)
         {
             try
             {
                 tDoga doga = new tDoga();
-                doga.kullaniciAdi = h.Kullanici;
-                doga.sifre = h.Sifre;
-                doga.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                doga.kullaniciAdi = company.Kullanici;
+                doga.sifre = company.Sifre;
+                doga.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     doga.isProxy = false;
                 else
                     doga.isProxy = true;
@@ -193,16 +193,16 @@ public sealed class PolicyTransferService
             dogaTamam = true;
             return araliste;
         }
-        private List<PoliceEklerSurregate> pdfAl2(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl2(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tDoga doga = new tDoga();
             try
             {
-                doga.kullaniciAdi = h.Kullanici;
-                doga.sifre = h.Sifre;
-                doga.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                doga.kullaniciAdi = company.Kullanici;
+                doga.sifre = company.Sifre;
+                doga.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     doga.isProxy = false;
                 else
                     doga.isProxy = true;
@@ -213,45 +213,45 @@ public sealed class PolicyTransferService
             dogaTamam = true;
             return doga.ekler;
         }
-        private List<PoliceSurrogate> policeGuncelle3(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste, bool telbeyyan)
+        private List<PoliceSurrogate> policeGuncelle3(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste, bool telbeyyan)
         {
             // The instance is stored in a field rather than a local variable because FirstLogin
             // uses it to log in and save the session.
             anadolu = new tAnadolu();
             try
             {
-                anadolu.kullaniciAdi = h.Kullanici;
-                anadolu.sifre = h.Sifre;
-                anadolu.proxy = h.IP;
-                CookiesSerregate serc;
-                CookieBilgisi c;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                anadolu.kullaniciAdi = company.Kullanici;
+                anadolu.sifre = company.Sifre;
+                anadolu.proxy = company.IP;
+                CookiesSerregate storedCookies;
+                CookieBilgisi cookie;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     anadolu.isProxy = false;
                 else
                     anadolu.isProxy = true;
                 //use servis
-                TeklifServiceClient clientc = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-                serc = clientc.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, h.SirketSifre);
+                TeklifServiceClient client = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                storedCookies = client.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, company.SirketSifre);
                 // A null result means no session is stored for this insurer password, so a full
                 // login is needed. Unlike the Axa path, a stored Anadolu session has no age limit
                 // and is judged only by CookieKontrol.
-                if (serc == null)
+                if (storedCookies == null)
                 {
-                    FirstLogin(h);
+                    FirstLogin(company);
                 }
                 else
                 {
                     // Referans and Link hold swepCode and guid, mirroring how FirstLogin saves
                     // them, so the same session can be rebuilt from the service.
-                    anadolu.swepCode = serc.Referans;
-                    anadolu.guid = serc.Link;
-                    foreach (CookieSurregate ceryedegerleri in serc.CookieDegerleri)
+                    anadolu.swepCode = storedCookies.Referans;
+                    anadolu.guid = storedCookies.Link;
+                    foreach (CookieSurregate cookieValue in storedCookies.CookieDegerleri)
                     {
-                        c = new CookieBilgisi();
-                        c.Value = ceryedegerleri.value;
-                        c.Name = ceryedegerleri.name;
-                        anadolu.kukiler.Add(c);
+                        cookie = new CookieBilgisi();
+                        cookie.Value = cookieValue.value;
+                        cookie.Name = cookieValue.name;
+                        anadolu.kukiler.Add(cookie);
                     }
                     // If the stored session is rejected, the cookies are cleared and FirstLogin
                     // starts a new login on the same anadolu instance. The policy update below
@@ -259,7 +259,7 @@ public sealed class PolicyTransferService
                     if (!anadolu.CookieKontrol())
                     {
                         anadolu.kukiler.Clear();
-                        FirstLogin(h);
+                        FirstLogin(company);
                     }
                 }
                 araliste = anadolu.PoliceGuncelle(araliste, telbeyyan);
@@ -274,61 +274,61 @@ public sealed class PolicyTransferService
         /// anadolu field, so it must only be called from policeGuncelle3 after that field is set. A
         /// failure to save is swallowed, and the login that was just made stays usable in memory.
         /// </summary>
-        private void FirstLogin(PoliceSirketlerSurragate h)
+        private void FirstLogin(PoliceSirketlerSurragate company)
         {
             try
             {
-                CookiesSerregate serc;
-                CookieSurregate csye;
-                List<CookieSurregate> csyelist;
-                TeklifServiceClient clientc = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-                List<CookieBilgisi> cb = anadolu.loginYeniGiris();
-                csyelist = new List<CookieSurregate>();
-                foreach (CookieBilgisi cbs in cb)
+                CookiesSerregate cookies;
+                CookieSurregate cookie;
+                List<CookieSurregate> cookieList;
+                TeklifServiceClient client = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                List<CookieBilgisi> loginCookies = anadolu.loginYeniGiris();
+                cookieList = new List<CookieSurregate>();
+                foreach (CookieBilgisi loginCookie in loginCookies)
                 {
-                    csye = new CookieSurregate();
-                    csye.name = cbs.Name;
-                    csye.value = cbs.Value;
-                    csyelist.Add(csye);
+                    cookie = new CookieSurregate();
+                    cookie.name = loginCookie.Name;
+                    cookie.value = loginCookie.Value;
+                    cookieList.Add(cookie);
                 }
-                serc = new CookiesSerregate();
-                serc.SirketSifre = h.SirketSifre;
+                cookies = new CookiesSerregate();
+                cookies.SirketSifre = company.SirketSifre;
                 // The insurer code is fixed to the value that UpdatePolicies routes to
-                // policeGuncelle3, not read from h.SirketKodu.
-                serc.SirketKodu = StringResolver.jur(-1422739051);
-                serc.Link = anadolu.guid;
-                serc.Referans = anadolu.swepCode;
-                serc.CookieDegerleri = csyelist;
-                clientc.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, serc);
+                // policeGuncelle3, not read from company.SirketKodu.
+                cookies.SirketKodu = StringResolver.jur(-1422739051);
+                cookies.Link = anadolu.guid;
+                cookies.Referans = anadolu.swepCode;
+                cookies.CookieDegerleri = cookieList;
+                client.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookies);
                 anadolu.CookieKontrol();
             }
             catch { }
         }
-        private List<PoliceSurrogate> policeGuncelle4(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste, bool telbeyyan)
+        private List<PoliceSurrogate> policeGuncelle4(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste, bool telbeyyan)
         {
             try
             {
                 tSompoJapan sompo = new tSompoJapan();
-                sompo.kullaniciAdi = h.Kullanici;
-                sompo.sifre = h.Sifre;
-                sompo.proxy = h.IP;
+                sompo.kullaniciAdi = company.Kullanici;
+                sompo.sifre = company.Sifre;
+                sompo.proxy = company.IP;
                 // EkranSecimi is set to the same value, 3, in both Sompo paths. Any change here
                 // should be made in pdfAl9 as well.
                 sompo.EkranSecimi = 3;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     sompo.isProxy = false;
                 else
                     sompo.isProxy = true;
-                CookiesSerregate serc;
-                TeklifServiceClient clientc = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-                serc = clientc.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, h.SirketSifre);
+                CookiesSerregate storedCookies;
+                TeklifServiceClient client = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                storedCookies = client.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, company.SirketSifre);
                 // Only the first stored cookie is loaded here. If there is no stored session, or
                 // if login2a fails, araliste is returned unchanged and no fresh login is
                 // attempted.
-                if (serc != null && serc.CookieDegerleri.Count > 0)
+                if (storedCookies != null && storedCookies.CookieDegerleri.Count > 0)
                 {
-                    sompo.kukiler.Add(new CookieBilgisi() { Name = serc.CookieDegerleri[0].name, Value = serc.CookieDegerleri[0].value });
+                    sompo.kukiler.Add(new CookieBilgisi() { Name = storedCookies.CookieDegerleri[0].name, Value = storedCookies.CookieDegerleri[0].value });
                     if (sompo.login2a())
                     {
                         araliste = sompo.PoliceGuncelle(araliste);
@@ -342,16 +342,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Orient
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl6(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl6(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tOrient orient = new tOrient();
             try
             {
-                orient.Kullanici = h.Kullanici;
-                orient.Sifre = h.Sifre;
-                orient.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                orient.Kullanici = company.Kullanici;
+                orient.Sifre = company.Sifre;
+                orient.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     orient.isProxy = false;
                 else
                     orient.isProxy = true;
@@ -365,16 +365,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Turkland
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl7(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl7(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tTurkland turkland = new tTurkland();
             try
             {
-                turkland.kullanici = h.Kullanici;
-                turkland.sifre = h.Sifre;
-                turkland.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                turkland.kullanici = company.Kullanici;
+                turkland.sifre = company.Sifre;
+                turkland.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     turkland.isProxy = false;
                 else
                     turkland.isProxy = true;
@@ -388,16 +388,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Neova
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl8(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl8(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tNeova neova = new tNeova();
             try
             {
-                neova.kullaniciAdi = h.Kullanici;
-                neova.sifre = h.Sifre;
-                neova.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                neova.kullaniciAdi = company.Kullanici;
+                neova.sifre = company.Sifre;
+                neova.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     neova.isProxy = false;
                 else
                     neova.isProxy = true;
@@ -414,38 +414,38 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Sompo Japan
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl9(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl9(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             try
             {
                 // The instance is created inside the try block and assigned to the sompo field,
                 // not a local, because the return statement below reads the field.
                 sompo = new tSompoJapan();
-                sompo.kullaniciAdi = h.Kullanici;
-                sompo.sifre = h.Sifre;
-                sompo.proxy = h.IP;
+                sompo.kullaniciAdi = company.Kullanici;
+                sompo.sifre = company.Sifre;
+                sompo.proxy = company.IP;
                 sompo.EkranSecimi = 3;
-                CookiesSerregate serc;
-                CookieBilgisi c;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                CookiesSerregate storedCookies;
+                CookieBilgisi cookie;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     sompo.isProxy = false;
                 else
                     sompo.isProxy = true;
                 sompo.police = araliste;
-                TeklifServiceClient clientc = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-                serc = clientc.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, h.SirketSifre);
+                TeklifServiceClient client = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                storedCookies = client.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, company.SirketSifre);
                 // Unlike policeGuncelle4, all stored cookies are loaded here. Without a stored
                 // session the PDF transfer is skipped, and the returned sompo.ekler holds whatever
                 // the new instance started with.
-                if (serc != null && serc.CookieDegerleri.Count() > 0)
+                if (storedCookies != null && storedCookies.CookieDegerleri.Count() > 0)
                 {
-                    foreach (CookieSurregate ceryedegerleri in serc.CookieDegerleri)
+                    foreach (CookieSurregate cookieValue in storedCookies.CookieDegerleri)
                     {
-                        c = new CookieBilgisi();
-                        c.Value = ceryedegerleri.value;
-                        c.Name = ceryedegerleri.name;
-                        sompo.kukiler.Add(c);
+                        cookie = new CookieBilgisi();
+                        cookie.Value = cookieValue.value;
+                        cookie.Name = cookieValue.name;
+                        sompo.kukiler.Add(cookie);
                     }
                     if (sompo.login2a())
                     {
@@ -460,16 +460,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Quick
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl10(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl10(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tQuick quick = new tQuick();
             try
             {
-                quick.kullaniciAdi = h.Kullanici;
-                quick.sifre = h.Sifre;
-                quick.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                quick.kullaniciAdi = company.Kullanici;
+                quick.sifre = company.Sifre;
+                quick.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     quick.isProxy = false;
                 else
                     quick.isProxy = true;
@@ -483,16 +483,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Nippon
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl11(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl11(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tNippon nippon = new tNippon();
             try
             {
-                nippon.Kullanici = h.Kullanici;
-                nippon.Sifre = h.Sifre;
-                nippon.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                nippon.Kullanici = company.Kullanici;
+                nippon.Sifre = company.Sifre;
+                nippon.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     nippon.isProxy = false;
                 else
                     nippon.isProxy = true;
@@ -506,16 +506,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Ankara
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl12(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl12(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tAnkara ankara = new tAnkara();
             try
             {
-                ankara.kullanici = h.Kullanici;
-                ankara.sifre = h.Sifre;
-                ankara.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                ankara.kullanici = company.Kullanici;
+                ankara.sifre = company.Sifre;
+                ankara.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     ankara.isProxy = false;
                 else
                     ankara.isProxy = true;
@@ -529,16 +529,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Ray
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl13(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl13(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             RayTransfer ray = new RayTransfer();
             try
             {
-                ray.kullaniciAdi = h.Kullanici;
-                ray.sifre = h.Sifre;
-                ray.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                ray.kullaniciAdi = company.Kullanici;
+                ray.sifre = company.Sifre;
+                ray.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     ray.isProxy = false;
                 else
                     ray.isProxy = true;
@@ -552,16 +552,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Ak
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl14(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl14(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             AkTransfer ak = new AkTransfer();
             try
             {
-                ak.kullaniciAdi = h.Kullanici;
-                ak.sifre = h.Sifre;
-                ak.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                ak.kullaniciAdi = company.Kullanici;
+                ak.sifre = company.Sifre;
+                ak.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     ak.isProxy = false;
                 else
                     ak.isProxy = true;
@@ -575,16 +575,16 @@ public sealed class PolicyTransferService
         /// <summary>
         /// Ethica
         /// </summary>
-        private List<PoliceEklerSurregate> pdfAl15(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl15(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             tEthica ethica = new tEthica();
             try
             {
-                ethica.kullaniciAdi = h.Kullanici;
-                ethica.sifre = h.Sifre;
-                ethica.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                ethica.kullaniciAdi = company.Kullanici;
+                ethica.sifre = company.Sifre;
+                ethica.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     ethica.isProxy = false;
                 else
                     ethica.isProxy = true;
@@ -595,41 +595,41 @@ public sealed class PolicyTransferService
             ethicaTamam = true;
             return ethica.ekler;
         }
-        private List<PoliceEklerSurregate> pdfAl5(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste)
+        private List<PoliceEklerSurregate> pdfAl5(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste)
         {
             // The instance is stored in a field because FirstLogin5 uses it and logs in on it.
             axa = new AxaTransfer();
             try
             {
-                axa.kullaniciAdi = h.Kullanici;
-                axa.sifre = h.Sifre;
-                axa.proxy = h.IP;
-                CookiesSerregate serc;
-                CookieBilgisi c;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                axa.kullaniciAdi = company.Kullanici;
+                axa.sifre = company.Sifre;
+                axa.proxy = company.IP;
+                CookiesSerregate storedCookies;
+                CookieBilgisi cookie;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     axa.isProxy = false;
                 else
                     axa.isProxy = true;
                 //use servis
-                TeklifServiceClient clientc = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-                serc = clientc.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, h.SirketSifre);
+                TeklifServiceClient client = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                storedCookies = client.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, company.SirketSifre);
                 // An expired session is turned into null so that it takes the same path as having
                 // no stored session, which is a fresh login through FirstLogin5.
-                if (IsCookieExpired(serc, h.SirketKodu)) serc = null;
-                if (serc == null)
+                if (IsCookieExpired(storedCookies, company.SirketKodu)) storedCookies = null;
+                if (storedCookies == null)
                 {
-                    FirstLogin5(h);
+                    FirstLogin5(company);
                 }
                 else
                 {
-                    axa.yazilimVersiyonu = serc.Link;
-                    foreach (CookieSurregate ceryedegerleri in serc.CookieDegerleri)
+                    axa.yazilimVersiyonu = storedCookies.Link;
+                    foreach (CookieSurregate cookieValue in storedCookies.CookieDegerleri)
                     {
-                        c = new CookieBilgisi();
-                        c.Value = ceryedegerleri.value;
-                        c.Name = ceryedegerleri.name;
-                        axa.kukiler.Add(c);
+                        cookie = new CookieBilgisi();
+                        cookie.Value = cookieValue.value;
+                        cookie.Name = cookieValue.name;
+                        axa.kukiler.Add(cookie);
                     }
                     // The stored cookies are first loaded into axa and then checked. If
                     // CookieKontrol rejects them, the list is cleared before FirstLogin5, so the
@@ -637,7 +637,7 @@ public sealed class PolicyTransferService
                     if (!axa.CookieKontrol())
                     {
                         axa.kukiler.Clear();
-                        FirstLogin5(h);
+                        FirstLogin5(company);
                     }
                 }
                 // The Axa transfer reads its records from police1, not from police as the other
@@ -656,32 +656,32 @@ public sealed class PolicyTransferService
         /// has created that instance. Referans is stored as empty because the Axa path reads only
         /// Link back.
         /// </summary>
-        private void FirstLogin5(PoliceSirketlerSurragate h)
+        private void FirstLogin5(PoliceSirketlerSurragate company)
         {
             try
             {
-                CookiesSerregate serc;
-                CookieSurregate csye;
-                List<CookieSurregate> csyelist;
-                TeklifServiceClient clientc = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-                List<CookieBilgisi> cb = axa.Giris();
-                csyelist = new List<CookieSurregate>();
-                foreach (CookieBilgisi cbs in cb)
+                CookiesSerregate cookies;
+                CookieSurregate cookie;
+                List<CookieSurregate> cookieList;
+                TeklifServiceClient client = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                List<CookieBilgisi> loginCookies = axa.Giris();
+                cookieList = new List<CookieSurregate>();
+                foreach (CookieBilgisi loginCookie in loginCookies)
                 {
-                    csye = new CookieSurregate();
-                    csye.name = cbs.Name;
-                    csye.value = cbs.Value;
-                    csyelist.Add(csye);
+                    cookie = new CookieSurregate();
+                    cookie.name = loginCookie.Name;
+                    cookie.value = loginCookie.Value;
+                    cookieList.Add(cookie);
                 }
-                serc = new CookiesSerregate();
-                serc.SirketSifre = h.SirketSifre;
+                cookies = new CookiesSerregate();
+                cookies.SirketSifre = company.SirketSifre;
                 // The code is fixed to the value that FetchAttachments routes to pdfAl5, which
                 // matches the code IsCookieExpired receives from that path.
-                serc.SirketKodu = StringResolver.jur(-1422737892);
-                serc.Link = axa.yazilimVersiyonu;
-                serc.Referans = String.Empty;
-                serc.CookieDegerleri = csyelist;
-                clientc.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, serc);
+                cookies.SirketKodu = StringResolver.jur(-1422737892);
+                cookies.Link = axa.yazilimVersiyonu;
+                cookies.Referans = String.Empty;
+                cookies.CookieDegerleri = cookieList;
+                client.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookies);
                 // The session is checked once more after saving, but the result is not used. The
                 // PDF transfer that follows runs whether or not this check passes.
                 axa.CookieKontrol();
@@ -692,32 +692,32 @@ public sealed class PolicyTransferService
         /// Treats a saved session as expired once more than 60 whole minutes have passed since its
         /// KayitTarihi. For example, a session saved at 10:00 and read at 11:00:59 gives 60 minutes
         /// and is kept, while at 11:01 it gives 61 and is dropped. When expired, it also asks the
-        /// service to delete the stored entry, keyed by the insurer password and code p. Any
-        /// exception, including a null h, makes the result false, so the caller keeps using serc as
-        /// it was.
+        /// service to delete the stored entry, keyed by the insurer password and code companyCode.
+        /// Any exception, including a null storedCookies, makes the result false, so the caller
+        /// keeps using storedCookies as it was.
         /// </summary>
-        private bool IsCookieExpired(CookiesSerregate h, string p)
+        private bool IsCookieExpired(CookiesSerregate storedCookies, string companyCode)
         {
-            bool s = false;
+            bool expired = false;
             try
             {
                 DateTime dt = DateTime.Now;
-                TimeSpan ts = dt - h.KayitTarihi;
-                int minute = (int)ts.TotalMinutes;
-                if (minute > 60) s = true;
-                if (s)
+                TimeSpan elapsed = dt - storedCookies.KayitTarihi;
+                int minute = (int)elapsed.TotalMinutes;
+                if (minute > 60) expired = true;
+                if (expired)
                 {
                     //use servis
-                    TeklifServiceClient clientc = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-                    clientc.CookieSilCompleted += new EventHandler<CookieSilCompletedEventArgs>(OnCookieSilCompleted);
+                    TeklifServiceClient client = new TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+                    client.CookieSilCompleted += new EventHandler<CookieSilCompletedEventArgs>(OnCookieSilCompleted);
                     // The delete runs asynchronously and this method never waits for it. The
                     // caller goes on to a fresh login right away, and FirstLogin5 may save a new
                     // entry before or after this delete is processed.
-                    clientc.CookieSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, h.SirketSifre, p);
+                    client.CookieSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, storedCookies.SirketSifre, companyCode);
                 }
             }
-            catch { s = false; }
-            return s;
+            catch { expired = false; }
+            return expired;
         }
         /// <summary>
         /// Reading e.Result rethrows any error from the asynchronous delete. The catch stops that
@@ -731,16 +731,16 @@ public sealed class PolicyTransferService
             }
             catch { }
         }
-        private List<PoliceSurrogate> policeGuncelle5(PoliceSirketlerSurragate h, List<PoliceSurrogate> araliste, bool telbeyyan)
+        private List<PoliceSurrogate> policeGuncelle5(PoliceSirketlerSurragate company, List<PoliceSurrogate> araliste, bool telbeyyan)
         {
             try
             {
                 tEthica ethica = new tEthica();
-                ethica.kullaniciAdi = h.Kullanici;
-                ethica.sifre = h.Sifre;
-                ethica.proxy = h.IP;
-                int a = h.IP.IndexOf(":");
-                if ((a >= 0 ? h.IP.Substring(0, a) : h.IP) == AppData.SessionToken)
+                ethica.kullaniciAdi = company.Kullanici;
+                ethica.sifre = company.Sifre;
+                ethica.proxy = company.IP;
+                int pos = company.IP.IndexOf(":");
+                if ((pos >= 0 ? company.IP.Substring(0, pos) : company.IP) == AppData.SessionToken)
                     ethica.isProxy = false;
                 else
                     ethica.isProxy = true;
