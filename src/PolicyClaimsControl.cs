@@ -27,7 +27,7 @@ public sealed class PolicyClaimsControl : UserControl
 
 	private List<CompanyKey> transferSirketleri = new List<CompanyKey>();
 
-	tAllianz doga;
+	tAllianz allianz;
 	tAnkara ankara;
 	tMapfre mapfre;
 	tNeova neova;
@@ -35,20 +35,20 @@ public sealed class PolicyClaimsControl : UserControl
 	tOrient orient;
 	tUnico unico;
 	tAnadolu anadolu;
-	tDoga doga1;
+	tDoga doga;
 	tKoru koru;
 	AkTransfer ak;
-	tSompoJapan tj;
-	tGroupama tg;
-	AxaTransfer tx;
-	RayTransfer tr;
-	tGenerali tl;
-	SbnTransfer tsb;
-	tNippon tnk;
-	tGulf tgf;
-	tEthica tet;
-	tDubai tds;
-	EurekoTransfer tet1;
+	tSompoJapan sompoJapan;
+	tGroupama groupama;
+	AxaTransfer axa;
+	RayTransfer ray;
+	tGenerali generali;
+	SbnTransfer sbn;
+	tNippon nippon;
+	tGulf gulf;
+	tEthica ethica;
+	tDubai dubai;
+	EurekoTransfer eureko;
 
 	Thread allianzThread;
 	Thread groupamaThread;
@@ -154,11 +154,11 @@ public sealed class PolicyClaimsControl : UserControl
 
 	private void GetirSirketListesi()
 	{
-		Syrotec.ServiceTeklif.TeklifServiceClient sc = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+		Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
 
-		sc.SirketListesiAlCompleted += sirketAlindi;
+		servis.SirketListesiAlCompleted += sirketAlindi;
 
-		sc.SirketListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
+		servis.SirketListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
 	}
 
 	private void sirketAlindi(object sender, Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs e)
@@ -175,11 +175,11 @@ public sealed class PolicyClaimsControl : UserControl
 
 	private void GetirTeklifSirketleri()
 	{
-		PoliceServiceClient hj = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
+		PoliceServiceClient servis = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
 
-		hj.TransferSirketBilgileriAlCompleted += sirketBilgileriAlindi;
+		servis.TransferSirketBilgileriAlCompleted += sirketBilgileriAlindi;
 
-		hj.TransferSirketBilgileriAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
+		servis.TransferSirketBilgileriAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
 	}
 
 	private void sirketBilgileriAlindi(object sender, TransferSirketBilgileriAlCompletedEventArgs e)
@@ -209,20 +209,20 @@ public sealed class PolicyClaimsControl : UserControl
 			// left unchanged.
 			if (ClaimSearchText == string.Empty)
 			{
-				HasarFiltreSurregate fd = new HasarFiltreSurregate();
+				HasarFiltreSurregate filtre = new HasarFiltreSurregate();
 
 				// When no agency is selected, 0 is sent as the agency ID.
-				fd.AcenteID = ddl_Acente.SelectedValue == null ? 0 : int.Parse(ddl_Acente.SelectedValue.ToString());
+				filtre.AcenteID = ddl_Acente.SelectedValue == null ? 0 : int.Parse(ddl_Acente.SelectedValue.ToString());
 				// Formatting and parsing the value back drops its time part. This relies on the
 				// current culture reading its own short date format.
-				fd.Tarih1 = DateTime.Parse(dt_tarih1.Value.ToShortDateString());
-				fd.Tarih2 = DateTime.Parse(dt_tarih2.Value.ToShortDateString());
+				filtre.Tarih1 = DateTime.Parse(dt_tarih1.Value.ToShortDateString());
+				filtre.Tarih2 = DateTime.Parse(dt_tarih2.Value.ToShortDateString());
 
-				PoliceServiceClient hj = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
+				PoliceServiceClient servis = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
 
-				hj.HasarListesiCompleted += hasarlariListele;
+				servis.HasarListesiCompleted += hasarlariListele;
 
-				hj.HasarListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, fd);
+				servis.HasarListesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, filtre);
 			}
 		}
 		catch
@@ -266,11 +266,11 @@ public sealed class PolicyClaimsControl : UserControl
 		panel7.Enabled = false;
 		panel2.Enabled = false;
 
-		PoliceServiceClient sc = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
+		PoliceServiceClient servis = new PoliceServiceClient(StringResolver.jur(-1422770469), AppData.PoliceEndpoint);
 
-		sc.HasarSilCompleted += hasarlariSilindi;
+		servis.HasarSilCompleted += hasarlariSilindi;
 
-		sc.HasarSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Claims.Where(x => x.secim == true).ToList());
+		servis.HasarSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, Claims.Where(x => x.secim == true).ToList());
 	}
 
 	private void hasarlariSilindi(object sender, HasarSilCompletedEventArgs e)
@@ -427,10 +427,10 @@ public sealed class PolicyClaimsControl : UserControl
 	}
 
 	/// <summary>
-	/// op selects the exporter: 0 is Excel, 1 is CSV, 2 is HTML, and 3 is PDF. The file opens only
+	/// tur selects the exporter: 0 is Excel, 1 is CSV, 2 is HTML, and 3 is PDF. The file opens only
 	/// when the exporter returns true, meaning the user chose to open it.
 	/// </summary>
-	private void KaydetIslem(int op)
+	private void KaydetIslem(int tur)
 	{
 		if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 		{
@@ -443,24 +443,24 @@ public sealed class PolicyClaimsControl : UserControl
 			else
 			{
 				string fileName = saveFileDialog1.FileName;
-				bool sonucx = false;
-				switch (op)
+				bool sonuc = false;
+				switch (tur)
 				{
 					case 0:
-						sonucx = _ExportExcel(fileName);
+						sonuc = _ExportExcel(fileName);
 						break;
 					case 1:
-						sonucx = _ExportXML(fileName);
+						sonuc = _ExportXML(fileName);
 						break;
 					case 2:
-						sonucx = _Exporthtml(fileName);
+						sonuc = _Exporthtml(fileName);
 						break;
 					case 3:
-						sonucx = _ExportPDF(fileName);
+						sonuc = _ExportPDF(fileName);
 						break;
 				}
 
-				if (sonucx)
+				if (sonuc)
 				{
 					try
 					{
@@ -661,52 +661,52 @@ public sealed class PolicyClaimsControl : UserControl
 	{
 		// FirstOrDefault yields null when no credential matches. The next line then throws
 		// NullReferenceException.
-		PoliceSirketlerSurragate psl = sirketlerBilgileri.Where(x => x.SirketSifre == aktarilanSirketId).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerBilgileri.Where(x => x.SirketSifre == aktarilanSirketId).FirstOrDefault();
 
-		doga = new tAllianz();
-		doga.kullanici = psl.Kullanici;
-		doga.sifre = psl.Sifre;
-		doga.proxy = psl.IP;
-		doga.SirketSifre = psl.SirketSifre;
-		doga.baslamatarihi = dt_tarih1.Value.ToShortDateString();
-		doga.bitistarihi = dt_tarih2.Value.ToShortDateString();
+		allianz = new tAllianz();
+		allianz.kullanici = sirket.Kullanici;
+		allianz.sifre = sirket.Sifre;
+		allianz.proxy = sirket.IP;
+		allianz.SirketSifre = sirket.SirketSifre;
+		allianz.baslamatarihi = dt_tarih1.Value.ToShortDateString();
+		allianz.bitistarihi = dt_tarih2.Value.ToShortDateString();
 
 		// IP is expected to hold a host followed by ":808". Without that text, IndexOf returns -1
 		// and Substring throws ArgumentOutOfRangeException on this worker thread. Only the host
 		// part is compared with the session token.
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
 		// When the host equals the session token, the transfer connects directly. Any other host
 		// is treated as a proxy.
-		if (ssd == AppData.SessionToken)
+		if (host == AppData.SessionToken)
 		{
-			doga.isProxy = false;
+			allianz.isProxy = false;
 		}
 		else
 		{
-			doga.isProxy = true;
+			allianz.isProxy = true;
 		}
 
 		// Only claims that are both selected and belong to this company are handed to the
 		// transfer.
-		doga.hasar = Claims.Where(x => x.secim == true && x.SirketID == aktarilanSirketId).ToList();
+		allianz.hasar = Claims.Where(x => x.secim == true && x.SirketID == aktarilanSirketId).ToList();
 
 		// The fetched result replaces TransferResults as a whole. hasarAktar uploads it only when
 		// it is not null.
-		TransferResults = doga.hasarAl();
+		TransferResults = allianz.hasarAl();
 
 		hasarAktar();
 	}
 
 	void thrAnkara()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
 		ankara = new tAnkara();
 
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
 			ankara.isProxy = false;
 		}
@@ -715,35 +715,35 @@ public sealed class PolicyClaimsControl : UserControl
 			ankara.isProxy = true;
 		}
 
-		ankara.SanalPos = psl.SanalPos;
+		ankara.SanalPos = sirket.SanalPos;
 	}
 
 	void thrMapfre()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
 		mapfre = new tMapfre();
-		mapfre.SanalPos = psl.SanalPos;
+		mapfre.SanalPos = sirket.SanalPos;
 	}
 
 	void thrNeova()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
 		neova = new tNeova();
-		neova.SanalPos = psl.SanalPos;
+		neova.SanalPos = sirket.SanalPos;
 
-		neova.kullaniciAdi = psl.Kullanici;
-		neova.sifre = psl.Sifre;
-		neova.proxy = psl.IP.Trim();
+		neova.kullaniciAdi = sirket.Kullanici;
+		neova.sifre = sirket.Sifre;
+		neova.proxy = sirket.IP.Trim();
 		neova.baslangicTarihi = dt_tarih1.Value.ToShortDateString();
 		neova.bitisTarihi = dt_tarih2.Value.ToShortDateString();
-		neova.acenteNo = psl.AcenteKodu;
-		neova.SirketSifre = psl.SirketSifre;
+		neova.acenteNo = sirket.AcenteKodu;
+		neova.SirketSifre = sirket.SirketSifre;
 
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
 			neova.isProxy = false;
 		}
@@ -752,15 +752,15 @@ public sealed class PolicyClaimsControl : UserControl
 			neova.isProxy = true;
 		}
 
-		Syrotec.ServiceTeklif.TeklifServiceClient ss = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+		Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
 
-		Syrotec.ServiceTeklif.CookiesSerregate cookieler = ss.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, psl.SirketSifre);
+		Syrotec.ServiceTeklif.CookiesSerregate cookieler = servis.CookieAl(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, sirket.SirketSifre);
 
 		// No cookie is stored for this company, so a fresh login is done and its cookies are saved
 		// for next time.
 		if (cookieler == null)
 		{
-			VarsayilanLoginCookiyiKaydet(psl);
+			VarsayilanLoginCookiyiKaydet(sirket);
 			return;
 		}
 
@@ -771,55 +771,55 @@ public sealed class PolicyClaimsControl : UserControl
 			// The cookies are cleared before giris, so the new session does not carry over the
 			// rejected cookies.
 			neova.kukiler.Clear();
-			VarsayilanLoginCookiyiKaydet(psl);
+			VarsayilanLoginCookiyiKaydet(sirket);
 		}
 	}
 
-	private void VarsayilanLoginCookiyiKaydet(PoliceSirketlerSurragate psl)
+	private void VarsayilanLoginCookiyiKaydet(PoliceSirketlerSurragate sirket)
 	{
-		Syrotec.ServiceTeklif.TeklifServiceClient ss = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+		Syrotec.ServiceTeklif.TeklifServiceClient servis = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
 
 		List<TBLibrary.CookieBilgisi> liste = neova.giris();
 
-		Syrotec.ServiceTeklif.CookiesSerregate cookiex = new Syrotec.ServiceTeklif.CookiesSerregate();
-		cookiex.SirketSifre = psl.SirketSifre;
-		cookiex.SirketKodu = "200500003";
-		cookiex.Link = "https://www.neova-sigorta.com.tr/default.aspx";
-		cookiex.Referans = string.Empty;
-		cookiex.EkranSecimi = psl.EkranSecimi;
+		Syrotec.ServiceTeklif.CookiesSerregate cookieKaydi = new Syrotec.ServiceTeklif.CookiesSerregate();
+		cookieKaydi.SirketSifre = sirket.SirketSifre;
+		cookieKaydi.SirketKodu = "200500003";
+		cookieKaydi.Link = "https://www.neova-sigorta.com.tr/default.aspx";
+		cookieKaydi.Referans = string.Empty;
+		cookieKaydi.EkranSecimi = sirket.EkranSecimi;
 		// The login cookies are stored as one JSON string in Deger, and CookieDegerleri is left
 		// empty. Readers of this record must deserialize Deger.
-		cookiex.Deger = Newtonsoft.Json.JsonConvert.SerializeObject(liste);
-		cookiex.CookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>();
+		cookieKaydi.Deger = Newtonsoft.Json.JsonConvert.SerializeObject(liste);
+		cookieKaydi.CookieDegerleri = new List<Syrotec.ServiceTeklif.CookieSurregate>();
 
-		ss.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookiex);
+		servis.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookieKaydi);
 	}
 
 	void thrHdi()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
 		hdi = new HdiTransfer();
-		hdi.SanalPos = psl.SanalPos;
+		hdi.SanalPos = sirket.SanalPos;
 	}
 
 	void thrOrient()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
 		orient = new tOrient();
-		orient.SanalPos = psl.SanalPos;
+		orient.SanalPos = sirket.SanalPos;
 
-		orient.Kullanici = psl.Kullanici;
-		orient.Sifre = psl.Sifre;
-		orient.proxy = psl.IP.Trim();
+		orient.Kullanici = sirket.Kullanici;
+		orient.Sifre = sirket.Sifre;
+		orient.proxy = sirket.IP.Trim();
 		orient.baslangicTarihi = dt_tarih1.Value.ToShortDateString();
 		orient.bitisTarihi = dt_tarih2.Value.ToShortDateString();
-		orient.acenteNo = psl.AcenteKodu;
-		orient.SirketSifre = psl.SirketSifre;
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		orient.acenteNo = sirket.AcenteKodu;
+		orient.SirketSifre = sirket.SirketSifre;
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
 			orient.isProxy = false;
 			return;
@@ -830,18 +830,18 @@ public sealed class PolicyClaimsControl : UserControl
 
 	void thrUnico()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
 		unico = new tUnico();
-		unico.SanalPos = psl.SanalPos;
+		unico.SanalPos = sirket.SanalPos;
 
-		unico.Kullanici = psl.Kullanici;
-		unico.Sifre = psl.Sifre;
-		unico.proxy = psl.IP.Trim();
-		unico.SirketSifre = psl.SirketSifre;
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		unico.Kullanici = sirket.Kullanici;
+		unico.Sifre = sirket.Sifre;
+		unico.proxy = sirket.IP.Trim();
+		unico.SirketSifre = sirket.SirketSifre;
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
 			unico.isProxy = false;
 			return;
@@ -854,10 +854,10 @@ public sealed class PolicyClaimsControl : UserControl
 	{
 		anadolu = new tAnadolu();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		anadolu.SanalPos = psl.SanalPos;
-		anadolu.SirketSifre = psl.SirketSifre;
+		anadolu.SanalPos = sirket.SanalPos;
+		anadolu.SirketSifre = sirket.SirketSifre;
 
 		GetirHasarListesi();
 	}
@@ -866,233 +866,233 @@ public sealed class PolicyClaimsControl : UserControl
 	{
 		// This lookup uses a fixed key rather than sirketIDFiltre, so the current filter has no
 		// effect here.
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == 15051).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == 15051).FirstOrDefault();
 
-		doga1 = new tDoga();
+		doga = new tDoga();
 
-		doga1.kullaniciAdi = psl.Kullanici;
-		doga1.sifre = psl.Sifre;
-		doga1.proxy = psl.IP.Trim();
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		doga.kullaniciAdi = sirket.Kullanici;
+		doga.sifre = sirket.Sifre;
+		doga.proxy = sirket.IP.Trim();
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
-			doga1.isProxy = false;
+			doga.isProxy = false;
 		}
 		else
 		{
-			doga1.isProxy = true;
+			doga.isProxy = true;
 		}
 
-		doga1.pdftransfer();
+		doga.pdftransfer();
 	}
 
 	void thrKoru()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
 		koru = new tKoru();
-		koru.SanalPos = psl.SanalPos;
-		koru.SirketSifre = psl.SirketSifre;
+		koru.SanalPos = sirket.SanalPos;
+		koru.SirketSifre = sirket.SirketSifre;
 	}
 
 	void thrak()
 	{
 		ak = new AkTransfer();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		ak.SanalPos = psl.SanalPos;
-		ak.SirketSifre = psl.SirketSifre;
+		ak.SanalPos = sirket.SanalPos;
+		ak.SirketSifre = sirket.SirketSifre;
 
 		GetirHasarListesi();
 	}
 
 	void thrSompoJapan()
 	{
-		tj = new tSompoJapan();
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
-		tj.SanalPos = psl.SanalPos;
-		tj.kullaniciAdi = psl.Kullanici;
-		tj.sifre = psl.Sifre;
-		tj.isProxy = true;
-		tj.proxy = psl.IP;
+		sompoJapan = new tSompoJapan();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		sompoJapan.SanalPos = sirket.SanalPos;
+		sompoJapan.kullaniciAdi = sirket.Kullanici;
+		sompoJapan.sifre = sirket.Sifre;
+		sompoJapan.isProxy = true;
+		sompoJapan.proxy = sirket.IP;
 
 		// The short date has its dots turned into slashes, for example "1.06.2016" becomes
 		// "1/06/2016".
-		tj.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
-		tj.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
+		sompoJapan.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
+		sompoJapan.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
 		GetirHasarListesi();
 	}
 
 	void thrGroupama()
 	{
-		tg = new tGroupama();
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
-		tg.SanalPos = psl.SanalPos;
-		tg.SirketSifre = psl.SirketSifre;
+		groupama = new tGroupama();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		groupama.SanalPos = sirket.SanalPos;
+		groupama.SirketSifre = sirket.SirketSifre;
 	}
 
 	void thrAxa()
 	{
-		tx = new AxaTransfer();
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
-		tx.SanalPos = psl.SanalPos;
-		tx.SirketSifreID = psl.SirketSifre;
-		tx.kullaniciAdi = psl.Kullanici;
-		tx.sifre = psl.Sifre;
-		tx.proxy = psl.IP;
+		axa = new AxaTransfer();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		axa.SanalPos = sirket.SanalPos;
+		axa.SirketSifreID = sirket.SirketSifre;
+		axa.kullaniciAdi = sirket.Kullanici;
+		axa.sifre = sirket.Sifre;
+		axa.proxy = sirket.IP;
 
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
-			tx.isProxy = false;
+			axa.isProxy = false;
 			return;
 		}
 
-		tx.isProxy = true;
+		axa.isProxy = true;
 	}
 
 	void thrRay()
 	{
-		tr = new RayTransfer();
+		ray = new RayTransfer();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		tr.kullaniciAdi = psl.Kullanici;
-		tr.sifre = psl.Sifre;
-		tr.SanalPos = psl.SanalPos;
-		tr.proxy = psl.IP;
-		tr.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
-		tr.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		ray.kullaniciAdi = sirket.Kullanici;
+		ray.sifre = sirket.Sifre;
+		ray.SanalPos = sirket.SanalPos;
+		ray.proxy = sirket.IP;
+		ray.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
+		ray.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
-			tr.isProxy = false;
+			ray.isProxy = false;
 			return;
 		}
 
-		tr.isProxy = true;
+		ray.isProxy = true;
 	}
 
 	void thrGenerali()
 	{
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		tl = new tGenerali();
+		generali = new tGenerali();
 
-		tl.SanalPos = psl.SanalPos;
-		tl.kullanici = psl.Kullanici;
-		tl.Sifre = psl.Sifre;
-		tl.proxy = psl.IP.Trim();
+		generali.SanalPos = sirket.SanalPos;
+		generali.kullanici = sirket.Kullanici;
+		generali.Sifre = sirket.Sifre;
+		generali.proxy = sirket.IP.Trim();
 
-		tl.baslangicTarihi = dt_tarih1.Value.ToShortDateString();
-		tl.bitisTarihi = dt_tarih2.Value.ToShortDateString();
-		tl.acenteNo = psl.AcenteKodu;
-		tl.SirketSifre = psl.SirketSifre;
+		generali.baslangicTarihi = dt_tarih1.Value.ToShortDateString();
+		generali.bitisTarihi = dt_tarih2.Value.ToShortDateString();
+		generali.acenteNo = sirket.AcenteKodu;
+		generali.SirketSifre = sirket.SirketSifre;
 	}
 
 	void thrSbn()
 	{
-		tsb = new SbnTransfer();
+		sbn = new SbnTransfer();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		tsb.Kullanici = psl.Kullanici;
-		tsb.Sifre = psl.Sifre;
+		sbn.Kullanici = sirket.Kullanici;
+		sbn.Sifre = sirket.Sifre;
 
-		tsb.SanalPos = psl.SanalPos;
+		sbn.SanalPos = sirket.SanalPos;
 
 		// The dots are removed entirely, for example "1.06.2016" becomes "1062016".
-		tsb.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace(".", string.Empty);
-		tsb.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace(".", string.Empty);
+		sbn.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace(".", string.Empty);
+		sbn.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace(".", string.Empty);
 	}
 
 	void thrNippon()
 	{
-		tnk = new tNippon();
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
-		tnk.Kullanici = psl.Kullanici;
-		tnk.Sifre = psl.Sifre;
-		tnk.proxy = psl.IP;
-		tnk.SanalPos = psl.SanalPos;
+		nippon = new tNippon();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		nippon.Kullanici = sirket.Kullanici;
+		nippon.Sifre = sirket.Sifre;
+		nippon.proxy = sirket.IP;
+		nippon.SanalPos = sirket.SanalPos;
 
-		tnk.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
-		tnk.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		nippon.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
+		nippon.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
-			tnk.isProxy = false;
+			nippon.isProxy = false;
 			return;
 		}
 
-		tnk.isProxy = true;
+		nippon.isProxy = true;
 	}
 
 	void thrGulf()
 	{
-		tgf = new tGulf();
+		gulf = new tGulf();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		tgf.kullanici = psl.Kullanici;
-		tgf.sifre = psl.Sifre;
-		tgf.proxy = psl.IP;
-		tgf.SanalPos = psl.SanalPos;
+		gulf.kullanici = sirket.Kullanici;
+		gulf.sifre = sirket.Sifre;
+		gulf.proxy = sirket.IP;
+		gulf.SanalPos = sirket.SanalPos;
 
-		tgf.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
-		tgf.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
-		if (ssd == AppData.SessionToken)
+		gulf.baslangicTarihi = dt_tarih1.Value.ToShortDateString().Replace('.', '/');
+		gulf.bitisTarihi = dt_tarih2.Value.ToShortDateString().Replace('.', '/');
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
+		if (host == AppData.SessionToken)
 		{
-			tgf.isProxy = false;
+			gulf.isProxy = false;
 			return;
 		}
 
-		tgf.isProxy = true;
+		gulf.isProxy = true;
 	}
 
 	void thrEthica()
 	{
-		tet = new tEthica();
+		ethica = new tEthica();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		tet.kullaniciAdi = psl.Kullanici;
-		tet.sifre = psl.Sifre;
+		ethica.kullaniciAdi = sirket.Kullanici;
+		ethica.sifre = sirket.Sifre;
 
-		var indisUrl = psl.IP.IndexOf(":808");
-		var ssd = indisUrl >= 0 ? psl.IP.Substring(0, indisUrl) : psl.IP;
+		var indisUrl = sirket.IP.IndexOf(":808");
+		var host = indisUrl >= 0 ? sirket.IP.Substring(0, indisUrl) : sirket.IP;
 		// Only the host part before ":808" is passed on, not the full address.
-		tet.ip = ssd;
+		ethica.ip = host;
 
-		tet.baslangicTarihi = dt_tarih1.Value.ToShortDateString();
-		tet.bitisTarihi = dt_tarih2.Value.ToShortDateString();
+		ethica.baslangicTarihi = dt_tarih1.Value.ToShortDateString();
+		ethica.bitisTarihi = dt_tarih2.Value.ToShortDateString();
 	}
 
 	void thrDubai()
 	{
-		tds = new tDubai();
+		dubai = new tDubai();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		tds.SirketSifre = psl.SirketSifre;
-		tds.SanalPos = psl.SanalPos;
+		dubai.SirketSifre = sirket.SirketSifre;
+		dubai.SanalPos = sirket.SanalPos;
 		GetirHasarListesi();
 	}
 
 	void thrEureko()
 	{
-		tet1 = new EurekoTransfer();
+		eureko = new EurekoTransfer();
 
-		PoliceSirketlerSurragate psl = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
+		PoliceSirketlerSurragate sirket = sirketlerWebSite.Where(x => x.SirketSifre == sirketIDFiltre).FirstOrDefault();
 
-		tet1.SirketSifre = psl.SirketSifre;
-		tet1.SanalPos = psl.SanalPos;
+		eureko.SirketSifre = sirket.SirketSifre;
+		eureko.SanalPos = sirket.SanalPos;
 		GetirHasarListesi();
 	}
 
@@ -1241,12 +1241,12 @@ public sealed class PolicyClaimsControl : UserControl
 			// the empty catch.
 			int hasarId = int.Parse(this.rg_Data.CurrentRow.Cells["HasarID"].Value.ToString());
 
-			Form gg = new DamageClaimForm()
+			Form form = new DamageClaimForm()
 			{
 				Claim = Claims.Where(x => x.HasarID == hasarId).FirstOrDefault()
 			};
 
-			gg.ShowDialog();
+			form.ShowDialog();
 		}
 		catch
 		{
