@@ -84,13 +84,13 @@ namespace Syrotec
 			ClearInputFields();
 			if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
 				string[] strFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
-				foreach (string fl in strFiles) {
-					if (File.Exists(fl) && fl.IndexOf(".PDF") > -1 | fl.IndexOf(".pdf") > -1) {
+				foreach (string filePath in strFiles) {
+					if (File.Exists(filePath) && filePath.IndexOf(".PDF") > -1 | filePath.IndexOf(".pdf") > -1) {
 						try {
-							byte[] fbyt = File.ReadAllBytes(fl);
-							ErrorMessages = new List<string>(); ErrorMessages.Add(fl);
-							OfferForm pk = new OfferForm();
-							Policy = pk.ReadPolicyFromPdf(fbyt);
+							byte[] pdfBytes = File.ReadAllBytes(filePath);
+							ErrorMessages = new List<string>(); ErrorMessages.Add(filePath);
+							OfferForm offerForm = new OfferForm();
+							Policy = offerForm.ReadPolicyFromPdf(pdfBytes);
 							if (Policy != null) {
 								PoliceSurrogate pol = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint).PoliceBul3(
 													AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre,
@@ -247,15 +247,15 @@ namespace Syrotec
 			fileDialog.Title = "Eklenecek Dosyalar";
 			fileDialog.ShowDialog();
 			try {
-				FileInfo fl = new FileInfo(fileDialog.FileName);
-				if (fl.Length > 5242880) {
+				FileInfo fileInfo = new FileInfo(fileDialog.FileName);
+				if (fileInfo.Length > 5242880) {
 					ShowMessageDialog(4, "Dosya Boyutu İzin Verilen Sınır Olan 5MB'ı Aşmamalı !");
 					return;
 				}
-				PoliceEklerSurregate eska = new PoliceEklerSurregate();
-				eska.PoliceID = Policy.PolId;
-				eska.MusID = Policy.MusID;
-				eska.Aciklama = fileDialog.FileName;
+				PoliceEklerSurregate attachment = new PoliceEklerSurregate();
+				attachment.PoliceID = Policy.PolId;
+				attachment.MusID = Policy.MusID;
+				attachment.Aciklama = fileDialog.FileName;
 				if (Policy.Dokuman == string.Empty
 				    && (fileDialog.FileName.IndexOf(".PDF") > -1 | fileDialog.FileName.IndexOf(".pdf") > -1)) {
 					string icerik = AppData.ExtractPdfText(File.ReadAllBytes(fileDialog.FileName)), Sirket = string.Empty;
@@ -272,30 +272,30 @@ namespace Syrotec
 					else if (icerik.IndexOf("ENGINEERING INSURANCE POLICY") > -1 | icerik.IndexOf("MUHENDISLIK POLICESI") > -1) Sirket = "ERGO MUHENDISLIK-INGILIZCE";
 					else if (icerik.IndexOf("TRANSPORT INSURANCE POLICY") > -1) Sirket = "ERGO NAKLIYAT-INGILIZCE";
 					else if (icerik.IndexOf("ACCIDENT INSURANCE POLICY") > -1) Sirket = "ERGO FERDI KAZA-INGILIZCE";
-					string[] lines = icerik.Split('\n'); PdfOkuma pk = new PdfOkuma();
-					PoliceSurrogate polmod = pk.PoliceOku(lines, Sirket, true);
-					if (polmod.PoliceNo == policyNoBox.Text && polmod.ZeyilNo == endorsementNoBox.Text && polmod.SirketKodu == companyList.DescriptionTextMember) {
-						eska.PoliceNo = policyNoBox.Text; eska.ZeyilNo = endorsementNoBox.Text; eska.YenilemeNo = renewalNoBox.Text;
-						eska.SirketKodu = companyList.DescriptionTextMember;
+					string[] lines = icerik.Split('\n'); PdfOkuma pdfReader = new PdfOkuma();
+					PoliceSurrogate pdfPolicy = pdfReader.PoliceOku(lines, Sirket, true);
+					if (pdfPolicy.PoliceNo == policyNoBox.Text && pdfPolicy.ZeyilNo == endorsementNoBox.Text && pdfPolicy.SirketKodu == companyList.DescriptionTextMember) {
+						attachment.PoliceNo = policyNoBox.Text; attachment.ZeyilNo = endorsementNoBox.Text; attachment.YenilemeNo = renewalNoBox.Text;
+						attachment.SirketKodu = companyList.DescriptionTextMember;
 					}
 				}
 				FileStream fs = new FileStream(fileDialog.FileName, FileMode.Open, FileAccess.Read);
 				BinaryReader br = new BinaryReader(fs);
 				byte[] bin = br.ReadBytes((Int32)fs.Length);
-				br.Close(); fs.Close(); eska.Dosya = bin;
-				eska.DosyaAdi = Path.GetFileName(fileDialog.FileName);
-				eska.DosyaUzanti = Path.GetExtension(fileDialog.FileName); eska.EkTipi = 2;
-				TransferLibrary.ServicePolice.PoliceServiceClient ust = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-				ust.EklerTekEkleCompleted += OnDocumentAdded;
-				ust.EklerTekEkleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, eska);
+				br.Close(); fs.Close(); attachment.Dosya = bin;
+				attachment.DosyaAdi = Path.GetFileName(fileDialog.FileName);
+				attachment.DosyaUzanti = Path.GetExtension(fileDialog.FileName); attachment.EkTipi = 2;
+				TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+				client.EklerTekEkleCompleted += OnDocumentAdded;
+				client.EklerTekEkleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, attachment);
 			} catch { }
 		}
 		void OnDocumentAdded(object sender, TransferLibrary.ServicePolice.EklerTekEkleCompletedEventArgs e) {
 			try {
 				attachments = e.Result;
-				TransferLibrary.ServicePolice.PoliceEklerSurregate eked = attachments.Find(MatchesPolicyNumber);
-				if (eked != null) {
-					Policy.Dokuman = eked.DosyaAdi;
+				TransferLibrary.ServicePolice.PoliceEklerSurregate attachment = attachments.Find(MatchesPolicyNumber);
+				if (attachment != null) {
+					Policy.Dokuman = attachment.DosyaAdi;
 					documentButton.Image = Policy.Dokuman == string.Empty ? (Image)Resources2.NoDocumentImage() : (Image)Resources2.DocumentImage();
 				}
 				BindDocumentList();
@@ -309,11 +309,11 @@ namespace Syrotec
 		}
 		void OnDeleteDocumentClicked(object sender, EventArgs e) {
 			if (MessageBox.Show("Seçili Dosyayı Silmek İstediğinize Emin Misiniz ?", "Eklenecek Dosyalar", MessageBoxButtons.OKCancel) == DialogResult.OK) {
-				TransferLibrary.ServicePolice.PoliceEklerSurregate esr = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
-				if (esr != null) {
-					TransferLibrary.ServicePolice.PoliceServiceClient ust = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-					ust.EklerSilCompleted += OnDocumentDeleted;
-					ust.EklerSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, esr.EkId);
+				TransferLibrary.ServicePolice.PoliceEklerSurregate attachment = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
+				if (attachment != null) {
+					TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+					client.EklerSilCompleted += OnDocumentDeleted;
+					client.EklerSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, attachment.EkId);
 				}
 			}
 		}
@@ -321,30 +321,30 @@ namespace Syrotec
 			attachments = e.Result; BindDocumentList();
 		}
 		void OnDownloadDocumentClicked(object sender, EventArgs e) {
-			TransferLibrary.ServicePolice.PoliceEklerSurregate esr = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
-			if (esr == null) return;
-			downloadFileName = esr.DosyaAdi;
+			TransferLibrary.ServicePolice.PoliceEklerSurregate attachment = resultListView.SelectedItem == null ? null : (TransferLibrary.ServicePolice.PoliceEklerSurregate)resultListView.SelectedItem.DataBoundItem;
+			if (attachment == null) return;
+			downloadFileName = attachment.DosyaAdi;
 			try {
-				TransferLibrary.ServicePolice.PoliceServiceClient ust = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
-				ust.EklerAlCompleted += OnAttachmentDownloaded;
-				ust.EklerAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, esr.EkId);
+				TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
+				client.EklerAlCompleted += OnAttachmentDownloaded;
+				client.EklerAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, attachment.EkId);
 			} catch { }
 		}
 		void OnAttachmentDownloaded(object sender, TransferLibrary.ServicePolice.EklerAlCompletedEventArgs e) {
 			try {
-				byte[] srs = e.Result; string Path = System.IO.Path.GetTempPath();
+				byte[] fileBytes = e.Result; string Path = System.IO.Path.GetTempPath();
 				string target = System.IO.Path.Combine(Path, System.IO.Path.GetFileName(downloadFileName));
-				File.WriteAllBytes(target, srs);
+				File.WriteAllBytes(target, fileBytes);
 				System.Diagnostics.Process.Start(target);
 			} catch { }
 		}
-		void ShowMessageDialog(int h, string p) {
+		void ShowMessageDialog(int messageType, string message) {
 			Enabled = false;
-			TimedPopupForm pp = new TimedPopupForm();
-			pp.FormClosed += new FormClosedEventHandler(OnMessageDialogClosed);
-			pp.ApplyStatus(h, p);
-			pp.Left = Left + (Width - pp.Width) / 2;
-			pp.ShowDialog();
+			TimedPopupForm popup = new TimedPopupForm();
+			popup.FormClosed += new FormClosedEventHandler(OnMessageDialogClosed);
+			popup.ApplyStatus(messageType, message);
+			popup.Left = Left + (Width - popup.Width) / 2;
+			popup.ShowDialog();
 		}
 		void OnMessageDialogClosed(object sender, FormClosedEventArgs e) {
 			Enabled = true;
@@ -382,15 +382,15 @@ namespace Syrotec
 			}
 		}
 		void RecalculatePremium(object sender, EventArgs e) {
-			double kez = 0.02, ger = 0.05;
+			double guaranteeFundRate = 0.02, expenseTaxRate = 0.05;
 			try {
 				if (PoolPolicy.PolId == 0 && Policy.PolId == 0 && ignoreChanges) {
 					if (branchList.SelectedIndex == 0) {
 						double otmoranbek = 0.05;
 						expenseTaxBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(otmoranbek);
 						trafficFundBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(otmoranbek);
-						guaranteeFundBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(kez);
-					} else if (branchList.SelectedIndex != 3) expenseTaxBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(ger);
+						guaranteeFundBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(guaranteeFundRate);
+					} else if (branchList.SelectedIndex != 3) expenseTaxBox.Value = Convert.ToDecimal(netPremiumBox.Value) * Convert.ToDecimal(expenseTaxRate);
 					grossPremiumBox.Value = Convert.ToDecimal(netPremiumBox.Value) + Convert.ToDecimal(expenseTaxBox.Value) + Convert.ToDecimal(ysvBox.Value) + Convert.ToDecimal(guaranteeFundBox.Value) + Convert.ToDecimal(trafficFundBox.Value);
 				}
 			} catch {}
@@ -450,8 +450,8 @@ namespace Syrotec
 		void OnOpenReferenceClicked(object sender, EventArgs e) {
 			try {
 				if (customerIdBox.Text != string.Empty) {
-					PoliceCustomerForm pt = new PoliceCustomerForm() { customerId = int.Parse(customerIdBox.Text)};
-					pt.Show(this);
+					PoliceCustomerForm customerForm = new PoliceCustomerForm() { customerId = int.Parse(customerIdBox.Text)};
+					customerForm.Show(this);
 				}
 			} catch {}
 		}
