@@ -42,13 +42,13 @@ public sealed partial class PolicySearchForm : UserControl
         rgw_liste.TableElement.VScrollBar.FillElement.Visibility = ElementVisibility.Collapsed;
         rgw_liste.TableElement.ImageAlignment = ContentAlignment.MiddleCenter;
 
-        Font aFontt = new System.Drawing.Font(StringResolver.jur(-1422770294), 8F, System.Drawing.FontStyle.Bold);
+        Font boldFont = new System.Drawing.Font(StringResolver.jur(-1422770294), 8F, System.Drawing.FontStyle.Bold);
         rclDropDown_Satıslar.CheckedDropDownListElement.CheckAllItem.Text = "Hepsi";
-        rclDropDown_Satıslar.CheckedDropDownListElement.CheckAllItem.Font = aFontt;
+        rclDropDown_Satıslar.CheckedDropDownListElement.CheckAllItem.Font = boldFont;
         rclDropdown_sigorta_sirketi_filtre.CheckedDropDownListElement.CheckAllItem.Text = "Hepsi";
-        rclDropdown_sigorta_sirketi_filtre.CheckedDropDownListElement.CheckAllItem.Font = aFontt;
+        rclDropdown_sigorta_sirketi_filtre.CheckedDropDownListElement.CheckAllItem.Font = boldFont;
         rclDropdown_branslar_filtre.CheckedDropDownListElement.CheckAllItem.Text = "Hepsi";
-        rclDropdown_branslar_filtre.CheckedDropDownListElement.CheckAllItem.Font = aFontt;
+        rclDropdown_branslar_filtre.CheckedDropDownListElement.CheckAllItem.Font = boldFont;
 
         #region " Arama Textbox İcin Temizle Butonu Ayarlari "
         ImagePrimitive primitive = new ImagePrimitive();
@@ -389,9 +389,9 @@ public sealed partial class PolicySearchForm : UserControl
                         System.ServiceModel.EndpointAddress adressAcente = new
                             System.ServiceModel.EndpointAddress(StringResolver.jur(-1422766379) + sirketsurrogate.link + StringResolver.jur(-1422753490));
 
-                        TeklifServiceClient kokrelksd = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adressAcente);
+                        TeklifServiceClient client = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adressAcente);
 
-                        SirketlerSurragate yeniSurrogate = kokrelksd.DisariSifreVer(sirketsurrogate.kod, sirketsurrogate.DogrulamaKodu);
+                        SirketlerSurragate yeniSurrogate = client.DisariSifreVer(sirketsurrogate.kod, sirketsurrogate.DogrulamaKodu);
 
                         if (yeniSurrogate != null)
                         {
@@ -464,9 +464,9 @@ public sealed partial class PolicySearchForm : UserControl
             }
             else if (seciliSirket == StringResolver.jur(-1422737902))
             {
-                KoruQueryContext ky = new KoruQueryContext();
-                ky.parentForm = this;
-                ky.koruSession = new tKoru();
+                KoruQueryContext koruQuery = new KoruQueryContext();
+                koruQuery.parentForm = this;
+                koruQuery.koruSession = new tKoru();
                 var sirketBilgileri = AppData.ActiveOfferCompanies.FirstOrDefault(c => c.SirketKodu == AppData.LastMessage);
                 if (sirketBilgileri == null)
                     sirketBilgileri = AppData.ActiveOfferCompanies.FirstOrDefault(c => c.SirketKodu == StringResolver.jur(-1422737868));
@@ -478,9 +478,9 @@ public sealed partial class PolicySearchForm : UserControl
                         System.ServiceModel.EndpointAddress adressAcente = new
                             System.ServiceModel.EndpointAddress(StringResolver.jur(-1422766379) + sirketBilgileri.link + StringResolver.jur(-1422753490));
 
-                        TeklifServiceClient kokrelksd = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adressAcente);
+                        TeklifServiceClient client = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adressAcente);
 
-                        SirketlerSurragate yeniSurrogate = kokrelksd.DisariSifreVer(sirketBilgileri.kod, sirketBilgileri.DogrulamaKodu);
+                        SirketlerSurragate yeniSurrogate = client.DisariSifreVer(sirketBilgileri.kod, sirketBilgileri.DogrulamaKodu);
 
                         if (yeniSurrogate != null)
                         {
@@ -494,18 +494,18 @@ public sealed partial class PolicySearchForm : UserControl
                         }
                     }
 
-                    ky.koruSession.kullaniciAdi = sirketBilgileri.Kullanici;
-                    ky.koruSession.sifre = sirketBilgileri.Sifre;
-                    ky.koruSession.proxy = sirketBilgileri.IP.Trim();
+                    koruQuery.koruSession.kullaniciAdi = sirketBilgileri.Kullanici;
+                    koruQuery.koruSession.sifre = sirketBilgileri.Sifre;
+                    koruQuery.koruSession.proxy = sirketBilgileri.IP.Trim();
                     int offset = sirketBilgileri.IP.IndexOf("127");
                     if (offset >= 0 && sirketBilgileri.IP.Substring(0, offset) == AppData.SessionToken)
                     {
-                        ky.koruSession.isProxy = false;
+                        koruQuery.koruSession.isProxy = false;
                     }
-                    else { ky.koruSession.isProxy = true; }
+                    else { koruQuery.koruSession.isProxy = true; }
 
-                    ky.koruSession.tcNo = rtxtTc.Text;
-                    ky.koruSession.plaka0 = rtxtPlaka.Text.Substring(0, 2);
+                    koruQuery.koruSession.tcNo = rtxtTc.Text;
+                    koruQuery.koruSession.plaka0 = rtxtPlaka.Text.Substring(0, 2);
                     // This scans from index 2 for the first digit. The letters before it become
                     // plaka1 and the rest becomes plaka2. For example, "34ABC123" gives "34",
                     // "ABC" and "123". If no digit follows, plaka1 and plaka2 stay unset.
@@ -513,30 +513,30 @@ public sealed partial class PolicySearchForm : UserControl
                     {
                         if (Char.IsNumber(char.Parse(rtxtPlaka.Text.Substring(i, 1))))
                         {
-                            ky.koruSession.plaka1 = rtxtPlaka.Text.Substring(2, i - 2);
-                            ky.koruSession.plaka2 = rtxtPlaka.Text.Substring(i);
+                            koruQuery.koruSession.plaka1 = rtxtPlaka.Text.Substring(2, i - 2);
+                            koruQuery.koruSession.plaka2 = rtxtPlaka.Text.Substring(i);
                             break;
                         }
                     }
 
-                    if (rtxtTc.Text.Length == 11) { ky.koruSession.gercektuzel = "gercek"; }
-                    else { ky.koruSession.gercektuzel = "tuzel"; }
+                    if (rtxtTc.Text.Length == 11) { koruQuery.koruSession.gercektuzel = "gercek"; }
+                    else { koruQuery.koruSession.gercektuzel = "tuzel"; }
                     if (rdd_BransSecim.SelectedIndex == 0)
                     {
-                        ky.koruSession.urunKodu = StringResolver.jur(-1422702853);
+                        koruQuery.koruSession.urunKodu = StringResolver.jur(-1422702853);
                     }
                     if (rdd_BransSecim.SelectedIndex == 1)
                     {
-                        ky.koruSession.urunKodu = "ELLECLBR";
+                        koruQuery.koruSession.urunKodu = "ELLECLBR";
                     }
-                    if (ky.koruSession.PlakaSorgu()) { this.Invoke(new Action(ky.plakaGoruntule)); }
+                    if (koruQuery.koruSession.PlakaSorgu()) { this.Invoke(new Action(koruQuery.plakaGoruntule)); }
                 }
             }
             else if (seciliSirket == StringResolver.jur(-1422737868))
             {
-                DogaQueryContext dg = new DogaQueryContext();
-                dg.parentForm = this;
-                dg.dogaSession = new tDoga();
+                DogaQueryContext dogaQuery = new DogaQueryContext();
+                dogaQuery.parentForm = this;
+                dogaQuery.dogaSession = new tDoga();
                 var sirketsurrogate = AppData.ActiveOfferCompanies.FirstOrDefault(c => c.SirketKodu == StringResolver.jur(-1422737868));
                 // The order is the reverse of the branch above: first the fixed code, then the
                 // code selected in the menu.
@@ -550,9 +550,9 @@ public sealed partial class PolicySearchForm : UserControl
                         System.ServiceModel.EndpointAddress adressAcente = new
                             System.ServiceModel.EndpointAddress(StringResolver.jur(-1422766379) + sirketsurrogate.link + StringResolver.jur(-1422753490));
 
-                        TeklifServiceClient kokrelksd = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adressAcente);
+                        TeklifServiceClient client = new TeklifServiceClient("BasicHttpBinding_ITeklifService", adressAcente);
 
-                        SirketlerSurragate yeniSurrogate = kokrelksd.DisariSifreVer(sirketsurrogate.kod, sirketsurrogate.DogrulamaKodu);
+                        SirketlerSurragate yeniSurrogate = client.DisariSifreVer(sirketsurrogate.kod, sirketsurrogate.DogrulamaKodu);
 
                         if (yeniSurrogate != null)
                         {
@@ -565,50 +565,50 @@ public sealed partial class PolicySearchForm : UserControl
                             sirketsurrogate.isCookieAlive = yeniSurrogate.isCookieAlive;
                         }
                     }
-                    dg.dogaSession.kullaniciAdi = sirketsurrogate.Kullanici;
-                    dg.dogaSession.sifre = sirketsurrogate.Sifre;
-                    dg.dogaSession.proxy = sirketsurrogate.IP.Trim();
-                    dg.dogaSession.acentekodu = sirketsurrogate.AcenteKodu;
+                    dogaQuery.dogaSession.kullaniciAdi = sirketsurrogate.Kullanici;
+                    dogaQuery.dogaSession.sifre = sirketsurrogate.Sifre;
+                    dogaQuery.dogaSession.proxy = sirketsurrogate.IP.Trim();
+                    dogaQuery.dogaSession.acentekodu = sirketsurrogate.AcenteKodu;
                     int offset = sirketsurrogate.IP.IndexOf("127");
                     if (offset >= 0 && sirketsurrogate.IP.Substring(0, offset) == AppData.SessionToken)
                     {
-                        dg.dogaSession.isProxy = false;
+                        dogaQuery.dogaSession.isProxy = false;
                     }
-                    else { dg.dogaSession.isProxy = true; }
+                    else { dogaQuery.dogaSession.isProxy = true; }
 
-                    dg.dogaSession.tcNo = rtxtTc.Text;
+                    dogaQuery.dogaSession.tcNo = rtxtTc.Text;
                     // A product code is set here and set again below by branch index. For indexes
                     // other than 0 and 1, the value from this line remains.
-                    dg.dogaSession.urunKodu = rdd_BransSecim.SelectedIndex == 0 ? StringResolver.jur(-1422702853) : "59";
-                    dg.dogaSession.plaka0 = rtxtPlaka.Text.Substring(0, 2);
+                    dogaQuery.dogaSession.urunKodu = rdd_BransSecim.SelectedIndex == 0 ? StringResolver.jur(-1422702853) : "59";
+                    dogaQuery.dogaSession.plaka0 = rtxtPlaka.Text.Substring(0, 2);
                     // This uses the same split as the other portal: "06XY45" gives plaka0 "06",
                     // plaka1 "XY" and plaka2 "45".
                     for (int i = 2; i < rtxtPlaka.Text.Length; i++)
                     {
                         if (Char.IsNumber(char.Parse(rtxtPlaka.Text.Substring(i, 1))))
                         {
-                            dg.dogaSession.plaka1 = rtxtPlaka.Text.Substring(2, i - 2);
-                            dg.dogaSession.plaka2 = rtxtPlaka.Text.Substring(i);
+                            dogaQuery.dogaSession.plaka1 = rtxtPlaka.Text.Substring(2, i - 2);
+                            dogaQuery.dogaSession.plaka2 = rtxtPlaka.Text.Substring(i);
                             break;
                         }
                     }
-                    if (rtxtTc.Text.Length == 11) { dg.dogaSession.gercektuzel = "gercek"; }
-                    else { dg.dogaSession.gercektuzel = "tuzel"; }
+                    if (rtxtTc.Text.Length == 11) { dogaQuery.dogaSession.gercektuzel = "gercek"; }
+                    else { dogaQuery.dogaSession.gercektuzel = "tuzel"; }
 
                     if (rdd_BransSecim.SelectedIndex == 0)
                     {
-                        dg.dogaSession.urunKodu = StringResolver.jur(-1422702853);
+                        dogaQuery.dogaSession.urunKodu = StringResolver.jur(-1422702853);
                     }
                     if (rdd_BransSecim.SelectedIndex == 1)
                     {
-                        dg.dogaSession.urunKodu = "59";
+                        dogaQuery.dogaSession.urunKodu = "59";
                     }
 
-                    bool denemebool = dg.dogaSession.PlakaSorgu();
+                    bool querySucceeded = dogaQuery.dogaSession.PlakaSorgu();
                     // A portal error message is shown only when the session stopped and left
                     // non-empty text in hatalog.
-                    if (dg.dogaSession.dur && dg.dogaSession.hatalog != string.Empty && dg.dogaSession.hatalog != null) MessageBox.Show(dg.dogaSession.hatalog);
-                    if (denemebool) { this.Invoke(new Action(dg.plakaGoruntule)); }
+                    if (dogaQuery.dogaSession.dur && dogaQuery.dogaSession.hatalog != string.Empty && dogaQuery.dogaSession.hatalog != null) MessageBox.Show(dogaQuery.dogaSession.hatalog);
+                    if (querySucceeded) { this.Invoke(new Action(dogaQuery.plakaGoruntule)); }
                 }
             }
         }
