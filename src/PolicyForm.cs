@@ -322,17 +322,17 @@ public sealed partial class PolicyForm : ShapedForm
 	{
 		// The values and display names are resolved at run time. Their order fixes the order of
 		// the list.
-		List<comboItem> l = new List<comboItem>();
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422773635), isim = StringResolver.Resolve(-1422738368)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422738351)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422738272)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422738256)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422691017)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422769571), isim = StringResolver.Resolve(-1422691070)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422768819), isim = StringResolver.Resolve(-1422691054)});
+		List<comboItem> options = new List<comboItem>();
+		options.Add(new comboItem {deger = StringResolver.Resolve(-1422773635), isim = StringResolver.Resolve(-1422738368)});
+		options.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422738351)});
+		options.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422738272)});
+		options.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422738256)});
+		options.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422691017)});
+		options.Add(new comboItem {deger = StringResolver.Resolve(-1422769571), isim = StringResolver.Resolve(-1422691070)});
+		options.Add(new comboItem {deger = StringResolver.Resolve(-1422768819), isim = StringResolver.Resolve(-1422691054)});
 		// The display and value member names resolve to comboItem's properties. They are the same
 		// keys used for every comboItem list in this form.
-		optionDropDown.DataSource = l;
+		optionDropDown.DataSource = options;
 		optionDropDown.DisplayMember = StringResolver.Resolve(-1422747881);
 		optionDropDown.ValueMember = StringResolver.Resolve(-1422747808);
 	}
@@ -468,13 +468,13 @@ public sealed partial class PolicyForm : ShapedForm
 	}
 	private void BindAgentAndPersonnel()
 	{
-		List<AcenteSurregate> l = new List<AcenteSurregate>(AppData.Agencies);
+		List<AcenteSurregate> agencies = new List<AcenteSurregate>(AppData.Agencies);
 		// A synthetic agency with id 0 is added to the copy, so the shared AppData.Agencies list
 		// is left unchanged. After sorting by name it may not be the first row.
-		l.Add(new AcenteSurregate { AcenteAdi = StringResolver.Resolve(-1422690968), AcenteID = 0 });
+		agencies.Add(new AcenteSurregate { AcenteAdi = StringResolver.Resolve(-1422690968), AcenteID = 0 });
 		// The source is a lazy OrderBy query, not a list. It is evaluated when the control binds,
 		// so later changes to the copy are not seen through it.
-		agencyDropDown.DataSource  = l.OrderBy(x => x.AcenteAdi);
+		agencyDropDown.DataSource  = agencies.OrderBy(x => x.AcenteAdi);
 
 		agencyDropDown.DisplayMember = StringResolver.Resolve(-1422784849);
 		agencyDropDown.ValueMember = StringResolver.Resolve(-1422784833);
@@ -483,8 +483,8 @@ public sealed partial class PolicyForm : ShapedForm
 		agencyDropDown.SelectedIndex = 0;
 		agencyDropDown.DropDownListElement.AutoCompleteAppend.LimitToList = true;
 
-        List<PersonelSurragate> p2 = new List<PersonelSurragate>(AppData.Personnel);
-        printerDropDown.DataSource =  p2.OrderBy(x => x.PersonelAdi);
+        List<PersonelSurragate> personnel = new List<PersonelSurragate>(AppData.Personnel);
+        printerDropDown.DataSource =  personnel.OrderBy(x => x.PersonelAdi);
         printerDropDown.DisplayMember = StringResolver.Resolve(-1422740928);
         printerDropDown.ValueMember = StringResolver.Resolve(-1422740913);
         // Unlike the other lists, selection here goes by value. It selects the personnel entry
@@ -506,38 +506,38 @@ public sealed partial class PolicyForm : ShapedForm
 	}
 	private void BindStatusDropDowns()
 	{
-		List<comboItem> l = new List<comboItem>();
+		List<comboItem> buildingTypes = new List<comboItem>();
 		// The first entry has an empty value. It stands for no choice, so selecting it yields
 		// string.Empty rather than null.
-		l.Add(new comboItem {deger = string.Empty, isim = StringResolver.Resolve(-1422770431)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422690943)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422690828)});
-		l.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693853)});
+		buildingTypes.Add(new comboItem {deger = string.Empty, isim = StringResolver.Resolve(-1422770431)});
+		buildingTypes.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422690943)});
+		buildingTypes.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422690828)});
+		buildingTypes.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693853)});
 		// The data source is cleared before the list is reassigned, so binding starts again from
 		// scratch each time this method runs. Every list below follows the same reset.
 		buildingTypeList.DataSource = null;
-		buildingTypeList.DataSource = l;
+		buildingTypeList.DataSource = buildingTypes;
 		buildingTypeList.DisplayMember = StringResolver.Resolve(-1422747881);
 		buildingTypeList.ValueMember = StringResolver.Resolve(-1422747808);
-		List<comboItem> p = new List<comboItem>();
-		p.Add(new comboItem {deger = string.Empty, isim = StringResolver.Resolve(-1422770431)});
-		p.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422693886)});
-		p.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422693863)});
-		p.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693781)});
-		p.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422693763)});
-		p.Add(new comboItem {deger = StringResolver.Resolve(-1422769571), isim = StringResolver.Resolve(-1422693809)});
+		List<comboItem> reasons = new List<comboItem>();
+		reasons.Add(new comboItem {deger = string.Empty, isim = StringResolver.Resolve(-1422770431)});
+		reasons.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422693886)});
+		reasons.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422693863)});
+		reasons.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693781)});
+		reasons.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422693763)});
+		reasons.Add(new comboItem {deger = StringResolver.Resolve(-1422769571), isim = StringResolver.Resolve(-1422693809)});
 		reasonDropDown.DataSource = null;
-		reasonDropDown.DataSource = p;
+		reasonDropDown.DataSource = reasons;
 		reasonDropDown.DisplayMember = StringResolver.Resolve(-1422747881);
 		reasonDropDown.ValueMember = StringResolver.Resolve(-1422747808);
-		List<comboItem> li = new List<comboItem>();
-		li.Add(new comboItem {deger = string.Empty, isim = StringResolver.Resolve(-1422693723)});
-		li.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422693748)});
-		li.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422693662)});
-		li.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693640)});
-		li.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422693682)});
+		List<comboItem> floorCounts = new List<comboItem>();
+		floorCounts.Add(new comboItem {deger = string.Empty, isim = StringResolver.Resolve(-1422693723)});
+		floorCounts.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422693748)});
+		floorCounts.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422693662)});
+		floorCounts.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693640)});
+		floorCounts.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422693682)});
 		floorCountList.DataSource = null;
-		floorCountList.DataSource = li;
+		floorCountList.DataSource = floorCounts;
 		floorCountList.DisplayMember = StringResolver.Resolve(-1422747881);
 		floorCountList.ValueMember = StringResolver.Resolve(-1422747808);
 
@@ -547,14 +547,14 @@ public sealed partial class PolicyForm : ShapedForm
 		refs.Add(new comboItem {deger = StringResolver.Resolve(-1422773635), isim =StringResolver.Resolve(-1422693520) });
 		refs.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422693567)});
 		refs.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422693552)});
-		List<comboItem> lii = new List<comboItem>();
-		lii.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422693469)});
-		lii.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422693458)});
-		lii.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693445)});
-		lii.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422693482)});
+		List<comboItem> usageTypes = new List<comboItem>();
+		usageTypes.Add(new comboItem {deger = StringResolver.Resolve(-1422772578), isim = StringResolver.Resolve(-1422693469)});
+		usageTypes.Add(new comboItem {deger = StringResolver.Resolve(-1422768867), isim = StringResolver.Resolve(-1422693458)});
+		usageTypes.Add(new comboItem {deger = StringResolver.Resolve(-1422768795), isim = StringResolver.Resolve(-1422693445)});
+		usageTypes.Add(new comboItem {deger = StringResolver.Resolve(-1422768779), isim = StringResolver.Resolve(-1422693482)});
 
 		usageTypeList.DataSource = null;
-		usageTypeList.DataSource = lii;
+		usageTypeList.DataSource = usageTypes;
 		usageTypeList.DisplayMember = StringResolver.Resolve(-1422747881);
 		usageTypeList.ValueMember = StringResolver.Resolve(-1422747808);
 		// Only usageTypeList has its selection set explicitly. The other lists keep whatever
@@ -575,19 +575,19 @@ public sealed partial class PolicyForm : ShapedForm
 		{
 			return;
 		}
-		List<SirketlerSurragate> l = e.Result;
+		List<SirketlerSurragate> companies = e.Result;
 		// The key is opened read-only, is never disposed, and may be missing. The null checks
 		// leave AppData.LastError unchanged when either the key or the value is absent.
-		RegistryKey p2 = Registry.CurrentUser.OpenSubKey(StringResolver.Resolve(-1422693399));
-		if (p2 != null && p2.GetValue(StringResolver.Resolve(-1422750279)) != null)
+		RegistryKey rKey = Registry.CurrentUser.OpenSubKey(StringResolver.Resolve(-1422693399));
+		if (rKey != null && rKey.GetValue(StringResolver.Resolve(-1422750279)) != null)
 		{
 			// The stored value is the insurer code matched below. The insurer that matches it is
 			// the one shown checked in the menu.
-			AppData.LastError = p2.GetValue(StringResolver.Resolve(-1422750279)).ToString();
+			AppData.LastError = rKey.GetValue(StringResolver.Resolve(-1422750279)).ToString();
 		}
 		// Only insurers whose Esit flag is false are offered. The filtered list replaces
 		// AppData.OfferCompanies for the whole application.
-		AppData.OfferCompanies = l.Where((SirketlerSurragate w) => w.Esit == false).ToList();
+		AppData.OfferCompanies = companies.Where((SirketlerSurragate w) => w.Esit == false).ToList();
 		// The menu is cleared before it is rebuilt, so a second load does not add duplicate
 		// entries.
 		actionDropDownButton.Items.Clear();
