@@ -232,8 +232,8 @@ sealed partial class PolicyForm : Telerik.WinControls.UI.ShapedForm
     private void OnVehicleTypesLoaded(object sender, Syrotec.ServiceBB.MarkaTipAlCompletedEventArgs e)
     {
         try{
-            List<Syrotec.ServiceBB.AracSurregate> mames = e.Result;
-            vehicleTypeDropDown.DataSource = mames;
+            List<Syrotec.ServiceBB.AracSurregate> vehicleTypes = e.Result;
+            vehicleTypeDropDown.DataSource = vehicleTypes;
             vehicleTypeDropDown.DisplayMember = jur(-1422693315);
             vehicleTypeDropDown.ValueMember = jur(-1422693368);
 
