@@ -49,10 +49,10 @@ public sealed partial class PoliceReportControl : UserControl
         ddlBranslar.CheckedDropDownListElement.CheckAllItem.Font = boldF;
 
     }
-    private void TabYetkisi(RadPageViewPage r)
+    private void TabYetkisi(RadPageViewPage sayfa)
     {
-        r.Item.Padding = new Padding(2);
-        r.Item.Font = new Font(new FontFamily("Segoe UI"), 10f);
+        sayfa.Item.Padding = new Padding(2);
+        sayfa.Item.Font = new Font(new FontFamily("Segoe UI"), 10f);
     }
 
     private void PoliceReportControl_Load(object sender, EventArgs e)
@@ -715,7 +715,7 @@ public sealed partial class PoliceReportControl : UserControl
             RadMessageBox.Show(this, ex.Message, "Export", MessageBoxButtons.OK, RadMessageIcon.Error);
         }
     }
-    private void dosyaKaydet(int d)
+    private void dosyaKaydet(int tur)
     {
         if (saveFileDialog.ShowDialog() != DialogResult.OK)
             return;
@@ -734,7 +734,7 @@ public sealed partial class PoliceReportControl : UserControl
             bool shouldOpen = false;
             // Option 0 exports the grid of the active tab. The other options always export the
             // policy grid.
-            switch (d)
+            switch (tur)
             {
                 case 0:
                     if (pageView.SelectedPage == pageMutabakat) exportPoliceExcel(fileName, ref shouldOpen);
@@ -821,8 +821,8 @@ public sealed partial class PoliceReportControl : UserControl
             mutabakatListe.AcenteAdi = ddlAcente.SelectedItem.Text;
         // The report period is stored as year, a slash, then the month's display text.
         mutabakatListe.Tarih = ddlYil.Text + "/" + ddlAy.Text;
-        Form ll = new ReportHostForm { SelectedReport = AppData.userRaporlar.mutabakatlistesi, Period = ddlAy.SelectedIndex + 1, Reconciliation = mutabakatListe, Analysis = analizListe };
-        ll.Show();
+        Form raporFormu = new ReportHostForm { SelectedReport = AppData.userRaporlar.mutabakatlistesi, Period = ddlAy.SelectedIndex + 1, Reconciliation = mutabakatListe, Analysis = analizListe };
+        raporFormu.Show();
     }
     private void btnVirman_Click(object sender, EventArgs e)
     {
@@ -1109,10 +1109,10 @@ public sealed partial class PoliceReportControl : UserControl
             aktarim.kart = new PoliceKrediKartiSurregate();
             aktarim.cek = new List<CekSurregate>();
 
-            PoliceServiceClient servisk = new PoliceServiceClient("PoliceServiceEndpoint", AppData.PoliceEndpoint);
+            PoliceServiceClient servis = new PoliceServiceClient("PoliceServiceEndpoint", AppData.PoliceEndpoint);
             // The call is fire-and-forget: no Completed handler is attached, so nothing here waits
             // for or reads the result.
-            servisk.PoliceTahsilatAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, aktarim);
+            servis.PoliceTahsilatAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, aktarim);
 
         }
         catch { }
@@ -1433,9 +1433,9 @@ public sealed partial class PoliceReportControl : UserControl
         }
         if (!shouldOpen)
         {
-            AccountPlanForm f = new AccountPlanForm();
-            f.ShowDialog(this);
-            if (f.IsSaved)
+            AccountPlanForm hesapPlaniFormu = new AccountPlanForm();
+            hesapPlaniFormu.ShowDialog(this);
+            if (hesapPlaniFormu.IsSaved)
             {
                 hesapPlaniListele();
             }
@@ -1499,7 +1499,7 @@ public sealed partial class PoliceReportControl : UserControl
 
         try
         {
-            int kyd = ddlPoliceNoSutunu.SelectedIndex + 1;
+            int policeNoSutunu = ddlPoliceNoSutunu.SelectedIndex + 1;
 
             myApp = new Excel.Application();
             // The workbook is opened read-only; only the first worksheet's used range is read.
@@ -1509,14 +1509,14 @@ public sealed partial class PoliceReportControl : UserControl
             // from the first used row.
             Myrange = ((Excel._Worksheet)myBook.Worksheets[1]).UsedRange;
 
-            int rw = Myrange.Rows.Count;
-            int cl = Myrange.Columns.Count;
+            int satirSayisi = Myrange.Rows.Count;
+            int sutunSayisi = Myrange.Columns.Count;
             if (chkPortfoy.Checked == true)
             {
                 // In portfolio mode the policy number is read from column 1 and the endorsement
                 // from column 2. Otherwise only the selected column is read. Excel indexes start
                 // at 1, hence SelectedIndex + 1.
-                for (int i = (int)spinBaslangicSatiri.Value; i <= rw; i++)
+                for (int i = (int)spinBaslangicSatiri.Value; i <= satirSayisi; i++)
                 {
                     try
                     {
@@ -1539,12 +1539,12 @@ public sealed partial class PoliceReportControl : UserControl
             }
             else
             {
-                for (int i = (int)spinBaslangicSatiri.Value; i <= rw; i++)
+                for (int i = (int)spinBaslangicSatiri.Value; i <= satirSayisi; i++)
                 {
                     try
                     {
                         PoliceSurrogate police = new PoliceSurrogate();
-                        police.PoliceNo = Myrange.Cells[i, kyd].Value.ToString();
+                        police.PoliceNo = Myrange.Cells[i, policeNoSutunu].Value.ToString();
                         police.AcenteID = _acenteID;
                         police.AcenteAdi = ddlAcente.Text;
                         police.isTramer = chkTramer.Checked;
@@ -1688,14 +1688,14 @@ public sealed partial class PoliceReportControl : UserControl
         browseExcel.Value = "";
 
     }
-    private void hatalar(int i, string s)
+    private void hatalar(int mesajTipi, string mesaj)
     {
         // The control stays disabled while the popup is open. popup_FormClosed re-enables it, so
         // every call must go through a popup that actually closes.
         Enabled = false;
         TimedPopupForm msj = new TimedPopupForm();
         msj.FormClosed += popup_FormClosed;
-        msj.ApplyStatus(i, s);
+        msj.ApplyStatus(mesajTipi, mesaj);
         // The popup is centred horizontally over this control. Its vertical position is left to
         // the form.
         msj.Left = Left + (Width - msj.Width) / 2;
@@ -1758,8 +1758,8 @@ public sealed partial class PoliceReportControl : UserControl
         mutabakatListe.Tarih = ddlYil.Text + "/" + ddlAy.Text;
         // Start and end dates are built without zero-padding the month and parsed with the current
         // culture.
-        Form fm = new ReportHostForm { SelectedReport = AppData.userRaporlar.kaynakpolicelistesi, StartDate = DateTime.Parse("01." + (ddlAy.SelectedIndex + 1).ToString() + "." + ddlYil.Text), EndDate = DateTime.Parse(DateTime.DaysInMonth(int.Parse(ddlYil.Text), (ddlAy.SelectedIndex + 1)).ToString() + "." + (ddlAy.SelectedIndex + 1).ToString() + "." + ddlYil.Text), Policies = mutabakatListe.police };
-        fm.Show();
+        Form raporFormu = new ReportHostForm { SelectedReport = AppData.userRaporlar.kaynakpolicelistesi, StartDate = DateTime.Parse("01." + (ddlAy.SelectedIndex + 1).ToString() + "." + ddlYil.Text), EndDate = DateTime.Parse(DateTime.DaysInMonth(int.Parse(ddlYil.Text), (ddlAy.SelectedIndex + 1)).ToString() + "." + (ddlAy.SelectedIndex + 1).ToString() + "." + ddlYil.Text), Policies = mutabakatListe.police };
+        raporFormu.Show();
     }
     private void btnYakalaExcel_Click(object sender, EventArgs e)
     {
@@ -1915,7 +1915,7 @@ public sealed partial class PoliceReportControl : UserControl
                 {
                     if (MessageBox.Show("Mutabakat Kaydı Yedeklensin mi?\nYedekleme Bilgilerin Saklanır.\nBoynuna Bağlanmaz!!!", "Onay", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
-                        YedekSurregate m = new YedekSurregate
+                        YedekSurregate yedek = new YedekSurregate
                         {
                             EkranAdi = "Acente Mutabakatları",
                             Id = _musID,
@@ -1926,12 +1926,12 @@ public sealed partial class PoliceReportControl : UserControl
                         };
                         PoliceServiceClient myServis = new PoliceServiceClient("PoliceServiceEndpoint", AppData.PoliceEndpoint);
                         myServis.YedekEkleCompleted += myServis_YedekEkleCompleted;
-                        myServis.YedekEkleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, m);
+                        myServis.YedekEkleAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, yedek);
                     }
                 }
                 else
                 {
-                    YedekSurregate m = new YedekSurregate
+                    YedekSurregate yedek = new YedekSurregate
                     {
                         EkranAdi = "Silinen Mutabakatlar",
                         Id = _musID,
@@ -1941,10 +1941,10 @@ public sealed partial class PoliceReportControl : UserControl
                         YedekDetay = JsonConvert.SerializeObject(mutabakatListe)
                     };
 
-                    BackupForm yd = new BackupForm { SelectedBackup = m };
-                    yd.ShowDialog();
+                    BackupForm yedekFormu = new BackupForm { SelectedBackup = yedek };
+                    yedekFormu.ShowDialog();
 
-                    if (yd.SelectionMade)
+                    if (yedekFormu.SelectionMade)
                     {
                         btnYukleniyor.Dock = DockStyle.Fill;
                         btnYukleniyor.Visible = true;
@@ -1955,9 +1955,9 @@ public sealed partial class PoliceReportControl : UserControl
                         // last characters are removed before it is deserialized. A different
                         // stored shape throws JsonSerializationException, which the outer catch
                         // absorbs.
-                        string s = yd.SelectedBackup.YedekDetay.Replace("[[[[[\"", "");
-                        s = s.Substring(1, s.Length - 2);
-                        MutabakatSurregate liste = JsonConvert.DeserializeObject<MutabakatSurregate>(s);
+                        string yedekDetay = yedekFormu.SelectedBackup.YedekDetay.Replace("[[[[[\"", "");
+                        yedekDetay = yedekDetay.Substring(1, yedekDetay.Length - 2);
+                        MutabakatSurregate liste = JsonConvert.DeserializeObject<MutabakatSurregate>(yedekDetay);
                         foreach (var item in liste.cari)
                         {
                             // A restored movement is flagged Hata when the currently loaded data
@@ -2000,13 +2000,13 @@ public sealed partial class PoliceReportControl : UserControl
         if (ddlAcente.DataSource != null)
             mutabakatListe.AcenteAdi = ddlAcente.SelectedItem.Text;
         mutabakatListe.Tarih = ddlYil.Text + "/" + ddlAy.Text;
-        ReportHostForm ll = new ReportHostForm { SelectedReport = AppData.userRaporlar.mutabakatlistesiozet, Period = ddlAy.SelectedIndex + 1, Reconciliation = mutabakatListe };
+        ReportHostForm raporFormu = new ReportHostForm { SelectedReport = AppData.userRaporlar.mutabakatlistesiozet, Period = ddlAy.SelectedIndex + 1, Reconciliation = mutabakatListe };
         // The agency name and period are written again through the form's reference to the same
         // object.
-        ll.Reconciliation.AcenteAdi = ddlAcente.SelectedItem.Text;
-        ll.Reconciliation.Tarih = ddlYil.Text + "/" + ddlAy.Text;
-        ll.Analysis = analizListe;
-        ll.Show();
+        raporFormu.Reconciliation.AcenteAdi = ddlAcente.SelectedItem.Text;
+        raporFormu.Reconciliation.Tarih = ddlYil.Text + "/" + ddlAy.Text;
+        raporFormu.Analysis = analizListe;
+        raporFormu.Show();
     }
 
     private void ddlYil_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
@@ -2036,8 +2036,8 @@ public sealed partial class PoliceReportControl : UserControl
         }
         if (!shouldOpen)
         {
-            Form f = new PaymentForm { SelectedAgentId = int.Parse(ddlAcente.SelectedValue.ToString()) };
-            f.Show(this);
+            Form odemeFormu = new PaymentForm { SelectedAgentId = int.Parse(ddlAcente.SelectedValue.ToString()) };
+            odemeFormu.Show(this);
         }
     }
 
