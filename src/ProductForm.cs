@@ -48,9 +48,9 @@ public sealed partial class ProductForm : RadForm
     }
     private void sirketListesiYukle()
     {
-        Syrotec.ServiceTeklif.TeklifServiceClient sr = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
-        sr.SirketListesiAlCompleted += new EventHandler<Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs>(sirketListesiYukle);
-        sr.SirketListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
+        Syrotec.ServiceTeklif.TeklifServiceClient client = new Syrotec.ServiceTeklif.TeklifServiceClient(StringResolver.jur(-1422767629), AppData.TeklifEndpoint);
+        client.SirketListesiAlCompleted += new EventHandler<Syrotec.ServiceTeklif.SirketListesiAlCompletedEventArgs>(sirketListesiYukle);
+        client.SirketListesiAlAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre);
     }
 
     string selectedCompanyCode = string.Empty;
@@ -76,17 +76,17 @@ public sealed partial class ProductForm : RadForm
         selectedCompanyCode = _list.Where(p => p.KomisyonTipiNo == 2).OrderBy(p => p.SirketAdi).First().SirketKodu;
         // Column 2 is the BransNo combo column, by the order of Columns.AddRange in the designer.
         // Reordering the columns breaks this cast.
-        GridViewComboBoxColumn csk = (GridViewComboBoxColumn)productGrid.MasterTemplate.Columns[2];
-        csk.ValueMember = StringResolver.jur(-1422764915);
-        csk.DisplayMember = StringResolver.jur(-1422764868);
-        csk.DataSource = TransferLibrary.Branslar.branslar;
+        GridViewComboBoxColumn branchColumn = (GridViewComboBoxColumn)productGrid.MasterTemplate.Columns[2];
+        branchColumn.ValueMember = StringResolver.jur(-1422764915);
+        branchColumn.DisplayMember = StringResolver.jur(-1422764868);
+        branchColumn.DataSource = TransferLibrary.Branslar.branslar;
         urunleriListele();
     }
     private void urunleriListele()
     {
-        Syrotec.ServiceBB.BBServiceClient urn = new Syrotec.ServiceBB.BBServiceClient(AppData.ServiceUrl, AppData.PersonelEndpoint);
-        urn.UrunListeleCompleted += new EventHandler<Syrotec.ServiceBB.UrunListeleCompletedEventArgs>(urunleriListele);
-        urn.UrunListeleAsync();
+        Syrotec.ServiceBB.BBServiceClient client = new Syrotec.ServiceBB.BBServiceClient(AppData.ServiceUrl, AppData.PersonelEndpoint);
+        client.UrunListeleCompleted += new EventHandler<Syrotec.ServiceBB.UrunListeleCompletedEventArgs>(urunleriListele);
+        client.UrunListeleAsync();
     }
     /// <summary>
     /// AppData.Products is replaced with the full list for every company. The grid shows only the
@@ -117,9 +117,9 @@ public sealed partial class ProductForm : RadForm
         currentProduct.SirketKodu = selectedCompanyCode;
         currentProduct.UrunKodu = productCodeTextBox.Text;
         currentProduct.UrunID = selectedProductId;
-        Syrotec.ServiceBB.BBServiceClient ekl = new Syrotec.ServiceBB.BBServiceClient(AppData.ServiceUrl, AppData.PersonelEndpoint);
-        ekl.UrunEkleCompleted += new EventHandler<Syrotec.ServiceBB.UrunEkleCompletedEventArgs>(ekle);
-        ekl.UrunEkleAsync(currentProduct);
+        Syrotec.ServiceBB.BBServiceClient client = new Syrotec.ServiceBB.BBServiceClient(AppData.ServiceUrl, AppData.PersonelEndpoint);
+        client.UrunEkleCompleted += new EventHandler<Syrotec.ServiceBB.UrunEkleCompletedEventArgs>(ekle);
+        client.UrunEkleAsync(currentProduct);
     }
 
     private void ekle(object sender, Syrotec.ServiceBB.UrunEkleCompletedEventArgs e)
