@@ -398,17 +398,17 @@ public sealed partial class PoliceListControl : UserControl
    }
    private void ExportToPdf(string fileName, ref bool openFile)
    {
-      ExportToPDF ept = new ExportToPDF(gridView);
-      ept.PdfExportSettings.Title = "Tramer Sorgu Raporu";
-      ept.PdfExportSettings.PageWidth = 297;
-      ept.PdfExportSettings.PageHeight = 210;
-      ept.PageTitle = "Tramer Sorgu Raporu " + startDatePicker.Value.ToShortDateString() + " " + endDatePicker.Value.ToShortDateString();
-      ept.FitToPageWidth = true;
-      ept.SummariesExportOption = SummariesOption.ExportAll;
-      ept.ExportVisualSettings = true;
+      ExportToPDF exporter = new ExportToPDF(gridView);
+      exporter.PdfExportSettings.Title = "Tramer Sorgu Raporu";
+      exporter.PdfExportSettings.PageWidth = 297;
+      exporter.PdfExportSettings.PageHeight = 210;
+      exporter.PageTitle = "Tramer Sorgu Raporu " + startDatePicker.Value.ToShortDateString() + " " + endDatePicker.Value.ToShortDateString();
+      exporter.FitToPageWidth = true;
+      exporter.SummariesExportOption = SummariesOption.ExportAll;
+      exporter.ExportVisualSettings = true;
       try
       {
-         ept.RunExport(fileName);
+         exporter.RunExport(fileName);
          RadMessageBox.SetThemeName(this.gridView.ThemeName);
          if (RadMessageBox.Show(
              "Dosya oluşturuldu. Bulunduğu yolu açmak istiyor musunuz", "Pdf Dosyası", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
@@ -483,13 +483,13 @@ public sealed partial class PoliceListControl : UserControl
       }
    }
    void ExportToHtml(string fileName, ref bool openFile) {
-      ExportToHTML eht = new ExportToHTML(this.gridView);
-      eht.SummariesExportOption = SummariesOption.ExportAll;
-      eht.ExportVisualSettings = true;
-      eht.TableCaption = "Tramer Sorgu Raporu " + startDatePicker.Value.ToShortDateString() + " " + endDatePicker.Value.ToShortDateString();
+      ExportToHTML exporter = new ExportToHTML(this.gridView);
+      exporter.SummariesExportOption = SummariesOption.ExportAll;
+      exporter.ExportVisualSettings = true;
+      exporter.TableCaption = "Tramer Sorgu Raporu " + startDatePicker.Value.ToShortDateString() + " " + endDatePicker.Value.ToShortDateString();
       try
       {
-         eht.RunExport(fileName);
+         exporter.RunExport(fileName);
          RadMessageBox.SetThemeName(this.gridView.ThemeName);
          if (RadMessageBox.Show("Dosya oluşturuldu. Bulunduğu yolu açmak istiyor musunuz", "Html dosyası", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
          {
