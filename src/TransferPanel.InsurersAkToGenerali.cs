@@ -73,8 +73,8 @@ public sealed partial class TransferPanel : UserControl
             akInsurer.isKosullu = (pageView.SelectedPage == conditionalPage) ? true : false;
             try
             {
-                var enson = enPoliceSirket.IP.IndexOf("\\");
-                var ipadres = enson == -1 ? enPoliceSirket.IP : enPoliceSirket.IP.Substring(0, enson);
+                var separatorIndex = enPoliceSirket.IP.IndexOf("\\");
+                var ipadres = separatorIndex == -1 ? enPoliceSirket.IP : enPoliceSirket.IP.Substring(0, separatorIndex);
                 if (ipadres == AppData.SessionToken)
                 {
                     akInsurer.isProxy = false;
@@ -169,8 +169,8 @@ public sealed partial class TransferPanel : UserControl
             sompoJapanInsurer.isKosullu = (pageView.SelectedPage == conditionalPage) ? true : false;
             sompoJapanInsurer.isDisAcente = sompoPolice.isShare == true ? true : false;
             insurerCount = sompoPolice.SirketSifre;
-            var enson = sompoPolice.IP.IndexOf("\\");
-            var ipadres = enson == -1 ? sompoPolice.IP : sompoPolice.IP.Substring(0, enson);
+            var separatorIndex = sompoPolice.IP.IndexOf("\\");
+            var ipadres = separatorIndex == -1 ? sompoPolice.IP : sompoPolice.IP.Substring(0, separatorIndex);
             if (ipadres == AppData.SessionToken)
             {
                 sompoJapanInsurer.isProxy = false;
@@ -269,10 +269,10 @@ public sealed partial class TransferPanel : UserControl
             List<CookieSurregate> cookiler = new List<CookieSurregate> { };
             foreach (var item in kukiler)
             {
-                CookieSurregate cok = new CookieSurregate();
-                cok.name = item.Name;
-                cok.value = item.Value;
-                cookiler.Add(cok);
+                CookieSurregate cookie = new CookieSurregate();
+                cookie.name = item.Name;
+                cookie.value = item.Value;
+                cookiler.Add(cookie);
             }
             CookiesSerregate cookies = new CookiesSerregate();
             cookies.SirketSifre = sompoJapanInsurer.SirketSifre;
@@ -372,8 +372,8 @@ public sealed partial class TransferPanel : UserControl
             groupamaInsurer.sifre = sompoPol.Sifre;
             groupamaInsurer.acenteKodu = sompoPol.AcenteKodu;
             groupamaInsurer.proxy = sompoPol.IP.Trim();
-            var enson = sompoPol.IP.IndexOf("\\");
-            var ipadres = enson == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, enson);
+            var separatorIndex = sompoPol.IP.IndexOf("\\");
+            var ipadres = separatorIndex == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, separatorIndex);
             if (ipadres == AppData.SessionToken)
             {
                 groupamaInsurer.isProxy = false;
@@ -437,10 +437,10 @@ public sealed partial class TransferPanel : UserControl
                 List<CookieSurregate> cookiler = new List<CookieSurregate> { };
                 foreach (var item in dilgi)
                 {
-                    CookieSurregate cok = new CookieSurregate();
-                    cok.name = item.Name;
-                    cok.value = item.Value;
-                    cookiler.Add(cok);
+                    CookieSurregate cookie = new CookieSurregate();
+                    cookie.name = item.Name;
+                    cookie.value = item.Value;
+                    cookiler.Add(cookie);
                 }
                 CookiesSerregate cookies = new CookiesSerregate();
                 cookies.SirketSifre = groupamaInsurer.SirketSifre;
@@ -510,8 +510,8 @@ public sealed partial class TransferPanel : UserControl
             axaInsurer.sifre = sompoPol.Sifre;
             axaInsurer.proxy = sompoPol.IP;
             axaInsurer.kontrol = poolControls;
-            var enson = sompoPol.IP.IndexOf("\\");
-            var ipadres = enson == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, enson);
+            var separatorIndex = sompoPol.IP.IndexOf("\\");
+            var ipadres = separatorIndex == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, separatorIndex);
             axaInsurer.isDisAcente = sompoPol.isShare == true ? true : false;
             if (ipadres == AppData.SessionToken)
             {
@@ -617,8 +617,8 @@ public sealed partial class TransferPanel : UserControl
                 rayInsurer.isWebServis = rayPolice.WebServiceKullaniciAdi.Length > 0 ? true : false;
             }
             rayInsurer.acenteKodu = rayPolice.AcenteKodu;
-            var enson = rayPolice.IP.IndexOf("\\");
-            var ipadres = enson == -1 ? rayPolice.IP : rayPolice.IP.Substring(0, enson);
+            var separatorIndex = rayPolice.IP.IndexOf("\\");
+            var ipadres = separatorIndex == -1 ? rayPolice.IP : rayPolice.IP.Substring(0, separatorIndex);
             rayInsurer.SirketSifre = rayPolice.SirketSifre;
             if (ipadres == AppData.SessionToken)
             {
@@ -707,8 +707,8 @@ public sealed partial class TransferPanel : UserControl
             generaliInsurer.PerID = AppData.CurrentPersonel.PerID;
             generaliInsurer.SirketAdi = sompoPol.SirketAdi;
             generaliInsurer.isKosullu = (pageView.SelectedPage == conditionalPage) ? true : false;
-            var enson = sompoPol.IP.IndexOf("\\");
-            var ipadres = enson == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, enson);
+            var separatorIndex = sompoPol.IP.IndexOf("\\");
+            var ipadres = separatorIndex == -1 ? sompoPol.IP : sompoPol.IP.Substring(0, separatorIndex);
             if (ipadres == AppData.SessionToken)
             {
                 generaliInsurer.isProxy = false;
