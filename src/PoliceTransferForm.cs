@@ -21,7 +21,7 @@ public sealed partial class PoliceTransferForm : UserControl
     List<PoliceSurrogate> transferEdilen = new List<PoliceSurrogate>();
     List<PoliceSirketlerSurragate> digerler = new List<PoliceSirketlerSurragate>();
 
-    int s_s;
+    int seciliSirketSifre;
 
     Thread t_allianz;
     Thread t_axa;
@@ -119,7 +119,7 @@ public sealed partial class PoliceTransferForm : UserControl
     /// <summary>
     /// The completion handler runs on the context where the async call was started, normally the UI
     /// thread, so the combo box can be bound here; an empty result makes First() throw, which is
-    /// swallowed and leaves s_s at its previous value.
+    /// swallowed and leaves seciliSirketSifre at its previous value.
     /// </summary>
     void Client_TransferSirketBilgileriAlCompleted(object sender, TransferSirketBilgileriAlCompletedEventArgs e)
     {
@@ -129,9 +129,9 @@ public sealed partial class PoliceTransferForm : UserControl
             sirketcb.DataSource = digerler;
             sirketcb.DisplayMember = "SirketAdi";
             sirketcb.ValueMember = "SirketKodu";
-            // s_s defaults to the first account so a query works before the user changes the
+            // seciliSirketSifre defaults to the first account so a query works before the user changes the
             // combo; sirketcb_PositionChanged keeps it in sync afterwards.
-            s_s = digerler.First().SirketSifre;
+            seciliSirketSifre = digerler.First().SirketSifre;
         }
         catch { }
     }
@@ -248,21 +248,21 @@ public sealed partial class PoliceTransferForm : UserControl
 
         // The selected account's company code picks the downloader; a code with no branch starts
         // nothing and the screen stays in "Import" mode until the button is clicked again. If no
-        // account matches s_s, FirstOrDefault returns null and the lookup throws inside the try.
+        // account matches seciliSirketSifre, FirstOrDefault returns null and the lookup throws inside the try.
         try
         {
-            string s = digerler.Where(k => k.SirketSifre == s_s).FirstOrDefault().SirketKodu;
-            if (s == "018")
+            string sirketKodu = digerler.Where(k => k.SirketSifre == seciliSirketSifre).FirstOrDefault().SirketKodu;
+            if (sirketKodu == "018")
             {
                 t_doga = new Thread(TransferDoga);
                 t_doga.Start();
             }
-            else if (s == "026")
+            else if (sirketKodu == "026")
             {
                 t_allianz = new Thread(Transferallianz);
                 t_allianz.Start();
             }
-            else if (s == "016")
+            else if (sirketKodu == "016")
             {
                 t_anadolu = new Thread(TransferAnadolu);
                 t_anadolu.Start();
@@ -277,7 +277,7 @@ public sealed partial class PoliceTransferForm : UserControl
     /// </summary>
     void Transferallianz()
     {
-        PoliceSirketlerSurragate allianz = digerler.Where(k => k.SirketSifre == s_s).FirstOrDefault();
+        PoliceSirketlerSurragate allianz = digerler.Where(k => k.SirketSifre == seciliSirketSifre).FirstOrDefault();
         Allianz = new tAllianz();
         Allianz.kullanici = allianz.WebServiceKullaniciAdi;
         Allianz.sifre = allianz.WebServiceSifre;
@@ -354,7 +354,7 @@ public sealed partial class PoliceTransferForm : UserControl
 
     void TransferDoga()
     {
-        PoliceSirketlerSurragate doga = digerler.Where(k => k.SirketSifre == s_s).FirstOrDefault();
+        PoliceSirketlerSurragate doga = digerler.Where(k => k.SirketSifre == seciliSirketSifre).FirstOrDefault();
 
         Doga = new tDoga();
         Doga.barDurum.DurumChange += Doga_DurumChange;
@@ -461,19 +461,19 @@ public sealed partial class PoliceTransferForm : UserControl
 
     void policeImportLoad()
     {
-        PoliceSirketlerSurragate sirketler = digerler.Where(k => k.SirketSifre == s_s).FirstOrDefault();
+        PoliceSirketlerSurragate sirketler = digerler.Where(k => k.SirketSifre == seciliSirketSifre).FirstOrDefault();
 
-        TransferLibrary.ServicePolice.PoliceFiltreSurregate pf = new TransferLibrary.ServicePolice.PoliceFiltreSurregate();
+        TransferLibrary.ServicePolice.PoliceFiltreSurregate filtre = new TransferLibrary.ServicePolice.PoliceFiltreSurregate();
         // The filter is filled from the UI, but only the pool is sent to the service below, so
         // these choices do not reach the check.
-        pf.BaslangicTarihi = (bool)gunceldegil.IsChecked;
+        filtre.BaslangicTarihi = (bool)gunceldegil.IsChecked;
         Telerik.WinControls.UI.RadDropDownListElement drp = (Telerik.WinControls.UI.RadDropDownListElement)policeTipi.Children[3];
-        pf.PoliceTipi = drp.SelectedIndex;
+        filtre.PoliceTipi = drp.SelectedIndex;
 
-        pf.Branslar = new List<int>();
-        foreach (Telerik.WinControls.UI.RadCheckedListDataItem b in brans.CheckedItems)
+        filtre.Branslar = new List<int>();
+        foreach (Telerik.WinControls.UI.RadCheckedListDataItem bransOgesi in brans.CheckedItems)
         {
-            pf.Branslar.Add(b.Index);
+            filtre.Branslar.Add(bransOgesi.Index);
         }
         PoliceServiceClient client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
         client.HavuzPoliceKontrolCompleted += Client_HavuzPoliceKontrolCompleted;
@@ -567,7 +567,7 @@ public sealed partial class PoliceTransferForm : UserControl
     {
         try
         {
-            s_s = ((PoliceSirketlerSurragate)sirketcb.SelectedItem.DataBoundItem).SirketSifre;
+            seciliSirketSifre = ((PoliceSirketlerSurragate)sirketcb.SelectedItem.DataBoundItem).SirketSifre;
         }
         catch { }
     }
@@ -646,9 +646,9 @@ public sealed partial class PoliceTransferForm : UserControl
             int policsifre = Int32.Parse(policelerGrid.CurrentRow.Cells["policesifre"].Value.ToString());
             if (policsifre > 0)
             {
-                PolicyForm t = new PolicyForm();
-                t.PoolPolicy = havuz.Where(k => k.policeSifre == policsifre).FirstOrDefault();
-                t.ShowDialog(this);
+                PolicyForm policeFormu = new PolicyForm();
+                policeFormu.PoolPolicy = havuz.Where(k => k.policeSifre == policsifre).FirstOrDefault();
+                policeFormu.ShowDialog(this);
             }
         }
         catch { }
