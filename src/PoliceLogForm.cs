@@ -60,23 +60,23 @@ public sealed class PoliceLogForm : ShapedForm
     {
         if ( e.RowElement is GridTableHeaderRowElement )
         {
-            System.Drawing.Font bd = new Font(new FontFamily("Tahoma"),8);
+            System.Drawing.Font font = new Font(new FontFamily("Tahoma"),8);
             e.RowElement.DrawFill = true;
             e.RowElement.BackColor = Color.Navy;
             e.RowElement.NumberOfColors = 1;
             e.RowElement.ForeColor = Color.Black;
-            e.RowElement.Font = bd;
+            e.RowElement.Font = font;
         }
         else
         {
-            System.Drawing.Font bd = new Font(new FontFamily("Tahoma"), 8);
+            System.Drawing.Font font = new Font(new FontFamily("Tahoma"), 8);
             // Non-header rows are reused elements, so the header's local fill and colours must be
             // reset or they would leak onto data rows.
             e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-            e.RowElement.Font = bd;
+            e.RowElement.Font = font;
         }
         // Row height is forced on every formatting pass, since rows may be recycled.
         e.RowElement.RowInfo.Height = 21;
