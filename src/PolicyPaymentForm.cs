@@ -214,16 +214,16 @@ public sealed partial class PolicyPaymentForm : ShapedForm
             CariHareketlerSurregate cS = new CariHareketlerSurregate();
 
             int senet;
-            List <TaksitlerSurregate> ts = new List<TaksitlerSurregate>();
+            List <TaksitlerSurregate> taksitler = new List<TaksitlerSurregate>();
             odemekosulu = string.Empty;
-            TaksitlerSurregate t;
-            string sp = string.Empty;
-            string bf = string.Empty;
+            TaksitlerSurregate iadeTaksiti;
+            string zeyilNo = string.Empty;
+            string policeNo = string.Empty;
             string marka = string.Empty;
             string plaka = string.Empty;
             string sigUnvan = string.Empty;
             string sirketKodu = string.Empty;
-            PoliceSirketlerSurragate politem;
+            PoliceSirketlerSurragate policeSirketi;
             int polID;
 
             int musID = int.Parse(rgvTahsilat.CurrentRow.Cells["MusID"].Value.ToString());
@@ -240,7 +240,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
 
             sanalToplam = Convert.ToDecimal(rmeSuretoplam.Value);
 
-            string pre = Guid.NewGuid().ToString();
+            string hesapReferans = Guid.NewGuid().ToString();
 
             // aktTip 0 is the "Seçiniz" row added in Servis_HesapPlaniCompleted. Zero means no
             // account was chosen, which is allowed only for a single-policy refund whose agency
@@ -259,13 +259,13 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 // PoliceParse matches the agency code of the first installment with a positive
                 // Dagitilan. If no installment is distributed, FirstOrDefault returns null and the
                 // lookup throws, which lands in the catch below.
-                politem = PoliceSirketSurragates.Find(PoliceParse);
-                if(politem == null)
+                policeSirketi = PoliceSirketSurragates.Find(PoliceParse);
+                if(policeSirketi == null)
                 {
                     MsgGoster(4, "Sigorta Şirketi Ayarlı Değil!");
                     return;
                 }
-                else if(politem.HesapID == 0)
+                else if(policeSirketi.HesapID == 0)
                 {
                     MsgGoster(4, "Sigorta Şirketi Ayarlı Değil!");
                     return;
@@ -274,25 +274,25 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                         
             // Only installments with a positive Dagitilan are sent. Amounts are negated because
             // this is a refund. The policy fields are overwritten on each pass, so the last
-            // distributed installment supplies bf, sp, plate and PolID.
+            // distributed installment supplies policeNo, zeyilNo, plate and PolID.
             foreach (TahsilatSurregate tahsilat in TahsilatSurregates)
             {
                 if (tahsilat.Dagitilan > 0)
                 {
-                    t = new TaksitlerSurregate();
-                    t.TaksitID = tahsilat.TaksitID;
-                    t.SanalPos = aktTip == 0;
+                    iadeTaksiti = new TaksitlerSurregate();
+                    iadeTaksiti.TaksitID = tahsilat.TaksitID;
+                    iadeTaksiti.SanalPos = aktTip == 0;
                     // Sign example: AlinanTutar 150 becomes -150 and Dagitilan 100 becomes -100.
-                    t.AlinanTutar = tahsilat.AlinanTutar * -1;
-                    t.DagitilanTutar = tahsilat.Dagitilan * -1;
+                    iadeTaksiti.AlinanTutar = tahsilat.AlinanTutar * -1;
+                    iadeTaksiti.DagitilanTutar = tahsilat.Dagitilan * -1;
                     sigUnvan = tahsilat.SigortaliUnvan;
-                    bf = tahsilat.PoliceNo;
-                    sp = tahsilat.ZeyilNo;
+                    policeNo = tahsilat.PoliceNo;
+                    zeyilNo = tahsilat.ZeyilNo;
                     marka = tahsilat.UrunKodu;
                     plaka = tahsilat.Plaka;
                     sirketKodu = tahsilat.SirketKodu;
                     polID = tahsilat.PolID;
-                    ts.Add(t);
+                    taksitler.Add(iadeTaksiti);
                 }
             }
 
@@ -306,7 +306,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
             {
                 if (birTaksit)
                 {
-                    odemekosulu = bf + "-" + sp + "-" + sigUnvan + ", Şirket: " + AppData.sirketKodlari(sirketKodu) + "-" + marka + "/" + plaka + " )";
+                    odemekosulu = policeNo + "-" + zeyilNo + "-" + sigUnvan + ", Şirket: " + AppData.sirketKodlari(sirketKodu) + "-" + marka + "/" + plaka + " )";
                 }
                 else
                 {
@@ -334,7 +334,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     // to 2 places. For example, 800 at rate 30.5 gives 24400.00. Decimal keeps
                     // large amounts exact before the rounding.
                     cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
-                    cS.BelgeNo = birTaksit ? bf : string.Empty;
+                    cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                     cS.BelgeTarihi = rdtBelgeTarihi.Value;
                     cS.Alacak = 0;
                     cS.AlacakTL = 0;
@@ -349,16 +349,16 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     cS.HesapKodu = string.Empty;
                     cS.PolID = birTaksit ? polID : 0;
                     cS.VadeTarihi = rdtBelgeTarihi.Value;
-                    cS.HesapReferans = pre;
+                    cS.HesapReferans = hesapReferans;
                     cS.Aciklama2 = rtbAciklama.Text;
-                    cS.Taksit = ts;
+                    cS.Taksit = taksitler;
                     cariHareket.Add(cS);
 
                     cS = new CariHareketlerSurregate();
                     cS.Aciklama = odemekosulu;
                     cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
                     cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                    cS.BelgeNo = birTaksit ? bf : string.Empty;
+                    cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                     cS.BelgeTarihi = rdtBelgeTarihi.Value;
                     cS.Borc = 0;
                     cS.BorcTL = 0;
@@ -373,7 +373,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     cS.HesapKodu = HesapPlaniSurragates.Find(p => p.HesapPlaniID == cS.HesapID).Hesap;
                     cS.PolID = birTaksit ? polID : 0;
                     cS.VadeTarihi = rdtBelgeTarihi.Value;
-                    cS.HesapReferans = pre;
+                    cS.HesapReferans = hesapReferans;
                     cS.Aciklama2 = rtbAciklama.Text;
                     cS.Taksit = null;
                     cariHareket.Add(cS);
@@ -385,18 +385,18 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                     // is left after rounding.
                     senet = 1;
                     decimal borcToplam = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
-                    decimal dagitilanToplam = ts.Sum(p => p.DagitilanTutar);
+                    decimal dagitilanToplam = taksitler.Sum(p => p.DagitilanTutar);
                     decimal kalan = borcToplam;
-                    foreach (TaksitlerSurregate taksit in ts)
+                    foreach (TaksitlerSurregate taksit in taksitler)
                     {
                         taksit.SanalPos = true;
                         taksit.isSirket = true;
                         cS = new CariHareketlerSurregate();
-                        cS.Aciklama = odemekosulu + " " + senet.ToString() + "/" + ts.Count().ToString() + " Tah.";
-                        cS.Borc = senet == ts.Count() ? kalan : Math.Round(borcToplam * taksit.DagitilanTutar / dagitilanToplam, 2);
+                        cS.Aciklama = odemekosulu + " " + senet.ToString() + "/" + taksitler.Count().ToString() + " Tah.";
+                        cS.Borc = senet == taksitler.Count() ? kalan : Math.Round(borcToplam * taksit.DagitilanTutar / dagitilanToplam, 2);
                         kalan -= cS.Borc;
                         cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
-                        cS.BelgeNo = birTaksit ? bf : string.Empty;
+                        cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                         cS.BelgeTarihi = rdtBelgeTarihi.Value;
                         cS.Alacak = 0;
                         cS.AlacakTL = 0;
@@ -412,32 +412,32 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                         cS.HesapKodu = hesapref.HesapKodu;
                         cS.PolID = birTaksit ? polID : 0;
                         cS.VadeTarihi = rdtBelgeTarihi.Value;
-                        cS.HesapReferans = pre;
+                        cS.HesapReferans = hesapReferans;
                         cS.Aciklama2 = rtbAciklama.Text;
                         cariHareket.Add(cS);
                         senet += 1;
                     }
                     // Only the first movement carries the installment list. The service is given
                     // the installments once per refund, not once per debit.
-                    cariHareket.First().Taksit = ts;
+                    cariHareket.First().Taksit = taksitler;
 
                     PoliceServiceClient servis = new PoliceServiceClient("BasicHttpBinding_ITransferService", AppData.PoliceEndpoint);
-                    HesapPlaniSurregate hp = new HesapPlaniSurregate();
-                    PoliceSirketlerSurragate ps = PoliceSirketSurragates.Find(PoliceParse2);
-                    if (ps != null)
+                    HesapPlaniSurregate hesapPlani = new HesapPlaniSurregate();
+                    PoliceSirketlerSurragate hesapSirketi = PoliceSirketSurragates.Find(PoliceParse2);
+                    if (hesapSirketi != null)
                     {
                         // This is a synchronous web call on the UI thread. The form stays
                         // unresponsive until the service answers.
-                        hp = servis.HesapPlaniGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, ps.HesapID);
-                        if(hp != null)
+                        hesapPlani = servis.HesapPlaniGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, hesapSirketi.HesapID);
+                        if(hesapPlani != null)
                         {
-                            if (hp.HesapPlaniID > 0)
+                            if (hesapPlani.HesapPlaniID > 0)
                             {
                                 cS = new CariHareketlerSurregate();
                                 cS.Aciklama = odemekosulu;
                                 cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
                                 cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                                cS.BelgeNo = birTaksit ? bf : string.Empty;
+                                cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                                 cS.Borc = 0;
                                 cS.BorcTL = 0;
@@ -446,11 +446,11 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                                 cS.IslemTipi = 7;
                                 cS.Kur = float.Parse(rtbAktar.Text);
                                 cS.MusID = 0;
-                                cS.HesapID = hp.HesapPlaniID;
-                                cS.HesapKodu = hp.Hesap;
+                                cS.HesapID = hesapPlani.HesapPlaniID;
+                                cS.HesapKodu = hesapPlani.Hesap;
                                 cS.PolID = birTaksit ? polID : 0;
                                 cS.VadeTarihi = rdtBelgeTarihi.Value;
-                                cS.HesapReferans = pre;
+                                cS.HesapReferans = hesapReferans;
                                 cS.Aciklama2 = rtbAciklama.Text;
                                 cS.Taksit = null;
                                 cariHareket.Add(cS);
@@ -473,7 +473,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.Borc = sanalToplam > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
 
                 cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
-                cS.BelgeNo = birTaksit ? bf : string.Empty;
+                cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                 cS.Alacak = 0;
                 cS.AlacakTL = 0;
@@ -486,26 +486,26 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.HesapKodu = string.Empty;
                 cS.PolID = birTaksit ? polID : 0;
                 cS.VadeTarihi = rdtBelgeTarihi.Value;
-                cS.HesapReferans = pre;
+                cS.HesapReferans = hesapReferans;
                 cS.Aciklama2 = rtbAciklama.Text;
-                cS.Taksit = ts;
+                cS.Taksit = taksitler;
                 cariHareket.Add(cS);
 
                 PoliceServiceClient servis = new PoliceServiceClient("BasicHttpBinding_ITransferService", AppData.PoliceEndpoint);
-                HesapPlaniSurregate hp = new HesapPlaniSurregate();
+                HesapPlaniSurregate hesapPlani = new HesapPlaniSurregate();
                 // This path is reached only with aktTip 0 and birTaksit true. The check above has
                 // already confirmed that a matching company with a non-zero HesapID exists.
-                PoliceSirketlerSurragate ps = PoliceSirketSurragates.Find(PoliceParse3);                        
-                hp = servis.HesapPlaniGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, ps.HesapID);
-                if (hp != null)
+                PoliceSirketlerSurragate hesapSirketi = PoliceSirketSurragates.Find(PoliceParse3);                        
+                hesapPlani = servis.HesapPlaniGetir(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, hesapSirketi.HesapID);
+                if (hesapPlani != null)
                 {
-                    if (hp.HesapPlaniID > 0)
+                    if (hesapPlani.HesapPlaniID > 0)
                     {
                         cS = new CariHareketlerSurregate();
                         cS.Aciklama = odemekosulu;
                         cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value) > 0 ? Convert.ToDecimal(rmeTutar.Value) - Convert.ToDecimal(rmeSuretoplam.Value) : Convert.ToDecimal(rmeTutar.Value);
                         cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                        cS.BelgeNo = birTaksit ? bf : string.Empty;
+                        cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                         cS.BelgeTarihi = rdtBelgeTarihi.Value;
                         cS.Borc = 0;
                         cS.BorcTL = 0;
@@ -514,11 +514,11 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                         cS.IslemTipi = 7;
                         cS.Kur = float.Parse(rtbAktar.Text);
                         cS.MusID = 0;
-                        cS.HesapID = hp.HesapPlaniID;
-                        cS.HesapKodu = hp.Hesap;
+                        cS.HesapID = hesapPlani.HesapPlaniID;
+                        cS.HesapKodu = hesapPlani.Hesap;
                         cS.PolID = birTaksit ? polID : 0;
                         cS.VadeTarihi = rdtBelgeTarihi.Value;
-                        cS.HesapReferans = pre;
+                        cS.HesapReferans = hesapReferans;
                         cS.Aciklama2 = rtbAciklama.Text;
                         cS.Taksit = null;
                         cariHareket.Add(cS);
@@ -539,7 +539,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 {
                     if (birTaksit)
                     {
-                        odemekosulu = bf + "-" + sp + "-" + sigUnvan + ": Sanal Hesap Ödemesi";
+                        odemekosulu = policeNo + "-" + zeyilNo + "-" + sigUnvan + ": Sanal Hesap Ödemesi";
                     }
                     else
                     {
@@ -551,7 +551,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.Aciklama = odemekosulu;
                 cS.Alacak = Convert.ToDecimal(rmeSuretoplam.Value);
                 cS.AlacakTL = rcbDoviz.Text == "TL" ? cS.Alacak : Math.Round(cS.Alacak * decimal.Parse(rtbAktar.Text), 2);
-                cS.BelgeNo = birTaksit ? bf : string.Empty;
+                cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                 cS.Borc = 0;
                 cS.BorcTL = 0;
@@ -564,7 +564,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.HesapID = inTip;
                 cS.PolID = birTaksit ? polID : 0;
                 cS.VadeTarihi = rdtBelgeTarihi.Value;
-                cS.HesapReferans = pre;
+                cS.HesapReferans = hesapReferans;
                 cS.Taksit = null;
                 cariHareket.Add(cS);
 
@@ -572,7 +572,7 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.Aciklama = odemekosulu;
                 cS.Borc = Convert.ToDecimal(rmeSuretoplam.Value);
                 cS.BorcTL = rcbDoviz.Text == "TL" ? cS.Borc : Math.Round(cS.Borc * decimal.Parse(rtbAktar.Text), 2);
-                cS.BelgeNo = birTaksit ? bf : string.Empty;
+                cS.BelgeNo = birTaksit ? policeNo : string.Empty;
                 cS.BelgeTarihi = rdtBelgeTarihi.Value;
                 cS.Alacak = 0;
                 cS.AlacakTL = 0;
@@ -582,22 +582,22 @@ public sealed partial class PolicyPaymentForm : ShapedForm
                 cS.Kur = float.Parse(rtbAktar.Text);
                 cS.MusID = musID;
                 // This debit leaves Aciklama2 set while the matching credit above does not set it;
-                // both share the reference pre.
+                // both share the reference hesapReferans.
                 cS.HesapID = 0;
                 cS.HesapKodu = string.Empty;
                 cS.PolID = birTaksit ? polID : 0;
                 cS.VadeTarihi = rdtBelgeTarihi.Value;
-                cS.HesapReferans = pre;
+                cS.HesapReferans = hesapReferans;
                 cS.Aciklama2 = rtbAciklama.Text;
-                cS.Taksit = ts;
+                cS.Taksit = taksitler;
                 cariHareket.Add(cS);
             }
 
-            PoliceServiceClient oP = new PoliceServiceClient("BasicHttpBinding_ITransferService", AppData.PoliceEndpoint);
-            oP.PoliceIadesiCompleted += OP_PoliceIadesiCompleted;
-            // The whole batch goes in one call. All movements share the GUID pre so the service
+            PoliceServiceClient iadeServisi = new PoliceServiceClient("BasicHttpBinding_ITransferService", AppData.PoliceEndpoint);
+            iadeServisi.PoliceIadesiCompleted += OP_PoliceIadesiCompleted;
+            // The whole batch goes in one call. All movements share the GUID hesapReferans so the service
             // can tie the debits and credits of this refund together.
-            oP.PoliceIadesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cariHareket, null);
+            iadeServisi.PoliceIadesiAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cariHareket, null);
         }
         catch
         {
@@ -938,17 +938,17 @@ public sealed partial class PolicyPaymentForm : ShapedForm
             }
         }            
     }
-    private bool PoliceParse(PoliceSirketlerSurragate s)
+    private bool PoliceParse(PoliceSirketlerSurragate sirket)
     {
-        return s.AcenteKodu == TahsilatSurregates.Where(p => p.Dagitilan > 0).FirstOrDefault().AcenteNo;
+        return sirket.AcenteKodu == TahsilatSurregates.Where(p => p.Dagitilan > 0).FirstOrDefault().AcenteNo;
     }
-    private bool PoliceParse2(PoliceSirketlerSurragate s)
+    private bool PoliceParse2(PoliceSirketlerSurragate sirket)
     {
-        return s.AcenteKodu == TahsilatSurregates.Where(p => p.Dagitilan > 0).FirstOrDefault().AcenteNo;
+        return sirket.AcenteKodu == TahsilatSurregates.Where(p => p.Dagitilan > 0).FirstOrDefault().AcenteNo;
     }
-    private bool PoliceParse3(PoliceSirketlerSurragate s)
+    private bool PoliceParse3(PoliceSirketlerSurragate sirket)
     {
-        return s.AcenteKodu == TahsilatSurregates.Where(p => p.Dagitilan > 0).FirstOrDefault().AcenteNo;
+        return sirket.AcenteKodu == TahsilatSurregates.Where(p => p.Dagitilan > 0).FirstOrDefault().AcenteNo;
     }
     private bool txbFiltreCall(TahsilatSurregate h)
     {
