@@ -118,105 +118,105 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
         TransferLibrary.ServicePolice.PoliceServiceClient pws = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPolice", AppData.PoliceEndpoint);
         if (AppData.PolicyCompanies.Find(akns_nesnebul) != null)
         {
-            TransferLibrary.ServicePolice.PoliceSurrogate potpol = pws.PoliceBul2(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, this.aracT.pno, this.aracT.zno, sirKodu);
-            if (potpol == null)
+            TransferLibrary.ServicePolice.PoliceSurrogate potansiyelPolice = pws.PoliceBul2(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, this.aracT.pno, this.aracT.zno, sirKodu);
+            if (potansiyelPolice == null)
             {
-                potpol = new TransferLibrary.ServicePolice.PoliceSurrogate();
-                potpol.Brans = ddlBrans.Text;
-                potpol.BransNo = ddlBrans.SelectedIndex;
-                potpol.PoliceTipi = 1;
-                potpol.SirketKodu = sirKodu;
-                potpol.AcenteID = AppData.CurrentPersonel.AcenteID;
-                potpol.YenilemeTemsilciID = 0;
-                potpol.PoliceSayisi = 1;
-                potpol.AracMarkasi = txtMarka.Text;
-                potpol.AracMarkaTipi = txtMarkTip.Text;
-                potpol.isTC = TCVKO;
-                potpol.TCVergiNo = txtTCVKO.Text;
-                potpol.SigortaliAdi = txtAd.Text;
-                potpol.SigortaliSoyadi = txtSoyad.Text;
-                potpol.SigortaEttirenAdi = potpol.SigortaliAdi;
-                potpol.SigortaEttirenSoyadi = potpol.SigortaliSoyadi;
-                potpol.SigortaEttirenisTC = TCVKO;
-                potpol.SigortaEttirenTCVergi = txtTCVKO.Text;
-                potpol.SigortaliUnvan = potpol.SigortaliAdi + " " + potpol.SigortaliSoyadi;
-                potpol.AracKullanimTarzi = txtKullanim.Text;
-                potpol.AracKodu = markakod;
-                potpol.AracModelYili = txtModelYili.Text;
-                potpol.PoliceNo = this.aracT.pno;
-                potpol.ZeyilNo = this.aracT.zno;
-                potpol.YenilemeNo = this.aracT.yno;
-                potpol.AcenteNo = aknKodu;
-                potpol.TrafikTescilTarihi = aracT.tescil;
+                potansiyelPolice = new TransferLibrary.ServicePolice.PoliceSurrogate();
+                potansiyelPolice.Brans = ddlBrans.Text;
+                potansiyelPolice.BransNo = ddlBrans.SelectedIndex;
+                potansiyelPolice.PoliceTipi = 1;
+                potansiyelPolice.SirketKodu = sirKodu;
+                potansiyelPolice.AcenteID = AppData.CurrentPersonel.AcenteID;
+                potansiyelPolice.YenilemeTemsilciID = 0;
+                potansiyelPolice.PoliceSayisi = 1;
+                potansiyelPolice.AracMarkasi = txtMarka.Text;
+                potansiyelPolice.AracMarkaTipi = txtMarkTip.Text;
+                potansiyelPolice.isTC = TCVKO;
+                potansiyelPolice.TCVergiNo = txtTCVKO.Text;
+                potansiyelPolice.SigortaliAdi = txtAd.Text;
+                potansiyelPolice.SigortaliSoyadi = txtSoyad.Text;
+                potansiyelPolice.SigortaEttirenAdi = potansiyelPolice.SigortaliAdi;
+                potansiyelPolice.SigortaEttirenSoyadi = potansiyelPolice.SigortaliSoyadi;
+                potansiyelPolice.SigortaEttirenisTC = TCVKO;
+                potansiyelPolice.SigortaEttirenTCVergi = txtTCVKO.Text;
+                potansiyelPolice.SigortaliUnvan = potansiyelPolice.SigortaliAdi + " " + potansiyelPolice.SigortaliSoyadi;
+                potansiyelPolice.AracKullanimTarzi = txtKullanim.Text;
+                potansiyelPolice.AracKodu = markakod;
+                potansiyelPolice.AracModelYili = txtModelYili.Text;
+                potansiyelPolice.PoliceNo = this.aracT.pno;
+                potansiyelPolice.ZeyilNo = this.aracT.zno;
+                potansiyelPolice.YenilemeNo = this.aracT.yno;
+                potansiyelPolice.AcenteNo = aknKodu;
+                potansiyelPolice.TrafikTescilTarihi = aracT.tescil;
                 // Start and issue dates are set to one year before expiry. For an expiry of
                 // 15.03.2025 this gives 15.03.2024, with Ay = 3 and Yil = 2025.
-                potpol.Ay = dtBitisTarih.Value.Month;
-                potpol.Yil = dtBitisTarih.Value.Year;
-                potpol.BitisTarihi = dtBitisTarih.Value;
-                potpol.BrutPrim = 0;
-                potpol.NetPrim = 0;
-                potpol.Komisyon = 0;
-                potpol.DKomisyon = 0;
-                potpol.TanzimTarihi = dtBitisTarih.Value.AddYears(-1);
-                potpol.BaslangicTarihi = dtBitisTarih.Value.AddYears(-1);
-                potpol.isAktif = true;
-                potpol.Durum = 0;
-                potpol.TeklifID = 0;
-                potpol.TahsilatHesapID = 0;
-                potpol.DovizTipi = "TL";
-                potpol.Kur = 1;
+                potansiyelPolice.Ay = dtBitisTarih.Value.Month;
+                potansiyelPolice.Yil = dtBitisTarih.Value.Year;
+                potansiyelPolice.BitisTarihi = dtBitisTarih.Value;
+                potansiyelPolice.BrutPrim = 0;
+                potansiyelPolice.NetPrim = 0;
+                potansiyelPolice.Komisyon = 0;
+                potansiyelPolice.DKomisyon = 0;
+                potansiyelPolice.TanzimTarihi = dtBitisTarih.Value.AddYears(-1);
+                potansiyelPolice.BaslangicTarihi = dtBitisTarih.Value.AddYears(-1);
+                potansiyelPolice.isAktif = true;
+                potansiyelPolice.Durum = 0;
+                potansiyelPolice.TeklifID = 0;
+                potansiyelPolice.TahsilatHesapID = 0;
+                potansiyelPolice.DovizTipi = "TL";
+                potansiyelPolice.Kur = 1;
                 // A new client is created on every save, so this handler is attached once per
                 // client and fires only once.
                 pws.PotansiyelPoliceKaydetCompleted += new EventHandler<PotansiyelPoliceKaydetCompletedEventArgs>(pws_PotansiyelPoliceKaydetCompleted);
 
-                pws.PotansiyelPoliceKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, potpol);
+                pws.PotansiyelPoliceKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, potansiyelPolice);
             }
         }
         else
         {
-            TransferLibrary.ServicePolice.PolicePotansiyelSurregate ppts = new TransferLibrary.ServicePolice.PolicePotansiyelSurregate();
-            ppts.Aktif = true;
-            ppts.BitisTarihi = dtBitisTarih.Value;
-            ppts.Brans = ddlBrans.Text;
-            ppts.Cep = string.Empty;
-            ppts.DogumTarihi = string.Empty;
-            ppts.EPosta = string.Empty;
-            ppts.EskiAcente = string.Empty;
-            ppts.EskiBasamak = string.Empty;
-            ppts.EskiPolice = this.aracT.pno;
-            ppts.EskiSirket = this.aracT.sirket;
-            ppts.EskiYenileme = this.aracT.yno;
-            ppts.Il = string.Empty;
-            ppts.Ilce = string.Empty;
-            ppts.isTc = TCVKO;
-            ppts.KullanimTarzi = this.aracT.kullanim;
-            ppts.Marka = this.aracT.marka;
-            ppts.MarkaKodu = markakod;
-            ppts.MarkaTipi = this.aracT.markatipi;
-            ppts.Model = this.aracT.model;
-            ppts.MotorNo = this.aracT.motorno;
-            ppts.müsteriTipi = string.Empty;
-            ppts.ESirketKodu = sirKodu;
+            TransferLibrary.ServicePolice.PolicePotansiyelSurregate potansiyel = new TransferLibrary.ServicePolice.PolicePotansiyelSurregate();
+            potansiyel.Aktif = true;
+            potansiyel.BitisTarihi = dtBitisTarih.Value;
+            potansiyel.Brans = ddlBrans.Text;
+            potansiyel.Cep = string.Empty;
+            potansiyel.DogumTarihi = string.Empty;
+            potansiyel.EPosta = string.Empty;
+            potansiyel.EskiAcente = string.Empty;
+            potansiyel.EskiBasamak = string.Empty;
+            potansiyel.EskiPolice = this.aracT.pno;
+            potansiyel.EskiSirket = this.aracT.sirket;
+            potansiyel.EskiYenileme = this.aracT.yno;
+            potansiyel.Il = string.Empty;
+            potansiyel.Ilce = string.Empty;
+            potansiyel.isTc = TCVKO;
+            potansiyel.KullanimTarzi = this.aracT.kullanim;
+            potansiyel.Marka = this.aracT.marka;
+            potansiyel.MarkaKodu = markakod;
+            potansiyel.MarkaTipi = this.aracT.markatipi;
+            potansiyel.Model = this.aracT.model;
+            potansiyel.MotorNo = this.aracT.motorno;
+            potansiyel.müsteriTipi = string.Empty;
+            potansiyel.ESirketKodu = sirKodu;
             // The plate is stored as the three boxes joined with no separators, for example "34" +
             // "ABC" + "123" gives "34ABC123".
-            ppts.Plaka = txtPlakaIl.Text + txtPlakaBolge.Text + txtPlakaNo.Text;
-            ppts.Renk = string.Empty;
-            ppts.SasiNo = this.aracT.sasino;
-            ppts.SigortaliAdi = txtAd.Text + " " + txtSoyad.Text;
-            ppts.TcVno = txtTCK.Text;
-            ppts.TeklifTarih = DateTime.Now;
-            ppts.Telefon = string.Empty;
-            ppts.TescilSeriNo = string.Empty;
-            ppts.TescilTarihi = string.Empty;
-            ppts.TrafikCikis = this.aracT.tescil;
-            ppts.Yetkili = string.Empty;
-            ppts.Yolcu = this.aracT.yolcu;
-            ppts.BrutPrim = "0.0";
-            ppts.AcenteID = AppData.CurrentPersonel.AcenteID;
-            ppts.PerID = AppData.CurrentPersonel.PerID;
+            potansiyel.Plaka = txtPlakaIl.Text + txtPlakaBolge.Text + txtPlakaNo.Text;
+            potansiyel.Renk = string.Empty;
+            potansiyel.SasiNo = this.aracT.sasino;
+            potansiyel.SigortaliAdi = txtAd.Text + " " + txtSoyad.Text;
+            potansiyel.TcVno = txtTCK.Text;
+            potansiyel.TeklifTarih = DateTime.Now;
+            potansiyel.Telefon = string.Empty;
+            potansiyel.TescilSeriNo = string.Empty;
+            potansiyel.TescilTarihi = string.Empty;
+            potansiyel.TrafikCikis = this.aracT.tescil;
+            potansiyel.Yetkili = string.Empty;
+            potansiyel.Yolcu = this.aracT.yolcu;
+            potansiyel.BrutPrim = "0.0";
+            potansiyel.AcenteID = AppData.CurrentPersonel.AcenteID;
+            potansiyel.PerID = AppData.CurrentPersonel.PerID;
             pws.PotansiyelKaydetCompleted += new EventHandler<PotansiyelKaydetCompletedEventArgs>(pws_PotansiyelKaydetCompleted);
 
-            pws.PotansiyelKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, ppts);
+            pws.PotansiyelKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, potansiyel);
         }
     }
 
