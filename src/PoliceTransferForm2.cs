@@ -245,10 +245,10 @@ public sealed partial class PoliceTransferForm2 : RadForm
 
         foreach (var item in gelen.CookieDegerleri)
         {
-            CookieBilgisi b = new CookieBilgisi();
-            b.Value = item.value;
-            b.Name = item.name;
-            taneova.kukiler.Add(b);
+            CookieBilgisi cookie = new CookieBilgisi();
+            cookie.Value = item.value;
+            cookie.Name = item.name;
+            taneova.kukiler.Add(cookie);
         }
         if (!taneova.login7(gelen.Link))
         {
@@ -268,14 +268,14 @@ public sealed partial class PoliceTransferForm2 : RadForm
             serregate.value = item.Value;
             serregateKuki.Add(serregate);
         }
-        CookiesSerregate serrate = new CookiesSerregate();
-        serrate.SirketSifre = firma.SirketSifre;
-        serrate.SirketKodu = "58";
-        serrate.Link = taneova.vLink;
-        serrate.Referans = string.Empty;
-        serrate.CookieDegerleri = serregateKuki;
+        CookiesSerregate cookies = new CookiesSerregate();
+        cookies.SirketSifre = firma.SirketSifre;
+        cookies.SirketKodu = "58";
+        cookies.Link = taneova.vLink;
+        cookies.Referans = string.Empty;
+        cookies.CookieDegerleri = serregateKuki;
 
-        srv.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, serrate);
+        srv.CookieKaydet(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, cookies);
     }
     private void hdiLogin()
     {
