@@ -19,69 +19,69 @@ public sealed partial class TransferPanel : UserControl
             arexInsurer = new tArex();
             arexInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnArexStatusChanged);
 
-            var deger = companies.Where(AnaCompanyMatches).FirstOrDefault();
+            var company = companies.Where(AnaCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
-                    if (deger2 != null)
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
 
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 arexInsurer.log = "Şirket Pasif";
                 arexInsurer.dur = true;
                 arexInsurer.barDurum.Durum++;
             }
 
-            arexInsurer.SanalPos = deger.SanalPos;
-            arexInsurer.kullaniciAdi = deger.Kullanici;
-            arexInsurer.sifre = deger.Sifre;
-            arexInsurer.acentekodu = deger.AcenteKodu;
-            arexInsurer.proxy = deger.IP.Trim();
+            arexInsurer.SanalPos = company.SanalPos;
+            arexInsurer.kullaniciAdi = company.Kullanici;
+            arexInsurer.sifre = company.Sifre;
+            arexInsurer.acentekodu = company.AcenteKodu;
+            arexInsurer.proxy = company.IP.Trim();
             arexInsurer.t1 = startDatePicker.Value;
             arexInsurer.t2 = endDatePicker.Value;
-            arexInsurer.SirketSifre = deger.SirketSifre;
+            arexInsurer.SirketSifre = company.SirketSifre;
             arexInsurer.Limit = (int)limitSpinner.Value;
             arexInsurer.Fark = TimeOffset;
             arexInsurer.kontrol = poolControls;
-            arexInsurer.WSKullanici = deger.WebServiceKullaniciAdi;
-            arexInsurer.WSSifre = deger.WebServiceSifre;
-            arexInsurer.isDisAcente = deger.isShare == true ? true : false;
+            arexInsurer.WSKullanici = company.WebServiceKullaniciAdi;
+            arexInsurer.WSSifre = company.WebServiceSifre;
+            arexInsurer.isDisAcente = company.isShare == true ? true : false;
             arexInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             arexInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             arexInsurer.epPolice = AppData.PoliceEndpoint;
             arexInsurer.PerID = AppData.CurrentPersonel.PerID;
-            arexInsurer.SirketAdi = deger.SirketAdi;
+            arexInsurer.SirketAdi = company.SirketAdi;
             arexInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            var index = deger.IP.IndexOf("arexefes");
-            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
+            var index = company.IP.IndexOf("arexefes");
+            var value = index == -1 ? company.IP : company.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -124,69 +124,69 @@ public sealed partial class TransferPanel : UserControl
             acibademInsurer = new tAcibadem();
             acibademInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnAcibademStatusChanged);
 
-            var deger = companies.Where(ArexCompanyMatches).FirstOrDefault();
+            var company = companies.Where(ArexCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
-                    if (deger2 != null)
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
                    
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 acibademInsurer.log = "Şirket Pasif";
                 acibademInsurer.dur = true;
                 acibademInsurer.barDurum.Durum++;
             }
 
-            acibademInsurer.SanalPos = deger.SanalPos;
-            acibademInsurer.kullaniciAdi = deger.Kullanici;
-            acibademInsurer.sifre = deger.Sifre;
-            acibademInsurer.acentekodu = deger.AcenteKodu;
-            acibademInsurer.proxy = deger.IP.Trim();
+            acibademInsurer.SanalPos = company.SanalPos;
+            acibademInsurer.kullaniciAdi = company.Kullanici;
+            acibademInsurer.sifre = company.Sifre;
+            acibademInsurer.acentekodu = company.AcenteKodu;
+            acibademInsurer.proxy = company.IP.Trim();
             acibademInsurer.t1 = startDatePicker.Value;
             acibademInsurer.t2 = endDatePicker.Value;
-            acibademInsurer.SirketSifre = deger.SirketSifre;
+            acibademInsurer.SirketSifre = company.SirketSifre;
             acibademInsurer.Limit = (int)limitSpinner.Value;
             acibademInsurer.Fark = TimeOffset;
             acibademInsurer.kontrol = poolControls;
-            acibademInsurer.WSKullanici = deger.WebServiceKullaniciAdi;
-            acibademInsurer.WSSifre = deger.WebServiceSifre;
-            acibademInsurer.isDisAcente = deger.isShare == true ? true : false;
+            acibademInsurer.WSKullanici = company.WebServiceKullaniciAdi;
+            acibademInsurer.WSSifre = company.WebServiceSifre;
+            acibademInsurer.isDisAcente = company.isShare == true ? true : false;
             acibademInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             acibademInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             acibademInsurer.epPolice = AppData.PoliceEndpoint;
             acibademInsurer.PerID = AppData.CurrentPersonel.PerID;
-            acibademInsurer.SirketAdi = deger.SirketAdi;
+            acibademInsurer.SirketAdi = company.SirketAdi;
             acibademInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            var index = deger.IP.IndexOf("arexefes");
-            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
+            var index = company.IP.IndexOf("arexefes");
+            var value = index == -1 ? company.IP : company.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -229,64 +229,64 @@ public sealed partial class TransferPanel : UserControl
             mobilAsistanceJob = new tMobilAsistance();
             mobilAsistanceJob.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnMobilAsistanceStatusChanged);
 
-            var deger = companies.Where(AcibademCompanyMatches).FirstOrDefault();
+            var company = companies.Where(AcibademCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
-                    if (deger2 != null)
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
 
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 mobilAsistanceJob.log = "Şirket Pasif";
                 mobilAsistanceJob.dur = true;
                 mobilAsistanceJob.barDurum.Durum++;
             }
 
-            mobilAsistanceJob.SanalPos = deger.SanalPos;
-            mobilAsistanceJob.kullaniciAdi = deger.Kullanici;
-            mobilAsistanceJob.sifre = deger.Sifre;
-            mobilAsistanceJob.acenteKodu = deger.AcenteKodu;
-            mobilAsistanceJob.proxy = deger.IP.Trim();
+            mobilAsistanceJob.SanalPos = company.SanalPos;
+            mobilAsistanceJob.kullaniciAdi = company.Kullanici;
+            mobilAsistanceJob.sifre = company.Sifre;
+            mobilAsistanceJob.acenteKodu = company.AcenteKodu;
+            mobilAsistanceJob.proxy = company.IP.Trim();
             mobilAsistanceJob.baslangicTarihi = startDatePicker.Value;
             mobilAsistanceJob.bitisTarihi = endDatePicker.Value;
-            mobilAsistanceJob.SirketSifre = deger.SirketSifre;
+            mobilAsistanceJob.SirketSifre = company.SirketSifre;
             mobilAsistanceJob.Limit = (int)limitSpinner.Value;
             mobilAsistanceJob.Fark = TimeOffset;
-            mobilAsistanceJob.WSKullanici = deger.WebServiceKullaniciAdi;
-            mobilAsistanceJob.WSSifre = deger.WebServiceSifre;
-            mobilAsistanceJob.isDisAcente = deger.isShare == true ? true : false;
+            mobilAsistanceJob.WSKullanici = company.WebServiceKullaniciAdi;
+            mobilAsistanceJob.WSSifre = company.WebServiceSifre;
+            mobilAsistanceJob.isDisAcente = company.isShare == true ? true : false;
             mobilAsistanceJob.perKullanici = AppData.CurrentPersonel.Kullanici;
             mobilAsistanceJob.perSifre = AppData.CurrentPersonel.Sifre;
             mobilAsistanceJob.epPolice = AppData.PoliceEndpoint;
             mobilAsistanceJob.PerID = AppData.CurrentPersonel.PerID;
-            mobilAsistanceJob.SirketAdi = deger.SirketAdi;
+            mobilAsistanceJob.SirketAdi = company.SirketAdi;
             mobilAsistanceJob.isKosullu = pageView.SelectedPage == conditionalPage;
             
             if (fileBrowser.Value != null)
@@ -320,68 +320,68 @@ public sealed partial class TransferPanel : UserControl
             priveInsurer = new tPrive();
             priveInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnPriveStatusChanged);
 
-            var deger = companies.Where(MobilAsistanceCompanyMatches).FirstOrDefault();
+            var company = companies.Where(MobilAsistanceCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
 
-                    if (deger2 != null)
+                    if (sharedCompany != null)
                     {
                         
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 priveInsurer.log = "Şirket Pasif";
                 priveInsurer.dur = true;
                 priveInsurer.barDurum.Durum++;
             }
 
-            priveInsurer.SanalPos = deger.SanalPos;
-            priveInsurer.kullaniciAdi = deger.Kullanici;
-            priveInsurer.sifre = deger.Sifre;
-            priveInsurer.acentekodu = deger.AcenteKodu;
-            priveInsurer.proxy = deger.IP.Trim();
+            priveInsurer.SanalPos = company.SanalPos;
+            priveInsurer.kullaniciAdi = company.Kullanici;
+            priveInsurer.sifre = company.Sifre;
+            priveInsurer.acentekodu = company.AcenteKodu;
+            priveInsurer.proxy = company.IP.Trim();
             priveInsurer.t1 = startDatePicker.Value;
             priveInsurer.t2 = endDatePicker.Value;
-            priveInsurer.SirketSifre = deger.SirketSifre;
+            priveInsurer.SirketSifre = company.SirketSifre;
             priveInsurer.Limit = (int)limitSpinner.Value;
             priveInsurer.Fark = TimeOffset;
             priveInsurer.kontrol = poolControls;
-            priveInsurer.isDisAcente = deger.isShare == true ? true : false;
+            priveInsurer.isDisAcente = company.isShare == true ? true : false;
             priveInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             priveInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             priveInsurer.epPolice = AppData.PoliceEndpoint;
             priveInsurer.PerID = AppData.CurrentPersonel.PerID;
-            priveInsurer.SirketAdi = deger.SirketAdi;
+            priveInsurer.SirketAdi = company.SirketAdi;
             priveInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            var index = deger.IP.IndexOf("arexefes");
-            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
+            var index = company.IP.IndexOf("arexefes");
+            var value = index == -1 ? company.IP : company.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -427,67 +427,67 @@ public sealed partial class TransferPanel : UserControl
             aveonInsurer = new tAveon();
             aveonInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnAveonStatusChanged);
 
-            var deger = companies.Where(PriveCompanyMatches).FirstOrDefault();
+            var company = companies.Where(PriveCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
-                    if (deger2 != null)
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
 
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 aveonInsurer.log = "Şirket Pasif";
                 aveonInsurer.dur = true;
                 aveonInsurer.barDurum.Durum++;
             }
 
-            aveonInsurer.SanalPos = deger.SanalPos;
-            aveonInsurer.kullaniciAdi = deger.WebServiceKullaniciAdi;
-            aveonInsurer.sifre = deger.WebServiceSifre;
-            aveonInsurer.acentekodu = deger.AcenteKodu;
-            aveonInsurer.proxy = deger.IP.Trim();
+            aveonInsurer.SanalPos = company.SanalPos;
+            aveonInsurer.kullaniciAdi = company.WebServiceKullaniciAdi;
+            aveonInsurer.sifre = company.WebServiceSifre;
+            aveonInsurer.acentekodu = company.AcenteKodu;
+            aveonInsurer.proxy = company.IP.Trim();
             aveonInsurer.t1 = startDatePicker.Value;
             aveonInsurer.t2 = endDatePicker.Value;
-            aveonInsurer.SirketSifre = deger.SirketSifre;
+            aveonInsurer.SirketSifre = company.SirketSifre;
             aveonInsurer.Limit = (int)limitSpinner.Value;
             aveonInsurer.Fark = TimeOffset;
             aveonInsurer.kontrol = poolControls;
-            aveonInsurer.isDisAcente = deger.isShare == true ? true : false;
+            aveonInsurer.isDisAcente = company.isShare == true ? true : false;
             aveonInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             aveonInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             aveonInsurer.epPolice = AppData.PoliceEndpoint;
             aveonInsurer.PerID = AppData.CurrentPersonel.PerID;
-            aveonInsurer.SirketAdi = deger.SirketAdi;
+            aveonInsurer.SirketAdi = company.SirketAdi;
             aveonInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            var index = deger.IP.IndexOf("arexefes");
-            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
+            var index = company.IP.IndexOf("arexefes");
+            var value = index == -1 ? company.IP : company.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -533,65 +533,65 @@ public sealed partial class TransferPanel : UserControl
             hepiyiInsurer = new HepiyiTransfer();
             hepiyiInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnHepiyiStatusChanged);
 
-            var deger = companies.Where(AveonCompanyMatches).FirstOrDefault();
+            var company = companies.Where(AveonCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
-                    if (deger2 != null)
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
 
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 hepiyiInsurer.log = "Şirket Pasif";
                 hepiyiInsurer.dur = true;
                 hepiyiInsurer.barDurum.Durum++;
             }
-            hepiyiInsurer.SanalPos = deger.SanalPos;
-            hepiyiInsurer.kullaniciAdi = deger.Kullanici;
-            hepiyiInsurer.sifre = deger.Sifre;
-            hepiyiInsurer.acentekodu = deger.AcenteKodu;
-            hepiyiInsurer.proxy = deger.IP.Trim();
+            hepiyiInsurer.SanalPos = company.SanalPos;
+            hepiyiInsurer.kullaniciAdi = company.Kullanici;
+            hepiyiInsurer.sifre = company.Sifre;
+            hepiyiInsurer.acentekodu = company.AcenteKodu;
+            hepiyiInsurer.proxy = company.IP.Trim();
             
-            hepiyiInsurer.SirketSifre = deger.SirketSifre;
+            hepiyiInsurer.SirketSifre = company.SirketSifre;
             hepiyiInsurer.Limit = (int)limitSpinner.Value;
             hepiyiInsurer.Fark = TimeOffset;
             hepiyiInsurer.kontrol = poolControls;
-            hepiyiInsurer.isDisAcente = deger.isShare == true ? true : false;
+            hepiyiInsurer.isDisAcente = company.isShare == true ? true : false;
             hepiyiInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             hepiyiInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             hepiyiInsurer.epPolice = AppData.PoliceEndpoint;
             hepiyiInsurer.PerID = AppData.CurrentPersonel.PerID;
-            hepiyiInsurer.SirketAdi = deger.SirketAdi;
+            hepiyiInsurer.SirketAdi = company.SirketAdi;
             hepiyiInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            var index = deger.IP.IndexOf("arexefes");
-            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
+            var index = company.IP.IndexOf("arexefes");
+            var value = index == -1 ? company.IP : company.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -636,65 +636,65 @@ public sealed partial class TransferPanel : UserControl
             emaaInsurer = new EmaaTransfer();
             emaaInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnEmaaStatusChanged);
 
-            var deger = companies.Where(HepiyiCompanyMatches).FirstOrDefault();
+            var company = companies.Where(HepiyiCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
-                    if (deger2 != null)
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
 
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 emaaInsurer.log = "Şirket Pasif";
                 emaaInsurer.dur = true;
                 emaaInsurer.barDurum.Durum++;
             }
-            emaaInsurer.SanalPos = deger.SanalPos;
-            emaaInsurer.kullaniciAdi = deger.Kullanici;
-            emaaInsurer.sifre = deger.Sifre;
-            emaaInsurer.acentekodu = deger.AcenteKodu;
-            emaaInsurer.proxy = deger.IP.Trim();
+            emaaInsurer.SanalPos = company.SanalPos;
+            emaaInsurer.kullaniciAdi = company.Kullanici;
+            emaaInsurer.sifre = company.Sifre;
+            emaaInsurer.acentekodu = company.AcenteKodu;
+            emaaInsurer.proxy = company.IP.Trim();
             
-            emaaInsurer.SirketSifre = deger.SirketSifre;
+            emaaInsurer.SirketSifre = company.SirketSifre;
             emaaInsurer.Limit = (int)limitSpinner.Value;
             emaaInsurer.Fark = TimeOffset;
             emaaInsurer.kontrol = poolControls;
-            emaaInsurer.isDisAcente = deger.isShare == true ? true : false;
+            emaaInsurer.isDisAcente = company.isShare == true ? true : false;
             emaaInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             emaaInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             emaaInsurer.epPolice = AppData.PoliceEndpoint;
             emaaInsurer.PerID = AppData.CurrentPersonel.PerID;
-            emaaInsurer.SirketAdi = deger.SirketAdi;
+            emaaInsurer.SirketAdi = company.SirketAdi;
             emaaInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
 
-            var index = deger.IP.IndexOf("arexefes");
-            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
+            var index = company.IP.IndexOf("arexefes");
+            var value = index == -1 ? company.IP : company.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
@@ -736,70 +736,70 @@ public sealed partial class TransferPanel : UserControl
             acnTurkInsurer = new tAcnTurk();
             acnTurkInsurer.barDurum.DurumChange += new TransferLibrary.ProgressBar.BarDurum.DurumChangeHandler(OnAcnTurkStatusChanged);
 
-            var deger = companies.Where(EmaaCompanyMatches).FirstOrDefault();
+            var company = companies.Where(EmaaCompanyMatches).FirstOrDefault();
 
-            if (deger.isAktif)
+            if (company.isAktif)
             {
-                if (deger.isShare == true)
+                if (company.isShare == true)
                 {
-                    EndpointAddress adrress = new EndpointAddress("http://" + deger.link + "/Ws/Workflow/SirketlerWS.asmx");
-                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", adrress);
+                    EndpointAddress address = new EndpointAddress("http://" + company.link + "/Ws/Workflow/SirketlerWS.asmx");
+                    TeklifServiceClient servis = new TeklifServiceClient("TeklifServiceSoap", address);
 
-                    var deger2 = servis.DisFirmaSirketSifreAl2(deger.kod, deger.Kullanici, deger.SirketKodu);
-                    if (deger2 != null)
+                    var sharedCompany = servis.DisFirmaSirketSifreAl2(company.kod, company.Kullanici, company.SirketKodu);
+                    if (sharedCompany != null)
                     {
 
                         try
                         {
-                            deger.isAktif = deger2.isAktif;
-                            deger.Kullanici = deger2.Kullanici;
-                            deger.Sifre = deger2.Sifre;
-                            deger.WebServiceKullaniciAdi = deger2.WebServiceKullaniciAdi;
-                            deger.WebServiceSifre = deger2.WebServiceSifre;
-                            deger.isWebServis = deger2.isWebServis;
-                            deger.AcenteKodu = deger2.AcenteKodu;
-                            deger.IP = deger2.IP;
-                            deger.ApiCode = deger2.ApiCode;
-                            deger.isCookieKontrol = deger2.isCookieKontrol;
+                            company.isAktif = sharedCompany.isAktif;
+                            company.Kullanici = sharedCompany.Kullanici;
+                            company.Sifre = sharedCompany.Sifre;
+                            company.WebServiceKullaniciAdi = sharedCompany.WebServiceKullaniciAdi;
+                            company.WebServiceSifre = sharedCompany.WebServiceSifre;
+                            company.isWebServis = sharedCompany.isWebServis;
+                            company.AcenteKodu = sharedCompany.AcenteKodu;
+                            company.IP = sharedCompany.IP;
+                            company.ApiCode = sharedCompany.ApiCode;
+                            company.isCookieKontrol = sharedCompany.isCookieKontrol;
 
-                            var deger3 = JsonConvert.SerializeObject(deger2.cookies);
-                            deger.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(deger3);
+                            var cookiesJson = JsonConvert.SerializeObject(sharedCompany.cookies);
+                            company.cookies = JsonConvert.DeserializeObject<PoliceCookiesSurregate>(cookiesJson);
                         }
                         catch { }
                     }
                 }
             }
-            if (!deger.isAktif)
+            if (!company.isAktif)
             {
                 acnTurkInsurer.log = "Şirket Pasif";
                 acnTurkInsurer.dur = true;
                 acnTurkInsurer.barDurum.Durum++;
             }
 
-            acnTurkInsurer.SanalPos = deger.SanalPos;
-            acnTurkInsurer.kullaniciAdi = deger.Kullanici;
-            acnTurkInsurer.sifre = deger.Sifre;
-            acnTurkInsurer.acentekodu = deger.AcenteKodu;
-            acnTurkInsurer.proxy = deger.IP.Trim();
+            acnTurkInsurer.SanalPos = company.SanalPos;
+            acnTurkInsurer.kullaniciAdi = company.Kullanici;
+            acnTurkInsurer.sifre = company.Sifre;
+            acnTurkInsurer.acentekodu = company.AcenteKodu;
+            acnTurkInsurer.proxy = company.IP.Trim();
             acnTurkInsurer.t1 = startDatePicker.Value;
             acnTurkInsurer.t2 = endDatePicker.Value;
-            acnTurkInsurer.SirketSifre = deger.SirketSifre;
+            acnTurkInsurer.SirketSifre = company.SirketSifre;
             acnTurkInsurer.Limit = (int)limitSpinner.Value;
             acnTurkInsurer.Fark = TimeOffset;
             acnTurkInsurer.kontrol = poolControls;
-            acnTurkInsurer.WSKullanici = deger.WebServiceKullaniciAdi;
-            acnTurkInsurer.WSSifre = deger.WebServiceSifre;
-            acnTurkInsurer.isDisAcente = deger.isShare == true ? true : false;
+            acnTurkInsurer.WSKullanici = company.WebServiceKullaniciAdi;
+            acnTurkInsurer.WSSifre = company.WebServiceSifre;
+            acnTurkInsurer.isDisAcente = company.isShare == true ? true : false;
             acnTurkInsurer.perKullanici = AppData.CurrentPersonel.Kullanici;
             acnTurkInsurer.perSifre = AppData.CurrentPersonel.Sifre;
             acnTurkInsurer.epPolice = AppData.PoliceEndpoint;
             acnTurkInsurer.PerID = AppData.CurrentPersonel.PerID;
-            acnTurkInsurer.SirketAdi = deger.SirketAdi;
+            acnTurkInsurer.SirketAdi = company.SirketAdi;
             acnTurkInsurer.isKosullu = pageView.SelectedPage == conditionalPage;
-            acnTurkInsurer.EkranSecimi = deger.EkranSecimi;
+            acnTurkInsurer.EkranSecimi = company.EkranSecimi;
 
-            var index = deger.IP.IndexOf("arexefes");
-            var value = index == -1 ? deger.IP : deger.IP.Substring(0, index);
+            var index = company.IP.IndexOf("arexefes");
+            var value = index == -1 ? company.IP : company.IP.Substring(0, index);
 
             if (value == AppData.SessionToken)
             {
