@@ -507,7 +507,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		DisaAktar(2);
 	}
 
-	private void ExcelDisaAktar(string s, ref bool durum)
+	private void ExcelDisaAktar(string fileName, ref bool durum)
 	{
 		Telerik.WinControls.UI.Export.ExportToExcelML excelExporter = new Telerik.WinControls.UI.Export.ExportToExcelML(gridPolice);
 		excelExporter.SheetName = StringResolver.Resolve(-1422766209) + ((System.Windows.Forms.Control)dtpBaslangicTarihi).Text + StringResolver.Resolve(-1422765245) + ((System.Windows.Forms.Control)dtpBitisTarihi).Text;
@@ -517,7 +517,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		excelExporter.ExportVisualSettings = true;
 		try
 		{
-			excelExporter.RunExport(s);
+			excelExporter.RunExport(fileName);
 			Telerik.WinControls.RadMessageBox.SetThemeName(((Telerik.WinControls.RadControl)gridPolice).ThemeName);
 			if (Telerik.WinControls.RadMessageBox.Show(StringResolver.Resolve(-1422765237), StringResolver.Resolve(-1422766044), System.Windows.Forms.MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
@@ -531,7 +531,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		}
 	}
 
-	private void PdfDisaAktar(string s, ref bool durum)
+	private void PdfDisaAktar(string fileName, ref bool durum)
 	{
 		Telerik.WinControls.UI.Export.ExportToPDF pdfExporter = new Telerik.WinControls.UI.Export.ExportToPDF(gridPolice);
 		pdfExporter.PdfExportSettings.Title = StringResolver.Resolve(-1422766172);
@@ -544,7 +544,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		pdfExporter.ExportVisualSettings = true;
 		try
 		{
-			pdfExporter.RunExport(s);
+			pdfExporter.RunExport(fileName);
 			Telerik.WinControls.RadMessageBox.SetThemeName(((Telerik.WinControls.RadControl)gridPolice).ThemeName);
 			if (Telerik.WinControls.RadMessageBox.Show(StringResolver.Resolve(-1422765237), StringResolver.Resolve(-1422765963), System.Windows.Forms.MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
@@ -558,7 +558,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		}
 	}
 
-	private void DisaAktar(int porExport)
+	private void DisaAktar(int tur)
 	{
 		if (saveFileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
 		{
@@ -575,7 +575,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		bool durum = false;
 		// The export kinds are 0 for Excel, 1 for CSV, 2 for HTML and 3 for PDF. Any other value
 		// writes nothing.
-		switch (porExport)
+		switch (tur)
 		{
 		case 0:
 			ExcelDisaAktar(fileName, ref durum);
@@ -605,13 +605,13 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		}
 	}
 
-	private void CsvDisaAktar(string s, ref bool durum)
+	private void CsvDisaAktar(string fileName, ref bool durum)
 	{
 		Telerik.WinControls.UI.Export.ExportToCSV csvExporter = new Telerik.WinControls.UI.Export.ExportToCSV(gridPolice);
 		csvExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 		try
 		{
-			csvExporter.RunExport(s);
+			csvExporter.RunExport(fileName);
 			Telerik.WinControls.RadMessageBox.SetThemeName(((Telerik.WinControls.RadControl)gridPolice).ThemeName);
 			if (Telerik.WinControls.RadMessageBox.Show(StringResolver.Resolve(-1422765237), StringResolver.Resolve(-1422765819), System.Windows.Forms.MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
@@ -625,7 +625,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		}
 	}
 
-	private void HtmlDisaAktar(string s, ref bool durum)
+	private void HtmlDisaAktar(string fileName, ref bool durum)
 	{
 		Telerik.WinControls.UI.Export.ExportToHTML htmlExporter = new Telerik.WinControls.UI.Export.ExportToHTML(gridPolice);
 		htmlExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
@@ -633,7 +633,7 @@ public sealed partial class ReconciliationForm : System.Windows.Forms.UserContro
 		htmlExporter.TableCaption = StringResolver.Resolve(-1422766209) + ((System.Windows.Forms.Control)dtpBaslangicTarihi).Text + StringResolver.Resolve(-1422765245) + ((System.Windows.Forms.Control)dtpBitisTarihi).Text;
 		try
 		{
-			htmlExporter.RunExport(s);
+			htmlExporter.RunExport(fileName);
 			Telerik.WinControls.RadMessageBox.SetThemeName(((Telerik.WinControls.RadControl)gridPolice).ThemeName);
 			if (Telerik.WinControls.RadMessageBox.Show(StringResolver.Resolve(-1422765237), StringResolver.Resolve(-1422765712), System.Windows.Forms.MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
