@@ -956,9 +956,9 @@ public sealed partial class PolicyTransferPanel : UserControl
 
         unico.PerID = AppData.CurrentPersonel.PerID;
 
-        var len = company.IP.IndexOf(StringResolver.Get(-1422774454));
+        var separatorIndex = company.IP.IndexOf(StringResolver.Get(-1422774454));
 
-        if ((len >= 0 ? company.IP.Substring(0, len) : company.IP) == AppData.SessionToken)
+        if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
         {
             unico.isProxy = false;
         }
