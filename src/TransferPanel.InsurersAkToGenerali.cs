@@ -204,10 +204,10 @@ public sealed partial class TransferPanel : UserControl
                         cook.Deger = cook.Deger.Replace(@"Ã", "Ç");
                         cook.Deger = cook.Deger.Replace(@"Ä±", "ı");
                         cook.Deger = cook.Deger.Replace(@"ÄŸ", "ğ");
-                        var deg = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cook.Deger);
-                        if (deg.Count() > 0)
+                        var savedCookies = JsonConvert.DeserializeObject<List<CookieBilgisi>>(cook.Deger);
+                        if (savedCookies.Count() > 0)
                         {
-                            foreach (var item in deg)
+                            foreach (var item in savedCookies)
                             {
                                 sompoJapanInsurer.kukiler.Add(new CookieBilgisi { Name = item.Name, Value = item.Value });
                             }
