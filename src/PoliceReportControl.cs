@@ -545,9 +545,9 @@ public sealed partial class PoliceReportControl : UserControl
             lblHedefDegisim.Text = "    " + string.Format("{0:%#}", analizListe.HedefDegisim);
             lblHedefDegisim.Visible = analizListe.HedefDegisim > 0;
             lblHedefDegisimUretim.Text = "    " + string.Format("{0:%#}", analizListe.HedefDegisimUretim);
-            int pd = int.Parse(string.Format("{0:%#}", analizListe.HedefDegisim));
+            int hedefYuzdesi = int.Parse(string.Format("{0:%#}", analizListe.HedefDegisim));
             // The progress bar is capped at 100 even when the target is exceeded.
-            progressHedef.Value2 = pd > 100 ? 100 : pd;
+            progressHedef.Value2 = hedefYuzdesi > 100 ? 100 : hedefYuzdesi;
             pnlAnaliz.Visible = true;
         }
         catch
@@ -1820,8 +1820,8 @@ public sealed partial class PoliceReportControl : UserControl
             // colTakipNo holds the account reference that links the movements posted together.
             string TAKNO = ((object)gridCariHareketler.CurrentRow.Cells["colTakipNo"].Value).ToString();
 
-            Form ff = new TransactionEntryForm2 { AccountReference = TAKNO };
-            ff.ShowDialog();
+            Form hareketFormu = new TransactionEntryForm2 { AccountReference = TAKNO };
+            hareketFormu.ShowDialog();
 
         }
         catch { }
