@@ -124,12 +124,12 @@ public sealed partial class PoliceSyncPanel : UserControl
         }
         else
         {
-            Font font2 = new Font(new FontFamily(StringResolver.jur(-1422770294)), 9f);
+            Font font = new Font(new FontFamily(StringResolver.jur(-1422770294)), 9f);
             e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
             e.RowElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-            e.RowElement.Font = font2;
+            e.RowElement.Font = font;
         }
         // Every row, header or data, is forced to a fixed height of 22.
         e.RowElement.RowInfo.Height = 22;
