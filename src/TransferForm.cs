@@ -1613,12 +1613,12 @@ public sealed partial class TransferForm : UserControl
 		}
 		else
 		{
-			Font font2 = new System.Drawing.Font(new FontFamily("Segoe UI"), 9f);
+			Font font = new System.Drawing.Font(new FontFamily("Segoe UI"), 9f);
 			e.RowElement.ResetValue(Telerik.WinControls.UI.LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
 			e.RowElement.ResetValue(Telerik.WinControls.VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
 			e.RowElement.ResetValue(Telerik.WinControls.UI.LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
 			e.RowElement.ResetValue(Telerik.WinControls.VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-			e.RowElement.Font = font2;
+			e.RowElement.Font = font;
 		}
 		// Every row, header or data, is forced to 22 pixels.
 		e.RowElement.RowInfo.Height = 22;
