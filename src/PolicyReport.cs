@@ -122,7 +122,7 @@ public sealed partial class PolicyReport : Telerik.Reporting.Report
             this.PoliceDataSource.DataSource = Reconciliation.police.OrderBy(c => c.PoliceNo).ToList();
             // Each distinct policy, issue code, active flag and endorsement number becomes one
             // production row, with its TL amounts summed over every policy line in that group.
-            var Pol = Reconciliation.police.GroupBy(c => new { c.PoliceSiraNo, c.TanzimKodu, c.Aktif, c.ZeyilNo }).Select(f => new UretimTablosu
+            var productionRows = Reconciliation.police.GroupBy(c => new { c.PoliceSiraNo, c.TanzimKodu, c.Aktif, c.ZeyilNo }).Select(f => new UretimTablosu
             {
                 PoliceNo = f.Key.PoliceSiraNo,
                 Aktif = f.Key.Aktif,
@@ -134,7 +134,7 @@ public sealed partial class PolicyReport : Telerik.Reporting.Report
                 GrosPrim = f.Sum(c => c.GrosPrimTL),
                 BrutPrim = f.Sum(c => c.BrutPrimTL)
             }).ToList();
-            foreach (var item in Pol)
+            foreach (var item in productionRows)
             {
                 // Endorsement "0" is checked first, so an original issue is always labelled as an
                 // issue even when inactive and never adds to the cancellation total.
@@ -150,10 +150,10 @@ public sealed partial class PolicyReport : Telerik.Reporting.Report
             }
             // Rows are sorted by the policy row number after labelling, so the printed order does
             // not depend on grouping order.
-            this.ProductionDataSource.DataSource = Pol.OrderBy(c => c.PoliceNo).ToList();
-            this.TotalPremiumBox.Value = Pol.Sum(c => c.BrutPrimTL).ToString();
-            this.TotalCommissionBox.Value = Pol.Sum(c => c.NetPrimTL).ToString();
-            this.TotalNetBox.Value = Pol.Sum(c => c.Iptal).ToString();
+            this.ProductionDataSource.DataSource = productionRows.OrderBy(c => c.PoliceNo).ToList();
+            this.TotalPremiumBox.Value = productionRows.Sum(c => c.BrutPrimTL).ToString();
+            this.TotalCommissionBox.Value = productionRows.Sum(c => c.NetPrimTL).ToString();
+            this.TotalNetBox.Value = productionRows.Sum(c => c.Iptal).ToString();
             this.AgencyNameBox.Value = Reconciliation.AcenteAdi;
             // These header figures sum the raw policy lines, not the grouped production rows.
             PolicyCountBox.Value = Reconciliation.police.Sum(c => c.PrimTL).ToString();
@@ -171,10 +171,10 @@ public sealed partial class PolicyReport : Telerik.Reporting.Report
 
             // The setting is found by its exact display name; if it is absent, collections stay in
             // the balance.
-            var cek = AppData.AppSettings.Find(c => c.Adi == "Brüt Üretime Taksit Düşsün?");
+            var setting = AppData.AppSettings.Find(c => c.Adi == "Brüt Üretime Taksit Düşsün?");
             // With the setting on, collections are left out of the balance but are still listed in
             // the collection table below.
-            if (cek != null && cek.Durum)
+            if (setting != null && setting.Durum)
                 tahsilat = 0;
             // Only account entries flagged isTahsilatCekme count toward the balance; the account
             // list must not be null because Count is read directly.
