@@ -12,7 +12,7 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
 {
     #region tanimlamalar
 
-    private List<Syrotec.ServiceTeklif.TramerSurregate> trmLst;    
+    private List<Syrotec.ServiceTeklif.TramerSurregate> tramerRecords;    
     private Thread thrTramer;
     private TransferLibrary.TrafikSession trmTramer;
     private TransferLibrary.TrafikSession.TramerAracBilgileri aracT = new TransferLibrary.TrafikSession.TramerAracBilgileri();
@@ -83,9 +83,9 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
         ResetButton.Enabled = false;
         btnKaydet.Enabled = true;
         btnTGiris.Enabled = true;
-        if (trmLst != null)
+        if (tramerRecords != null)
         {
-            trmLst.Clear();
+            tramerRecords.Clear();
         }
         aracT = new TransferLibrary.TrafikSession.TramerAracBilgileri();
         markakod = string.Empty;
@@ -269,7 +269,7 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
             btnSorgulaTamamla.Enabled = false;
             this.radWaitingBar1.StartWaiting();
             this.radWaitingBar1.Visible = true;
-            trmLst = new List<Syrotec.ServiceTeklif.TramerSurregate>();
+            tramerRecords = new List<Syrotec.ServiceTeklif.TramerSurregate>();
             trmTramer = new TrafikSession();
             trmTramer.kullanici = AppData.CurrentPersonel.TramerKullanici;
             trmTramer.sifre = AppData.CurrentPersonel.TramerSifre;
@@ -410,16 +410,16 @@ public sealed class TrafficInsuranceForm : Telerik.WinControls.UI.ShapedForm
             // last is joined into txtAd, and the last token becomes the surname. For
             // "AHMET CAN YILMAZ", txtAd ends as "AHMET CAN" and txtSoyad as "YILMAZ". With a single
             // token, txtAd keeps its previous text.
-            string[] sAd = aracT.sigortali.Replace("TL.", " ").Split(' ');
-            for (int i = 0; i < sAd.Length; i++)
+            string[] nameParts = aracT.sigortali.Replace("TL.", " ").Split(' ');
+            for (int i = 0; i < nameParts.Length; i++)
             {
-                if (i != (sAd.Length - 1))
+                if (i != (nameParts.Length - 1))
                 {
-                    txtAd.Text = i == 0 ? sAd[i] : txtAd.Text + " " + sAd[i];
+                    txtAd.Text = i == 0 ? nameParts[i] : txtAd.Text + " " + nameParts[i];
                 }
                 else
                 {
-                    txtSoyad.Text = sAd[i];
+                    txtSoyad.Text = nameParts[i];
                 }
             }
         }
