@@ -429,10 +429,10 @@ public sealed partial class TransferForm : UserControl
 		allianzTransfer.perSifre = AppData.CurrentPersonel.Sifre;
 		allianzTransfer.epPolice = AppData.PoliceEndpoint;
 		allianzTransfer.PerID = AppData.CurrentPersonel.PerID;
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
 		// If the host equals AppData.SessionToken, the transfer connects directly; any other host
 		// is used as a proxy.
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			allianzTransfer.isProxy = false;
 		}
@@ -469,8 +469,8 @@ public sealed partial class TransferForm : UserControl
 	{
 		PoliceSirketlerSurragate policeSirketlerSurragate = companies.Where(r => r.SirketSifre == selectedCompanyId).FirstOrDefault();
 		ankaraTransfer = new tAnkara();
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			ankaraTransfer.isProxy = false;
 		}
@@ -545,8 +545,8 @@ public sealed partial class TransferForm : UserControl
 		neovaTransfer.SirketSifre = policeSirketlerSurragate.SirketSifre;
 		if (fileBrowseEditor.Value == null)
 		{
-			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+			int pos = policeSirketlerSurragate.IP.IndexOf(":");
+			if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				neovaTransfer.isProxy = false;
 			}
@@ -688,8 +688,8 @@ public sealed partial class TransferForm : UserControl
 		else
 		{
 			orientTransfer.SirketSifre = policeSirketlerSurragate.SirketSifre;
-			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+			int pos = policeSirketlerSurragate.IP.IndexOf(":");
+			if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				orientTransfer.isProxy = false;
 			}
@@ -738,8 +738,8 @@ public sealed partial class TransferForm : UserControl
 		unicoTransfer.perSifre = AppData.CurrentPersonel.Sifre;
 		unicoTransfer.epPolice = AppData.PoliceEndpoint;
 		unicoTransfer.PerID = AppData.CurrentPersonel.PerID;
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			unicoTransfer.isProxy = false;
 		}
@@ -805,8 +805,8 @@ public sealed partial class TransferForm : UserControl
 		anadoluTransfer.proxy = policeSirketlerSurragate.IP;
 		anadoluTransfer.acenteKodu = policeSirketlerSurragate.AcenteKodu;
 		anadoluTransfer.isDisAcente = policeSirketlerSurragate.isShare;
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			anadoluTransfer.isProxy = false;
 		}
@@ -893,8 +893,8 @@ public sealed partial class TransferForm : UserControl
 		dogaTransfer.kullaniciAdi = policeSirketlerSurragate.Kullanici;
 		dogaTransfer.sifre = policeSirketlerSurragate.Sifre;
 		dogaTransfer.proxy = policeSirketlerSurragate.IP.Trim();
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			dogaTransfer.isProxy = false;
 		}
@@ -1009,8 +1009,8 @@ public sealed partial class TransferForm : UserControl
 			sompoJapanTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString();
 			sompoJapanTransfer.SirketSifre = policeSirketlerSurragate.SirketSifre;
 			sompoJapanTransfer.isDisAcente = policeSirketlerSurragate.isShare;
-			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+			int pos = policeSirketlerSurragate.IP.IndexOf(":");
+			if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				sompoJapanTransfer.isProxy = false;
 			}
@@ -1191,8 +1191,8 @@ public sealed partial class TransferForm : UserControl
 		axaTransfer.kullaniciAdi = policeSirketlerSurragate.Kullanici;
 		axaTransfer.sifre = policeSirketlerSurragate.Sifre;
 		axaTransfer.proxy = policeSirketlerSurragate.IP;
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			axaTransfer.isProxy = false;
 		}
@@ -1248,8 +1248,8 @@ public sealed partial class TransferForm : UserControl
 		// becomes dd/MM/yyyy.
 		rayTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 		rayTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			rayTransfer.isProxy = false;
 		}
@@ -1296,8 +1296,8 @@ public sealed partial class TransferForm : UserControl
 		generaliTransfer.SirketSifre = policeSirketlerSurragate.SirketSifre;
 		if (fileBrowseEditor.Value == null)
 		{
-			int length = policeSirketlerSurragate.IP.IndexOf(":");
-			if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+			int pos = policeSirketlerSurragate.IP.IndexOf(":");
+			if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 			{
 				generaliTransfer.isProxy = false;
 			}
@@ -1343,9 +1343,9 @@ public sealed partial class TransferForm : UserControl
 		// Dashes are stripped from the short date, so a value like yyyy-MM-dd becomes yyyyMMdd.
 		sbnTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace("-", string.Empty);
 		sbnTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace("-", string.Empty);
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
 		// The host part is computed but not used.
-		policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length);
+		policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length);
 		if (fileBrowseEditor.Value != null)
 		{
 			sbnTransfer.Dosya = fileBrowseEditor.Value;
@@ -1381,8 +1381,8 @@ public sealed partial class TransferForm : UserControl
 		nipponTransfer.SanalPos = policeSirketlerSurragate.SanalPos;
 		nipponTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 		nipponTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			nipponTransfer.isProxy = false;
 		}
@@ -1425,8 +1425,8 @@ public sealed partial class TransferForm : UserControl
 		gulfTransfer.SanalPos = policeSirketlerSurragate.SanalPos;
 		gulfTransfer.baslangicTarihi = startDatePicker.Value.ToShortDateString().Replace('.', '/');
 		gulfTransfer.bitisTarihi = endDatePicker.Value.ToShortDateString().Replace('.', '/');
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		if (policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		if (policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length) == AppData.SessionToken)
 		{
 			gulfTransfer.isProxy = false;
 		}
@@ -1470,8 +1470,8 @@ public sealed partial class TransferForm : UserControl
 		ethicaTransfer.kullaniciAdi = policeSirketlerSurragate.Kullanici;
 		ethicaTransfer.sifre = policeSirketlerSurragate.Sifre;
 		ethicaTransfer.proxy = policeSirketlerSurragate.IP;
-		int length = policeSirketlerSurragate.IP.IndexOf(":");
-		string ip = policeSirketlerSurragate.IP.Substring(0, length >= 0 ? length : policeSirketlerSurragate.IP.Length);
+		int pos = policeSirketlerSurragate.IP.IndexOf(":");
+		string ip = policeSirketlerSurragate.IP.Substring(0, pos >= 0 ? pos : policeSirketlerSurragate.IP.Length);
 		ethicaTransfer.ip = ip;
 		if (ip == AppData.SessionToken)
 		{
