@@ -129,12 +129,12 @@ public sealed partial class PoliceReportControl : UserControl
         // The account plan request uses type 4 with an empty filter text.
         servis.HesapPlaniAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, 4, string.Empty);
     }
-    private void servis_HesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs h)
+    private void servis_HesapPlaniCompleted(object sender, HesapPlaniCompletedEventArgs e)
     {
-        hesapPlanis2 = h.Result;
+        hesapPlanis2 = e.Result;
         // Only accounts whose BakiyeTipi is "Borç" are offered for manual entries, and the first
         // one is preselected.
-        ddlHesap.DataSource = hesapPlanis2.Where(e => e.BakiyeTipi == "Borç");
+        ddlHesap.DataSource = hesapPlanis2.Where(x => x.BakiyeTipi == "Borç");
         ddlHesap.DisplayMember = "HesapAdi";
         ddlHesap.ValueMember = "HesapPlaniID";
         ddlHesap.SelectedIndex = 0;
