@@ -371,16 +371,16 @@ public sealed class AccountLedgerReport : Telerik.Reporting.Report
         this.ReportTitle.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(13.90000057220459), Telerik.Reporting.Drawing.Unit.Cm(0.5499999523162842));
         this.ReportTitle.Name = "textBox21";
         this.ReportTitle.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5d), Telerik.Reporting.Drawing.Unit.Cm(0.75d));
-        this.ReportTitle.Style.BorderColor.Bottom = Color.FromArgb((int)0, (int)109, (int)192);
-        this.ReportTitle.Style.BorderColor.Default = Color.FromArgb((int)0, (int)109, (int)192);
+        this.ReportTitle.Style.BorderColor.Bottom = Color.FromArgb(0, 109, 192);
+        this.ReportTitle.Style.BorderColor.Default = Color.FromArgb(0, 109, 192);
         this.ReportTitle.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
         this.ReportTitle.Style.BorderWidth.Bottom = Telerik.Reporting.Drawing.Unit.Point(1d);
         this.ReportTitle.Style.BorderWidth.Default = Telerik.Reporting.Drawing.Unit.Point(2d);
-        this.ReportTitle.Style.Color = Color.FromArgb((int)0, (int)109, (int)192);
+        this.ReportTitle.Style.Color = Color.FromArgb(0, 109, 192);
         this.ReportTitle.Style.Font.Bold = false;
         this.ReportTitle.Style.Font.Name = "Times New Roman";
         this.ReportTitle.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(14d);
-        this.ReportTitle.Style.LineColor = Color.FromArgb((int)0, (int)109, (int)192);
+        this.ReportTitle.Style.LineColor = Color.FromArgb(0, 109, 192);
         this.ReportTitle.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
         this.ReportTitle.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Top;
         this.ReportTitle.TextWrap = false;
@@ -426,7 +426,7 @@ public sealed class AccountLedgerReport : Telerik.Reporting.Report
             new Telerik.Reporting.Drawing.StyleSelector(typeof(Telerik.Reporting.ReportItem), "Columns")
         });
         item4.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] { descendantSelector2 });
-        item4.Style.BackgroundColor = Color.FromArgb((int)28, (int)58, (int)112);
+        item4.Style.BackgroundColor = Color.FromArgb(28, 58, 112);
         item4.Style.BorderColor.Default = Color.Black;
         item4.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
         item4.Style.BorderWidth.Default = Telerik.Reporting.Drawing.Unit.Pixel(1d);
