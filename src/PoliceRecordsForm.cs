@@ -48,7 +48,7 @@ public sealed partial class PoliceRecordsForm : ShapedForm
     {
         this.InitializeComponent();
         ImagePrimitive primitive = new ImagePrimitive();
-        primitive.Image = (Image)Resources2.Search();
+        primitive.Image = Resources2.Search();
         primitive.Alignment = System.Drawing.ContentAlignment.MiddleRight;
         this.searchBox.TextBoxElement.Children.Add(primitive);
         this.searchBox.TextBoxElement.TextBoxItem.Alignment = System.Drawing.ContentAlignment.MiddleLeft;
