@@ -22,40 +22,40 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
     /// and the extra button are disabled. Keep the two handlers in step.
     /// </summary>
     private void StopButton_Click(object sender, global::System.EventArgs e) {
-        ((global::System.Windows.Forms.Control)groupBox).Enabled = true;
-        ((global::System.Windows.Forms.Control)PauseButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)StopButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)PlayButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)ResumeButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)ExtraButton).Enabled = false;
+        groupBox.Enabled = true;
+        PauseButton.Enabled = false;
+        StopButton.Enabled = false;
+        PlayButton.Enabled = true;
+        ResumeButton.Enabled = true;
+        ExtraButton.Enabled = false;
     }
     private void PauseButton_Click(object sender, global::System.EventArgs e) {
-        ((global::System.Windows.Forms.Control)groupBox).Enabled = true;
-        ((global::System.Windows.Forms.Control)PauseButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)StopButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)PlayButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)ResumeButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)ExtraButton).Enabled = false;
+        groupBox.Enabled = true;
+        PauseButton.Enabled = false;
+        StopButton.Enabled = false;
+        PlayButton.Enabled = true;
+        ResumeButton.Enabled = true;
+        ExtraButton.Enabled = false;
     }
     /// <summary>
     /// Play and Resume set exactly the reverse of Stop/Pause, which locks the panel while running.
     /// Edit all four together, or a button can stay clickable in the wrong state.
     /// </summary>
     private void PlayButton_Click(object sender, global::System.EventArgs e) {
-        ((global::System.Windows.Forms.Control)groupBox).Enabled = false;
-        ((global::System.Windows.Forms.Control)PauseButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)StopButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)PlayButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)ResumeButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)ExtraButton).Enabled = true;
+        groupBox.Enabled = false;
+        PauseButton.Enabled = true;
+        StopButton.Enabled = true;
+        PlayButton.Enabled = false;
+        ResumeButton.Enabled = false;
+        ExtraButton.Enabled = true;
     }
     private void ResumeButton_Click(object sender, global::System.EventArgs e) {
-        ((global::System.Windows.Forms.Control)groupBox).Enabled = false;
-        ((global::System.Windows.Forms.Control)PauseButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)StopButton).Enabled = true;
-        ((global::System.Windows.Forms.Control)PlayButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)ResumeButton).Enabled = false;
-        ((global::System.Windows.Forms.Control)ExtraButton).Enabled = true;
+        groupBox.Enabled = false;
+        PauseButton.Enabled = true;
+        StopButton.Enabled = true;
+        PlayButton.Enabled = false;
+        ResumeButton.Enabled = false;
+        ExtraButton.Enabled = true;
     }
     protected override void Dispose(bool disposing) {
         // Only on explicit disposal: the container owns the round shape, so it is released here.
@@ -103,10 +103,10 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
         roundRectShape.BottomLeftRounded = false;
         roundRectShape.BottomRightRounded = false;
         rootElement.ApplyShapeToControl = true;
-        ((global::Telerik.WinControls.RadElement)rootElement).Name = StringResolver.Resolve(-1422785467);
+        rootElement.Name = StringResolver.Resolve(-1422785467);
         ((global::Telerik.WinControls.RadElement)rootElement).Shape = roundRectShape;
-        ((global::Telerik.WinControls.RadElement)rootElement).StretchHorizontally = true;
-        ((global::Telerik.WinControls.RadElement)rootElement).StretchVertically = true;
+        rootElement.StretchHorizontally = true;
+        rootElement.StretchVertically = true;
         groupBox.AccessibleRole = global::System.Windows.Forms.AccessibleRole.Grouping;
         groupBox.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
         groupBox.HeaderAlignment = global::Telerik.WinControls.UI.HeaderAlignment.Center;
@@ -125,69 +125,69 @@ public sealed class ShapedMainForm : global::Telerik.WinControls.UI.ShapedForm {
         ((global::Telerik.WinControls.Primitives.TextPrimitive)groupBox.GetChildAt(0).GetChildAt(1).GetChildAt(2).GetChildAt(1)).Alignment = global::System.Drawing.ContentAlignment.MiddleLeft;
         ExtraButton.BackColor = global::System.Drawing.Color.Transparent;
         ExtraButton.Cursor = global::System.Windows.Forms.Cursors.Hand;
-        ExtraButton.Image = (global::System.Drawing.Image)Resources2.ExtraImage();
+        ExtraButton.Image = Resources2.ExtraImage();
         ExtraButton.ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         ExtraButton.Location = new global::System.Drawing.Point(399, 343);
         ExtraButton.Name = StringResolver.Resolve(-1422761912);
         ExtraButton.Size = new global::System.Drawing.Size(30, 30);
         ExtraButton.TabIndex = 427;
-        ((global::Telerik.WinControls.UI.RadButtonElement)ExtraButton.GetChildAt(0)).Image = (global::System.Drawing.Image)Resources2.ExtraImage();
+        ((global::Telerik.WinControls.UI.RadButtonElement)ExtraButton.GetChildAt(0)).Image = Resources2.ExtraImage();
         ((global::Telerik.WinControls.UI.RadButtonElement)ExtraButton.GetChildAt(0)).ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         ((global::Telerik.WinControls.UI.RadButtonElement)ExtraButton.GetChildAt(0)).ToolTipText = StringResolver.Resolve(-1422761897);
         ((global::Telerik.WinControls.Primitives.FillPrimitive)ExtraButton.GetChildAt(0).GetChildAt(0)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         ((global::Telerik.WinControls.Primitives.BorderPrimitive)ExtraButton.GetChildAt(0).GetChildAt(2)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         PauseButton.BackColor = global::System.Drawing.Color.Transparent;
         PauseButton.Cursor = global::System.Windows.Forms.Cursors.Hand;
-        PauseButton.Image = (global::System.Drawing.Image)Resources2.PauseImage();
+        PauseButton.Image = Resources2.PauseImage();
         PauseButton.ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         PauseButton.Location = new global::System.Drawing.Point(256, 343);
         PauseButton.Name = StringResolver.Resolve(-1422785202);
         PauseButton.Size = new global::System.Drawing.Size(30, 30);
         PauseButton.TabIndex = 426;
         PauseButton.Click += new global::System.EventHandler(PauseButton_Click);
-        ((global::Telerik.WinControls.UI.RadButtonElement)PauseButton.GetChildAt(0)).Image = (global::System.Drawing.Image)Resources2.PauseImage();
+        ((global::Telerik.WinControls.UI.RadButtonElement)PauseButton.GetChildAt(0)).Image = Resources2.PauseImage();
         ((global::Telerik.WinControls.UI.RadButtonElement)PauseButton.GetChildAt(0)).ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         ((global::Telerik.WinControls.UI.RadButtonElement)PauseButton.GetChildAt(0)).ToolTipText = StringResolver.Resolve(-1422785188);
         ((global::Telerik.WinControls.Primitives.FillPrimitive)PauseButton.GetChildAt(0).GetChildAt(0)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         ((global::Telerik.WinControls.Primitives.BorderPrimitive)PauseButton.GetChildAt(0).GetChildAt(2)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         ResumeButton.BackColor = global::System.Drawing.Color.Transparent;
         ResumeButton.Cursor = global::System.Windows.Forms.Cursors.Hand;
-        ResumeButton.Image = (global::System.Drawing.Image)Resources2.ResumeImage();
+        ResumeButton.Image = Resources2.ResumeImage();
         ResumeButton.ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         ResumeButton.Location = new global::System.Drawing.Point(364, 343);
         ResumeButton.Name = StringResolver.Resolve(-1422785095);
         ResumeButton.Size = new global::System.Drawing.Size(30, 30);
         ResumeButton.TabIndex = 425;
         ResumeButton.Click += new global::System.EventHandler(ResumeButton_Click);
-        ((global::Telerik.WinControls.UI.RadButtonElement)ResumeButton.GetChildAt(0)).Image = (global::System.Drawing.Image)Resources2.ResumeImage();
+        ((global::Telerik.WinControls.UI.RadButtonElement)ResumeButton.GetChildAt(0)).Image = Resources2.ResumeImage();
         ((global::Telerik.WinControls.UI.RadButtonElement)ResumeButton.GetChildAt(0)).ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         ((global::Telerik.WinControls.UI.RadButtonElement)ResumeButton.GetChildAt(0)).ToolTipText = StringResolver.Resolve(-1422785143);
         ((global::Telerik.WinControls.Primitives.FillPrimitive)ResumeButton.GetChildAt(0).GetChildAt(0)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         ((global::Telerik.WinControls.Primitives.BorderPrimitive)ResumeButton.GetChildAt(0).GetChildAt(2)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         StopButton.BackColor = global::System.Drawing.Color.Transparent;
         StopButton.Cursor = global::System.Windows.Forms.Cursors.Hand;
-        StopButton.Image = (global::System.Drawing.Image)Resources2.StopImage();
+        StopButton.Image = Resources2.StopImage();
         StopButton.ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         StopButton.Location = new global::System.Drawing.Point(292, 343);
         StopButton.Name = StringResolver.Resolve(-1422761823);
         StopButton.Size = new global::System.Drawing.Size(30, 30);
         StopButton.TabIndex = 424;
         StopButton.Click += new global::System.EventHandler(StopButton_Click);
-        ((global::Telerik.WinControls.UI.RadButtonElement)StopButton.GetChildAt(0)).Image = (global::System.Drawing.Image)Resources2.StopImage();
+        ((global::Telerik.WinControls.UI.RadButtonElement)StopButton.GetChildAt(0)).Image = Resources2.StopImage();
         ((global::Telerik.WinControls.UI.RadButtonElement)StopButton.GetChildAt(0)).ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         ((global::Telerik.WinControls.UI.RadButtonElement)StopButton.GetChildAt(0)).ToolTipText = StringResolver.Resolve(-1422761808);
         ((global::Telerik.WinControls.Primitives.FillPrimitive)StopButton.GetChildAt(0).GetChildAt(0)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         ((global::Telerik.WinControls.Primitives.BorderPrimitive)StopButton.GetChildAt(0).GetChildAt(2)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
         PlayButton.BackColor = global::System.Drawing.Color.Transparent;
         PlayButton.Cursor = global::System.Windows.Forms.Cursors.Hand;
-        PlayButton.Image = (global::System.Drawing.Image)Resources2.PlayImage();
+        PlayButton.Image = Resources2.PlayImage();
         PlayButton.ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         PlayButton.Location = new global::System.Drawing.Point(328, 343);
         PlayButton.Name = StringResolver.Resolve(-1422785132);
         PlayButton.Size = new global::System.Drawing.Size(30, 30);
         PlayButton.TabIndex = 423;
         PlayButton.Click += new global::System.EventHandler(PlayButton_Click);
-        ((global::Telerik.WinControls.UI.RadButtonElement)PlayButton.GetChildAt(0)).Image = (global::System.Drawing.Image)Resources2.PlayImage();
+        ((global::Telerik.WinControls.UI.RadButtonElement)PlayButton.GetChildAt(0)).Image = Resources2.PlayImage();
         ((global::Telerik.WinControls.UI.RadButtonElement)PlayButton.GetChildAt(0)).ImageAlignment = global::System.Drawing.ContentAlignment.MiddleCenter;
         ((global::Telerik.WinControls.UI.RadButtonElement)PlayButton.GetChildAt(0)).ToolTipText = StringResolver.Resolve(-1422785052);
         ((global::Telerik.WinControls.Primitives.FillPrimitive)PlayButton.GetChildAt(0).GetChildAt(0)).Visibility = global::Telerik.WinControls.ElementVisibility.Collapsed;
