@@ -317,7 +317,7 @@ namespace Syrotec
         }
         private void radListViewAra_VisualItemCreating(object sender, ListViewVisualItemCreatingEventArgs e)
         {
-            e.VisualItem = (BaseListViewVisualItem)new PatientsListViewVisualItem();
+            e.VisualItem = new PatientsListViewVisualItem();
         }
         private void radListViewAra_VisualItemFormatting(object sender, ListViewVisualItemEventArgs e)
         {
@@ -510,7 +510,7 @@ namespace Syrotec
         }
         private void radListViewMesaj_VisualItemCreating(object sender, ListViewVisualItemCreatingEventArgs e)
         {
-            e.VisualItem = (BaseListViewVisualItem)new PatientsListViewVisualItem();
+            e.VisualItem = new PatientsListViewVisualItem();
         }
         private void AddNextPatients()
         {
