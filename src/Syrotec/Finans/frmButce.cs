@@ -294,7 +294,7 @@ namespace Syrotec.Finans
 
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                System.Drawing.Font fBold = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), (float)8);
+                System.Drawing.Font fBold = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = System.Drawing.ColorTranslator.FromHtml("#E9FCF9");
                 e.RowElement.NumberOfColors = 1;
@@ -304,7 +304,7 @@ namespace Syrotec.Finans
             }
             else
             {
-                System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), (float)8);
+                System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8);
 
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
@@ -407,7 +407,7 @@ namespace Syrotec.Finans
 
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                System.Drawing.Font fBold = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), (float)8);
+                System.Drawing.Font fBold = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = System.Drawing.ColorTranslator.FromHtml("#E9FCF9");
                 e.RowElement.NumberOfColors = 1;
@@ -417,7 +417,7 @@ namespace Syrotec.Finans
             }
             else
             {
-                System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), (float)8);
+                System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8);
 
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
@@ -435,14 +435,14 @@ namespace Syrotec.Finans
             {
                 if ((bool)e.RowElement.RowInfo.Cells["isAnaHesap"].Value)
                 {
-                    System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), (float)8, System.Drawing.FontStyle.Bold);
+                    System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8, System.Drawing.FontStyle.Bold);
 
                     e.RowElement.Font = f;
                     e.RowElement.ForeColor = System.Drawing.Color.DimGray;
                 }
                 else
                 {
-                    System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), (float)8, System.Drawing.FontStyle.Regular);
+                    System.Drawing.Font f = new System.Drawing.Font(new System.Drawing.FontFamily("Segoe UI"), 8, System.Drawing.FontStyle.Regular);
 
                     e.RowElement.Font = f;
                     e.RowElement.ForeColor = System.Drawing.Color.FromArgb(0, 109, 192);
