@@ -162,7 +162,7 @@ namespace Syrotec.Finans
             drpTahsilat.DataSource = hesap.Where(q => q.isTahsilat).ToList();
             drpTahsilat.DisplayMember = "HesapAdi";
             drpTahsilat.ValueMember = "HesapPlaniID";
-            drpTahsilat.SelectedValue = (int)0;
+            drpTahsilat.SelectedValue = 0;
             drpTahsilat.DropDownListElement.AutoCompleteAppend.LimitToList = true;
         }
 
