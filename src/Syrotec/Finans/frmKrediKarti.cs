@@ -347,7 +347,7 @@ namespace Syrotec.Finans
             {
                 // Only the HesapID column is a command column, so this cast holds for it alone.
                 Telerik.WinControls.UI.GridCommandCellElement gridCommand = (Telerik.WinControls.UI.GridCommandCellElement)e.CellElement;
-                (gridCommand.CommandButton as Telerik.WinControls.UI.RadButtonItem).ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+                gridCommand.CommandButton.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                 gridCommand.CommandButton.ShowBorder = false;
                 gridCommand.CommandButton.ButtonFillElement.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                 gridCommand.CommandButton.ToolTipText = "Kart Seç";
