@@ -98,7 +98,7 @@ public sealed class frmVadelendir : ShapedForm
 		// remainder of 0.01.
 		distributedTotal = Convert.ToDecimal(string.Format(StringResolver.jur(-1422773743), installmentAmount * installmentCountSpin.Value));
 		// Runs for i = 1 to the spinner value inclusive. The spinner limits this to 1..12.
-		for (int i = 1; (decimal)i < installmentCountSpin.Value + decimal.One; i++)
+		for (int i = 1; i < installmentCountSpin.Value + decimal.One; i++)
 		{
 			// Every instalment copies the document and account fields from the first original
 			// movement. cari must be non-empty, or First() throws.
