@@ -247,12 +247,12 @@ namespace Syrotec.Finans
             // value must be a bool or the cast throws.
             if (e.CellElement.ColumnInfo.Name == "SanalPos")
             {
-                ((LightVisualElement) e.CellElement).Text = "";
+                e.CellElement.Text = "";
                 if ((bool) e.CellElement.Value)
                 {
-                    ((LightVisualElement) e.CellElement).Image = Resources.credit_card;
+                    e.CellElement.Image = Resources.credit_card;
                 }
-                else ((LightVisualElement) e.CellElement).Image = Resources.icon__2_;
+                else e.CellElement.Image = Resources.icon__2_;
             }
         }
 
