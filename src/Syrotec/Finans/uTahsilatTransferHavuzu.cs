@@ -82,7 +82,7 @@ namespace Syrotec.Finans
 
             radTextBox1.TextBoxElement.TextBoxItem.Alignment = ContentAlignment.MiddleLeft;
             radTextBox1.TextBoxElement.TextBoxItem.StretchHorizontally = false;
-            (radTextBox1.TextBoxElement.TextBoxItem as RadHostItem).HostedControl.MinimumSize = new Size(210, 0);
+            radTextBox1.TextBoxElement.TextBoxItem.HostedControl.MinimumSize = new Size(210, 0);
             // The host item's MaximumSize is re-derived on every bounds change, keeping the text
             // area 28 pixels narrower than the box so it never runs under the search image docked
             // at the right; with a 295 pixel box the text area stops at 267.
@@ -93,7 +93,7 @@ namespace Syrotec.Finans
         {
             if (e.PropertyName == "Bounds")
             {
-                (radTextBox1.TextBoxElement.TextBoxItem as RadHostItem).HostedControl.MaximumSize =
+                radTextBox1.TextBoxElement.TextBoxItem.HostedControl.MaximumSize =
                     new Size(radTextBox1.Size.Width - 28, 0);
             }
         }
