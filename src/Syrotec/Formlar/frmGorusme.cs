@@ -104,7 +104,7 @@ namespace Syrotec.Formlar
             // date picker value is assumed to sit at midnight, as btnYeni sets it; a date carrying
             // its own time would be shifted. Example: date 9 Jan 00:00 with time 14:05 gives 9 Jan
             // 14:05.
-            this.gorusme.Gzamani = this.dtTarih.Value.AddHours((double)saat).AddMinutes((double)dakika);
+            this.gorusme.Gzamani = this.dtTarih.Value.AddHours(saat).AddMinutes(dakika);
             this.gorusme.Gsekli = this.drpSekil.Text;
             this.gorusme.Aciklama = this.txtAciklama.Text;
             this.gorusme.Gsonuc = "";
