@@ -384,11 +384,11 @@ namespace Syrotec.Formlar
             // theme's background.
             if (radPageView1.SelectedPage != null && radPageView1.Pages.IndexOf(radPageView1.SelectedPage) < 4)
             {
-                ((Telerik.WinControls.UI.RadPageViewElement)(this.radPageView1.ViewElement as Telerik.WinControls.UI.RadPageViewStripElement)).ContentArea.BackColor = System.Drawing.Color.White;
+                (this.radPageView1.ViewElement as Telerik.WinControls.UI.RadPageViewStripElement).ContentArea.BackColor = System.Drawing.Color.White;
             }
             else
             {
-                ((Telerik.WinControls.UI.RadPageViewElement)(this.radPageView1.ViewElement as Telerik.WinControls.UI.RadPageViewStripElement)).ContentArea.ResetValue(Telerik.WinControls.VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+                (this.radPageView1.ViewElement as Telerik.WinControls.UI.RadPageViewStripElement).ContentArea.ResetValue(Telerik.WinControls.VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
             }
         }
         #region Metotlar
