@@ -252,7 +252,7 @@ public sealed class Guncelleme : RadForm
             MaximizeBox = false;
             MinimizeBox = false;
             this.Name = StringResolver.jur(-1422749557);
-            ((RootRadElement)this.RootElement).ApplyShapeToControl = true;
+            this.RootElement.ApplyShapeToControl = true;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = StringResolver.jur(-1422749542);
             ThemeName = StringResolver.jur(-1422778280);
