@@ -1031,32 +1031,32 @@ namespace Syrotec.Musteri
                     {
                         var b = e.CellElement.Text;
                         if (b == "Trafik")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_trafik;
+                            e.CellElement.Image = Resources.ico_trafik;
                         else if (b == "Kasko")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_kasko;
+                            e.CellElement.Image = Resources.ico_kasko;
                         else if (b == "Dask")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_dask;
+                            e.CellElement.Image = Resources.ico_dask;
                         else if (b == "Sağlık")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_saglik;
+                            e.CellElement.Image = Resources.ico_saglik;
                         else if (b == "Konut")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_konut;
+                            e.CellElement.Image = Resources.ico_konut;
                         else if (b == "İşyeri")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_isyeri;
+                            e.CellElement.Image = Resources.ico_isyeri;
                         else if (b == "Seyahat Sağlık")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_saglik;
+                            e.CellElement.Image = Resources.ico_saglik;
                         else if (b == "Ferdi Kaza")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_saglik;
+                            e.CellElement.Image = Resources.ico_saglik;
                         else if (b == "Hayat")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_hayat;
+                            e.CellElement.Image = Resources.ico_hayat;
                         else if (b == "Nakliyat")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_nakliyat;
+                            e.CellElement.Image = Resources.ico_nakliyat;
                         else if (b == "Mühendislik")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_muhendislik;
+                            e.CellElement.Image = Resources.ico_muhendislik;
                         else if (b == "Sorumluluk")
-                            ((LightVisualElement)(e.CellElement)).Image = Resources.ico_sorumluluk;
+                            e.CellElement.Image = Resources.ico_sorumluluk;
                         else
-                            ((LightVisualElement)(e.CellElement)).Image = null;
-                        ((LightVisualElement)(e.CellElement)).TextImageRelation = TextImageRelation.ImageBeforeText;
+                            e.CellElement.Image = null;
+                        e.CellElement.TextImageRelation = TextImageRelation.ImageBeforeText;
                     }
                     catch { }
                 }
@@ -1886,7 +1886,7 @@ namespace Syrotec.Musteri
                 ((UIItemBase)e.RowElement).DrawFill = true;
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             else
             {
@@ -1895,7 +1895,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
 
             }
             e.RowElement.RowInfo.Height = 21;
@@ -1909,7 +1909,7 @@ namespace Syrotec.Musteri
                 ((UIItemBase)e.RowElement).DrawFill = true;
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             else
             {
@@ -1918,7 +1918,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
 
             }
             e.RowElement.RowInfo.Height = 21;
@@ -1932,7 +1932,7 @@ namespace Syrotec.Musteri
                 ((UIItemBase)e.RowElement).DrawFill = true;
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             else
             {
@@ -1941,7 +1941,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
 
             }
 
@@ -1957,7 +1957,7 @@ namespace Syrotec.Musteri
                 ((UIItemBase)e.RowElement).DrawFill = true;
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             else
             {
@@ -1966,7 +1966,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             e.RowElement.RowInfo.Height = 21;
         }
@@ -1979,7 +1979,7 @@ namespace Syrotec.Musteri
                 ((UIItemBase)e.RowElement).DrawFill = true;
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             else
             {
@@ -1988,7 +1988,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             e.RowElement.RowInfo.Height = 21;
         }
@@ -2087,13 +2087,13 @@ namespace Syrotec.Musteri
             if (e.CellElement is GridSummaryCellElement)
             {
                 ((UIItemBase)e.CellElement).DrawBorder = true;
-                ((UIItemBase)e.CellElement).BorderBoxStyle = Telerik.WinControls.BorderBoxStyle.FourBorders;
-                ((UIItemBase)e.CellElement).BorderLeftWidth = 0;
-                ((UIItemBase)e.CellElement).BorderRightWidth = 0;
-                ((UIItemBase)e.CellElement).BorderBottomWidth = 0;
-                ((UIItemBase)e.CellElement).BorderTopWidth = 1;
-                ((UIItemBase)e.CellElement).BorderTopColor = Color.DimGray;
-                ((LightVisualElement)e.CellElement).TextAlignment = ContentAlignment.MiddleRight;
+                e.CellElement.BorderBoxStyle = Telerik.WinControls.BorderBoxStyle.FourBorders;
+                e.CellElement.BorderLeftWidth = 0;
+                e.CellElement.BorderRightWidth = 0;
+                e.CellElement.BorderBottomWidth = 0;
+                e.CellElement.BorderTopWidth = 1;
+                e.CellElement.BorderTopColor = Color.DimGray;
+                e.CellElement.TextAlignment = ContentAlignment.MiddleRight;
 
                 e.CellElement.Padding = new Padding(0, 0, 2, 0);
 
@@ -2113,7 +2113,7 @@ namespace Syrotec.Musteri
                 ((UIItemBase)e.RowElement).DrawFill = true;
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             else
             {
@@ -2122,7 +2122,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             e.RowElement.RowInfo.Height = 21;
         }
@@ -2320,7 +2320,7 @@ namespace Syrotec.Musteri
                 ((UIItemBase)e.RowElement).DrawFill = true;
                 ((UIItemBase)e.RowElement).NumberOfColors = 1;
                 e.RowElement.ForeColor = Color.Black;
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             else
             {
@@ -2329,7 +2329,7 @@ namespace Syrotec.Musteri
                 e.RowElement.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((VisualElement)e.RowElement).Font = aktifFont;
+                e.RowElement.Font = aktifFont;
             }
             e.RowElement.RowInfo.Height = 21;
         }
