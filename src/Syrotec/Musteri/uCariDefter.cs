@@ -1035,7 +1035,7 @@ namespace Syrotec.Musteri
                 if (soru == DialogResult.OK)
                 {
 
-                    string _HesapRef = (string)radGridViewCari.CurrentRow.Cells["HesapReferans"].Value.ToString();
+                    string _HesapRef = radGridViewCari.CurrentRow.Cells["HesapReferans"].Value.ToString();
                     PoliceServiceClient CariClient = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
                     CariClient.CariHareketSilCompleted += new EventHandler<CariHareketSilCompletedEventArgs>(cariClient_CariHareketSilCompleted);
                     CariClient.CariHareketSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, _HesapRef);
@@ -1172,7 +1172,7 @@ namespace Syrotec.Musteri
 
         private void mHesapDetayi_Click(object sender, EventArgs e)
         {
-            string HesapRef = (string)radGridViewCari.CurrentRow.Cells["HesapReferans"].Value.ToString();
+            string HesapRef = radGridViewCari.CurrentRow.Cells["HesapReferans"].Value.ToString();
             Finans.frmHesapDetayi f = new Finans.frmHesapDetayi();
             f.isBilgiDegisikligi = true;
             f.HesapRef = HesapRef;
@@ -1469,7 +1469,7 @@ namespace Syrotec.Musteri
 
             try
             {
-                string _HesapRef = (string)radGridViewCari.CurrentRow.Cells["HesapReferans"].Value.ToString();
+                string _HesapRef = radGridViewCari.CurrentRow.Cells["HesapReferans"].Value.ToString();
                 // Receipts print only for "Tahsilat" rows. For other row types nothing happens.
                 if (radGridViewCari.CurrentRow.Cells["IslemTipiAdi"].Value.ToString() == "Tahsilat")
                 {
