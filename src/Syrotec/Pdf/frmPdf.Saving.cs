@@ -128,7 +128,7 @@ namespace Syrotec.Pdf
                     Color pxl = bmpPdfdenAlinan.GetPixel(x, y);
                     // Plain channel average with integer truncation: (30 + 60 + 90) / 3 = 60.
                     // Alpha is carried over unchanged.
-                    int grayScale = (int)((pxl.R + pxl.G + pxl.B) / 3);
+                    int grayScale = (pxl.R + pxl.G + pxl.B) / 3;
                     Color grayPixel = Color.FromArgb(pxl.A, grayScale, grayScale, grayScale);
                     bmpPdfdenAlinan.SetPixel(x, y, grayPixel);
                 }
