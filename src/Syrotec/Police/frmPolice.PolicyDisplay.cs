@@ -280,7 +280,7 @@ namespace Syrotec.Police
                 }
                 // Branch 19 is shown at index 12. Every other branch number is used as the index
                 // as it is, so the branch list order must follow those numbers.
-                drpBrans.SelectedIndex = police.BransNo == 19 ? 12 : (int)police.BransNo;
+                drpBrans.SelectedIndex = police.BransNo == 19 ? 12 : police.BransNo;
                 txtUrunKodu.Text = police.UrunKodu;
                 txtAcenteNo.Text = police.AcenteNo;
                 txtMusteriNo.Text = police.MusID.ToString();
