@@ -253,7 +253,7 @@ namespace Syrotec.Police
                         {
                             var ana = sigortalilar.FirstOrDefault();
                             havuz.TCVergiNo = ana.KimlikNo;
-                            havuz.SKimlikTipi = (int)ana.KimlikTipi;
+                            havuz.SKimlikTipi = ana.KimlikTipi;
                             havuz.isTC = ana.KimlikTipi != 0 ? false : true;
                             havuz.SigortaliAdi = ana.Adi;
                             havuz.SigortaliSoyadi = ana.Soyadi;
@@ -555,7 +555,7 @@ namespace Syrotec.Police
                         {
                             var ana = sigortalilar.FirstOrDefault();
                             police.TCVergiNo = ana.KimlikNo;
-                            police.SKimlikTipi = (int)ana.KimlikTipi;
+                            police.SKimlikTipi = ana.KimlikTipi;
                             police.isTC = ana.KimlikTipi != 0 ? false : true;
                             police.SigortaliAdi = ana.Adi;
                             police.SigortaliSoyadi = ana.Soyadi;
