@@ -240,8 +240,8 @@ namespace Syrotec.Police{
                 // Only its field is rebound, and its Name stays "AlinanTutar", so name lookups
                 // such as in CellValidated read OdenenTutar in company mode.
                 if (isSirket){
-                    ((GridViewColumn)radGridViewTaksitler.Columns[3]).HeaderText = "Ödenen";
-                    ((GridViewColumn)radGridViewTaksitler.Columns[3]).FieldName = "OdenenTutar";
+                    radGridViewTaksitler.Columns[3].HeaderText = "Ödenen";
+                    radGridViewTaksitler.Columns[3].FieldName = "OdenenTutar";
                 }
 
                 // txtTutar mirrors toplamTutar, so the caller must set toplamTutar before the form
