@@ -133,7 +133,7 @@ namespace Syrotec.Police
         {
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                System.Drawing.Font theFont = new System.Drawing.Font(new FontFamily("Segoe UI"), (float)9);
+                System.Drawing.Font theFont = new System.Drawing.Font(new FontFamily("Segoe UI"), 9);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = System.Drawing.Color.Navy;
                 e.RowElement.NumberOfColors = 1;
@@ -142,7 +142,7 @@ namespace Syrotec.Police
             }
             else
             {
-                System.Drawing.Font theFont2 = new System.Drawing.Font(new FontFamily("Segoe UI"), (float)9);
+                System.Drawing.Font theFont2 = new System.Drawing.Font(new FontFamily("Segoe UI"), 9);
                 // Data rows reset the locally set fill values so a reused element that once showed
                 // the header does not keep the navy fill.
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
