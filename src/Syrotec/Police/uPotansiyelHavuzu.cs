@@ -97,8 +97,8 @@ namespace Syrotec.Police
         public uPotansiyelHavuzu()
         {
             InitializeComponent();
-            btnListele.ButtonElement.SetThemeValueOverride(ImagePrimitive.ImageProperty, (Bitmap)Syrotec.Properties.Resources.tasks, "");
-            btnListele.ButtonElement.SetThemeValueOverride(ImagePrimitive.ImageProperty, (Bitmap)Syrotec.Properties.Resources.tasks__1_, "MouseOver");
+            btnListele.ButtonElement.SetThemeValueOverride(ImagePrimitive.ImageProperty, Syrotec.Properties.Resources.tasks, "");
+            btnListele.ButtonElement.SetThemeValueOverride(ImagePrimitive.ImageProperty, Syrotec.Properties.Resources.tasks__1_, "MouseOver");
 
             radGridViewPolice.TableElement.VScrollBar.FillElement.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
             radGridViewPolice.TableElement.ImageAlignment = ContentAlignment.MiddleCenter;
