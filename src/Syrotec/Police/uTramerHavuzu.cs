@@ -122,7 +122,7 @@ namespace Syrotec.Police
         {
             if (e.RowElement is GridTableHeaderRowElement)
             {
-                Font font1 = new Font(new FontFamily("Segoe UI"), (float)9);
+                Font font1 = new Font(new FontFamily("Segoe UI"), 9);
                 e.RowElement.DrawFill = true;
                 e.RowElement.BackColor = Color.Navy;
                 e.RowElement.NumberOfColors = 1;
@@ -131,7 +131,7 @@ namespace Syrotec.Police
             }
             else
             {
-                Font font2 = new Font(new FontFamily("Segoe UI"), (float)9);
+                Font font2 = new Font(new FontFamily("Segoe UI"), 9);
                 // Data rows reset the local values so they fall back to the theme and are not left
                 // with header colours.
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
