@@ -375,7 +375,7 @@ namespace Syrotec.Police
   
 
                 var sirketFirma = sigortaFirmalari.Where(q=> q.SirketSifre == SirketSifre).FirstOrDefault();
-                if ((bool)sirketFirma.isAktif)
+                if (sirketFirma.isAktif)
                 {
                     if (sirketFirma.isShare == true)
                     {
@@ -478,7 +478,7 @@ namespace Syrotec.Police
   
 
                 var sirketFirma = sigortaFirmalari.Where(q => q.SirketSifre == SirketSifre).FirstOrDefault();
-                if ((bool)sirketFirma.isAktif)
+                if (sirketFirma.isAktif)
                 {
                     if (sirketFirma.isShare == true)
                     {
