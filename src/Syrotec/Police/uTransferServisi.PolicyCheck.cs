@@ -21,12 +21,12 @@ namespace Syrotec.Police
 
         private void radButton3_Click(object sender, EventArgs e)
         {
-            radButton3.Invoke((Action)(() =>
+            radButton3.Invoke(() =>
             {
                 radPanel11.Visible = false;
                 anadolu.referansNo = radTextBox2.Text;
                 anadolu.anadoluTransferAl();
-            }));
+            });
         }
 
         private void tarih2_ValueChanged(object sender, EventArgs e)
