@@ -240,12 +240,12 @@ namespace Syrotec.Police
                         police = pg.Basla(sifre, police,false).ToList();
                         // The async call is started through Invoke so its completion event is
                         // raised on the UI thread.
-                        btnPoliceKontrol.Invoke((Action)(() =>
+                        btnPoliceKontrol.Invoke(() =>
                         {
                             policeClient.TescilBelgeGuncelleCompleted += new EventHandler<TescilBelgeGuncelleCompletedEventArgs>(PoliceClient_TescilBelgeGuncelleCompleted);
                             policeClient.TescilBelgeGuncelleAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, police);
                             bekleyenTescil++;
-                        }));
+                        });
 
                     }
                     catch{}
@@ -255,11 +255,11 @@ namespace Syrotec.Police
             }
             // The overlay is hidden on the UI thread, here only when no update is still pending;
             // otherwise the last update to return hides it.
-            btnPoliceKontrol.Invoke((Action)(() =>
+            btnPoliceKontrol.Invoke(() =>
             {
                 if (bekleyenTescil == 0)
                     yukleniyor.Visible = false;
-            }));
+            });
         }
 
         private void PoliceClient_TescilBelgeGuncelleCompleted(object sender, TescilBelgeGuncelleCompletedEventArgs e)
