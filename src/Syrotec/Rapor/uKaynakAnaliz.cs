@@ -220,8 +220,8 @@ public sealed partial class uKaynakAnaliz : UserControl
         pie.LabelMode = PieLabelModes.Horizontal;
         pie.LinesToLabelsColor = Color.Transparent;
 
-        decimal Yeni = (decimal)analizListesi.Where(x => x.BransAdi.ToUpper().Contains("GENEL") == false && x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
-        decimal Portfoy = (decimal)analizListesi.Where(x => x.BransAdi.ToUpper().Contains("GENEL") == false && x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
+        decimal Yeni = analizListesi.Where(x => x.BransAdi.ToUpper().Contains("GENEL") == false && x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
+        decimal Portfoy = analizListesi.Where(x => x.BransAdi.ToUpper().Contains("GENEL") == false && x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
 
         pie.DataPoints.Add(new PieDataPoint((double)Yeni, "YENİ"));
         pie.DataPoints.Add(new PieDataPoint((double)Portfoy, "PORTFÖY"));
