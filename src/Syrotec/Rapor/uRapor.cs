@@ -358,7 +358,7 @@ namespace Syrotec.Rapor
         /// </summary>
         private void LoadRoot(IList<RadTreeNode> nodes)
         {
-            var _font = new Font(new System.Drawing.FontFamily("Segoe UI"), (float)9, FontStyle.Bold);
+            var _font = new Font(new System.Drawing.FontFamily("Segoe UI"), 9, FontStyle.Bold);
 
             RadTreeNode node = new RadTreeNode("Poliçe");
             node.ImageIndex = 0;
