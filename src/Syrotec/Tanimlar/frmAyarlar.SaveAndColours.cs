@@ -356,14 +356,14 @@ namespace Syrotec.Tanimlar
             {
                 // The sender is the command cell element. The row's "adi" cell maps back to the
                 // internal menu name that is used as the settings key.
-                string name = tanimlama.menuler.Find(q => q.adi == (string)((GridCellElement)(GridCommandCellElement)sender).RowInfo.Cells["adi"].Value).name;
+                string name = tanimlama.menuler.Find(q => q.adi == (string)((GridCommandCellElement)sender).RowInfo.Cells["adi"].Value).name;
 
                 PersonelServiceClient ayarClient2 = new PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
                 ayarClient2.AyarSilCompleted += new EventHandler<AyarSilCompletedEventArgs>(AyarClient2_AyarSilCompleted);
                 ayarClient2.AyarSilAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, name, tanimlama.KisiselBilgiler.PerID);
                 // The local entry is matched by shortcut text, so if two entries share the same
                 // text, the first one found is removed.
-                tanimlama.MenuItem secilen = kisayollar.Find(q => q.kisayol == (string)((GridCellElement)(GridCommandCellElement)sender).RowInfo.Cells["kisayol"].Value);
+                tanimlama.MenuItem secilen = kisayollar.Find(q => q.kisayol == (string)((GridCommandCellElement)sender).RowInfo.Cells["kisayol"].Value);
                 kisayollar.Remove(secilen);
                 
                 e.Row.Delete();
