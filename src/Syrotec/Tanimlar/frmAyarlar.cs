@@ -226,82 +226,82 @@ namespace Syrotec.Tanimlar
                                 // Color.FromArgb; the alpha byte comes from the stored value, so a
                                 // value saved without alpha (for example 0x00FF0000) gives a fully
                                 // transparent colour.
-                                bTrafik.BackColor = Color.FromArgb((int)item.Secim);
+                                bTrafik.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Trafik_Renk_Font":
-                                bTrafik.ForeColor = Color.FromArgb((int)item.Secim);
+                                bTrafik.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Kasko_Renk":
-                                bKasko.BackColor = Color.FromArgb((int)item.Secim);
+                                bKasko.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Kasko_Renk_Font":
-                                bKasko.ForeColor = Color.FromArgb((int)item.Secim);
+                                bKasko.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Dask_Renk":
-                                bDask.BackColor = Color.FromArgb((int)item.Secim);
+                                bDask.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Dask_Renk_Font":
-                                bDask.ForeColor = Color.FromArgb((int)item.Secim);
+                                bDask.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Konut_Renk":
-                                bKonut.BackColor = Color.FromArgb((int)item.Secim);
+                                bKonut.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Konut_Renk_Font":
-                                bKonut.ForeColor = Color.FromArgb((int)item.Secim);
+                                bKonut.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Isyeri_Renk":
-                                bIsyeri.BackColor = Color.FromArgb((int)item.Secim);
+                                bIsyeri.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Isyeri_Renk_Font":
-                                bIsyeri.ForeColor = Color.FromArgb((int)item.Secim);
+                                bIsyeri.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Saglik_Renk":
-                                bSaglik.BackColor = Color.FromArgb((int)item.Secim);
+                                bSaglik.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Saglik_Renk_Font":
-                                bSaglik.ForeColor = Color.FromArgb((int)item.Secim);
+                                bSaglik.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Muhendislik_Renk":
-                                bMuhendislik.BackColor = Color.FromArgb((int)item.Secim);
+                                bMuhendislik.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Muhendislik_Renk_Font":
-                                bMuhendislik.ForeColor = Color.FromArgb((int)item.Secim);
+                                bMuhendislik.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Sorumluluk_Renk":
-                                bSorumluluk.BackColor = Color.FromArgb((int)item.Secim);
+                                bSorumluluk.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Sorumluluk_Renk_Font":
-                                bSorumluluk.ForeColor = Color.FromArgb((int)item.Secim);
+                                bSorumluluk.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "FerdiKaza_Renk":
-                                bFerdiKaza.BackColor = Color.FromArgb((int)item.Secim);
+                                bFerdiKaza.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "FerdiKaza_Renk_Font":
-                                bFerdiKaza.ForeColor = Color.FromArgb((int)item.Secim);
+                                bFerdiKaza.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "SeyehatSaglik_Renk":
-                                bSeyehat.BackColor = Color.FromArgb((int)item.Secim);
+                                bSeyehat.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "SeyehatSaglik_Renk_Font":
-                                bSeyehat.ForeColor = Color.FromArgb((int)item.Secim);
+                                bSeyehat.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Nakliyat_Renk":
-                                bNakliyat.BackColor = Color.FromArgb((int)item.Secim);
+                                bNakliyat.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Nakliyat_Renk_Font":
-                                bNakliyat.ForeColor = Color.FromArgb((int)item.Secim);
+                                bNakliyat.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Hayat_Renk":
-                                bHayat.BackColor = Color.FromArgb((int)item.Secim);
+                                bHayat.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Hayat_Renk_Font":
-                                bHayat.ForeColor = Color.FromArgb((int)item.Secim);
+                                bHayat.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Diger_Renk":
-                                bDiger.BackColor = Color.FromArgb((int)item.Secim);
+                                bDiger.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Diger_Renk_Font":
-                                bDiger.ForeColor = Color.FromArgb((int)item.Secim);
+                                bDiger.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             default:
                                 break;
@@ -311,40 +311,40 @@ namespace Syrotec.Tanimlar
                         switch (item.Ayar)
                         {
                             case "Bekliyor_Renk":
-                                bBekliyor.BackColor = Color.FromArgb((int)item.Secim);
+                                bBekliyor.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Bekliyor_Renk_Font":
-                                bBekliyor.ForeColor = Color.FromArgb((int)item.Secim);
+                                bBekliyor.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Iptal_Renk":
-                                bIptal.BackColor = Color.FromArgb((int)item.Secim);
+                                bIptal.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Iptal_Renk_Font":
-                                bIptal.ForeColor = Color.FromArgb((int)item.Secim);
+                                bIptal.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Yenilendi_Renk":
-                                bYenilendi.BackColor = Color.FromArgb((int)item.Secim);
+                                bYenilendi.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Yenilendi_Renk_Font":
-                                bYenilendi.ForeColor = Color.FromArgb((int)item.Secim);
+                                bYenilendi.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Yenilenmedi_Renk":
-                                bYenilenmedi.BackColor = Color.FromArgb((int)item.Secim);
+                                bYenilenmedi.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "Yenilenmedi_Renk_Font":
-                                bYenilenmedi.ForeColor = Color.FromArgb((int)item.Secim);
+                                bYenilenmedi.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "YenilemeTeklif_Renk":
-                                bYenilemeTeklif.BackColor = Color.FromArgb((int)item.Secim);
+                                bYenilemeTeklif.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "YenilemeTeklif_Renk_Font":
-                                bYenilemeTeklif.ForeColor = Color.FromArgb((int)item.Secim);
+                                bYenilemeTeklif.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             case "OtoPilot_Renk":
-                                bOtoPilot.BackColor = Color.FromArgb((int)item.Secim);
+                                bOtoPilot.BackColor = Color.FromArgb(item.Secim);
                                 break;
                             case "OtoPilot_Renk_Font":
-                                bOtoPilot.ForeColor = Color.FromArgb((int)item.Secim);
+                                bOtoPilot.ForeColor = Color.FromArgb(item.Secim);
                                 break;
                             default:
                                 break;
