@@ -242,11 +242,11 @@ namespace Syrotec.Tanimlar
             }
             else
             {
-                ((RadObject)args.VisualItem).ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((RadObject)args.VisualItem).ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((RadObject)args.VisualItem).ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((RadObject)args.VisualItem).ResetValue(LightVisualElement.BorderColorProperty, Telerik.WinControls.ValueResetFlags.Local);
-                ((RadObject)args.VisualItem).ResetValue(VisualElement.FontProperty, Telerik.WinControls.ValueResetFlags.Local);
+                args.VisualItem.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
+                args.VisualItem.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+                args.VisualItem.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+                args.VisualItem.ResetValue(LightVisualElement.BorderColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+                args.VisualItem.ResetValue(VisualElement.FontProperty, Telerik.WinControls.ValueResetFlags.Local);
             }
         }
 
