@@ -140,14 +140,14 @@ namespace Syrotec.Tanimlar
         {
             if (args.VisualItem.Selected)
             {
-                ((RadListVisualItem)args.VisualItem).NumberOfColors = 1;
+                args.VisualItem.NumberOfColors = 1;
                 args.VisualItem.BackColor = Color.Coral;
                 args.VisualItem.ForeColor = Color.White;
                 args.VisualItem.Font = font;
             }
             else
             {
-                ((RadListVisualItem)args.VisualItem).ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
+                args.VisualItem.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
                 args.VisualItem.ResetValue(VisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 args.VisualItem.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
                 args.VisualItem.ResetValue(LightVisualElement.BorderColorProperty, Telerik.WinControls.ValueResetFlags.Local);
