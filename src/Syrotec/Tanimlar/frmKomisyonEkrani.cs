@@ -665,7 +665,7 @@ namespace Syrotec.Tanimlar
             if (e.RowElement is GridTableHeaderRowElement)
             {
 
-                Font RowFont = new Font(new FontFamily("Lao UI"), (float)8);
+                Font RowFont = new Font(new FontFamily("Lao UI"), 8);
 
                 e.RowElement.DrawFill = true;
 
@@ -679,7 +679,7 @@ namespace Syrotec.Tanimlar
             }
             else
             {
-                Font RowFont = new Font(new FontFamily("Lao UI"), (float)8);
+                Font RowFont = new Font(new FontFamily("Lao UI"), 8);
 
                 e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
 
@@ -776,7 +776,7 @@ namespace Syrotec.Tanimlar
                 e.VisualItem.NumberOfColors = 1;
                 e.VisualItem.BackColor = Color.Coral;
                 e.VisualItem.ForeColor = Color.White;
-                e.VisualItem.Font = new Font(new FontFamily("Lao UI"), (float)9);
+                e.VisualItem.Font = new Font(new FontFamily("Lao UI"), 9);
             }
             else // All other case, including when the visual item is no longer selected
             {
