@@ -84,14 +84,14 @@ namespace Syrotec
 
         private void UpdateText()
         {
-            ((RadFormElement)this.FormElement).ImageBorder.BorderThickness = new Padding(0);
+            this.FormElement.ImageBorder.BorderThickness = new Padding(0);
 
-            ((RadTitleBarElement)this.FormElement.TitleBar).CaptionElement.Alignment = ContentAlignment.MiddleCenter;
-            ((RadTitleBarElement)this.FormElement.TitleBar).IconPrimitive.Alignment = ContentAlignment.MiddleLeft;
-            ((RadTitleBarElement)this.FormElement.TitleBar).IconPrimitive.Margin = new Padding(5, 0, 0, 0);
-            ((RadTitleBarElement)this.FormElement.TitleBar).Font = new System.Drawing.Font(new FontFamily("Segoe UI"), 10);
-            ((RadTitleBarElement)this.FormElement.TitleBar).ForeColor = Color.White;
-            ((RadTitleBarElement)this.FormElement.TitleBar).BorderPrimitive.Width = 0;
+            this.FormElement.TitleBar.CaptionElement.Alignment = ContentAlignment.MiddleCenter;
+            this.FormElement.TitleBar.IconPrimitive.Alignment = ContentAlignment.MiddleLeft;
+            this.FormElement.TitleBar.IconPrimitive.Margin = new Padding(5, 0, 0, 0);
+            this.FormElement.TitleBar.Font = new System.Drawing.Font(new FontFamily("Segoe UI"), 10);
+            this.FormElement.TitleBar.ForeColor = Color.White;
+            this.FormElement.TitleBar.BorderPrimitive.Width = 0;
         }
         void ekranBoyutu()
         {
