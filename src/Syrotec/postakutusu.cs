@@ -327,7 +327,7 @@ namespace Syrotec
                     {
                         for (int attach = 0; attach < current.Attachments.Count; attach++)
                         {
-                        byte[] response = (byte[])current.Attachments[attach].BinaryContent;
+                        byte[] response = current.Attachments[attach].BinaryContent;
                         var enc = new System.Text.UTF8Encoding();
                             string xml = System.Text.Encoding.Default.GetString(response);
                             anadolu.transfer(xml);
