@@ -13,10 +13,11 @@ cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/n
 cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe "$out/"
 export MONO_IOMAP=all
 # one virtual display for the whole run (a display started per runner could be gone, or not yet up, when the
-# next runner opened it)
+# next runner opened it); -noreset keeps it from resetting when a runner, its last client, exits, as a runner
+# opening it during that reset can't connect
 display=99
 while [ -e /tmp/.X$display-lock ]; do display=$((display + 1)); done
-Xvfb :$display -screen 0 1280x1024x24 -nolisten tcp > /dev/null 2>&1 &
+Xvfb :$display -screen 0 1280x1024x24 -nolisten tcp -noreset > /dev/null 2>&1 &
 xvfb=$!
 disown $xvfb
 trap 'kill $xvfb 2>/dev/null || true' EXIT
