@@ -323,13 +323,68 @@ namespace Syrotec
 									}
 									else
 									{
-										if (AppData.SessionToken == "203.0.113.10")
+										if (!AppData.CurrentPersonel.StatikIPKullan)
 										{
-											this.CompleteLogin();
+											if (AppData.CurrentPersonel.Dogrulama == 1)
+											{
+												if (AppData.CurrentPersonel.Cep != null)
+												{
+													if (AppData.CurrentPersonel.Cep.StartsWith("05"))
+													{
+														try
+														{
+															AppData.CurrentPersonel.DogrulamaKodu = Guid.NewGuid().ToString().Substring(0, 5).Replace("-", string.Empty);
+															ServicePersonel.PersonelServiceClient personelServiceClient = new ServicePersonel.PersonelServiceClient("WSHttpBinding_IPersonelService", AppData.BBEndpoint);
+															if (personelServiceClient.SmsGonderme(AppData.CurrentPersonel))
+															{
+																System.Windows.Forms.MessageBox.Show("Sonu " + AppData.CurrentPersonel.Cep.Substring(8) + " Numarasına Doğrulama Kodu Gönderildi. Doğrulama Yapmadan Programa Girişiniz Mümkün Olmayacaktır. (Doğrulamayı Aktif Etmek, Pasif Etmek, Numaranızı Yenilemek İçin Müşteri Hizmetlerini Arayın.)");
+																this.lblPIN.Visible = true;
+																this.txtPIN.Visible = true;
+																this.txtPIN.Text = string.Empty;
+																this.txtPIN.Focus();
+															}
+														}
+														catch
+														{
+															this.lblResult.Text = "Doğrulama Kodu Gönderilemedi, Tekrar Deneyin.";
+															AppData.IsLoggedIn = false;
+														}
+													}
+													else
+													{
+														this.lblResult.Text = "Doğrulama Kodu İçin Sisteme Numaranız Doğru Kaydedilmemiş, Bilgileri Kontrol Edip Tekrar Deneyin.";
+														AppData.IsLoggedIn = false;
+													}
+												}
+												else
+												{
+													this.lblResult.Text = "Doğrulama Kodu İçin Sisteme Numaranız Doğru Kaydedilmemiş, Bilgileri Kontrol Edip Tekrar Deneyin.";
+													AppData.IsLoggedIn = false;
+												}
+											}
+											else
+											{
+												if (AppData.CurrentPersonel.Dogrulama == 2)
+												{
+													System.Windows.Forms.MessageBox.Show("Doğrulama Kodu Google Authenticator üzerinden alınacaktır. Program üzerinden kalan girişlerinizi Bilgilendirme Mailleriniz üzerinden yapınız.");
+													this.lblPIN.Visible = true;
+													this.txtPIN.Visible = true;
+													this.txtPIN.Text = string.Empty;
+													this.txtPIN.Focus();
+												}
+												else
+												{
+													this.CompleteLogin();
+												}
+											}
 										}
 										else
 										{
-											if (!AppData.CurrentPersonel.StatikIPKullan)
+											if (AppData.CurrentPersonel.StatikIP.Contains(AppData.SessionToken))
+											{
+												this.CompleteLogin();
+											}
+											else
 											{
 												if (AppData.CurrentPersonel.Dogrulama == 1)
 												{
@@ -352,7 +407,8 @@ namespace Syrotec
 															}
 															catch
 															{
-																this.CompleteLogin();
+																this.lblResult.Text = "Doğrulama Kodu Gönderilemedi, Tekrar Deneyin.";
+																AppData.IsLoggedIn = false;
 															}
 														}
 														else
@@ -379,69 +435,8 @@ namespace Syrotec
 													}
 													else
 													{
-														this.CompleteLogin();
-													}
-												}
-											}
-											else
-											{
-												if (AppData.CurrentPersonel.StatikIP.Contains(AppData.SessionToken))
-												{
-													this.CompleteLogin();
-												}
-												else
-												{
-													if (AppData.CurrentPersonel.Dogrulama == 1)
-													{
-														if (AppData.CurrentPersonel.Cep != null)
-														{
-															if (AppData.CurrentPersonel.Cep.StartsWith("05"))
-															{
-																try
-																{
-																	AppData.CurrentPersonel.DogrulamaKodu = Guid.NewGuid().ToString().Substring(0, 5).Replace("-", string.Empty);
-																	ServicePersonel.PersonelServiceClient personelServiceClient = new ServicePersonel.PersonelServiceClient("WSHttpBinding_IPersonelService", AppData.BBEndpoint);
-																	if (personelServiceClient.SmsGonderme(AppData.CurrentPersonel))
-																	{
-																		System.Windows.Forms.MessageBox.Show("Sonu " + AppData.CurrentPersonel.Cep.Substring(8) + " Numarasına Doğrulama Kodu Gönderildi. Doğrulama Yapmadan Programa Girişiniz Mümkün Olmayacaktır. (Doğrulamayı Aktif Etmek, Pasif Etmek, Numaranızı Yenilemek İçin Müşteri Hizmetlerini Arayın.)");
-																		this.lblPIN.Visible = true;
-																		this.txtPIN.Visible = true;
-																		this.txtPIN.Text = string.Empty;
-																		this.txtPIN.Focus();
-																	}
-																}
-																catch
-																{
-																	this.CompleteLogin();
-																}
-															}
-															else
-															{
-																this.lblResult.Text = "Doğrulama Kodu İçin Sisteme Numaranız Doğru Kaydedilmemiş, Bilgileri Kontrol Edip Tekrar Deneyin.";
-																AppData.IsLoggedIn = false;
-															}
-														}
-														else
-														{
-															this.lblResult.Text = "Doğrulama Kodu İçin Sisteme Numaranız Doğru Kaydedilmemiş, Bilgileri Kontrol Edip Tekrar Deneyin.";
-															AppData.IsLoggedIn = false;
-														}
-													}
-													else
-													{
-														if (AppData.CurrentPersonel.Dogrulama == 2)
-														{
-															System.Windows.Forms.MessageBox.Show("Doğrulama Kodu Google Authenticator üzerinden alınacaktır. Program üzerinden kalan girişlerinizi Bilgilendirme Mailleriniz üzerinden yapınız.");
-															this.lblPIN.Visible = true;
-															this.txtPIN.Visible = true;
-															this.txtPIN.Text = string.Empty;
-															this.txtPIN.Focus();
-														}
-														else
-														{
-															this.lblResult.Text = "Kullanıcı Bilgilerinde Hata, Bilgileri Kontrol Edip Tekrar Deneyin.";
-															AppData.IsLoggedIn = false;
-														}
+														this.lblResult.Text = "Kullanıcı Bilgilerinde Hata, Bilgileri Kontrol Edip Tekrar Deneyin.";
+														AppData.IsLoggedIn = false;
 													}
 												}
 											}
@@ -600,7 +595,8 @@ namespace Syrotec
 			{
 				Microsoft.Win32.RegistryKey loginKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Syrotec\\Giris");
 				loginKey.SetValue("Per", this.txtUserName.Text);
-				loginKey.SetValue("Par", this.txtPassword.Text);
+				// kept protected for this Windows user (DPAPI), not as plain text
+				loginKey.SetValue("Par", System.Convert.ToBase64String(System.Security.Cryptography.ProtectedData.Protect(System.Text.Encoding.UTF8.GetBytes(this.txtPassword.Text), null, System.Security.Cryptography.DataProtectionScope.CurrentUser)));
 				return;
 			}
 			try
@@ -625,7 +621,19 @@ namespace Syrotec
 				if (loginKey != null)
 				{
 					this.txtUserName.Text = loginKey.GetValue("Per").ToString();
-					this.txtPassword.Text = loginKey.GetValue("Par").ToString();
+					string par = loginKey.GetValue("Par").ToString();
+					try
+					{
+						par = System.Text.Encoding.UTF8.GetString(System.Security.Cryptography.ProtectedData.Unprotect(System.Convert.FromBase64String(par), null, System.Security.Cryptography.DataProtectionScope.CurrentUser));
+					}
+					catch (System.FormatException)
+					{
+						// a password kept as plain text before it was protected
+					}
+					catch (System.Security.Cryptography.CryptographicException)
+					{
+					}
+					this.txtPassword.Text = par;
 					this.chkRemember.Checked = true;
 				}
 			}

@@ -296,72 +296,9 @@ namespace Syrotec
                         }
                         else
                         {
-                            if (tanimlama.benimIP == "203.0.113.10")
+                            if (tanimlama.KisiselBilgiler.StatikIPKullan)
                             {
-                                girisyap();
-                            }
-                            else
-                            {
-                                if (tanimlama.KisiselBilgiler.StatikIPKullan)
-                                {
-                                    if (!tanimlama.KisiselBilgiler.StatikIP.Contains(tanimlama.benimIP))
-                                    {
-                                        if (tanimlama.KisiselBilgiler.Dogrulama == 1)
-                                        {
-                                            if (tanimlama.KisiselBilgiler.Cep != null)
-                                            {
-                                                if (tanimlama.KisiselBilgiler.Cep.StartsWith("5"))
-                                                {
-                                                    try
-                                                    {
-                                                        tanimlama.KisiselBilgiler.DogrulamaKodu = Guid.NewGuid().ToString().Substring(0, 5).Replace("-", "");
-                                                        PersonelServiceClient PersonelClient = new PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
-                                                        if (PersonelClient.SmsGonderme(tanimlama.KisiselBilgiler))
-                                                        {
-                                                            MessageBox.Show("SMS onay kodu ***" + tanimlama.KisiselBilgiler.Cep.Substring(8) + " telefona gönderilmiştir.");
-                                                            label2.Visible = true;
-                                                            txtDogrulamaKodu.Visible = true;
-                                                            txtDogrulamaKodu.Text = "";
-                                                            txtDogrulamaKodu.Focus();
-                                                        }
-                                                    }
-                                                    catch
-                                                    {
-                                                        girisyap();
-                                                    }
-                                                }
-                                                else
-                                                {
-                                                    lblDurum.Text = "Kayıtlı telefon bulunamadı yada yanlıştır";
-                                                    tanimlama.girisIzni = false;
-                                                }
-                                            }
-                                            else
-                                            {
-                                                lblDurum.Text = "Kayıtlı telefon bulunamadı yada yanlıştır";
-                                                tanimlama.girisIzni = false;
-                                            }
-                                        }
-                                        else if (tanimlama.KisiselBilgiler.Dogrulama == 2)
-                                        {
-                                            MessageBox.Show("Google Authenticator'dan üreteceğiniz kodu yazın.");
-                                            label2.Visible = true;
-                                            txtDogrulamaKodu.Visible = true;
-                                            txtDogrulamaKodu.Text = "";
-                                            txtDogrulamaKodu.Focus();
-                                        }
-                                        else
-                                        {
-                                            lblDurum.Text = "Bu Ip'den giriş yapamazsınız";
-                                            tanimlama.girisIzni = false;
-                                        }
-                                    }
-                                    else
-                                    {
-                                        girisyap();
-                                    }
-                                }
-                                else
+                                if (!tanimlama.KisiselBilgiler.StatikIP.Contains(tanimlama.benimIP))
                                 {
                                     if (tanimlama.KisiselBilgiler.Dogrulama == 1)
                                     {
@@ -384,7 +321,8 @@ namespace Syrotec
                                                 }
                                                 catch
                                                 {
-                                                    girisyap();
+                                                    lblDurum.Text = "SMS onay kodu gönderilemedi";
+                                                    tanimlama.girisIzni = false;
                                                 }
                                             }
                                             else
@@ -409,8 +347,65 @@ namespace Syrotec
                                     }
                                     else
                                     {
-                                        girisyap();
+                                        lblDurum.Text = "Bu Ip'den giriş yapamazsınız";
+                                        tanimlama.girisIzni = false;
                                     }
+                                }
+                                else
+                                {
+                                    girisyap();
+                                }
+                            }
+                            else
+                            {
+                                if (tanimlama.KisiselBilgiler.Dogrulama == 1)
+                                {
+                                    if (tanimlama.KisiselBilgiler.Cep != null)
+                                    {
+                                        if (tanimlama.KisiselBilgiler.Cep.StartsWith("5"))
+                                        {
+                                            try
+                                            {
+                                                tanimlama.KisiselBilgiler.DogrulamaKodu = Guid.NewGuid().ToString().Substring(0, 5).Replace("-", "");
+                                                PersonelServiceClient PersonelClient = new PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
+                                                if (PersonelClient.SmsGonderme(tanimlama.KisiselBilgiler))
+                                                {
+                                                    MessageBox.Show("SMS onay kodu ***" + tanimlama.KisiselBilgiler.Cep.Substring(8) + " telefona gönderilmiştir.");
+                                                    label2.Visible = true;
+                                                    txtDogrulamaKodu.Visible = true;
+                                                    txtDogrulamaKodu.Text = "";
+                                                    txtDogrulamaKodu.Focus();
+                                                }
+                                            }
+                                            catch
+                                            {
+                                                lblDurum.Text = "SMS onay kodu gönderilemedi";
+                                                tanimlama.girisIzni = false;
+                                            }
+                                        }
+                                        else
+                                        {
+                                            lblDurum.Text = "Kayıtlı telefon bulunamadı yada yanlıştır";
+                                            tanimlama.girisIzni = false;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        lblDurum.Text = "Kayıtlı telefon bulunamadı yada yanlıştır";
+                                        tanimlama.girisIzni = false;
+                                    }
+                                }
+                                else if (tanimlama.KisiselBilgiler.Dogrulama == 2)
+                                {
+                                    MessageBox.Show("Google Authenticator'dan üreteceğiniz kodu yazın.");
+                                    label2.Visible = true;
+                                    txtDogrulamaKodu.Visible = true;
+                                    txtDogrulamaKodu.Text = "";
+                                    txtDogrulamaKodu.Focus();
+                                }
+                                else
+                                {
+                                    girisyap();
                                 }
                             }
                         }
@@ -560,7 +555,8 @@ namespace Syrotec
             {
                 RegistryKey regKey2 = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Syrotec\\kullanici");
                 regKey2.SetValue("kull", txtKullaniciAdi.Text);
-                regKey2.SetValue("sif", txtSifre.Text);
+                // kept protected for this Windows user (DPAPI), not as plain text
+                regKey2.SetValue("sif", Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(txtSifre.Text), null, DataProtectionScope.CurrentUser)));
             }
             else
             {
@@ -582,7 +578,11 @@ namespace Syrotec
                 if (regKey2 != null)
                 {
                     txtKullaniciAdi.Text = regKey2.GetValue("kull").ToString();
-                    txtSifre.Text = regKey2.GetValue("sif").ToString();
+                    string sif = regKey2.GetValue("sif").ToString();
+                    try { sif = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(sif), null, DataProtectionScope.CurrentUser)); }
+                    catch (FormatException) { } // a password kept as plain text before it was protected
+                    catch (CryptographicException) { }
+                    txtSifre.Text = sif;
                     chcKaydet.Checked = true;
                 }
             }
