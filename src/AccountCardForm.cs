@@ -63,7 +63,7 @@ public sealed partial class AccountCardForm : ShapedForm
         try
         {
             _hesapKarti.BankaAdi = cmbBankalar.SelectedValue.ToString();
-            _hesapKarti.KartGv = txtCardNoSecurityNumber.Text;
+            _hesapKarti.KartGv = string.Empty; // a stored card keeps no security code
             _hesapKarti.Hatirlat = cc_Hatirlat.Checked;
             _hesapKarti.KartNo = txtCardNoBir.Text + txtCardNoIki.Text + txtCardNoUc.Text + txtCardNoDort.Text;
             _hesapKarti.HesapAdi = txtHesapTanım.Text;

@@ -92,7 +92,8 @@ public sealed partial class CardEntryForm : ShapedForm
 			{
 			}
 			CardInfo.KartNo = AppData.Encode(cardNumberBox.Text.Replace(StringResolver.Resolve(-1422774438), string.Empty), AppData.EncodedDefaultSetting);
-			CardInfo.cv2 = AppData.Encode(cvvBox.Text, AppData.EncodedDefaultSetting);
+			// a stored card keeps no security code (it is typed at each payment); its place holds the encoded empty text
+			CardInfo.cv2 = AppData.Encode(string.Empty, AppData.EncodedDefaultSetting);
 			CardInfo.KartUzeriIsim = cardHolderBox.Text;
 			// This copies KartTipi, so it has to run after the lookup above.
 			CardInfo.Master_Visa = CardInfo.KartTipi;

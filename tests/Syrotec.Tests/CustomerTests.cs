@@ -222,14 +222,29 @@ namespace Syrotec.Tests
             });
             // the dialog closes itself on the server's answer (its onay set)
             Ui.Run(() => Ui.WaitUntil(() => Acik<Formlar.frmGorusme>() == null || Acik<Formlar.frmGorusme>().onay));
+            // a credit card: Kart Ekle opens frmKart modally, the user types the card with its security code and saves
+            Ui.Post(() => Ui.Call(kart, "btnKartEkle_Click"));
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => Acik<Formlar.frmKart>() != null);
+                var kredi = Acik<Formlar.frmKart>();
+                Ui.Field<RadMaskedEditBox>(kredi, "kartno").Text = "4543 1111 2222 3333";
+                Ui.Field<RadMaskedEditBox>(kredi, "txtGv").Text = "456";
+                Ui.Field<RadTextBox>(kredi, "txtKartIsim").Text = "AYŞE KARTLI";
+                Ui.Call(kredi, "btnKaydet_Click");
+            });
+            Assert.True(Ui.Poll(() => Ui.Field<RadGridView>(kart, "radGridViewKart").Rows.Count == 1));
             Ui.Run(() => kart.Close());
 
             var analiz = Bekle(() => Istemci().MusteriKarti(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, musteri.MusID),
-                a => a.KisiListesi.Count > 0 && a.GorusmeListesi.Count > 0);
+                a => a.KisiListesi.Count > 0 && a.GorusmeListesi.Count > 0 && a.KKListesi?.Count > 0);
             Assert.Equal("Eşi", Assert.Single(analiz.KisiListesi).Yakinligi);
             var gorusulen = Assert.Single(analiz.GorusmeListesi);
             Assert.Equal("Ayşe Hanım", gorusulen.GorusulenKisi);
             Assert.Equal("Kasko yenileme konuşuldu", gorusulen.Aciklama);
+            // the stored card keeps no security code (its place encrypted, or emptied as the card shows it)
+            string gv = Assert.Single(analiz.KKListesi).cv2;
+            Assert.Equal("", gv == "" ? "" : tanimlama.DecryptTripleDES(gv, tanimlama.anahtar));
         }
 
         /// <summary>A customer with a 15-digit card (an Amex number) and a contact person: the card opens with both listed.</summary>

@@ -305,14 +305,15 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Tahsilat Tutarı boş olamaz." }, shown);
         }
 
-        /// <summary>Presses Yeni on the card window, types a card (its name, its number in four groups, MERKEZ ACENTE as the
-        /// holder) and saves it until the list holds it; answers the boxes shown. Inside Ui.Run.</summary>
+        /// <summary>Presses Yeni on the card window, types a card (its name, its number in four groups, security code 987,
+        /// MERKEZ ACENTE as the holder) and saves it until the list holds it; answers the boxes shown. Inside Ui.Run.</summary>
         private static List<string> SaveNewCard(Finans.frmKrediKarti form, string name, params string[] number)
         {
             Ui.Call(form, "btnYeni_Click");
             Ui.Field<RadTextBox>(form, "txtKartTanimi").Text = name;
             for (int i = 0; i < number.Length; i++)
                 Ui.Field<RadMaskedEditBox>(form, "kart" + (i + 1)).Text = number[i];
+            Ui.Field<RadMaskedEditBox>(form, "txtGv").Text = "987";
             Ui.Field<RadTextBox>(form, "txtKartIsim").Text = "MERKEZ ACENTE";
             return Boxes(() =>
             {
@@ -321,22 +322,25 @@ namespace Syrotec.Tests
             });
         }
 
-        /// <summary>Job 36a: a credit card defined on the Kredi Kartları window is stored and listed.</summary>
+        /// <summary>Job 36a: a credit card defined on the Kredi Kartları window is stored, without its security code, and listed.</summary>
         [Fact]
         public void CreditCardDefinitionIsSavedAndListed()
         {
             var menu = Session.Main;
             List<string> shown = null;
             bool listed = false;
+            string code = null;
             Ui.Run(() =>
             {
                 var form = OpenWindow<Finans.frmKrediKarti>("btnKrediKarti_Click");
                 shown = SaveNewCard(form, "Şirket Kartı 7", "4543", "1111", "2222", "3333");
                 listed = form.kartlar.Exists(k => k.HesapAdi == "Şirket Kartı 7" && k.KartNo == "4543111122223333");
+                code = form.kartlar.Find(k => k.HesapAdi == "Şirket Kartı 7").KartGv;
                 form.Close();
             });
             Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
             Assert.True(listed);
+            Assert.Equal("", code ?? "");
         }
 
         /// <summary>Job 36a: a card with no name is refused with the code's own message.</summary>

@@ -78,7 +78,7 @@ namespace Syrotec.Finans
             try
             {
                 kart.BankaAdi   = drpBanka.SelectedValue.ToString();
-                kart.KartGv     = txtGv.Text;
+                kart.KartGv     = ""; // a stored card keeps no security code
                 kart.Hatirlat   = cHatirlat.Checked;
                 // The four masked boxes each hold four digits, so "1234"+"5678"+"9012"+"3456"
                 // gives "1234567890123456". The split in the grid click handler relies on this

@@ -40,7 +40,8 @@ namespace Syrotec.Formlar {
                     }
                 } catch { }
                 kart.KartNo = tanimlama.EncryptTripleDES(this.kartno.Text.Replace(" ", ""), tanimlama.anahtar);
-                kart.cv2 = tanimlama.EncryptTripleDES(this.txtGv.Text, tanimlama.anahtar);
+                // a stored card keeps no security code (it is typed at each payment); its place holds the encrypted empty text
+                kart.cv2 = tanimlama.EncryptTripleDES("", tanimlama.anahtar);
                 kart.KartUzeriIsim = this.txtKartIsim.Text;
                 kart.Master_Visa = kart.KartTipi;
                 kart.MusID = MusID;
