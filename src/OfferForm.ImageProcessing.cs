@@ -187,7 +187,7 @@ public sealed partial class OfferForm : ShapedForm
 
             MailMessage mesaj = new MailMessage();
 
-            NetworkCredential basicAuthenticationInfo = new NetworkCredential("reports@agency-mail.example", "<SMTP_PASSWORD>");
+            NetworkCredential basicAuthenticationInfo = new NetworkCredential("reports@agency-mail.example", System.Configuration.ConfigurationManager.AppSettings["HataPostasiSifresi"]);
 
             mesaj.From = new MailAddress("reports@agency-mail.example");
 

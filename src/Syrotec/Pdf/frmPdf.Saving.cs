@@ -228,7 +228,7 @@ namespace Syrotec.Pdf
                 string acenteId = tanimlama.KisiselBilgiler.AcenteID.ToString();
 
                 MailMessage ePosta = new MailMessage();
-                System.Net.NetworkCredential NetworkCred = new System.Net.NetworkCredential("info@mailer.example", "YOUR_SMTP_PASSWORD");
+                System.Net.NetworkCredential NetworkCred = new System.Net.NetworkCredential("info@mailer.example", System.Configuration.ConfigurationManager.AppSettings["HataPostasiSifresi"]);
                 ePosta.From = new MailAddress("info@mailer.example");
                 ePosta.To.Add("support@vendor.example");
 
