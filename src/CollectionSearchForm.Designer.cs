@@ -392,7 +392,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
                     mailOrder.Yil = mailOrder.Tarih.Year;
                     mailOrder.BankaAdi = collection.kart.BankaAdi;
                     mailOrder.KartBanka = collection.kart.Banka;
-                    mailOrder.KartGv = collection.kart.cv2;
+                    mailOrder.KartGv = AppData.ghg(string.Empty, AppData.EncodedDefaultSetting); // a stored mail order keeps no security code
                     mailOrder.KartNo = collection.kart.KartNo;
                     mailOrder.KartSahibi = collection.kart.KartUzeriIsim;
                     mailOrder.KartSK = collection.kart.sonKullanmaAy.ToString() + StringResolver.jur(-1422774446) + collection.kart.sonKullanmaYil.ToString();

@@ -263,7 +263,7 @@ public sealed partial class CollectionSearchForm : ShapedForm
                 cardHolderBox.Text = cardNumber.Substring(8, 4);
                 cardExpiryBox.Text = cardNumber.Substring(12, 4);
                 cardNoteBox.Text = collection.kart.KartUzeriIsim;
-                cardNumberBox.Text = AppData.ghh(collection.kart.cv2, AppData.EncodedDefaultSetting);
+                cardNumberBox.Text = string.Empty; // a stored card keeps no security code: the user types it for this payment
                 monthSpinner.Value = collection.kart.sonKullanmaAy;
                 yearSpinner.Value = collection.kart.sonKullanmaYil;
             }

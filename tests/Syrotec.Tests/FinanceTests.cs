@@ -269,6 +269,53 @@ namespace Syrotec.Tests
             Assert.DoesNotContain(Client().HesapDefteri(U, P, DateTime.Today, DateTime.Today, hesap["091"], false).cari, x => x.BorcTL == 500m);
         }
 
+        /// <summary>Job 26: a customer's saved card chosen in a mail-order collection shows no stored security code, and the
+        /// stored mail order keeps none of the code the user types.</summary>
+        [Fact]
+        public void SavedCardInAMailOrderCollectionKeepsNoSecurityCode()
+        {
+            int banka = Account("102.01");
+            var p = Policy("7100701", "Kayitli Kart Deneme", Tuple.Create(DateTime.Today, 300m));
+            // a card saved before stored cards dropped their security code
+            Assert.True(Client().KrediKartEkle(U, P, new PoliceKrediKartiSurregate { MusID = p.MusID, KartUzeriIsim = "KAYITLI KART", sonKullanmaAy = 12, sonKullanmaYil = 2030,
+                KartNo = tanimlama.EncryptTripleDES("4543111122223333", tanimlama.anahtar), cv2 = tanimlama.EncryptTripleDES("456", tanimlama.anahtar) }));
+            // the bank account as the mail-order account (Tanımlar > Ayarlar), for this window only
+            var mo = new ServicePersonel.AyarSurregate { Ayar = "MO_Hesabi", Secim = banka, Aciklama = "Genel_Ayarlar", Aciklama2 = "102.01|Vadesiz Hesap" };
+            tanimlama.ayarListesi.Add(mo);
+            string code = null;
+            List<string> shown = null;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var form = CollectionListing("Kayitli Kart Deneme", 1);
+                    var kartlar = Ui.Field<RadPanel>(form, "radPanel3");
+                    Assert.True(Ui.WaitUntil(() => kartlar.Controls.OfType<RadButton>().Any()), "saved card");
+                    kartlar.Controls.OfType<RadButton>().First().PerformClick();
+                    code = Ui.Field<RadMaskedEditBox>(form, "txtGv").Text;
+                    Ui.Field<RadMaskedEditBox>(form, "txtTutar").Value = 300m;
+                    Ui.Call(form, "btnDagit_Click");
+                    Ui.Field<RadDropDownList>(form, "drpTahsilat").SelectedValue = banka;
+                    Ui.Call(form, "BtnMailOrder_Click");
+                    Ui.Call(form, "BtnMODagit_Click");
+                    Ui.Call(form, "BtnMOKaydet_Click");
+                    Ui.Field<RadMaskedEditBox>(form, "txtGv").Text = "456";
+                    shown = Boxes(() =>
+                    {
+                        Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                        Ui.WaitUntil(() => form.onay);
+                    });
+                    form.Close();
+                });
+            }
+            finally { tanimlama.ayarListesi.Remove(mo); }
+            Assert.DoesNotContain("456", code);
+            Assert.Equal(new[] { "Kayıt Başarılı" }, shown);
+            var order = Assert.Single(Client().MailOrderListesi(U, P, DateTime.Today, DateTime.Today), m => m.PoliceNo == "7100701");
+            Assert.Equal("4543111122223333", tanimlama.DecryptTripleDES(order.KartNo, tanimlama.anahtar));
+            Assert.Equal("", tanimlama.DecryptTripleDES(order.KartGv, tanimlama.anahtar));
+        }
+
         /// <summary>Job 26: distributing a smaller amount again clears the installments it no longer reaches.</summary>
         [Fact]
         public void DistributingASmallerAmountAgainClearsTheLaterInstallments()

@@ -98,7 +98,7 @@ namespace Syrotec.Finans
                     kart3.Text = kartNo.Substring(8, 4);
                     kart4.Text = kartNo.Substring(12, 4);
                     txtKartIsim.Text=tah.kart.KartUzeriIsim;
-                    txtGv.Text = tanimlama.DecryptTripleDES(tah.kart.cv2, tanimlama.anahtar);
+                    txtGv.Text = ""; // a stored card keeps no security code: the user types it for this payment
                     txtAy.Value = tah.kart.sonKullanmaAy;
                     txtYil.Value = tah.kart.sonKullanmaYil;
                 }

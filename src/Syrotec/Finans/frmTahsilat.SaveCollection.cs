@@ -447,7 +447,7 @@ namespace Syrotec.Finans
                             m.Yil = m.Tarih.Year;
                             m.BankaAdi = tah.kart.BankaAdi;
                             m.KartBanka = tah.kart.Banka;
-                            m.KartGv = tah.kart.cv2;
+                            m.KartGv = tanimlama.EncryptTripleDES("", tanimlama.anahtar); // a stored mail order keeps no security code
                             m.KartNo = tah.kart.KartNo;
                             m.KartSahibi = tah.kart.KartUzeriIsim;
                             m.KartSK = tah.kart.sonKullanmaAy + "/" + tah.kart.sonKullanmaYil;
