@@ -515,7 +515,7 @@ public sealed partial class PoliceCustomerForm : Telerik.WinControls.UI.ShapedFo
             foreach (TransferLibrary.ServicePolice.PoliceKrediKartiSurregate pks in analiz.KKListesi)
             {
                 pks.KartNo = AppData.Decrypt(pks.KartNo, AppData.EncodedDefaultSetting);
-                pks.cv2 = AppData.Decrypt(pks.cv2, AppData.EncodedDefaultSetting);
+                pks.cv2 = string.Empty; // a stored card's security code is not shown (it is typed at each payment)
                 pks.SKGv = pks.sonKullanmaAy.ToString() + "/" + pks.sonKullanmaYil.ToString();
 
                 AppData.Kart kart = AppData.BankCards.Find(delegate (AppData.Kart k) { return k.Kod == pks.KK_Banka; });

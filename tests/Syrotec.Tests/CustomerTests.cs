@@ -247,7 +247,8 @@ namespace Syrotec.Tests
             Assert.Equal("", gv == "" ? "" : tanimlama.DecryptTripleDES(gv, tanimlama.anahtar));
         }
 
-        /// <summary>A customer with a 15-digit card (an Amex number) and a contact person: the card opens with both listed.</summary>
+        /// <summary>A customer with a 15-digit card (an Amex number, saved with a security code as cards once were) and a contact
+        /// person: the card opens with both listed, and its card list shows no security code.</summary>
         [Fact]
         public void CustomerCardWithAFifteenDigitCardListsTheCardAndTheContact()
         {
@@ -265,6 +266,7 @@ namespace Syrotec.Tests
             Assert.True(Istemci().KisiEkle(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
                 new KisilerSurregate { MusID = musteri.MusID, KisiAdi = "Deniz Onbeşli", Yakinligi = "Eşi" }));
             int kartlar = -1, kisiler = -1;
+            object gv = null;
             Ui.Run(() =>
             {
                 var kart = new frmMusteriKarti { MusID = musteri.MusID };
@@ -273,10 +275,12 @@ namespace Syrotec.Tests
                 Ui.WaitUntil(() => kisiGrid.DataSource != null);
                 kisiler = kisiGrid.Rows.Count;
                 kartlar = Ui.Field<RadGridView>(kart, "radGridViewKart").Rows.Count;
+                gv = Ui.Field<RadGridView>(kart, "radGridViewKart").Rows.Select(r => r.Cells["cv2"].Value).FirstOrDefault();
                 kart.Close();
             });
             Assert.Equal(1, kartlar);
             Assert.Equal(1, kisiler);
+            Assert.Equal("", gv);
         }
 
         [Fact]

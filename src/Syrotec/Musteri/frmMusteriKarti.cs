@@ -407,7 +407,7 @@ namespace Syrotec.Musteri
                 foreach (PoliceKrediKartiSurregate item in analiz.KKListesi)
                 {
                     item.KartNo = tanimlama.DecryptTripleDES(item.KartNo, tanimlama.anahtar);
-                    item.cv2 = tanimlama.DecryptTripleDES(item.cv2, tanimlama.anahtar);
+                    item.cv2 = ""; // a stored card's security code is not shown (it is typed at each payment)
                     item.SKGv = item.sonKullanmaAy.ToString() + "/" + item.sonKullanmaYil.ToString();
 
                     tanimlama.Kart bank = tanimlama.KartListesi.Find(q => q.BankaKodu == item.BankaAdi.ToString());
