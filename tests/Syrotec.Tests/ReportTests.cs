@@ -359,6 +359,32 @@ namespace Syrotec.Tests
             Assert.Single(content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows), r => r.Contains("R-9003"));
         }
 
+        /// <summary>The pool list with "TL Karşılığı" gives one total row: the sums of the pool records it prints, the proxy amount too.</summary>
+        [Fact]
+        public void PolicyPoolReportTotalRowSumsThePrintedRecords()
+        {
+            Assert.True(seeded.Value);
+            var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            var staged = client.HavuzEkleSP(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, new List<PoliceSurrogate> { new PoliceSurrogate
+            {
+                SirketKodu = "104", SirketAdi = "Doğa Sigorta", PoliceNo = "R-9004", YenilemeNo = "0", ZeyilNo = "0", BransNo = 1, Brans = "TRAFİK",
+                TanzimTarihi = new DateTime(Year - 2, 4, 1), BaslangicTarihi = new DateTime(Year - 2, 4, 1), BitisTarihi = new DateTime(Year - 1, 4, 1),
+                BrutPrim = 1250.5m, NetPrim = 1100m, Komisyon = 125.05m, DovizTipi = "TL", AcenteID = 1, SigortaEttirenAdi = "Rapor", SigortaEttirenSoyadi = "R-9004",
+                OdenecekPrim = 1250.5m, OdenenPrim = 300m, KomisyonTutari = 125.05m, VekaletTutari = 40m,
+                Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>(),
+            } });
+            Assert.Equal("", staged.Single().HataLog);
+            List<string> messages;
+            var content = Report("Poliçe Havuz Listesi", new DateTime(Year - 2, 1, 1), new DateTime(Year - 2, 12, 31), out messages,
+                s => ((RadCheckedListDataItem)Ui.Field<RadCheckedDropDownList>(s, "drpSecenek").Items.First(i => i.Text == "TL Karşılığı")).Checked = true);
+            Assert.Empty(messages);
+            var rows = content.Blocks.Where(b => b.IsTable).SelectMany(b => b.Rows).ToList();
+            Assert.Single(rows, r => r.Contains("R-9004"));
+            // the totals table's row: payable premium, collected, commission, proxy amount
+            var sums = new[] { 1250.5m, 300m, 125.05m, 40m }.Select(d => d.ToString()).ToArray();
+            Assert.Contains(rows, r => !r.Contains("R-9004") && sums.All(r.Contains));
+        }
+
         /// <summary>
         /// The policy service list's print button previews the policies it lists with their totals (payable premium,
         /// collected, commission) of the listed policy alone, after a policy list report of both.

@@ -171,15 +171,14 @@ public sealed class rPoliceListesi : Telerik.Reporting.Report
             // lblAciklamass sits in a table cell, so this empty value is the same on every row in
             // this mode.
             lblAciklamass.Value = string.Empty;
-            // The summary row in this mode totals police, not havuz, so it matches
-            // the printed rows only when both lists hold the same policies. The fifth total, the
-            // proxy amount in toplamlist4, is not written here.
+            // The summary row in this mode totals havuz, the list bound to the table here.
             if (liste_ozet)
             {
                 istoplamlist.Value = StringResolver.jur(-1422754709);
-                istoplamlist1.Value = police.Sum(p => p.OdenecekPrim).ToString();
-                istoplamlist2.Value = police.Sum(p => p.OdenenPrim).ToString();
-                istoplamlist3.Value = police.Sum(p => p.KomisyonTutari).ToString();
+                istoplamlist1.Value = havuz.Sum(p => p.OdenecekPrim).ToString();
+                istoplamlist2.Value = havuz.Sum(p => p.OdenenPrim).ToString();
+                istoplamlist3.Value = havuz.Sum(p => p.KomisyonTutari).ToString();
+                toplamlist4.Value = havuz.Sum(p => p.VekaletTutari).ToString();
             }
             else
             {
