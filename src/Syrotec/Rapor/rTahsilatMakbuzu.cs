@@ -74,10 +74,10 @@ public sealed class rTahsilatMakbuzu : Telerik.Reporting.Report
     /// </summary>
     public void TahsilatMakbuzu()
     {
-        // Table rows and the footer Sum(Fields.Tutar) come from this list. It replaces the
-        // design-time type binding, so the total is recalculated from the list rather than taken
-        // from ToplamBakiye.
-        itemsDataSource.DataSource = cari.taksit;
+        // Table rows and the footer Sum(Fields.Tutar) come from cari's instalment list, read through
+        // the data source's member "taksit". This replaces the design-time type binding, so the
+        // total is recalculated from the list rather than taken from ToplamBakiye.
+        itemsDataSource.DataSource = cari;
         // Uses the current culture's short date format.
         DateBox.Value = cari.IslemTarihi.ToShortDateString();
         customerNameBox.Value = cari.musteri.MusteriAdi;
