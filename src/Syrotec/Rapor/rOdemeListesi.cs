@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.Linq;
 using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
@@ -29,14 +30,13 @@ public sealed partial class rOdemeListesi : Report
     {
         this.objectDataSource1.DataSource = this.odeme;
         txt_tarihAraligi.Value = tarih1.ToShortDateString() + " - " + tarih2.ToShortDateString();
-        txt_genelToplam.Value = this.odeme.Sum(v => v.TUTAR).ToString();
-        // The summed total is set as a string, so this format pattern may not be applied as a
-        // number; it spells out at most three decimals with group separators, e.g. 1234.5 as
-        // 1,234.50.
+        // Each total is set as an expression holding the number, so the format pattern applies: at
+        // least two and at most three decimals with group separators, e.g. 1234.5 as 1,234.50.
+        txt_genelToplam.Value = "=" + this.odeme.Sum(v => v.TUTAR).ToString(CultureInfo.InvariantCulture);
         txt_genelToplam.Format = "{0:" + "##,##0.00" + "#}";
-        txt_toplam_sigorta.Value = this.odeme.Sum(v => v.NET_PRIM).ToString();
+        txt_toplam_sigorta.Value = "=" + this.odeme.Sum(v => v.NET_PRIM).ToString(CultureInfo.InvariantCulture);
         txt_toplam_sigorta.Format = "{0:" + "##,##0.00" + "#}";
-        txt_toplam_komis.Value = this.odeme.Sum(v => v.KOMIS).ToString();
+        txt_toplam_komis.Value = "=" + this.odeme.Sum(v => v.KOMIS).ToString(CultureInfo.InvariantCulture);
         txt_toplam_komis.Format = "{0:" + "##,##0.00" + "#}";
     }
 }
