@@ -59,6 +59,7 @@ public sealed partial class CustomerUploadForm : UserControl {
         }
         else {
             dxml = new TransferLibrary.DisVeriXml();
+            customers = TransferLibrary.DisVeriXml.Oku<TransferLibrary.ServicePolice.PoliceMusteriSurregate>(rptbl.Value);
             mnTamam_Click();
         }
     }
@@ -176,8 +177,7 @@ public sealed partial class CustomerUploadForm : UserControl {
 
     private void musteriPoliceListesiAktarDelegate() {
         rdgrd.DataSource = null;
-        // Setting the source to null first makes the grid rebind, even though the same list
-        // instance is assigned again.
+        // Setting the source to null first makes the grid rebind to the list read from the file.
         rdgrd.DataSource = customers;
         MusteriPoliceExcellAktar();
     }
