@@ -39,7 +39,7 @@ public sealed class PaymentEntryForm : ShapedForm
     private RadDateTimePicker datePicker;
     private RadGridView entriesGrid;
     List<PoliceEklerSurregate> attachments = new List<PoliceEklerSurregate>();
-    CekSurregate cheque = new CekSurregate();
+    public CekSurregate cheque = new CekSurregate();
 
     public PaymentEntryForm()
     {
@@ -66,6 +66,8 @@ public sealed class PaymentEntryForm : ShapedForm
         cheque.CiroTarihi = datePicker.Value;
         cheque.HesapID = int.Parse(accountBox.Tag.ToString());
         cheque.Tutar = Convert.ToDecimal(amountBox.Value);
+        IsConfirmed = true;
+        this.Close();
     }
     void ShowMessage(int status,string message)
     {

@@ -10,8 +10,8 @@ using Telerik.WinControls.UI;
 namespace Syrotec.Finans
 {
     /// <summary>
-    /// Endorsement dialog. The form never sets onay to true itself, so a caller reading onay after
-    /// the dialog closes gets true only if some other code sets it.
+    /// Endorsement dialog. The caller reads `cek` and `onay` after the dialog closes; onay is true
+    /// only after a save.
     /// </summary>
     public class frmCekCiro : ShapedForm
     {
@@ -46,7 +46,7 @@ namespace Syrotec.Finans
         private RadGridView radGridViewCek;
 
         public bool onay = false;
-        private CekSurregate cek = new CekSurregate();
+        public CekSurregate cek = new CekSurregate();
 
         public frmCekCiro()
         {
@@ -77,14 +77,16 @@ namespace Syrotec.Finans
 
             #endregion Mesaj
 
-            // Steps run only after both checks pass. The record is filled in place and is not
-            // saved here.
+            // Steps run only after both checks pass. The record is filled in place and handed to
+            // the caller through cek and onay.
             cek.Aciklama = txtAciklama.Text;
             cek.Durum = 1;
             cek.CiroTarihi = txtCiroTarihi.Value;
             // Tag holds MusID as a string, set when a customer is picked.
             cek.HesapID = Int32.Parse(txtHesapAdi.Tag.ToString());
             cek.Tutar = Convert.ToDecimal(txtTutar.Value);
+            onay = true;
+            this.Close();
         }
 
         #region mesaj
