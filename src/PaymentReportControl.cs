@@ -284,19 +284,19 @@ public sealed class PaymentReportControl : UserControl
     private void ExportHtml_Click(object sender, EventArgs e)
     {
         saveFileDialog.Filter = "HTML Web Sayfası|*.html";
-        RunExport(3);
+        RunExport(2);
     }
 
     private void ExportPdf_Click(object sender, EventArgs e)
     {
         saveFileDialog.Filter = "Pdf Dosyası|*.pdf";
-        RunExport(1);
+        RunExport(3);
     }
 
     private void ExportText_Click(object sender, EventArgs e)
     {
         saveFileDialog.Filter = "Texts (*.txt, *.csv)|*.txt;*.csv";
-        RunExport(2);
+        RunExport(1);
     }
 
     private void ExportToExcel(string fileName, ref bool openFile)
