@@ -314,12 +314,12 @@ public sealed class PaymentReportPanel : UserControl
     private void export_Excel_Click(object sender, EventArgs e)
     {
         saveFileDialog1.Filter = "Excel Dosyasƒ±|*.xls";
-        exportF(3);
+        exportF(0);
     }
     private void PdfGonder_Click(object sender, EventArgs e)
     {
         saveFileDialog1.Filter = "Pdf Dosyasƒ± (*.pdf) | *.pdf";
-        exportF(1);
+        exportF(3);
     }
     private void export_Click(object sender, EventArgs e)
     {
