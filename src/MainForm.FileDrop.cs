@@ -92,26 +92,23 @@ public sealed partial class MainForm : RadForm
 
 										if (  line.IndexOf(  "Tramer No" )  >  - 1   )
 										{
-											// The start offset is the label position plus 2, not
-											// plus the label length. The substring taken here
-											// therefore begins inside the label text.
-											start  = line.IndexOf(  "Tramer No" ) + 2   ;
+											// The number runs from the end of the label to the first
+											// dash, the part lies between the first and second dash,
+											// and the check digit is the character after the second.
+											start  = line.IndexOf(  "Tramer No" ) + 9   ;
 											end  = line.IndexOf(  "-" , start );
-											// This search starts at the first dash itself, so it
-											// finds that same dash. The part substring is then
-											// measured from that position.
-											int secondDash = line.IndexOf(  "-" , end );
+											int secondDash = line.IndexOf(  "-" , end + 1 );
                                             tramerNo  = line.Substring(start,end-start);
-											tramerPart  = line.Substring(end + 1 , secondDash - end +1);
+											tramerPart  = line.Substring(end + 1 , secondDash - end -1);
 											checkDigit  = line.Substring(secondDash + 1 , 1);
 										}
 										else if (  line.IndexOf(  "Tramer Barkodu" )  >  - 1   )
 										{
-											start  = line.IndexOf(  "Tramer Barkodu" ) + 2   ;
+											start  = line.IndexOf(  "Tramer Barkodu" ) + 14   ;
 											end  = line.IndexOf(  "-" , start );
-											int secondDash = line.IndexOf(  "-" , end );
+											int secondDash = line.IndexOf(  "-" , end + 1 );
                                             tramerNo  = line.Substring(start,end-start);
-											tramerPart  = line.Substring(end + 1 , secondDash - end +1);
+											tramerPart  = line.Substring(end + 1 , secondDash - end -1);
 											checkDigit  = line.Substring(secondDash + 1 , 1);
 										}
  
