@@ -434,8 +434,9 @@ public sealed partial class DamageClaimForm : ShapedForm
     {
         // The panels are locked and the buttons reset before the fields are read and the service
         // is called. A failure later in this method therefore still leaves the form in view mode.
-        int selectedStatus;
-        if (this.statusDropDown.SelectedValue == null || !int.TryParse(this.statusDropDown.SelectedValue.ToString(), out selectedStatus))
+        int selectedStatus, selectedCause;
+        if (this.statusDropDown.SelectedValue == null || !int.TryParse(this.statusDropDown.SelectedValue.ToString(), out selectedStatus)
+            || this.damageCauseDropDown.SelectedValue == null || !int.TryParse(this.damageCauseDropDown.SelectedValue.ToString(), out selectedCause))
         {
             this.ShowStatus(1, string.Empty);
             return;
@@ -486,9 +487,9 @@ public sealed partial class DamageClaimForm : ShapedForm
         this.Claim.IhbarEden = this.reporterTextBox.Text;
         this.Claim.Brans = this.branchDropDown.Text;
         this.Claim.BransNo = this.branchDropDown.SelectedIndex;
-        // This line has no try around it; the status was checked at the start of this method.
-        // The company at 415 and the damage cause at 435 still throw here when nothing is
-        // selected, after the panels have already been disabled above.
+        // This line has no try around it; the status and the damage cause were checked at the
+        // start of this method. The company still throws here when nothing is selected, after the
+        // panels have already been disabled above.
         this.Claim.Durum = int.Parse(this.statusDropDown.SelectedValue.ToString());
         this.Claim.MuallakTutar = Convert.ToDecimal(this.pendingAmountBox.Value);
         this.Claim.OdenenTutar = Convert.ToDecimal(this.paidAmountBox.Value);

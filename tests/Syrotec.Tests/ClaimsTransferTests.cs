@@ -327,7 +327,7 @@ namespace Syrotec.Tests
         }
 
         [Fact]
-        public void ClaimFileNewClaimSavedWithoutAStatusStaysOpenForEditing()
+        public void ClaimFileNewClaimSavedWithoutAStatusOrCauseStaysOpenForEditing()
         {
             Hazirla();
             var gun = new DateTime(2025, 6, 11);
@@ -335,22 +335,30 @@ namespace Syrotec.Tests
             GununHasari(gun, dosyaNo, h => h.Durum = 1);
             uHasarHavuzu havuz;
             frmHasar dosya = DosyaAc(gun, dosyaNo, out havuz);
-            List<string> mesaj = null;
-            bool duzenlenir = false;
+            List<string> mesaj = null, nedensiz = null;
+            bool duzenlenir = false, nedensizDuzenlenir = false;
             Ui.Run(() =>
             {
                 // a new claim (the file opens in edit mode: Vazgeç, then Yeni), saved before a status is chosen
                 Ui.Call(dosya, "btnVazgec_Click");
                 Assert.True(Ui.Field<RadButton>(dosya, "btnYeni").Enabled);
                 Ui.Call(dosya, "btnYeni_Click");
+                Ui.Field<RadTextBox>(dosya, "txtPoliceNo").Text = dosyaNo + "-Y";
                 mesaj = Mesajlar(() => Ui.Call(dosya, "btnKaydet_Click"), m => m.Count > 0);
                 duzenlenir = Ui.Field<RadButton>(dosya, "btnKaydet").Enabled;
+                // then with a status, the cause left at "Seçiniz" as Yeni leaves it
+                Ui.Field<RadDropDownList>(dosya, "drpDurum").SelectedValue = "1";
+                nedensiz = Mesajlar(() => Ui.Call(dosya, "btnKaydet_Click"), m => m.Count > 0);
+                nedensizDuzenlenir = Ui.Field<RadButton>(dosya, "btnKaydet").Enabled;
                 dosya.Close();
                 Kapat(havuz);
             });
             Assert.Single(mesaj);
             Assert.True(duzenlenir, "the claim file is locked after a save without a status");
+            Assert.Single(nedensiz);
+            Assert.True(nedensizDuzenlenir, "the claim file is locked after a save without a cause");
             Assert.Single(Servis().HasarListesi(K, S, new HasarFiltreSurregate { AcenteID = 0, Tarih1 = gun, Tarih2 = gun }), h => h.DosyaNo == dosyaNo);
+            Assert.DoesNotContain(Servis().HasarListesi(K, S, new HasarFiltreSurregate { AcenteID = 0, Tarih1 = DateTime.Today, Tarih2 = DateTime.Today }), h => h.PoliceNo == dosyaNo + "-Y");
         }
 
         [Fact]

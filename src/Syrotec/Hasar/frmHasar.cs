@@ -342,9 +342,10 @@ namespace Syrotec.Hasar
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            // With no status chosen, the save is refused before the form is locked.
-            int durum;
-            if (drpDurum.SelectedValue == null || !int.TryParse(drpDurum.SelectedValue.ToString(), out durum))
+            // With no status or cause chosen, the save is refused before the form is locked.
+            int durum, neden;
+            if (drpDurum.SelectedValue == null || !int.TryParse(drpDurum.SelectedValue.ToString(), out durum)
+                || drpHasarNedeni.SelectedValue == null || !int.TryParse(drpHasarNedeni.SelectedValue.ToString(), out neden))
             {
                 mesajkutusu(1, "");
                 return;
@@ -407,8 +408,8 @@ namespace Syrotec.Hasar
             hasar.MuallakTutar = Convert.ToDecimal(txtMuallakTutar.Value);
             hasar.OdenenTutar = Convert.ToDecimal(txtOdemeTutari.Value);
             hasar.SigortaBedeli = Convert.ToDecimal(txtSigortaBedeli.Value);
-            // The empty "Seçiniz" value makes int.Parse throw, so a cause must be chosen before
-            // saving.
+            // The cause was checked at the start of this method, so the empty "Seçiniz" value
+            // never reaches int.Parse.
             hasar.HasarNedeni = int.Parse(drpHasarNedeni.SelectedValue.ToString());
             hasar.SigortaliAdi = "";
             hasar.Aciklama = txtAciklama.Text;
