@@ -1016,10 +1016,10 @@ public sealed class GoalManagerControl : System.Windows.Forms.UserControl
         this.yearDropDown.Dock = System.Windows.Forms.DockStyle.Left;
         this.yearDropDown.Font = new System.Drawing.Font("Segoe UI", 8F);
         this.yearDropDown.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(109)))), ((int)(((byte)(192)))));
-        radListDataItem1__.Text = "Yeni";
-        radListDataItem2__.Text = "Yenileme";
-        radListDataItem3__.Text = "Ek";
-        radListDataItem4__.Text = "Ödeme";
+        radListDataItem1__.Text = "2015";
+        radListDataItem2__.Text = "2016";
+        radListDataItem3__.Text = "2017";
+        radListDataItem4__.Text = "2018";
         this.yearDropDown.Items.Add(radListDataItem1__);
         this.yearDropDown.Items.Add(radListDataItem2__);
         this.yearDropDown.Items.Add(radListDataItem3__);
