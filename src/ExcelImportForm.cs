@@ -90,9 +90,9 @@ public sealed partial class ExcelImportForm : UserControl
                             musteri.TC = oRange.Cells[i, j].Value2 == null ? string.Empty : oRange.Cells[i, j].Value2.ToString();
                             break;
                         case 4:
-                            // An empty cell gives 1. A cell holding 0 also ends up as 1 after the
-                            // check below.
-                            musteri.AcenteID = oRange.Cells[i, j].Value2 == null ? 1 : int.Parse(oRange.Cells[i, j].Value2.ToString());
+                            // An empty or non-numeric cell gives 1. A cell holding 0 also ends up
+                            // as 1 after the check below.
+                            musteri.AcenteID = oRange.Cells[i, j].Value2 == null || !int.TryParse(oRange.Cells[i, j].Value2.ToString(), out int acenteID) ? 1 : acenteID;
                             break;
                         case 5:
                             musteri.Yetkili = oRange.Cells[i, j].Value2 == null ? string.Empty : oRange.Cells[i, j].Value2.ToString();
@@ -136,12 +136,11 @@ public sealed partial class ExcelImportForm : UserControl
                 {
                     if (musteri.Soyadi == string.Empty)
                     {
-                        // Only the first two space-separated parts are used. A one-word name
-                        // throws at index 1, so the row is never added, and a third word is
-                        // dropped. For example, "Ali Veli Can" becomes Adi "Ali", Soyadi "Veli".
-                        string[] Adi_Soyadi = musteri.Adi.Split(' ');
+                        // The name is split at its first space. A one-word name keeps an empty
+                        // surname. For example, "Ali Veli Can" becomes Adi "Ali", Soyadi "Veli Can".
+                        string[] Adi_Soyadi = musteri.Adi.Split(new[] { ' ' }, 2);
                         musteri.Adi = Adi_Soyadi[0];
-                        musteri.Soyadi = Adi_Soyadi[1];
+                        musteri.Soyadi = Adi_Soyadi.Length > 1 ? Adi_Soyadi[1] : string.Empty;
 
                     }
 

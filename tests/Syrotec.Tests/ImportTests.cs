@@ -99,6 +99,33 @@ namespace Syrotec.Tests
             Assert.Equal("5334445566", Client().MusteriListesiTek(K, S, "51800000022").Cep);
         }
 
+        [Fact]
+        public void CustomerSheetWithAOneWordNameAndAWordForAgencyStoresEveryRow()
+        {
+            Assert.NotNull(Session.Main);
+            string file = CustomerTests.Xlsx(
+                new[] { "Adi", "Soyadi", "TC", "AcenteID", "Yetkili", "Adres", "Il", "Ilce", "Telefon", "Cep", "EPosta", "Grup" },
+                new[] { "Mert", "", "51800000033", "1", "", "", "İZMİR", "KONAK", "", "", "", "" },
+                new[] { "Selin", "Kaya", "51800000044", "Merkez", "", "", "ANKARA", "ÇANKAYA", "", "", "", "" },
+                new[] { "Mehmet Ali Yılmaz", "", "51800000055", "1", "", "", "BURSA", "NİLÜFER", "", "", "", "" });
+            string count = null;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
+                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = file;
+                Ui.Field<RadButton>(screen, "btnTransfer").PerformClick();
+                var label = Ui.Field<RadLabel>(screen, "lblPoliceAdedi");
+                Ui.WaitUntil(() => label.Text == "3");
+                count = label.Text;
+                Session.CloseTab(screen);
+            });
+            File.Delete(file);
+            Assert.Equal("3", count);
+            Assert.Equal("Mert ", Client().MusteriListesiTek(K, S, "51800000033").MusteriAdi);
+            Assert.Equal(1, Client().MusteriListesiTek(K, S, "51800000044").AcenteID);
+            Assert.Equal("Mehmet Ali Yılmaz", Client().MusteriListesiTek(K, S, "51800000055").MusteriAdi);
+        }
+
         /// <summary>Runs frmFendeto (already open) on a file and answers its read and saved counters.</summary>
         private static string[] RunImport(frmFendeto window, string file)
         {

@@ -121,10 +121,8 @@ namespace Syrotec.Musteri
                                 satir.TC = excelRange.Cells[i, 3].Value != null ? Convert.ToString(excelRange.Cells[i, 3].Value) : "";
                                 break;
                             case 4:
-                                // An empty agency cell defaults to 1. A non-numeric value makes
-                                // int.Parse throw, and the whole row is dropped by the catch
-                                // below.
-                                satir.AcenteID = excelRange.Cells[i, 4].Value != null ? int.Parse(excelRange.Cells[i, 4].Value.ToString()) : 1;
+                                // An empty or non-numeric agency cell defaults to 1.
+                                satir.AcenteID = excelRange.Cells[i, 4].Value != null && int.TryParse(excelRange.Cells[i, 4].Value.ToString(), out int acenteID) ? acenteID : 1;
                                 break;
                             case 5:
                                 satir.Yetkili = excelRange.Cells[i, 5].Value != null ? Convert.ToString(excelRange.Cells[i, 5].Value) : "";
@@ -166,14 +164,14 @@ namespace Syrotec.Musteri
                     // type 1. An empty ID cell gives length 0 and so type 1.
                     satir.Turu = satir.TC.Length == 11 ? 0 : 1;
 
-                    // For a person with no surname column, the first name cell is split on a
-                    // space, e.g. "Ali Veli" gives Adi "Ali" and Soyadi "Veli". A single word with
-                    // no space throws on adiSoyadi[1], and the row is skipped by the catch.
+                    // For a person with no surname column, the first name cell is split at its
+                    // first space, e.g. "Ali Veli" gives Adi "Ali" and Soyadi "Veli", and "Ali Veli
+                    // Can" Soyadi "Veli Can". A single word stays the name with an empty surname.
                     if (satir.Turu == 0 & satir.Soyadi == "")
                     {
-                        string[] adiSoyadi = satir.Adi.Split(' ');
+                        string[] adiSoyadi = satir.Adi.Split(new[] { ' ' }, 2);
                         satir.Adi = adiSoyadi[0];
-                        satir.Soyadi = adiSoyadi[1];
+                        satir.Soyadi = adiSoyadi.Length > 1 ? adiSoyadi[1] : "";
                     }
                     // The display name is always built after any split, so it reflects the final
                     // first name and surname.
