@@ -198,7 +198,7 @@ public sealed partial class AgencyCompanyForm : ShapedForm
         sirketIndex = rlstSirketlerim.SelectedIndex;
         rgbBilgiler.Enabled = true;
         rtxtSirketAdi.Enabled = true;
-        rtxtFirmaAdi.Enabled = false;
+        rtxtFirmaAdi.ReadOnly = true;
         AddButton.Enabled = false;
         rbtnDuzenle.Enabled = false;
         rbtnKaydet.Enabled = true;

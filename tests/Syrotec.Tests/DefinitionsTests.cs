@@ -804,5 +804,23 @@ namespace Syrotec.Tests
             var insurer = new ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif).SirketListesiAl(k, s).Single(i => i.SirketAdi == shown);
             Assert.Equal(insurer.SirketKodu, Police().PoliceSirketListesi(k, s).Single(c => c.AcenteKodu == code).SirketKodu);
         }
+
+        [Fact]
+        public void FirmNameCanBeTypedWhenAddingAFirmAfterEditingAnInsurerCode()
+        {
+            var form = Open<Tanimlar.frmSirket>("btnSirketler_Click");
+            bool typable = false;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadListControl>(form, "listDisAcente").Items.Count > 0 && Ui.Field<List<ServiceTeklif.SirketlerSurragate>>(form, "sirketler").Count > 0));
+                Click(form, "btnDuzenle");
+                Click(form, "btnVazgec");
+                Ui.Call(form, "btnAcente_Click");
+                var name = Ui.Field<RadTextBox>(form, "txtSirketTanimi");
+                typable = name.Enabled && !name.ReadOnly;
+                form.Close();
+            });
+            Assert.True(typable);
+        }
     }
 }

@@ -141,7 +141,7 @@ namespace Syrotec.Tanimlar
             satir1 = listsirket.SelectedIndex;
             radPanel1.Enabled = true;
             txtEkliSirketAdi.Enabled = true;
-            txtSirketTanimi.Enabled = false;
+            txtSirketTanimi.ReadOnly = true;
             btnYeni.Enabled = false;
             btnDuzenle.Enabled = false;
             btnKaydet.Enabled = true;
