@@ -18,11 +18,13 @@ namespace Syrotec
  public sealed partial class SettingsForm: Telerik.WinControls.UI.ShapedForm
  {
   /// <summary>
-  /// Applies settings returned by the asynchronous AyarListesiGetir service call. Reads p.Result
-  /// directly, so a faulted or cancelled call raises here instead of leaving the form half filled.
+  /// Applies settings returned by the asynchronous AyarListesiGetir service call. A failed or
+  /// cancelled call returns before e.Result is read.
   /// </summary>
   private void LoadSettingsCompleted(object sender, Syrotec.ServicePersonel.AyarListesiGetirCompletedEventArgs e)
   {
+   if (e.Error != null || e.Cancelled)
+    return;
    // Replaces the shared settings list for the whole app, so other forms reading
    // AppData.AppSettings see this result from here on.
    AppData.AppSettings = e.Result; 

@@ -52,8 +52,9 @@ namespace Syrotec.Tanimlar
         /// </summary>
         void ayarClient2_AyarListesiGetirCompleted(object sender, AyarListesiGetirCompletedEventArgs e)
         {
-            // Reading e.Result throws if the service call failed or was cancelled, so nothing
-            // after this line runs in that case.
+            // A failed or cancelled call returns before e.Result is read.
+            if (e.Error != null || e.Cancelled)
+                return;
             tanimlama.ayarListesi = e.Result;
             frmAna.KisayolAyarla();
             // Rebinding here drops menus that have since been given a shortcut from the menu list.
