@@ -16,8 +16,8 @@ public sealed class PolicyTransferService
         tSompoJapan sompo;
         AxaTransfer axa;
         /// <summary>
-        /// Sends the records to the updater that matches the insurer code and returns the same list
-        /// reference. The list is returned as it came in when the code matches none of the
+        /// Sends the records to the updater that matches the insurer code and returns the list it
+        /// gave. The list is returned as it came in when the code matches none of the
         /// branches, or when an updater fails. The telbeyyan flag is only used by the
         /// policeGuncelle3 path.
         /// </summary>
@@ -25,15 +25,15 @@ public sealed class PolicyTransferService
         {
             string kod = company.SirketKodu;
             if (kod == StringResolver.jur(-1422739051))
-                policeGuncelle3(company, araliste, telbeyyan);
+                araliste = policeGuncelle3(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422774573))
-                policeGuncelle1(company, araliste, telbeyyan);
+                araliste = policeGuncelle1(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422737858))
-                policeGuncelle4(company, araliste, telbeyyan);
+                araliste = policeGuncelle4(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422737868))
-                policeGuncelle2(company, araliste, telbeyyan);
+                araliste = policeGuncelle2(company, araliste, telbeyyan);
             else if (kod == StringResolver.jur(-1422737758))
-                policeGuncelle5(company, araliste, telbeyyan);
+                araliste = policeGuncelle5(company, araliste, telbeyyan);
             return araliste;
         }
         /// <summary>
@@ -187,7 +187,7 @@ public sealed class PolicyTransferService
                 else
                     doga.isProxy = true;
                 doga.police = araliste;
-                doga.pdftransfer();
+                araliste = doga.policeKontrol(araliste);
             }
             catch { }
             dogaTamam = true;

@@ -79,28 +79,28 @@ namespace Syrotec
         tSompoJapan sompo;
         tAxa axa;
         /// <summary>
-        /// Dispatches a policy update by insurer code. An unlisted code does nothing and returns
-        /// the input list as it was. Callers must not treat the returned list as proof that any
-        /// update took place.
+        /// Dispatches a policy update by insurer code and returns the updated list. An unlisted code
+        /// does nothing and returns the input list as it was. Callers must not treat the returned
+        /// list as proof that any update took place.
         /// </summary>
         public List<PoliceSurrogate> Basla(PoliceSirketlerSurragate bilgiler, List<PoliceSurrogate> policeler, bool isPdf)
         {
             switch (bilgiler.SirketKodu)
             {
                 case "007":
-                    AnadoluBasla(bilgiler, policeler, isPdf);
+                    policeler = AnadoluBasla(bilgiler, policeler, isPdf);
                     break;
                 case "045":
-                    AllianzBasla(bilgiler, policeler, isPdf);
+                    policeler = AllianzBasla(bilgiler, policeler, isPdf);
                     break;
                 case "061":
-                    SompoBasla(bilgiler, policeler, isPdf);
+                    policeler = SompoBasla(bilgiler, policeler, isPdf);
                     break;
                 case "104":
-                    DogaBasla(bilgiler, policeler, isPdf);
+                    policeler = DogaBasla(bilgiler, policeler, isPdf);
                     break;
                 case "109":
-                    EthicaBasla(bilgiler, policeler, isPdf);
+                    policeler = EthicaBasla(bilgiler, policeler, isPdf);
                     break;
 
             }
@@ -235,7 +235,7 @@ namespace Syrotec
                 else
                     transfer.isProxy = true;
                 transfer.police = policeler;
-                bool sonuc=transfer.pdftransfer();
+                policeler = transfer.policeKontrol(policeler);
             }
             catch { }
             IsDoga = true;

@@ -527,6 +527,40 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { toplamlar[2], "2", toplamlar[2] }, tamam);
         }
 
+        /// <summary>The renewal pool's registration update of a ticked Doğa traffic policy stores the registration code and
+        /// number that Doğa's portal gives for it (data/insurers/tDoga/tescil.json).</summary>
+        [Fact]
+        public void RenewalPoolRegistrationUpdateOfADogaPolicyStoresThePortalsNumber()
+        {
+            Hazirla();
+            // expiring in a month the other tests leave empty
+            DateTime tanzim = new DateTime(2037, 5, 20);
+            Assert.True(Servis().PoliceKaydet(K, S, new PoliceSurrogate { SirketKodu = "104", SirketAdi = "Doğa Sigorta", AcenteNo = "10410", PoliceNo = "DG-1300301", ZeyilNo = "0", YenilemeNo = "0",
+                BransNo = 1, Brans = "TRAFİK", TanzimTarihi = tanzim, BaslangicTarihi = tanzim, BitisTarihi = tanzim.AddYears(1), BrutPrim = 1500m, NetPrim = 1400m, DovizTipi = "TL", AcenteID = 1,
+                SigortaEttirenAdi = "Tescil", SigortaEttirenSoyadi = "Doğa", Taksit = new List<TaksitlerSurregate>(), Odeme = new List<TaksitlerSurregate>() }).PolId > 0);
+            PoliceSurrogate sonra = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uYenilemeHavuzu>("btnYenilemeHavuzu_Click");
+                Func<List<PoliceSurrogate>> listele = () =>
+                {
+                    var once = ekran.yenileme;
+                    Ui.Call(ekran, "btnListele_Click");
+                    Ui.WaitUntil(() => ekran.yenileme != once);
+                    return ekran.yenileme;
+                };
+                Ui.Field<RadDateTimePicker>(ekran, "tarih1").Value = tanzim.AddYears(1).AddDays(-1);
+                Ui.Field<RadDateTimePicker>(ekran, "tarih2").Value = tanzim.AddYears(1).AddDays(1);
+                listele().Single(p => p.PoliceNo == "DG-1300301").secim = true;
+                Ui.Call(ekran, "btnPoliceKontrol_Click");
+                var yukleniyor = Ui.Field<RadButton>(ekran, "yukleniyor");
+                Assert.True(Ui.WaitUntil(() => !yukleniyor.Visible));
+                sonra = listele().Single(p => p.PoliceNo == "DG-1300301");
+                Kapat(ekran);
+            });
+            Assert.Equal("AB/654321", sonra.tescilKod + "/" + sonra.tescilNo);
+        }
+
         /// <summary>
         /// The collections of Allianz and Doğa, downloaded through the collection transfer screen once a run;
         /// answers the screen's texts (the collections the screen listed after each run are kept in
