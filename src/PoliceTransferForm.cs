@@ -405,8 +405,9 @@ public sealed partial class PoliceTransferForm : UserControl
 
             if (Doga.dur)
             {
-                // When the downloader signals a stop, its thread is aborted from the UI thread;
-                // the resulting exceptions are swallowed.
+                // When the downloader signals a stop, the run is ended here with the pool check
+                // and its thread is aborted from the UI thread; the resulting exceptions are swallowed.
+                policelerim(false);
                 t_doga.Abort();
             }
         }
@@ -440,6 +441,7 @@ public sealed partial class PoliceTransferForm : UserControl
 
             if (Anadolu.dur)
             {
+                policelerim(false);
                 t_anadolu.Abort();
             }
         }

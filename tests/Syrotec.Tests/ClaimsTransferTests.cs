@@ -527,6 +527,31 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { toplamlar[2], "2", toplamlar[2] }, tamam);
         }
 
+        /// <summary>A policy check of a Doğa login with a user name but no password ends the run with the connector's
+        /// message and an empty list, instead of staying in the running state.</summary>
+        [Fact]
+        public void PolicyCheckOfADogaLoginWithNoPasswordEndsTheRun()
+        {
+            Hazirla();
+            const int dogaSifresiz = 105;
+            new Syrotec.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", tanimlama.epTeklif).SirketSifreKaydet(K, S, new List<Syrotec.ServiceTeklif.SirketlerSurragate>
+            {
+                new Syrotec.ServiceTeklif.SirketlerSurragate { SirketSifre = dogaSifresiz, SirketKodu = "104", SirketAdi = "Doğa Sigorta (2)", AcenteKodu = "10411", isAktif = true, IP = "127.0.0.1:8080",
+                                               Kullanici = "acente105", Sifre = "" },
+            });
+            string log = null;
+            List<PoliceSurrogate> liste = null;
+            Ui.Run(() =>
+            {
+                var ekran = Ac<uPoliceKontrol>("btnPoliceKontrol_Click");
+                log = Indir(ekran, dogaSifresiz, Mart, MartSonu);
+                liste = Satirlar<PoliceSurrogate>(ekran, "radGridViewHavuz");
+                Kapat(ekran);
+            });
+            Assert.Contains("şirket şifresi tanımlı değil", log);
+            Assert.Empty(liste);
+        }
+
         /// <summary>The renewal pool's registration update of a ticked Doğa traffic policy stores the registration code and
         /// number that Doğa's portal gives for it (data/insurers/tDoga/tescil.json).</summary>
         [Fact]

@@ -370,8 +370,9 @@ namespace Syrotec.Police
                     radProgressBar1.Text = doga.log;
                     if (doga.dur)
                     {
-                        // When the reader reports dur, its own thread is aborted from the UI
-                        // thread.
+                        // When the reader reports dur, the run is ended here with the pool
+                        // check, and its own thread is aborted from the UI thread.
+                        havuzDoldur(false);
                         trDoga.Abort();
                     }
                 }
@@ -404,6 +405,7 @@ namespace Syrotec.Police
                     radProgressBar1.Text = anadolu.log;
                     if (anadolu.dur)
                     {
+                        havuzDoldur(false);
                         trAnadolu.Abort();
                     }
                 }
