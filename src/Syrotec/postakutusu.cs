@@ -267,7 +267,7 @@ namespace Syrotec
                                 {
                                     try
                                     {
-                                        isMailAlindiKoru = true;
+                                        isMailAlindiAk = true;
                                     }
                                     catch { }
                                 }
