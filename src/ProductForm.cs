@@ -116,6 +116,7 @@ public sealed partial class ProductForm : RadForm
         currentProduct.BransNo = branchDropDown.SelectedIndex;
         currentProduct.SirketKodu = selectedCompanyCode;
         currentProduct.UrunKodu = productCodeTextBox.Text;
+        currentProduct.UrunAdi = productNameTextBox.Text;
         currentProduct.UrunID = selectedProductId;
         Syrotec.ServiceBB.BBServiceClient client = new Syrotec.ServiceBB.BBServiceClient(AppData.ServiceUrl, AppData.PersonelEndpoint);
         client.UrunEkleCompleted += new EventHandler<Syrotec.ServiceBB.UrunEkleCompletedEventArgs>(ekle);
@@ -145,6 +146,7 @@ public sealed partial class ProductForm : RadForm
             // Any missing or unparsable cell value is swallowed by the empty catch. Fields already
             // set stay as they are.
             productCodeTextBox.Text = productGrid.CurrentRow.Cells[StringResolver.jur(-1422722713)].Value.ToString();
+            productNameTextBox.Text = Convert.ToString(productGrid.CurrentRow.Cells["UrunAdi"].Value);
             branchDropDown.SelectedIndex = int.Parse(productGrid.CurrentRow.Cells[StringResolver.jur(-1422764915)].Value.ToString());
             selectedProductId = int.Parse(productGrid.CurrentRow.Cells[StringResolver.jur(-1422661711)].Value.ToString());
         }

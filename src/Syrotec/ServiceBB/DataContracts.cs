@@ -701,6 +701,9 @@ namespace Syrotec.ServiceBB {
         private string SirketKoduField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UrunAdiField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int UrunIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -737,6 +740,19 @@ namespace Syrotec.ServiceBB {
                 if ((object.ReferenceEquals(this.SirketKoduField, value) != true)) {
                     this.SirketKoduField = value;
                     this.RaisePropertyChanged("SirketKodu");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UrunAdi {
+            get {
+                return this.UrunAdiField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UrunAdiField, value) != true)) {
+                    this.UrunAdiField = value;
+                    this.RaisePropertyChanged("UrunAdi");
                 }
             }
         }

@@ -116,6 +116,7 @@ namespace Syrotec.Tanimlar
             b.BransNo = drpBrans.SelectedIndex;
             b.SirketKodu = SirketKodu;
             b.UrunKodu = txtUrunKodu.Text;
+            b.UrunAdi = txtUrunAdi.Text;
             // UrunID is 0 after YENİ KAYIT and holds the grid row's id after a row click. This is
             // how the service call tells a new product from an edited one.
             b.UrunID = UrunID;
@@ -152,6 +153,7 @@ namespace Syrotec.Tanimlar
                 // silently here. The previous field values are left as they were.
                 UrunID = int.Parse(radGridViewUrun.CurrentRow.Cells["UrunID"].Value.ToString());
                 txtUrunKodu.Text = radGridViewUrun.CurrentRow.Cells["UrunKodu"].Value.ToString();
+                txtUrunAdi.Text = Convert.ToString(radGridViewUrun.CurrentRow.Cells["UrunAdi"].Value);
                 // This is the reverse of the save mapping. The grid's BransNo is used directly as
                 // the dropdown index, so number N selects the (N+1)th designer item.
                 drpBrans.SelectedIndex = int.Parse(radGridViewUrun.CurrentRow.Cells["BransNo"].Value.ToString());
