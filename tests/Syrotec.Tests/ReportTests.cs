@@ -115,6 +115,47 @@ namespace Syrotec.Tests
             Assert.Equal(1000m, Convert.ToDecimal(newBusiness));
         }
 
+        /// <summary>The customer ledger's receipt of a collection (Makbuz Yazdır): its footer gives the day it is printed.</summary>
+        [Fact]
+        public void CollectionReceiptFooterShowsTodaysDate()
+        {
+            Assert.True(seeded.Value);
+            string u = tanimlama.KisiselBilgiler.Kullanici, k = tanimlama.KisiselBilgiler.Sifre;
+            var client = new PoliceServiceClient("BasicHttpBinding_IPoliceService", tanimlama.epPolice);
+            int mus = client.musteriKaydet(u, k, new PoliceMusteriSurregate { Adi = "Rapor Makbuz Müşterisi", Turu = 1, TC = "9000000222", AcenteID = 1 }).MusID;
+            Assert.True(client.PoliceTahsilat(u, k, new PoliceTahsilat
+            {
+                cari = new List<CariHareketlerSurregate> { new CariHareketlerSurregate { MusID = mus, IslemTipi = 1, Alacak = 250m, Doviz = "TL", IslemTarihi = DateTime.Today, VadeTarihi = DateTime.Today, Aciklama = "Rapor tahsilatı", HesapReferans = "R-MAKBUZ" } },
+                cek = new List<CekSurregate>(), mo = new List<MailOrderSurregate>(),
+            }) > 0);
+            Telerik.Reporting.Processing.ReportContent content = null;
+            string today = null;
+            Ui.Run(() =>
+            {
+                today = DateTime.Today.ToShortDateString();
+                var defter = Session.OpenTab<Syrotec.Musteri.uCariDefter>("btnCariDefter_Click");
+                var kaynak = Ui.Field<RadDropDownList>(defter, "drpKaynak");
+                Ui.WaitUntil(() => kaynak.DataSource is List<CariMusteriSurregate> l && l.Exists(m => m.MusID == mus));
+                kaynak.SelectedValue = mus;
+                Ui.Field<RadDropDownList>(defter, "drpDoviz").SelectedIndex = 0;
+                Ui.Field<RadDateTimePicker>(defter, "tarih1").Value = DateTime.Today.AddDays(-1);
+                Ui.Field<RadDateTimePicker>(defter, "tarih2").Value = DateTime.Today.AddDays(1);
+                var grid = Ui.Field<RadGridView>(defter, "radGridViewCari");
+                Ui.Field<RadButton>(defter, "btnListele").PerformClick();
+                Ui.WaitUntil(() => grid.Rows.Any(r => (string)r.Cells["HesapReferans"].Value == "R-MAKBUZ"));
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["HesapReferans"].Value == "R-MAKBUZ");
+                Ui.Call(defter, "makbuzYazdırToolStripMenuItem_Click");
+                Ui.WaitUntil(() => Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Any());
+                var preview = Application.OpenForms.OfType<Syrotec.Rapor.RaporOnizleme>().Last();
+                var viewer = Ui.Field<Telerik.ReportViewer.WinForms.ReportViewer>(preview, "reportViewer1");
+                Ui.WaitUntil(() => viewer.Content != null);
+                content = viewer.Content;
+                preview.Close();
+                Session.CloseTab(defter);
+            });
+            Assert.Contains(content.Blocks, b => !b.IsTable && b.Text.Contains("Rapor Tarihi : " + today));
+        }
+
         /// <summary>Runs the policy list report of uRapor over a date range and returns what its preview shows.</summary>
         private static Telerik.Reporting.Processing.ReportContent PolicyListReport(DateTime from, DateTime to, out List<string> messages, out string[] totals)
         {

@@ -556,7 +556,7 @@ public sealed class rTahsilatMakbuzu : Telerik.Reporting.Report
         this.reportDateBox.Style.Font.Name = "Georgia";
         this.reportDateBox.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
         this.reportDateBox.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-        this.reportDateBox.Value = "Rapor Tarihi : = Today()";
+        this.reportDateBox.Value = "= 'Rapor Tarihi : ' + Today()";
         // 
         // authorizedBox
         // 
