@@ -115,6 +115,30 @@ namespace Syrotec.Tests
             Assert.Equal(1000m, Convert.ToDecimal(newBusiness));
         }
 
+        /// <summary>An answer of the source analysis with a row of no branch name (the grid draws such rows in red) still gives its totals.</summary>
+        [Fact]
+        public void SourceAnalysisWithARowOfNoBranchNameGivesItsTotal()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string total = null, expected = null;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
+                var first = Ui.Field<object>(screen, "analizListesi");
+                Ui.WaitUntil(() => !ReferenceEquals(Ui.Field<object>(screen, "analizListesi"), first));
+                var rows = new List<AnalizPivot>
+                {
+                    new AnalizPivot { BransNo = 7, BransAdi = null, Adet = 2, AdetBrut = 2, AdetTaahhuk = 2, Prim = 215m, Prim_Portfoy = 215m },
+                    new AnalizPivot { BransNo = 0, BransAdi = "GENEL TOPLAM", Adet = 2, AdetBrut = 2, AdetTaahhuk = 2, Prim = 215m, Prim_Portfoy = 215m },
+                };
+                Ui.Call(screen, "SirketAnalizi2", null, new KaynakAnalizCompletedEventArgs(new object[] { rows }, null, false, null));
+                total = Ui.Field<RadLabel>(screen, "lblPrimtoplam").Text;
+                expected = 215m.ToString("n2");
+                Session.CloseTab(screen);
+            });
+            Assert.Equal(expected, total);
+        }
+
         /// <summary>The customer ledger's receipt of a collection (Makbuz Yazdır): its footer gives the day it is printed.</summary>
         [Fact]
         public void CollectionReceiptFooterShowsTodaysDate()

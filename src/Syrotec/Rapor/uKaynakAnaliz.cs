@@ -191,9 +191,9 @@ public sealed partial class uKaynakAnaliz : UserControl
 
         // Rows whose BransAdi contains "TOPLAM" are skipped so that total rows are not counted
         // twice. For example, rows with premiums 100 and 50 plus a "TOPLAM" row of 150 give 150,
-        // not 300. ToUpper throws if any BransAdi is null.
-        lblPrimtoplam.Text = string.Format("{0:n2}", analizListesi.Where(x=>x.BransAdi.ToUpper().Contains("TOPLAM")==false).Sum(x => x.Prim));
-        lblPrim.Text = string.Format("{0:n2}", analizListesi.Where(x => x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.Adet)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (analizListesi.Where(x => x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetTaahhuk) / analizListesi.Where(x => x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut))) + StringResolver.jur(-1422756524);
+        // not 300. A row with no BransAdi (drawn in red) counts as a branch row.
+        lblPrimtoplam.Text = string.Format("{0:n2}", analizListesi.Where(x=>(x.BransAdi ?? "").ToUpper().Contains("TOPLAM")==false).Sum(x => x.Prim));
+        lblPrim.Text = string.Format("{0:n2}", analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.Adet)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetTaahhuk) / analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut))) + StringResolver.jur(-1422756524);
         // This figure and the one below come only from rows with BransNo 0.
         lblAdetPor.Text = string.Format("{0:n2}", analizListesi.Where(x=>x.BransNo==0).Sum(x => x.AdetBrut));
         // When this sum is not positive, lblAdet is not updated and keeps whatever text it showed
@@ -220,8 +220,8 @@ public sealed partial class uKaynakAnaliz : UserControl
         pie.LabelMode = PieLabelModes.Horizontal;
         pie.LinesToLabelsColor = Color.Transparent;
 
-        decimal Yeni = analizListesi.Where(x => x.BransAdi.ToUpper().Contains("GENEL") == false && x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
-        decimal Portfoy = analizListesi.Where(x => x.BransAdi.ToUpper().Contains("GENEL") == false && x.BransAdi.ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
+        decimal Yeni = analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("GENEL") == false && (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
+        decimal Portfoy = analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("GENEL") == false && (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut);
 
         pie.DataPoints.Add(new PieDataPoint((double)Yeni, "YENİ"));
         pie.DataPoints.Add(new PieDataPoint((double)Portfoy, "PORTFÖY"));
