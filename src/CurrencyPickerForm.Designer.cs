@@ -5,7 +5,7 @@
 				PickerState t = new PickerState(); t.CurrencyCode = currencyCode;
 				try
 				{
-					IsConfirmed = false; SelectedAmount = 0.0f;
+					IsConfirmed = false; SelectedAmount = 0.0f; rateBox1.Value = rateBox2.Value = rateBox3.Value = rateBox4.Value = 0;
 					if (t.CurrencyCode == StringResolver.jur(-1422754702))
 					{
 						currencyLabel.Image = (global::System.Drawing.Image)(global::Resources2.ajg());
@@ -23,10 +23,10 @@
 					}
 					AppData.ghg(date, t.CurrencyCode); if (AppData.CurrencyRates.Count > 0)
 					{
-						rateBox1.Value = AppData.CurrencyRates.Find(t.puj).Rate;
-						rateBox2.Value = AppData.CurrencyRates.Find(t.puk).Rate;
-						rateBox3.Value = AppData.CurrencyRates.Find(t.pul).Rate;
-						rateBox4.Value = AppData.CurrencyRates.Find(t.pum).Rate;
+						rateBox1.Value = AppData.CurrencyRates.Find(t.puj)?.Rate ?? 0;
+						rateBox2.Value = AppData.CurrencyRates.Find(t.puk)?.Rate ?? 0;
+						rateBox3.Value = AppData.CurrencyRates.Find(t.pul)?.Rate ?? 0;
+						rateBox4.Value = AppData.CurrencyRates.Find(t.pum)?.Rate ?? 0;
 					}
 				}
 				catch { }
@@ -50,6 +50,7 @@
                 {
                     SelectedAmount = float.Parse(rateBox4.Value.ToString());
                 }
+                if (SelectedAmount == 0) return;
                 IsConfirmed = true;
                 Close();
             }

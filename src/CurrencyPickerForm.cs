@@ -1,8 +1,8 @@
 			public sealed partial class CurrencyPickerForm : Telerik.WinControls.UI.ShapedForm 
 			{ 
 				 /// <summary>
-				 /// IsConfirmed is true only after OK; SelectedAmount stays 0 when no rate was
-				 /// loaded or no radio is checked.
+				 /// IsConfirmed is true only after OK with a rate other than 0; a rate kind with
+				 /// no row for the day shows 0, and OK on it (or on no radio) keeps the form open.
 				 /// </summary>
 				 public bool IsConfirmed; 				 public float SelectedAmount;   
 				public CurrencyPickerForm() 

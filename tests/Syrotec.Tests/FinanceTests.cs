@@ -523,6 +523,33 @@ namespace Syrotec.Tests
             Assert.Contains(bankaDefteri.cari, c => c.Aciklama == "Bankadan kasaya 7" && c.AlacakTL == 250m);
         }
 
+        /// <summary>A currency's rate window when no rate sheet can be read (none is served here): its boxes offer no rate,
+        /// and Kaydet confirms none until one is typed.</summary>
+        [Fact]
+        public void RateWindowWithoutRatesConfirmsNoRate()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            Finans.frmHesapIslem form = null;
+            Ui.Run(() => form = OpenWindow<Finans.frmHesapIslem>("btnHesapIslemi_Click"));
+            // another currency asks for its rate in the (modal) rate window
+            Ui.Post(() => Ui.Field<RadDropDownList>(form, "drpDoviz").SelectedIndex = 1);
+            Finans.frmDovizKur kur = null;
+            Ui.Poll(() => (kur = Application.OpenForms.OfType<Finans.frmDovizKur>().FirstOrDefault(f => f.Visible)) != null);
+            object shown = null;
+            bool confirmed = true;
+            Ui.Run(() =>
+            {
+                shown = Ui.Field<RadMaskedEditBox>(kur, "DovizAlis").Value;
+                Ui.Field<RadButton>(kur, "btnKaydet").PerformClick();
+                confirmed = kur.onay;
+                if (!confirmed) Ui.Field<RadButton>(kur, "btnVazgec").PerformClick();
+            });
+            Ui.Poll(() => !kur.Visible);
+            Ui.Run(() => form.Close());
+            Assert.Equal(0m, shown);
+            Assert.False(confirmed);
+        }
+
         /// <summary>Job 30: the account detail of a ledger's carried-over row opens, with no lines to show.</summary>
         [Fact]
         public void AccountDetailOfTheCarriedOverRowOpens()

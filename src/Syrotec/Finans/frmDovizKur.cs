@@ -46,13 +46,13 @@ namespace Syrotec.Finans
         /// </summary>
         public void DovizKuru(DateTime tarih, string DovizTipi)
         {
-            // Any exception is swallowed, so boxes filled before it keep their new values and the
-            // rest keep what they showed before.
+            // Any exception is swallowed. A rate kind with no row for the day shows 0.
             try
             {
-                // Reset first so a reused form never reports the previous pick.
+                // Reset first so a reused form never reports the previous pick or rates.
                 onay = false;
                 Kur = 0;
+                DovizAlis.Value = DovizSatis.Value = EfektifAlis.Value = EfektifSatis.Value = 0;
                 if (DovizTipi == "USD")
                 {
                     label1.Image = global::Syrotec.Properties.Resources.united_states;
@@ -71,15 +71,15 @@ namespace Syrotec.Finans
 
                 // Fills tanimlama.dovizkurlari, which the lookups below read.
                 tanimlama.DovizKuru(tarih, DovizTipi);
-                // With no rows, the boxes keep their earlier values, which start as 1,0000.
+                // With no rows (the sheet could not be read), the boxes show 0.
                 if (tanimlama.dovizkurlari.Count > 0)
                 {
                     // DovizSatisi selects the rate kind: 0 transfer buying, 1 transfer selling, 2
                     // cash buying, 3 cash selling. Only rows dated on the requested day are matched.
-                    DovizAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 0).Kur;
-                    DovizSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 1).Kur;
-                    EfektifAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 2).Kur;
-                    EfektifSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 3).Kur;
+                    DovizAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 0)?.Kur ?? 0;
+                    DovizSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 1)?.Kur ?? 0;
+                    EfektifAlis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 2)?.Kur ?? 0;
+                    EfektifSatis.Value = tanimlama.dovizkurlari.Find(q => q.Tarih == tarih.Date && q.DovizTipi == DovizTipi && q.DovizSatisi == 3)?.Kur ?? 0;
                 }
             }
             catch { }
@@ -88,11 +88,13 @@ namespace Syrotec.Finans
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            // If no option is checked, Kur stays 0 while onay still becomes true.
+            // A rate of 0 (none could be had and none was typed, or no option checked) is not
+            // confirmed: the window stays open.
             if (rDovizAlis.IsChecked) Kur = float.Parse(DovizAlis.Value.ToString());
             else if (rDovizSatis.IsChecked) Kur = float.Parse(DovizSatis.Value.ToString());
             else if (rEfektifAlis.IsChecked) Kur = float.Parse(EfektifAlis.Value.ToString());
             else if (rEfektifSatis.IsChecked) Kur = float.Parse(EfektifSatis.Value.ToString());
+            if (Kur == 0) return;
             onay = true;
             this.Close();
         }
