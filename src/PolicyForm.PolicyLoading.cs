@@ -186,7 +186,7 @@ public sealed partial class PolicyForm : ShapedForm
             accountNumberBox.Text = PoolPolicy.SigortaEttirenSoyadi;
             cardNumberBox.Text = PoolPolicy.SigortaEttirenAdresi;
             cardHolderBox.Text = PoolPolicy.SigortaEttirenTCVergi;
-            emailTextBox.Text = PoolPolicy.SigortaliEPosta;
+            emailTextBox.Text = PoolPolicy.SigortaEttirenEPosta;
             mobileMaskBox.Text = PoolPolicy.SigortaEttirenTelefon;
             try
             {

@@ -329,6 +329,31 @@ namespace Syrotec.Tests
             Assert.Equal("1", ilce);
         }
 
+        /// <summary>A policy whose policyholder has an e-mail of their own opens from the policy pool with it in the policyholder's box.</summary>
+        [Fact]
+        public void SavedPolicyOpensWithThePolicyholdersOwnEmail()
+        {
+            string no = "P15M-" + DateTime.Now.Ticks % 100000000;
+            SavePolicyAndChangeItsRecord(no, "34567890129", police =>
+            {
+                police.SigortaliEPosta = "sigortali@ornek.example";
+                police.SigortaEttirenEPosta = "ettiren@ornek.example";
+            });
+            var pool = OpenFromPolicyPool(no);
+            string eposta = null;
+            Ui.Run(() =>
+            {
+                Police.frmPolice form = null;
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+                eposta = Ui.Field<RadTextBox>(form, "txtSEttirenEPosta").Text;
+                form.Close();
+            });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(pool));
+            Assert.Equal("ettiren@ornek.example", eposta);
+        }
+
         private static T Stored<T>(Func<T> call)
         {
             T result = default(T);
@@ -670,6 +695,34 @@ namespace Syrotec.Tests
             Assert.Equal(1500000m, stored.NetPrimTL);
             Assert.Equal("Kadıköy", stored.SigortaliIlceAdi);
             Assert.Equal("Beşiktaş", stored.SigortaEttirenIlceAdi);
+        }
+
+        /// <summary>A staged policy opened from the transfer pool shows its policyholder's own e-mail, not the insured's.</summary>
+        [Fact]
+        public void PoolRecordOpensWithThePolicyholdersOwnEmail()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P16M-" + DateTime.Now.Ticks % 100000000;
+            StageKaskoPolicy(no, p => { p.BrutPrim = 1200m; p.NetPrim = 1000m; p.SigortaliEPosta = "zeynep@ornek.example"; p.SigortaEttirenEPosta = "murat@ornek.example"; });
+            Police.uPoliceHavuzu screen = null;
+            Ui.Run(() =>
+            {
+                screen = TransferPoolListing(no);
+                var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
+                Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
+            });
+            string eposta = null;
+            Assert.True(Ui.Poll(() => Open<Police.frmPolice>() != null && Ui.Field<RadTextBox>(Open<Police.frmPolice>(), "txtPoliceNo").Text == no));
+            Ui.Run(() =>
+            {
+                var form = Open<Police.frmPolice>();
+                eposta = Ui.Field<RadTextBox>(form, "txtSEttirenEPosta").Text;
+                form.Close();
+            });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(screen));
+            Assert.Equal("murat@ornek.example", eposta);
         }
 
         /// <summary>A staged dollar policy opened from the transfer pool shows its sub-agent commission in TL, not in dollars.</summary>

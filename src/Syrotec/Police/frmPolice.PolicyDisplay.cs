@@ -356,7 +356,7 @@ namespace Syrotec.Police
                 txtSEttirenAdres.Text = police.SigortaEttirenAdresi;
                 txtSEttirenTC.Text = police.SigortaEttirenTCVergi;
                 txtSEttirenTelefon.Text = police.SigortaEttirenTelefon;
-                txtSEttirenEPosta.Text = police.SigortaliEPosta;
+                txtSEttirenEPosta.Text = police.SigortaEttirenEPosta;
                 try
                 {
                     if (police.SigortaEttirenIlKodu == null | police.SigortaEttirenIlKodu == "")

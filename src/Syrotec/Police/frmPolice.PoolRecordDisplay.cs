@@ -178,7 +178,7 @@ namespace Syrotec.Police
                 txtSEttirenAdres.Text = havuz.SigortaEttirenAdresi; 
 
                 txtSEttirenTC.Text = havuz.SigortaEttirenTCVergi; 
-                txtSEttirenEPosta.Text = havuz.SigortaliEPosta;
+                txtSEttirenEPosta.Text = havuz.SigortaEttirenEPosta;
                 txtSEttirenTelefon.Text = havuz.SigortaEttirenTelefon;
                 try
                 {
