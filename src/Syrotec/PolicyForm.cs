@@ -164,7 +164,7 @@ namespace Syrotec
 									cardNumberBox.Text = Policy.SigortaEttirenAdresi;
 									cardHolderBox.Text = Policy.SigortaEttirenTCVergi;
 									mobileMaskBox.Text = Policy.SigortaEttirenTelefon;
-									emailTextBox.Text = Policy.SigortaliEPosta;
+									emailTextBox.Text = Policy.SigortaEttirenEPosta;
 									if (Policy.SigortaEttirenIlKodu == null | Policy.SigortaEttirenIlKodu == string.Empty) {
 										if (Policy.SigortaEttirenIlAdi != null) {
 											IlIlceSurregate _il = AppData.Cities.Find(MatchesPrimaryPolicyHolderCity);

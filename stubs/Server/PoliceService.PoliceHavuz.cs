@@ -296,5 +296,12 @@ namespace Syrotec.Server
             var p = Policeler.First(q => q.PoliceNo == PoliceNo && (q.ZeyilNo ?? "0") == (string.IsNullOrEmpty(ZeyilNo) ? "0" : ZeyilNo) && q.SirketKodu == SirketKodu);
             return p == null ? new PoliceSurrogate() : PoliceOku(p.PolId);
         }
+
+        /// <summary>A policy by number, endorsement number, issue date and insurer, as the policy form reads them from a dropped PDF; null when none is stored.</summary>
+        public PoliceSurrogate PoliceBul3(string kullaniciAdi, string sifre, string PoliceNo, string ZeyilNo, DateTime TanzimTarihi, string SirketKodu)
+        {
+            var p = Policeler.First(q => q.PoliceNo == PoliceNo && (q.ZeyilNo ?? "0") == (string.IsNullOrEmpty(ZeyilNo) ? "0" : ZeyilNo) && q.TanzimTarihi.Date == TanzimTarihi.Date && q.SirketKodu == SirketKodu);
+            return p == null ? null : PoliceOku(p.PolId);
+        }
     }
 }

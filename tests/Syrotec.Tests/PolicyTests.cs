@@ -143,6 +143,33 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
         }
 
+        /// <summary>A policy PDF dropped on the policy form fills the policyholder's e-mail box with the policyholder's e-mail.</summary>
+        [Fact]
+        public void PolicyPdfDroppedOnThePolicyFormFillsThePolicyholdersOwnEmail()
+        {
+            string no = "P14P-" + DateTime.Now.Ticks % 100000000;
+            var pdf = new UglyToad.PdfPig.Writer.PdfDocumentBuilder();
+            var font = pdf.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.Helvetica);
+            var page = pdf.AddPage(UglyToad.PdfPig.Content.PageSize.A4);
+            string[] lines = { "PoliceNo: " + no, "TanzimTarihi: 2026-01-15", "BaslangicTarihi: 2026-01-15", "BitisTarihi: 2027-01-15", "TCVergiNo: 78901234570",
+                "SigortaliEPosta: zeynep@ornek.example", "SigortaEttirenTCVergi: 78901234571", "SigortaEttirenEPosta: murat@ornek.example" };
+            for (int i = 0; i < lines.Length; i++)
+                page.AddText(lines[i], 10, new UglyToad.PdfPig.Core.PdfPoint(40, 780 - 20 * i), font);
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".pdf");
+            System.IO.File.WriteAllBytes(dosya, pdf.Build());
+            var form = OpenPolicyForm();
+            string[] eposta = null;
+            Ui.Run(() =>
+            {
+                var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { dosya }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                Ui.Call(form, "frmPolice_DragDrop", form, drop);
+                eposta = new[] { Ui.Field<RadTextBox>(form, "txtPoliceNo").Text, Ui.Field<RadTextBox>(form, "txtSEttirenEPosta").Text };
+                form.Close();
+            });
+            System.IO.File.Delete(dosya);
+            Assert.Equal(new[] { no, "murat@ornek.example" }, eposta);
+        }
+
         /// <summary>A double-click on the documents list of a new policy, which lists none, opens nothing and leaves the form open.</summary>
         [Fact]
         public void DoubleClickOnAnEmptyDocumentsListOpensNothing()

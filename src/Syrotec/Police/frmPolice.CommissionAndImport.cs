@@ -512,7 +512,7 @@ namespace Syrotec.Police
                                         txtSEttirenAdres.Text = police.SigortaEttirenAdresi;
                                         txtSEttirenTC.Text = police.SigortaEttirenTCVergi;
                                         txtSEttirenTelefon.Text = police.SigortaEttirenTelefon;
-                                        txtSEttirenEPosta.Text = police.SigortaliEPosta;
+                                        txtSEttirenEPosta.Text = police.SigortaEttirenEPosta;
                                         if (police.SigortaEttirenIlKodu == null || police.SigortaEttirenIlKodu == "")
                                         {
                                             if (police.SigortaEttirenIlAdi != null)
