@@ -143,6 +143,49 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
         }
 
+        /// <summary>A new policy refused for a source with no tax number is saved once another source is chosen, with the policyholder as its customer.</summary>
+        [Fact]
+        public void PolicyRefusedForASourceWithNoTaxNumberIsSavedWithAnotherSource()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P14K-" + DateTime.Now.Ticks % 100000000;
+            string k = tanimlama.KisiselBilgiler.Kullanici, sf = tanimlama.KisiselBilgiler.Sifre;
+            var personel = new ServicePersonel.PersonelServiceClient("BasicHttpBinding_IPersonelService", tanimlama.epPersonel);
+            int kaynak = Stored(() => personel.AcenteEkle(k, sf, new ServicePersonel.AcenteSurregate { AcenteAdi = "Vergisiz Kaynak", VergiNo = "" }));
+            List<string> shown = null;
+            try
+            {
+                Ui.Run(() => { Ui.Call(Session.Main, "AcenteListesiAl"); Ui.WaitUntil(() => tanimlama.acenteler.Exists(a => a.AcenteID == kaynak)); });
+                var form = OpenPolicyForm();
+                Ui.Run(() =>
+                {
+                    FillPolicy(form, no, "12345678961");
+                    shown = Boxes(() =>
+                    {
+                        Ui.Field<RadDropDownList>(form, "drpKaynak").SelectedValue = kaynak;
+                        Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                        Ui.WaitUntil(() => false, 1);
+                        // Düzenle, the agency's own source instead, Kaydet
+                        Ui.Call(form, "btnDuzenle_Click");
+                        Ui.Field<RadDropDownList>(form, "drpKaynak").SelectedValue = 1;
+                        Ui.Field<RadButton>(form, "btnKaydet").PerformClick();
+                        Ui.WaitUntil(() => Ui.Field<PoliceSurrogate>(form, "police").PolId > 0);
+                        Ui.WaitUntil(() => false, 1);
+                    });
+                    form.Close();
+                });
+            }
+            finally
+            {
+                personel.AcenteSil(k, sf, kaynak);
+                Ui.Run(() => { Ui.Call(Session.Main, "AcenteListesiAl"); Ui.WaitUntil(() => !tanimlama.acenteler.Exists(a => a.AcenteID == kaynak)); });
+            }
+            var stored = Stored(() => Client().PoliceListesi(k, sf, new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 })).SingleOrDefault();
+            Assert.Contains("Kayıt Başarılı", shown);
+            Assert.NotNull(stored);
+            Assert.Equal("Ayşe Yılmaz", Stored(() => Client().PoliceAlID(k, sf, stored.PolId)).Musteri.MusteriAdi);
+        }
+
         /// <summary>A policy PDF dropped on the policy form fills the policyholder's e-mail box with the policyholder's e-mail.</summary>
         [Fact]
         public void PolicyPdfDroppedOnThePolicyFormFillsThePolicyholdersOwnEmail()

@@ -678,7 +678,8 @@ namespace Syrotec.Police
                     {
                         // isPortfoy starts as true and is replaced only when a source customer is
                         // looked up. An existing Musteri keeps its data and only takes the current
-                        // AcenteID.
+                        // AcenteID. A message left in HataLog by an earlier attempt is cleared.
+                        police.HataLog = null;
                         police.isPortfoy = true;
                         if (police.Musteri != null)
                         {
@@ -763,11 +764,12 @@ namespace Syrotec.Police
                     catch { }
                     #endregion
 
-                    // Only the local HataLog message is checked. Any earlier text in HataLog also
-                    // blocks the save.
+                    // Only this attempt's HataLog message is checked. The blank customer built with
+                    // it is dropped, so the next attempt builds the customer again.
                     if (police.HataLog != "" && police.HataLog != null)
                     {
                         mesajkutusu(4, police.HataLog);
+                        police.Musteri = null;
                         return;
                     }
 
