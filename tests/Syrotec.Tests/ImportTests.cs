@@ -42,6 +42,27 @@ namespace Syrotec.Tests
             catch (Win32Exception e) { return e.NativeErrorCode != 2; }
         }
 
+        /// <summary>
+        /// Runs the Excel customer transfer on the file and gives the count its label shows once it shows the expected
+        /// one (the number of customers the server stored), then deletes the file.
+        /// </summary>
+        private static string TransferCustomerSheet(string file, string expected)
+        {
+            string count = null;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
+                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = file;
+                Ui.Field<RadButton>(screen, "btnTransfer").PerformClick();
+                var label = Ui.Field<RadLabel>(screen, "lblPoliceAdedi");
+                Ui.WaitUntil(() => label.Text == expected);
+                count = label.Text;
+                Session.CloseTab(screen);
+            });
+            File.Delete(file);
+            return count;
+        }
+
         [Fact]
         public void TemplateButtonsFindTheirFilesInTheProgramsFolder()
         {
@@ -80,19 +101,7 @@ namespace Syrotec.Tests
             string file = CustomerTests.Xlsx(headings,
                 new[] { "Deniz", "Şablon", "51800000011", "1", "", "Bağdat Cad. 5", "İSTANBUL", "KADIKÖY", "2161112233", "5321112233", "deniz@example.com", "" },
                 new[] { "Ece", "Şablon", "51800000022", "1", "", "", "İZMİR", "KONAK", "", "5334445566", "", "" });
-            string count = null;
-            Ui.Run(() =>
-            {
-                var screen = Session.OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
-                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = file;
-                Ui.Field<RadButton>(screen, "btnTransfer").PerformClick();
-                var label = Ui.Field<RadLabel>(screen, "lblPoliceAdedi");
-                // the label shows the number of customers the server stored
-                Ui.WaitUntil(() => label.Text == "2");
-                count = label.Text;
-                Session.CloseTab(screen);
-            });
-            File.Delete(file);
+            string count = TransferCustomerSheet(file, "2");
             Assert.Equal(12, headings.Length);
             Assert.Equal("2", count);
             Assert.Equal("Deniz Şablon", Client().MusteriListesiTek(K, S, "51800000011").MusteriAdi);
@@ -108,18 +117,7 @@ namespace Syrotec.Tests
                 new[] { "Mert", "", "51800000033", "1", "", "", "İZMİR", "KONAK", "", "", "", "" },
                 new[] { "Selin", "Kaya", "51800000044", "Merkez", "", "", "ANKARA", "ÇANKAYA", "", "", "", "" },
                 new[] { "Mehmet Ali Yılmaz", "", "51800000055", "1", "", "", "BURSA", "NİLÜFER", "", "", "", "" });
-            string count = null;
-            Ui.Run(() =>
-            {
-                var screen = Session.OpenTab<uExcelMusteriTransferServisi>("btnExcelMusteri_Click");
-                Ui.Field<RadBrowseEditor>(screen, "eDialog").Value = file;
-                Ui.Field<RadButton>(screen, "btnTransfer").PerformClick();
-                var label = Ui.Field<RadLabel>(screen, "lblPoliceAdedi");
-                Ui.WaitUntil(() => label.Text == "3");
-                count = label.Text;
-                Session.CloseTab(screen);
-            });
-            File.Delete(file);
+            string count = TransferCustomerSheet(file, "3");
             Assert.Equal("3", count);
             Assert.Equal("Mert ", Client().MusteriListesiTek(K, S, "51800000033").MusteriAdi);
             Assert.Equal(1, Client().MusteriListesiTek(K, S, "51800000044").AcenteID);

@@ -340,6 +340,24 @@ namespace Syrotec.Tests
             return pool;
         }
 
+        /// <summary>Opens the policy from the policy pool, reads one thing of its form once it shows the policy, and closes both.</summary>
+        private static T ReadOpenedFromPolicyPool<T>(string no, Func<Police.frmPolice, T> read)
+        {
+            var pool = OpenFromPolicyPool(no);
+            T value = default(T);
+            Ui.Run(() =>
+            {
+                Police.frmPolice form = null;
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+                value = read(form);
+                form.Close();
+            });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(pool));
+            return value;
+        }
+
         [Fact]
         public void SavedPolicyOpenedFromThePolicyPoolShowsItsFieldsAndIsSavedAgain()
         {
@@ -383,18 +401,7 @@ namespace Syrotec.Tests
                 police.SigortaliIlceKodu = "";
                 police.SigortaliIlceAdi = "KADIKÖY";
             });
-            var pool = OpenFromPolicyPool(no);
-            object ilce = null;
-            Ui.Run(() =>
-            {
-                Police.frmPolice form = null;
-                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
-                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
-                ilce = Ui.Field<RadDropDownList>(form, "txtSigortaliIlce").SelectedValue;
-                form.Close();
-            });
-            Ui.Poll(() => Open<Police.frmPolice>() == null);
-            Ui.Run(() => Session.CloseTab(pool));
+            object ilce = ReadOpenedFromPolicyPool(no, form => Ui.Field<RadDropDownList>(form, "txtSigortaliIlce").SelectedValue);
             // KADIKÖY, the second of İstanbul's districts by name
             Assert.Equal("1", ilce);
         }
@@ -409,18 +416,7 @@ namespace Syrotec.Tests
                 police.SigortaliEPosta = "sigortali@ornek.example";
                 police.SigortaEttirenEPosta = "ettiren@ornek.example";
             });
-            var pool = OpenFromPolicyPool(no);
-            string eposta = null;
-            Ui.Run(() =>
-            {
-                Police.frmPolice form = null;
-                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
-                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
-                eposta = Ui.Field<RadTextBox>(form, "txtSEttirenEPosta").Text;
-                form.Close();
-            });
-            Ui.Poll(() => Open<Police.frmPolice>() == null);
-            Ui.Run(() => Session.CloseTab(pool));
+            string eposta = ReadOpenedFromPolicyPool(no, form => Ui.Field<RadTextBox>(form, "txtSEttirenEPosta").Text);
             Assert.Equal("ettiren@ornek.example", eposta);
         }
 
