@@ -71,9 +71,9 @@ public sealed class CheckListControl : UserControl
         pf.Tarih1 = StartDatePicker.Value;
         pf.Tarih2 = EndDatePicker.Value;
 
-        // Every agency with IsSubeEsasli set is sent as a source, whatever is checked in the
-        // branch dropdown.
-        foreach (AcenteSurregate agency in AppData.Agencies.Where(s => s.IsSubeEsasli == true))
+        // Only the agencies checked in the branch dropdown are sent as sources; LoadBranches
+        // clears the branches' checks first.
+        foreach (AcenteSurregate agency in AppData.Agencies.Where(s => s.secim))
         {
             pf.Kaynaklar.Add(agency.AcenteID);
         }
