@@ -182,67 +182,67 @@ public sealed partial class MainForm : RadForm
 				// processed.
 				try { document = System.Xml.Linq.XDocument.Load( path ); } catch { continue; }
 
-				// Each branch skips a fixed number of characters past the found position. That
-				// count is not the tag's length, so the extracted code keeps part of the tag. The
-				// first tag that matches wins, so the order of these branches matters.
-				if (  document.ToString().IndexOf(  "<innerKaskoXmlString><" )  >  - 1   )
+				// Each branch skips the length of the agency-code tag it found, so the extracted
+				// code is the tag's content. The first tag that matches wins, so the order of these
+				// branches matters.
+				if (  document.ToString().IndexOf(  "<AcenteNo>" )  >  - 1   )
 				{
-					start = document.ToString().IndexOf(  "<innerKaskoXmlString><" ) + 10 ;
-					end = document.ToString().IndexOf(  "></innerKaskoXmlString>" , start );
+					start = document.ToString().IndexOf(  "<AcenteNo>" ) + 10 ;
+					end = document.ToString().IndexOf(  "</AcenteNo>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<innerTrafikXmlString>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<AcenteKodu>" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<innerTrafikXmlString>" ) + 12 ;
-					end = document.ToString().IndexOf(  "</innerTrafikXmlString>" , start );
+					start  = document.ToString().IndexOf(  "<AcenteKodu>" ) + 12 ;
+					end = document.ToString().IndexOf(  "</AcenteKodu>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<innerTUMXmlString>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<AcenteKodu T=\"D\">" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<innerTUMXmlString>" ) + 18 ;
-					end = document.ToString().IndexOf(  "</innerTUMXmlString>" , start );
+					start  = document.ToString().IndexOf(  "<AcenteKodu T=\"D\">" ) + 18 ;
+					end = document.ToString().IndexOf(  "</AcenteKodu>" , start );
 					companyCode  = document.ToString().Substring(start , end-start ) ;
 					}
-					else if (  document.ToString().IndexOf(  "<kaskoDegerlemeNo>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<PARTAJ>" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<kaskoDegerlemeNo>" ) + 8 ;
-					end = document.ToString().IndexOf(  "</kaskoDegerlemeNo>" , start );
+					start  = document.ToString().IndexOf(  "<PARTAJ>" ) + 8 ;
+					end = document.ToString().IndexOf(  "</PARTAJ>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<kaskoReasuransOrani>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<ACENTA_NO>" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<kaskoReasuransOrani>" ) + 11 ;
-					end = document.ToString().IndexOf(  "</kaskoReasuransOrani>" , start );
+					start  = document.ToString().IndexOf(  "<ACENTA_NO>" ) + 11 ;
+					end = document.ToString().IndexOf(  "</ACENTA_NO>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<companyField1>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<acente-kod>" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<companyField1>" ) + 12 ;
-					end = document.ToString().IndexOf(  "</companyField1>" , start );
+					start  = document.ToString().IndexOf(  "<acente-kod>" ) + 12 ;
+					end = document.ToString().IndexOf(  "</acente-kod>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<companyField2>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<acente_no>" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<companyField2>" ) + 11 ;
-					end = document.ToString().IndexOf(  "</companyField2>" , start );
+					start  = document.ToString().IndexOf(  "<acente_no>" ) + 11 ;
+					end = document.ToString().IndexOf(  "</acente_no>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<tramerTaxNumber>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<ACENTE>" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<tramerTaxNumber>" ) + 8 ;
-					end = document.ToString().IndexOf(  "</tramerTaxNumber>" , start );
+					start  = document.ToString().IndexOf(  "<ACENTE>" ) + 8 ;
+					end = document.ToString().IndexOf(  "</ACENTE>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<TaksitIndirimOrani>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<acente a=\"\" t=\"D\">" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<TaksitIndirimOrani>" ) + 20 ;
-					end = document.ToString().IndexOf(  "</TaksitIndirimOrani>" , start );
+					start  = document.ToString().IndexOf(  "<acente a=\"\" t=\"D\">" ) + 19 ;
+					end = document.ToString().IndexOf(  "</acente>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
-					else if (  document.ToString().IndexOf(  "<TaksitSayisi>" )  >  - 1   )
+					else if (  document.ToString().IndexOf(  "<AcentaNo>" )  >  - 1   )
 					{
-					start  = document.ToString().IndexOf(  "<TaksitSayisi>" ) + 10 ;
-					end = document.ToString().IndexOf(  "</TaksitSayisi>" , start );
+					start  = document.ToString().IndexOf(  "<AcentaNo>" ) + 10 ;
+					end = document.ToString().IndexOf(  "</AcentaNo>" , start );
 					companyCode  = document.ToString().Substring(start , end-start );
 					}
 
