@@ -749,8 +749,8 @@ public sealed partial class GridFilterControl : UserControl
                     }
                 }
 
-                // Records with an error message are still added and sent. Any exception earlier in
-                // the try skips this Add, so that policy is never sent.
+                // Records with an error message are still added and sent. A record whose building
+                // throws earlier in the try is added by the catch below, with its error message.
                 Liste.Add(transferPolicy);
 
                 #endregion
@@ -760,6 +760,7 @@ public sealed partial class GridFilterControl : UserControl
             catch
             {
                 transferPolicy.HataLog += "BİR HATA OLUŞTU. KAYIT AKTARILAMADI." + Environment.NewLine;
+                Liste.Add(transferPolicy);
             }
         }
 

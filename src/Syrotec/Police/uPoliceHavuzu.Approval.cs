@@ -460,8 +460,8 @@ namespace Syrotec.Police
                         plc.HataLog += "Sigorta Et/ Sigortalı Adı tanımsız" + Environment.NewLine;
                     }
 
-                    // A policy whose mapping throws is not added, so it is not sent. Its "Tanımsız
-                    // Hata" note stays on the local copy.
+                    // A policy whose mapping throws is added by the catch below, with its "Tanımsız
+                    // Hata" note, so it is sent as one that fails a check above is.
                     policeKontrol.Add(plc);
 
 
@@ -469,6 +469,7 @@ namespace Syrotec.Police
                 catch
                 {
                     plc.HataLog += "Tanımsız Hata" + Environment.NewLine;
+                    policeKontrol.Add(plc);
                 }
             }
 
