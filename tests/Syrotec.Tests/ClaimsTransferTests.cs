@@ -616,19 +616,24 @@ namespace Syrotec.Tests
         {
             Hazirla();
             string okunan = null;
+            bool dosyaSecilebilir = false;
             Ui.Run(() =>
             {
                 var ekran = Ac<uDisVeriTransferServisi>("btnDisVeriTransferi_Click");
                 Assert.Equal("Havuz", Ui.Field<RadDropDownList>(ekran, "txt_sirketSecim").Text);
-                Ui.Field<RadBrowseEditor>(ekran, "btn_dosya").Value = Veri("files", "dis-veri-havuz.csv");
+                var dosya = Ui.Field<RadBrowseEditor>(ekran, "btn_dosya");
+                dosya.Value = Veri("files", "dis-veri-havuz.csv");
                 var kaydet = Ui.Field<RadButton>(ekran, "btn_Kaydet");
                 var liste = Ui.Field<RadGridView>(ekran, "rg_Listing");
                 Assert.True(Ui.WaitUntil(() => kaydet.Enabled && !Ui.Field<RadProgressBar>(ekran, "prb_Status").Visible && liste.Rows.Count == 2));
                 okunan = Ui.Field<RadLabel>(ekran, "lbl_Okunan").Text;
+                // the file picker, hidden while the import runs, is shown again so that another file can be chosen
+                dosyaSecilebilir = dosya.Visible;
                 Kapat(ekran);
             });
             var havuz = Servis().HavuzKontrol(K, S, Mart, MartSonu, "104", "10410");
             Assert.Equal("2", okunan);
+            Assert.True(dosyaSecilebilir);
             Assert.Equal(new[] { "DV-300501/0", "DV-300502/1" }, havuz.Where(p => p.PoliceNo.StartsWith("DV-")).Select(p => p.PoliceNo + "/" + p.ZeyilNo).OrderBy(p => p));
         }
 
