@@ -203,8 +203,8 @@ public sealed partial class ExcelImportForm : UserControl
         {
             TransferLibrary.ServicePolice.PoliceServiceClient client = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AppData.PoliceEndpoint);
             client.musteriListesiKaydetCompleted += client_musteriListesiKaydetCompleted;
-            // The call runs asynchronously. The completed handler only updates the label with the
-            // number of records the service returned.
+            // The call runs asynchronously. The completed handler updates the label with the
+            // number of records the service returned, or shows the error of a failed call.
             client.musteriListesiKaydetAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, listele);
         }
 
@@ -214,14 +214,15 @@ public sealed partial class ExcelImportForm : UserControl
     {
         try
         {
-            // Reading e.Result throws if the call failed. The catch leaves the label unchanged and
-            // shows no message.
+            // Reading e.Result throws if the call failed. The catch then clears the label and
+            // shows the error, so a failed save is not taken for a saved file.
             System.Collections.Generic.List<TransferLibrary.ServicePolice.PoliceMusteriSurregate> result = e.Result;
             this.radLabel5.Text = result.Count().ToString();
         }
-        catch
+        catch (Exception ex)
         {
-
+            this.radLabel5.Text = string.Empty;
+            MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
         }
     }
 

@@ -266,15 +266,19 @@ namespace Syrotec.Musteri
         {
             try
             {
-                // e.Result throws if the service call failed, and the empty catch then leaves the
-                // label unchanged.
+                // e.Result throws if the service call failed; the catch then clears the row count
+                // and shows the error, so a failed save is not taken for a saved file.
                 List<TransferLibrary.ServicePolice.PoliceMusteriSurregate> sonuclar = e.Result;
                 // The label is overwritten with the number of records the service returned,
                 // replacing the row count set before reading.
                 lblPoliceAdedi.Text = sonuclar.Count().ToString();
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                lblPoliceAdedi.Text = "";
+                MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
+            }
         }
 
         private void btnPolice_Click(object sender, EventArgs e)
