@@ -420,7 +420,7 @@ public sealed partial class TransferPanel : UserControl
             transferResults = groupamaInsurer.transfer();
             ShowResult(groupamaInsurer.isDisAcente);
         }
-        catch { }
+        catch { ShowResult(false); }
     }
     void Groupama_barDurum_DurumChange(object sender, TransferLibrary.ProgressBar.DurumChangeEventArgs e)
     {

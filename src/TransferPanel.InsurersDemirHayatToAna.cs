@@ -83,6 +83,7 @@ public sealed partial class TransferPanel : System.Windows.Forms.UserControl
             ShowResult(demirHayatInsurer.isDisAcente);
         }
         catch {
+            ShowResult(false);
         }
     }
 

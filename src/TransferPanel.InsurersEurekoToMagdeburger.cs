@@ -31,7 +31,7 @@ public sealed partial class TransferPanel : UserControl
             eurekoInsurer = new EurekoTransfer();
             eurekoInsurer.barDurum.DurumChange += OnEurekoStatusChanged;
             // FirstOrDefault gives null when no company matches. The next line then throws, and
-            // the outer catch ends the run silently, without ShowResult.
+            // the outer catch reports the run through ShowResult(false).
             PoliceSirketlerSurragate policeSirketlerSurragate = companies.Where(MatchesSirketSifre26).FirstOrDefault();
             if (policeSirketlerSurragate.isAktif)
             {
@@ -110,6 +110,7 @@ public sealed partial class TransferPanel : UserControl
         }
         catch
         {
+            ShowResult(false);
         }
     }
 
@@ -288,6 +289,7 @@ public sealed partial class TransferPanel : UserControl
         }
         catch
         {
+            ShowResult(false);
         }
     }
 
@@ -392,7 +394,7 @@ public sealed partial class TransferPanel : UserControl
             tZurich.isDisAcente = policeSirketlerSurragate.isShare;
             zurichInsurer.proxy = policeSirketlerSurragate.IP;
             // The same address-prefix rule as the other insurers applies. A value without the
-            // separator aborts the run through the outer catch.
+            // separator is compared whole.
             var separatorIndex = policeSirketlerSurragate.IP.IndexOf(StringResolver.Resolve(-1422774454));
             string ip = separatorIndex == -1 ? policeSirketlerSurragate.IP : policeSirketlerSurragate.IP.Substring(0, separatorIndex);
             if (ip == AppData.SessionToken)
@@ -415,6 +417,7 @@ public sealed partial class TransferPanel : UserControl
         }
         catch
         {
+            ShowResult(false);
         }
     }
 
@@ -560,6 +563,7 @@ public sealed partial class TransferPanel : UserControl
         }
         catch
         {
+            ShowResult(false);
         }
     }
 
@@ -749,6 +753,7 @@ public sealed partial class TransferPanel : UserControl
         }
         catch
         {
+            ShowResult(false);
         }
     }
 
@@ -892,6 +897,7 @@ public sealed partial class TransferPanel : UserControl
         }
         catch
         {
+            ShowResult(false);
         }
     }
 

@@ -90,6 +90,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -114,6 +115,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -133,6 +135,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -157,6 +160,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -181,6 +185,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
     }

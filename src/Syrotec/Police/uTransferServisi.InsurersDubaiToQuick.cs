@@ -101,6 +101,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -202,6 +203,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
 
         }
@@ -382,6 +384,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -528,6 +531,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -691,6 +695,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 

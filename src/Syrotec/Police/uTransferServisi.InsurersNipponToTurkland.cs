@@ -199,7 +199,7 @@ namespace Syrotec.Police
                 havuzDoldur(nippon.isDisAcente);
 
             }
-            catch { }
+            catch { havuzDoldur(false); }
         }
         private void NipponbarDurum_DurumChange(object sender, TransferLibrary.tbar.DurumChangeEventArgs data)
         {
@@ -348,7 +348,7 @@ namespace Syrotec.Police
                 havuzDoldur(aig.isDisAcente);
 
             }
-            catch { }
+            catch { havuzDoldur(false); }
         }
 
         private void AigbarDurum_DurumChange(object sender, TransferLibrary.tbar.DurumChangeEventArgs data)
@@ -453,7 +453,7 @@ namespace Syrotec.Police
                 havuzDoldur(ethica.isDisAcente);
 
             }
-            catch { }
+            catch { havuzDoldur(false); }
         }
         private void EthicabarDurum_DurumChange(object sender, TransferLibrary.tbar.DurumChangeEventArgs data)
         {
@@ -638,7 +638,7 @@ namespace Syrotec.Police
 
                 }
             }
-            catch { }
+            catch { havuzDoldur(false); }
         }
 
         private void TurklandbarDurum_DurumChange(object sender, TransferLibrary.tbar.DurumChangeEventArgs data)

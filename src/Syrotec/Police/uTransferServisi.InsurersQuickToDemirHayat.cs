@@ -129,7 +129,7 @@ namespace Syrotec.Police
                 havuzDoldur(quickhayat.isDisAcente);
             }
             catch
-            { }
+            { havuzDoldur(false); }
         }
         private void QuicHayatkbarDurum_DurumChange(object sender, DurumChangeEventArgs data)
         {
@@ -319,7 +319,7 @@ namespace Syrotec.Police
                 }
             }
             catch
-            { }
+            { havuzDoldur(false); }
         }
         private void atlasBasla()
         {
@@ -480,7 +480,7 @@ namespace Syrotec.Police
 
             }
             catch
-            { }
+            { havuzDoldur(false); }
         }
         private void MagdeburgerbarDurum_DurumChange(object sender, DurumChangeEventArgs data)
         {
@@ -582,7 +582,7 @@ namespace Syrotec.Police
 
             }
             catch
-            { }
+            { havuzDoldur(false); }
         }
         private void DemirHayatbarDurum_DurumChange(object sender, DurumChangeEventArgs data)
         {

@@ -196,6 +196,7 @@ namespace Syrotec.Police
             }
             catch
             {
+                havuzDoldur(false);
             }
         }
 
@@ -670,7 +671,7 @@ namespace Syrotec.Police
                 havuzDoldur(sbn.isDisAcente);
             }
             catch
-            { }
+            { havuzDoldur(false); }
         }
 
         void SbnbarDurum_DurumChange(object sender, tbar.DurumChangeEventArgs data)
