@@ -1157,9 +1157,9 @@ public sealed class PolicyTransferJob
 				unico.isDisAcente = company.isShare;
 				// The IP field holds a host and a port or similar part split by a separator; the
 				// part before it is compared with the session token to choose direct access over
-				// the proxy. If the separator is missing IndexOf returns -1, Substring throws, and
-				// the run ends in the outer catch.
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				// the proxy. If the separator is missing the whole value is compared.
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					unico.isProxy = false;
 				}
@@ -1245,7 +1245,8 @@ public sealed class PolicyTransferJob
 				generali.acenteNo = company.AcenteKodu;
 				generali.kontrol = poolControls.Where((HavuzKontrol control) => control.SirketKodu == company.SirketKodu & control.AcenteKodu == company.AcenteKodu).ToList();
 				generali.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					generali.isProxy = false;
 				}
@@ -1359,7 +1360,8 @@ public sealed class PolicyTransferJob
 				neova.acenteNo = company.AcenteKodu;
 				neova.kontrol = poolControls.Where((HavuzKontrol control) => control.SirketKodu == company.SirketKodu & control.AcenteKodu == company.AcenteKodu).ToList();
 				neova.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					neova.isProxy = false;
 				}
@@ -1478,7 +1480,7 @@ public sealed class PolicyTransferJob
 				allianz[0].sifre = company.WebServiceSifre;
 				allianz[0].proxy = company.IP;
 				// Proxy is chosen from the part of IP before the separator, same rule as the other
-				// workers; a missing separator throws and ends the run.
+				// workers; without a separator the whole value is compared.
 				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
 				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
@@ -1851,7 +1853,8 @@ public sealed class PolicyTransferJob
 				// EkranSecimi is fixed to 4 for scheduled portal runs.
 				sompo.EkranSecimi = 4;
 				sompo.kontrol = poolControls.Where((HavuzKontrol control) => control.SirketKodu == company.SirketKodu & control.AcenteKodu == company.AcenteKodu).ToList();
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					sompo.isProxy = false;
 				}
@@ -1938,9 +1941,10 @@ public sealed class PolicyTransferJob
 			PoliceSirketlerSurragate company = companies.Where((PoliceSirketlerSurragate candidate) => candidate.SirketSifre == anadoluCompanyId).FirstOrDefault();
 			if (anadoluFile == string.Empty)
 			{
-				// Proxy choice is made before the dates are built; a missing separator in IP
-				// throws here and nothing below runs.
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				// Proxy choice is made before the dates are built; without a separator the whole
+				// IP is compared.
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					anadolu.isProxy = false;
 				}
@@ -2161,7 +2165,8 @@ public sealed class PolicyTransferJob
 				doga.Limit = 10;
 				doga.Fark = dateDifference;
 				doga.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					doga.isProxy = false;
 				}
@@ -2275,7 +2280,8 @@ public sealed class PolicyTransferJob
 			doga.PerID = AppData.CurrentPersonel.PerID;
 			doga.SirketAdi = company.SirketAdi;
 			doga.isDisAcente = company.isShare;
-			if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+			int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+			if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 			{
 				doga.isProxy = false;
 			}
@@ -2357,7 +2363,8 @@ public sealed class PolicyTransferJob
 					koru.EPosta = company.TransferAyar.Find((TransferAyarSurregate setting) => setting.SirketKodu == StringResolver.jur(-1422737888)).EPosta;
 				}
 				koru.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					koru.isProxy = false;
 				}
@@ -2766,7 +2773,8 @@ public sealed class PolicyTransferJob
 				nippon.bitisTarihi = endDate.ToShortDateString();
 				nippon.kontrol = poolControls.Where((HavuzKontrol control) => control.SirketKodu == company.SirketKodu & control.AcenteKodu == company.AcenteKodu).ToList();
 				nippon.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					nippon.isProxy = false;
 				}
@@ -3050,7 +3058,8 @@ public sealed class PolicyTransferJob
 				gulf.baslangicTarihi = startDate.ToShortDateString().Replace('.', '/');
 				gulf.bitisTarihi = endDate.ToShortDateString().Replace('.', '/');
 				gulf.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					gulf.isProxy = false;
 				}
@@ -3128,7 +3137,8 @@ public sealed class PolicyTransferJob
 				ak.sifre = company.Sifre;
 				ak.proxy = company.IP;
 				ak.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					ak.isProxy = false;
 				}
@@ -3351,7 +3361,8 @@ public sealed class PolicyTransferJob
 				quick.Limit = 10;
 				quick.Fark = dateDifference;
 				quick.isDisAcente = company.isShare;
-				if (company.IP.Substring(0, company.IP.IndexOf(StringResolver.jur(-1422774454))) == AppData.SessionToken)
+				int separatorIndex = company.IP.IndexOf(StringResolver.jur(-1422774454));
+				if ((separatorIndex >= 0 ? company.IP.Substring(0, separatorIndex) : company.IP) == AppData.SessionToken)
 				{
 					quick.isProxy = false;
 				}
