@@ -677,7 +677,7 @@ namespace Syrotec.Tests
         }
 
         /// <summary>Insurers whose address is stored without a port (no ':') are downloaded like the others, on the
-        /// policy and on the collection transfer screens.</summary>
+        /// policy, the claims and the collection transfer screens.</summary>
         [Fact]
         public void InsurersWhoseAddressHasNoPortAreDownloaded()
         {
@@ -693,7 +693,7 @@ namespace Syrotec.Tests
                                                Kullanici = "acente47", Sifre = "portal47" },
             });
             List<PoliceSurrogate> liste = null;
-            string log = null;
+            string log = null, hasarLog = null;
             Ui.Run(() =>
             {
                 // July, a month the other tests leave empty
@@ -705,10 +705,15 @@ namespace Syrotec.Tests
                 var tahsilatEkrani = Ac<uTahsilatTransferServisi>("btnTahsilatTransferi_Click");
                 log = Indir(tahsilatEkrani, allianzPortsuz, new DateTime(2025, 5, 1), new DateTime(2025, 5, 31));
                 Kapat(tahsilatEkrani);
+                // May, a month with no Allianz claims, so the claims pool the other tests read stays as it is
+                var hasarEkrani = Ac<uHasarTransferServisi>("btnHasarTransferi_Click");
+                hasarLog = Indir(hasarEkrani, allianzPortsuz, new DateTime(2025, 5, 1), new DateTime(2025, 5, 31));
+                Kapat(hasarEkrani);
             });
             Assert.Equal(new[] { "AN-7700799" }, liste.Select(p => p.PoliceNo));
             Assert.Equal(new[] { "AN-7700799" }, Servis().HavuzKontrol(K, S, temmuz, temmuzSonu, "007", "10001").Select(p => p.PoliceNo));
             Assert.Contains("0 tahsilat okundu", log);
+            Assert.Contains("0 hasar okundu", hasarLog);
         }
 
         [Fact]
