@@ -139,6 +139,38 @@ namespace Syrotec.Tests
             Assert.Equal(expected, total);
         }
 
+        /// <summary>Source analysis: a year typed as text that is no number lists nothing, and the listing shown stays; a year typed then lists.</summary>
+        [Fact]
+        public void SourceAnalysisWithAYearThatIsNoNumberKeepsTheListingShown()
+        {
+            Assert.True(seeded.Value);
+            string kept = null, listed = null;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
+                var first = Ui.Field<object>(screen, "analizListesi");
+                Ui.WaitUntil(() => !ReferenceEquals(Ui.Field<object>(screen, "analizListesi"), first));
+                var yil = Ui.Field<RadDropDownList>(screen, "txYil");
+                var total = Ui.Field<RadLabel>(screen, "lblPrimtoplam");
+                var yenile = Ui.Field<RadButton>(screen, "btnYenile");
+                yil.Text = Year.ToString();
+                Ui.Field<RadDropDownList>(screen, "rdlAy").SelectedIndex = 0;
+                yenile.PerformClick();
+                Ui.WaitUntil(() => total.Text == 3500m.ToString("n2"));
+                yil.Text = "iki bin on iki";
+                yenile.PerformClick();
+                Ui.WaitUntil(() => false, 2);
+                kept = total.Text;
+                yil.Text = (Year + 1).ToString();
+                yenile.PerformClick();
+                Ui.WaitUntil(() => total.Text != kept);
+                listed = total.Text;
+                Session.CloseTab(screen);
+            });
+            Assert.Equal(3500m.ToString("n2"), kept);
+            Assert.Equal(0m.ToString("n2"), listed);
+        }
+
         /// <summary>The customer ledger's receipt of a collection (Makbuz Yazdır): its footer gives the day it is printed.</summary>
         [Fact]
         public void CollectionReceiptFooterShowsTodaysDate()

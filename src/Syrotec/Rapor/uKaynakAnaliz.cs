@@ -31,7 +31,7 @@ public sealed partial class uKaynakAnaliz : UserControl
 
     private void PoliceAnalysisView_Load(object sender, EventArgs e)
     {
-        // The year text is parsed later with int.Parse, so it must stay numeric.
+        // The year text is parsed later as a whole number; other text sends no request.
         txYil.Text = DateTime.Now.Year.ToString();
         // rdlAy holds 13 items, and the current month number is used directly as the index. For
         // example, March selects index 3. The same index is later sent to the service as the
@@ -122,10 +122,12 @@ public sealed partial class uKaynakAnaliz : UserControl
             filtre.Branslar.Add(item.BransNo);
         }
 
+        // txYil is an editable drop-down: text that is not a whole number sends no request, and the
+        // listing shown stays as it is.
+        int yil;
+        if (!int.TryParse(txYil.Text, out yil)) return;
         trkproxy.KaynakAnalizCompleted += SirketAnalizi2;
-        // txYil is an editable drop-down, so int.Parse throws FormatException if the user types
-        // text that is not a whole number.
-        trkproxy.KaynakAnalizAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, int.Parse(txYil.Text), rdlAy.SelectedIndex, filtre);
+        trkproxy.KaynakAnalizAsync(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, yil, rdlAy.SelectedIndex, filtre);
     }
 
     private void SirketAnalizi2(object sender, KaynakAnalizCompletedEventArgs e)
