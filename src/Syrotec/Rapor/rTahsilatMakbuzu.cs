@@ -875,7 +875,7 @@ public sealed class rTahsilatMakbuzu : Telerik.Reporting.Report
         // 
         // totalValueBox
         // 
-        this.totalValueBox.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(16.299999237060547D), Telerik.Reporting.Drawing.Unit.Cm(2.5D));
+        this.totalValueBox.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(16.2779483795166D), Telerik.Reporting.Drawing.Unit.Cm(2.5D));
         this.totalValueBox.Name = "tbToplamBakiye";
         this.totalValueBox.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.221949815750122D), Telerik.Reporting.Drawing.Unit.Cm(0.6000000834465027D));
         this.totalValueBox.Style.BorderWidth.Default = Telerik.Reporting.Drawing.Unit.Pixel(0D);
@@ -1071,7 +1071,7 @@ public sealed class rTahsilatMakbuzu : Telerik.Reporting.Report
             styleRule2,
             styleRule3,
             styleRule5});
-        this.Width = Telerik.Reporting.Drawing.Unit.Cm(18.521947860717773D);
+        this.Width = Telerik.Reporting.Drawing.Unit.Cm(18.5D);
         ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 
     }
