@@ -139,6 +139,34 @@ namespace Syrotec.Tests
             Assert.Equal(expected, total);
         }
 
+        /// <summary>Source analysis of a month with new business only (no renewal premium): the premium label gives that month's figures, not the last listing's.</summary>
+        [Fact]
+        public void SourceAnalysisOfAMonthWithNoRenewalGivesItsPremium()
+        {
+            Assert.True(seeded.Value);
+            string premium = null;
+            Ui.Run(() =>
+            {
+                var screen = Session.OpenTab<Syrotec.Rapor.uKaynakAnaliz>("btnPoliceKaynakAnalizi_Click");
+                var first = Ui.Field<object>(screen, "analizListesi");
+                Ui.WaitUntil(() => !ReferenceEquals(Ui.Field<object>(screen, "analizListesi"), first));
+                Ui.Field<RadDropDownList>(screen, "txYil").Text = Year.ToString();
+                var ay = Ui.Field<RadDropDownList>(screen, "rdlAy");
+                var total = Ui.Field<RadLabel>(screen, "lblPrimtoplam");
+                var yenile = Ui.Field<RadButton>(screen, "btnYenile");
+                ay.SelectedIndex = 0;
+                yenile.PerformClick();
+                Ui.WaitUntil(() => total.Text == 3500m.ToString("n2"));
+                // March holds the new business policy alone
+                ay.SelectedIndex = 3;
+                yenile.PerformClick();
+                Ui.WaitUntil(() => total.Text == 1000m.ToString("n2"));
+                premium = Ui.Field<RadLabel>(screen, "lblAdet").Text;
+                Session.CloseTab(screen);
+            });
+            Assert.StartsWith(1000m.ToString("n2"), premium);
+        }
+
         /// <summary>Source analysis: a year typed as text that is no number lists nothing, and the listing shown stays; a year typed then lists.</summary>
         [Fact]
         public void SourceAnalysisWithAYearThatIsNoNumberKeepsTheListingShown()

@@ -195,14 +195,16 @@ public sealed partial class uKaynakAnaliz : UserControl
         // twice. For example, rows with premiums 100 and 50 plus a "TOPLAM" row of 150 give 150,
         // not 300. A row with no BransAdi (drawn in red) counts as a branch row.
         lblPrimtoplam.Text = string.Format("{0:n2}", analizListesi.Where(x=>(x.BransAdi ?? "").ToUpper().Contains("TOPLAM")==false).Sum(x => x.Prim));
-        lblPrim.Text = string.Format("{0:n2}", analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.Adet)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetTaahhuk) / analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut))) + StringResolver.jur(-1422756524);
+        // With no policies listed (AdetBrut 0) the ratio shows as 0.
+        lblPrim.Text = string.Format("{0:n2}", analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.Adet)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetTaahhuk) / Math.Max(1, analizListesi.Where(x => (x.BransAdi ?? "").ToUpper().Contains("TOPLAM") == false).Sum(x => x.AdetBrut)))) + StringResolver.jur(-1422756524);
         // This figure and the one below come only from rows with BransNo 0.
         lblAdetPor.Text = string.Format("{0:n2}", analizListesi.Where(x=>x.BransNo==0).Sum(x => x.AdetBrut));
         // When this sum is not positive, lblAdet is not updated and keeps whatever text it showed
-        // before.
+        // before. With no renewal premium (portfoy 0) the new-to-renewal ratio shows as 0.
         if (analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim) > 0)
         {
-            lblAdet.Text = string.Format("{0:n2}", analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim_Yeni) / analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim_Portfoy))) + StringResolver.jur(-1422756524);
+            decimal portfoy = analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim_Portfoy);
+            lblAdet.Text = string.Format("{0:n2}", analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim)) + StringResolver.jur(-1422756531) + string.Format("%{0:n2}", (portfoy == 0 ? 0 : analizListesi.Where(x => x.BransNo == 0).Sum(x => x.Prim_Yeni) / portfoy)) + StringResolver.jur(-1422756524);
         }
 
         GridChartRadChartView();
