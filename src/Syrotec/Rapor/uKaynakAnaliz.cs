@@ -134,13 +134,14 @@ public sealed partial class uKaynakAnaliz : UserControl
     {
         try
         {
-            // Reading e.Result throws if the service call failed. The exception is swallowed here,
-            // so the grid and labels keep their previous contents.
+            // Reading e.Result throws if the service call failed. The error is shown in a message,
+            // and the grid and labels keep their previous contents.
             analizListesi = e.Result;
             AnalizSonuclariniGoster();
         }
-        catch
+        catch (Exception ex)
         {
+            MessageBox.Show((ex.InnerException ?? ex).Message);
         }
     }
 
