@@ -575,6 +575,26 @@ namespace Syrotec.Tests
         }
 
         [Fact]
+        public void AccountEditAndDeleteWithNoAccountListedDoNothing()
+        {
+            Assert.NotNull(Session.Main);
+            var form = Open<Tanimlar.frmHesapPlani>("btnHesapKarti_Click");
+            List<string> shown = null;
+            bool editing = true;
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.WaitUntil(() => Ui.Field<RadGroupBox>(form, "accountGroupBox").Enabled));
+                // a search that matches no account leaves the list empty, as a new agency's chart is
+                Ui.Field<RadTextBox>(form, "searchBox").Text = Unique("yok");
+                shown = Messages(() => { Click(form, "editButton"); Click(form, "deleteButton"); });
+                editing = !Ui.Field<RadButton>(form, "newButton").Enabled;
+                form.Close();
+            });
+            Assert.Empty(shown);
+            Assert.False(editing);
+        }
+
+        [Fact]
         public void CommissionPackageIsSavedWithItsRateAndAnEmptyNameGivesTheCodesMessage()
         {
             var form = Open<Tanimlar.frmKomisyonEkrani>("btnKomisyonTanimi_Click");

@@ -163,6 +163,12 @@ public sealed class frmHesapPlani : ShapedForm
 
 	private void EditButton_Click(object sender, EventArgs e)
 	{
+		// With no account listed (an empty chart, or a search that matches none) there is no row
+		// to edit or delete.
+		if (accountGrid.CurrentRow == null)
+		{
+			return;
+		}
 		// Parent rows are built locally from the cached accounts, so edit and delete refuse them.
 		if ((bool)accountGrid.CurrentRow.Cells["isAnaHesap"].Value)
 		{
@@ -441,6 +447,10 @@ public sealed class frmHesapPlani : ShapedForm
 
 	private void DeleteButton_Click(object sender, EventArgs e)
 	{
+		if (accountGrid.CurrentRow == null)
+		{
+			return;
+		}
 		if ((bool)accountGrid.CurrentRow.Cells["isAnaHesap"].Value)
 		{
 			ShowStatus(4, "Ana Hesaplar da Degistirilemez..");
