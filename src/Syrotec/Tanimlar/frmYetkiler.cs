@@ -73,8 +73,9 @@ namespace Syrotec.Tanimlar
             lstYetkiGrubu.DisplayMember = "YetkiGrubu";
             lstYetkiGrubu.ValueMember = "YetkiGrubuID";
             // The first group is selected and its rights are loaded straight away. If the service
-            // returns no groups, this index has no item to point at.
-            lstYetkiGrubu.SelectedIndex = 0;
+            // returns no groups, none is selected and no rights are asked for.
+            if (list.Count > 0)
+                lstYetkiGrubu.SelectedIndex = 0;
             YetkiListesi();
         }
 

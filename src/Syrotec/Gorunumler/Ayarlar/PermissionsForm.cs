@@ -52,8 +52,10 @@ namespace Syrotec.Gorunumler.Ayarlar
             rl_YetkiGrubuList.ValueMember = "YetkiGrubuID";
 
             // Setting the index also raises SelectedIndexChanged, which is wired to
-            // rgv_MenuFiltrele. That handler calls YetkiListesiGetir as well.
-            rl_YetkiGrubuList.SelectedIndex = 0;
+            // rgv_MenuFiltrele. That handler calls YetkiListesiGetir as well. An empty list has
+            // no first group to select.
+            if (liste.Count > 0)
+                rl_YetkiGrubuList.SelectedIndex = 0;
 
             YetkiListesiGetir();
         }
