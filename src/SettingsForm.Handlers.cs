@@ -270,7 +270,7 @@ public sealed partial class SettingsForm : ShapedForm
         /// <summary>
         /// Delete-button handler for a shortcut row. The row leaves the local list and the grid
         /// right away, before the service replies; the grid is rebound only when the reply reports
-        /// success.
+        /// success, and a failed delete puts the row back.
         /// </summary>
         private void DeleteMenuItem(object sender, GridViewCellEventArgs e) {
             try {
@@ -281,11 +281,12 @@ public sealed partial class SettingsForm : ShapedForm
                 string name = AppData.MenuEntries.Find(delegate(AppData.MenuItem entry){return entry.Key == cell.Value.ToString();}).Key;
 				Syrotec.ServicePersonel.PersonelServiceClient client = new Syrotec.ServicePersonel.PersonelServiceClient(StringResolver.jur(-1422772075), AppData.BBEndpoint);
                 client.AyarSilCompleted += OnMenuItemDeleted;
-                // The call is asynchronous; the steps below run before the service answers, so a
-                // failed delete still removes the row locally until the next reload.
+                // The call is asynchronous; the steps below run before the service answers, so the
+                // removed item is kept until the answer comes.
                 client.AyarSilAsync(AppData.CurrentPersonel.Kullanici, AppData.CurrentPersonel.Sifre, name, AppData.CurrentPersonel.PerID);
                 AppData.MenuItem item = menuItems.Find(delegate(AppData.MenuItem entry){return entry.Key == cell.Value.ToString();});
                 menuItems.Remove(item);
+                deletedMenuItem = item;
                 // Any exception in the try block, whether from the lookup, the client or the grid,
                 // is swallowed, and the user gets no message.
                 e.Row.Delete();
@@ -295,8 +296,8 @@ public sealed partial class SettingsForm : ShapedForm
 
         /// <summary>
         /// Runs when the service replies. On success the grid is rebound and the settings are
-        /// fetched again, which also rebinds the drop-downs. On failure nothing is restored, and
-        /// the row removed earlier stays gone from the grid.
+        /// fetched again, which also rebinds the drop-downs. On failure the setting is still
+        /// stored, so the row removed earlier is put back.
         /// </summary>
         private void OnMenuItemDeleted(object sender, Syrotec.ServicePersonel.AyarSilCompletedEventArgs e) {
             if (e.Error == null && !e.Cancelled && e.Result) {
@@ -305,8 +306,15 @@ public sealed partial class SettingsForm : ShapedForm
                 ResultsGrid.DataSource = null;
                 ResultsGrid.DataSource = menuItems;
                 LoadSettings();
+            } else {
+                menuItems.Add(deletedMenuItem);
+                ResultsGrid.DataSource = null;
+                ResultsGrid.DataSource = menuItems;
             }
         }
+
+        /// <summary>The shortcut whose delete awaits the service's answer.</summary>
+        AppData.MenuItem deletedMenuItem;
 
         /// <summary>
         /// Styles only the delete column as a flat image button; other columns keep their default

@@ -347,8 +347,9 @@ namespace Syrotec.Tanimlar
 
         /// <summary>
         /// Deleting a shortcut sends a delete request for this user's menu key. The local list and
-        /// the grid row are removed at once, without waiting for the reply. Any exception, such as
-        /// a name not found in the menus, is swallowed, and the row stays.
+        /// the grid row are removed at once, without waiting for the reply; a failed delete puts
+        /// them back. Any exception, such as a name not found in the menus, is swallowed, and the
+        /// row stays.
         /// </summary>
         void radGridViewKisayol_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
@@ -365,6 +366,7 @@ namespace Syrotec.Tanimlar
                 // text, the first one found is removed.
                 tanimlama.MenuItem secilen = kisayollar.Find(q => q.kisayol == (string)((GridCommandCellElement)sender).RowInfo.Cells["kisayol"].Value);
                 kisayollar.Remove(secilen);
+                silinenKisayol = secilen;
                 
                 e.Row.Delete();
             }
@@ -375,8 +377,8 @@ namespace Syrotec.Tanimlar
         }
 
         /// <summary>
-        /// Only a successful delete refreshes the grid. After a failed delete the row is already
-        /// gone locally, but the stored setting remains.
+        /// A successful delete refreshes the grid and the settings. After a failed delete the
+        /// stored setting remains, so the row removed at the click is put back.
         /// </summary>
         void AyarClient2_AyarSilCompleted(object sender, AyarSilCompletedEventArgs e)
         {
@@ -390,7 +392,18 @@ namespace Syrotec.Tanimlar
                 radGridViewKisayol.DataSource = kisayollar;
                 ayarlariAl();
             }
+            else
+            {
+                kisayollar.Add(silinenKisayol);
+                radGridViewKisayol.DataSource = null;
+                radGridViewKisayol.DataSource = kisayollar;
+            }
         }
+
+        /// <summary>
+        /// The shortcut whose delete awaits the service's answer.
+        /// </summary>
+        tanimlama.MenuItem silinenKisayol;
 
         /// <summary>
         /// Styles the "Sil" column so it looks like an image-only delete button without a border or
