@@ -143,6 +143,20 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { "Poliçe No zorunlu alandır!" }, shown);
         }
 
+        /// <summary>A new policy whose risk province box was cleared, so that no province is chosen, is saved with no risk province.</summary>
+        [Fact]
+        public void PolicyWithItsRiskProvinceBoxClearedIsSaved()
+        {
+            string no = "P14R-" + DateTime.Now.Ticks % 100000000;
+            // the box's text deleted, as on the screen, leaves no province chosen
+            List<string> shown = SavePolicy(no, "12345678962", form => Ui.Field<RadDropDownList>(form, "RizikoIl").SelectedIndex = -1);
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).SingleOrDefault());
+            Assert.Contains("Kayıt Başarılı", shown);
+            Assert.NotNull(stored);
+            Assert.Equal("", stored.RizikoIlKodu);
+        }
+
         /// <summary>A new policy refused for a source with no tax number is saved once another source is chosen, with the policyholder as its customer.</summary>
         [Fact]
         public void PolicyRefusedForASourceWithNoTaxNumberIsSavedWithAnotherSource()

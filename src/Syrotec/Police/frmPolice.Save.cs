@@ -598,9 +598,9 @@ namespace Syrotec.Police
                     police.Aciklama = txtAciklama.Text;
 
                     police.RizikoAdres = txtRizikoAdres.Text;
-                    // Unlike the pool path, index 0 here counts as "no province". A real choice at
-                    // index 0 is therefore saved as empty.
-                    police.RizikoIlKodu = RizikoIl.SelectedIndex == 0 ? "" : RizikoIl.SelectedValue.ToString();
+                    // Unlike the pool path, index 0 (the "Seçiniz" prompt) here counts as "no
+                    // province", as does no choice at all (-1, e.g. the box's text cleared).
+                    police.RizikoIlKodu = RizikoIl.SelectedIndex <= 0 ? "" : RizikoIl.SelectedValue.ToString();
                     police.RizikoIlceKodu = RizikoIlce.SelectedIndex == -1 ? "" : RizikoIlce.SelectedValue.ToString();
                     police.RizikoIl = RizikoIl.SelectedIndex == 0 ? "" : RizikoIl.Text;
                     police.RizikoIlce = RizikoIlce.SelectedIndex == -1 ? "" : RizikoIlce.Text;
