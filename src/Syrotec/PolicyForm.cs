@@ -274,9 +274,9 @@ namespace Syrotec
 					else if (icerik.IndexOf("ACCIDENT INSURANCE POLICY") > -1) Sirket = "ERGO FERDI KAZA-INGILIZCE";
 					string[] lines = icerik.Split('\n'); PdfOkuma pdfReader = new PdfOkuma();
 					PoliceSurrogate pdfPolicy = pdfReader.PoliceOku(lines, Sirket, true);
-					if (pdfPolicy.PoliceNo == policyNoBox.Text && pdfPolicy.ZeyilNo == endorsementNoBox.Text && pdfPolicy.SirketKodu == companyList.DescriptionTextMember) {
+					if (pdfPolicy.PoliceNo == policyNoBox.Text && pdfPolicy.ZeyilNo == endorsementNoBox.Text && pdfPolicy.SirketKodu == selectedCity) {
 						attachment.PoliceNo = policyNoBox.Text; attachment.ZeyilNo = endorsementNoBox.Text; attachment.YenilemeNo = renewalNoBox.Text;
-						attachment.SirketKodu = companyList.DescriptionTextMember;
+						attachment.SirketKodu = selectedCity;
 					}
 				}
 				FileStream fs = new FileStream(fileDialog.FileName, FileMode.Open, FileAccess.Read);

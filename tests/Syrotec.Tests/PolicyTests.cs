@@ -242,6 +242,65 @@ namespace Syrotec.Tests
             Assert.True(open);
         }
 
+        /// <summary>Clicks Dosya Ekle on the policy form and, in the file dialog it opens, picks the file, or presses Cancel when none is given.</summary>
+        private static void AttachThroughTheFileDialog(Police.frmPolice form, string file)
+        {
+            var dialog = Ui.Field<OpenFileDialog>(form, "openFileDialog1");
+            Ui.Run(() => Ui.Post(() => Ui.Field<RadButton>(form, "btnDosyaEkle").PerformClick()));
+            Assert.True(Ui.Poll(() => Ui.Field<Form>(dialog, "form") != null && Ui.Field<Form>(dialog, "form").Visible));
+            Ui.Run(() =>
+            {
+                if (file == null)
+                    Ui.Field<Button>(dialog, "cancelButton").PerformClick();
+                else
+                {
+                    Ui.Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                    Ui.Field<Button>(dialog, "openSaveButton").PerformClick();
+                }
+            });
+            Assert.True(Ui.Poll(() => !Ui.Field<Form>(dialog, "form").Visible));
+        }
+
+        /// <summary>The insurer's PDF of a policy, attached on the policy form's Doküman page, is stored with the policy's number, endorsement and insurer.</summary>
+        [Fact]
+        public void PolicyPdfAttachedOnThePolicyFormIsStoredWithThePolicysNumberAndInsurer()
+        {
+            string no = "P15D-" + DateTime.Now.Ticks % 100000000;
+            var pdf = new UglyToad.PdfPig.Writer.PdfDocumentBuilder();
+            var font = pdf.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.Helvetica);
+            var page = pdf.AddPage(UglyToad.PdfPig.Content.PageSize.A4);
+            string[] lines = { "Allianz Sigorta A.S.", "KASKO SIGORTA POLICESI", "PoliceNo: " + no, "ZeyilNo: 0", "YenilemeNo: 0" };
+            for (int i = 0; i < lines.Length; i++)
+                page.AddText(lines[i], 10, new UglyToad.PdfPig.Core.PdfPoint(40, 780 - 20 * i), font);
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".pdf");
+            System.IO.File.WriteAllBytes(dosya, pdf.Build());
+            // an Allianz policy as the transfer pool commits it, with no document yet
+            SavePolicyAndChangeItsRecord(no, "34567890131", police =>
+            {
+                var allianz = tanimlama.sirketler.First(s => s.SirketKodu == "045");
+                police.SirketKodu = allianz.SirketKodu;
+                police.AcenteNo = allianz.AcenteKodu;
+                police.Dokuman = "";
+            });
+            var pool = OpenFromPolicyPool(no);
+            Police.frmPolice form = null;
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+            });
+            AttachThroughTheFileDialog(form, dosya);
+            Assert.True(Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count == 1));
+            Ui.Run(() => form.Close());
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(pool));
+            System.IO.File.Delete(dosya);
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
+            var ek = Assert.Single(Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId)).Ekler);
+            Assert.Equal(new[] { no, "0", "045" }, new[] { ek.PoliceNo, ek.ZeyilNo, ek.SirketKodu });
+        }
+
         [Fact]
         public void PolicyPoolFindsASavedPolicyByItsNumber()
         {

@@ -97,12 +97,12 @@ namespace Syrotec.Police
                     // The attachment is tagged with the policy, endorsement, renewal and company
                     // only when all three values read from the PDF equal what the form shows; on
                     // any mismatch it is stored with just the policy and customer ids.
-                    if (polPdf.PoliceNo == txtPoliceNo.Text & polPdf.ZeyilNo == txtZeyilNo.Text & polPdf.SirketKodu == drpSirket.DescriptionTextMember)
+                    if (polPdf.PoliceNo == txtPoliceNo.Text & polPdf.ZeyilNo == txtZeyilNo.Text & polPdf.SirketKodu == SirketKodu)
                     {
                         pe.PoliceNo = txtPoliceNo.Text;
                         pe.ZeyilNo = txtZeyilNo.Text;
                         pe.YenilemeNo = txtYenilemeNo.Text;
-                        pe.SirketKodu = drpSirket.DescriptionTextMember;
+                        pe.SirketKodu = SirketKodu;
                     }
                 }
                 string fileNameAsString = openFileDialog1.FileName;
