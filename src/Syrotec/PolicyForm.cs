@@ -245,7 +245,7 @@ namespace Syrotec
 		void OnUnusedEvent(object sender, EventArgs e) { }
 		void OnAttachDocumentClicked(object sender, EventArgs e) {
 			fileDialog.Title = "Eklenecek Dosyalar";
-			fileDialog.ShowDialog();
+			if (fileDialog.ShowDialog() != DialogResult.OK) return;
 			try {
 				FileInfo fileInfo = new FileInfo(fileDialog.FileName);
 				if (fileInfo.Length > 5242880) {

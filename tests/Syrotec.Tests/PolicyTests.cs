@@ -301,6 +301,35 @@ namespace Syrotec.Tests
             Assert.Equal(new[] { no, "0", "045" }, new[] { ek.PoliceNo, ek.ZeyilNo, ek.SirketKodu });
         }
 
+        /// <summary>Dosya Ekle pressed again after a file was attached, and its file dialog cancelled, attaches nothing more.</summary>
+        [Fact]
+        public void CancelledFileDialogOnThePolicyFormAttachesNothingMore()
+        {
+            string no = "P15F-" + DateTime.Now.Ticks % 100000000;
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".txt");
+            System.IO.File.WriteAllText(dosya, "ruhsat");
+            SavePolicy(no, "34567890132");
+            var pool = OpenFromPolicyPool(no);
+            Police.frmPolice form = null;
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+            });
+            AttachThroughTheFileDialog(form, dosya);
+            Assert.True(Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count == 1));
+            AttachThroughTheFileDialog(form, null);
+            // an upload the cancel made would be listed within this time
+            Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count > 1, 3);
+            Ui.Run(() => form.Close());
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(pool));
+            System.IO.File.Delete(dosya);
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
+            Assert.Single(Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId)).Ekler);
+        }
+
         [Fact]
         public void PolicyPoolFindsASavedPolicyByItsNumber()
         {

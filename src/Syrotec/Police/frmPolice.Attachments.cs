@@ -36,9 +36,9 @@ namespace Syrotec.Police
         {
             openFileDialog1.Title = "Lütfen Dosya Seçiniz";
 
-            openFileDialog1.ShowDialog();
-            // If the dialog is cancelled, FileName is empty, the FileInfo constructor throws, and
-            // the empty catch ends the handler without uploading anything.
+            // A cancelled dialog uploads nothing: its FileName still holds the file picked the
+            // time before, if any.
+            if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
             try {
                 System.IO.FileInfo f = new System.IO.FileInfo(openFileDialog1.FileName);
 
