@@ -924,6 +924,46 @@ namespace Syrotec.Tests
             Assert.Equal(150m, tl);
         }
 
+        /// <summary>A staged dollar policy whose sub-agent commission is changed on the policy form and saved to the transfer pool is stored with the new commission in TL too.</summary>
+        [Fact]
+        public void ForeignCurrencyPoolRecordSavedWithANewSubAgentCommissionStoresItInTl()
+        {
+            Assert.NotNull(Session.Main); // logs in outside the UI thread's work
+            string no = "P16S-" + DateTime.Now.Ticks % 100000000;
+            StageKaskoPolicy(no, p => { p.AcenteNo = tanimlama.sirketler[0].AcenteKodu; p.Plaka = "34ZK123"; p.BrutPrim = 1200m; p.NetPrim = 1000m; p.Komisyon = 200m; p.DKomisyon = 100m; p.DovizTipi = "USD"; p.Kur = 1.5f; });
+            Police.uPoliceHavuzu screen = null;
+            Ui.Run(() =>
+            {
+                screen = TransferPoolListing(no);
+                var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
+                Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
+            });
+            List<string> shown = null;
+            Assert.True(Ui.Poll(() => Open<Police.frmPolice>() != null && Ui.Field<RadTextBox>(Open<Police.frmPolice>(), "txtPoliceNo").Text == no));
+            Ui.Run(() =>
+            {
+                var form = Open<Police.frmPolice>();
+                Ui.Field<RadMaskedEditBox>(form, "txtDKomisyon").Value = 120m;
+                shown = Boxes(() => { Ui.Field<RadButton>(form, "btnKaydet").PerformClick(); Ui.WaitUntil(() => false, 3); });
+                form.Close();
+            });
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            PoliceSurrogate stored = null;
+            Ui.Run(() =>
+            {
+                var before = screen.havuz;
+                screen.havuzDoldur();
+                Ui.WaitUntil(() => screen.havuz != before && screen.havuz.Any(h => h.PoliceNo == no));
+                stored = screen.havuz.First(h => h.PoliceNo == no);
+                Session.CloseTab(screen);
+            });
+            Assert.Contains("Kayıt Başarılı", shown);
+            Assert.Equal(120m, stored.DKomisyon);
+            // 120 USD at 1.5
+            Assert.Equal(180m, stored.DKomisyonTL);
+        }
+
         [Fact]
         public void TransferPoolCommitWithNothingTickedGivesTheScreensOwnMessage()
         {

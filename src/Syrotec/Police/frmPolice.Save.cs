@@ -151,6 +151,7 @@ namespace Syrotec.Police
                         havuz.NetPrimTL = havuz.NetPrim;
                         havuz.BrutPrimTL = havuz.BrutPrim;
                         havuz.KomisyonTL = havuz.Komisyon;
+                        havuz.DKomisyonTL = havuz.DKomisyon;
                         havuz.GiderVergisiTL = havuz.GiderVergisi;
                         havuz.YSVTL = havuz.YSV;
                         havuz.TrafikGelistirmeFonuTL = havuz.TrafikGelistirmeFonu;
@@ -164,6 +165,7 @@ namespace Syrotec.Police
                         havuz.NetPrimTL = Math.Round(havuz.NetPrim * Convert.ToDecimal(havuz.Kur), 2);
                         havuz.BrutPrimTL = Math.Round(havuz.BrutPrim * Convert.ToDecimal(havuz.Kur), 2);
                         havuz.KomisyonTL = Math.Round(havuz.Komisyon * Convert.ToDecimal(havuz.Kur), 2);
+                        havuz.DKomisyonTL = Math.Round(havuz.DKomisyon * Convert.ToDecimal(havuz.Kur), 2);
                         havuz.GiderVergisiTL = Math.Round(havuz.GiderVergisi * Convert.ToDecimal(havuz.Kur), 2);
                         havuz.YSVTL = Math.Round(havuz.YSV * Convert.ToDecimal(havuz.Kur), 2);
                         havuz.TrafikGelistirmeFonuTL = Math.Round(havuz.TrafikGelistirmeFonu * Convert.ToDecimal(havuz.Kur), 2);
@@ -193,6 +195,7 @@ namespace Syrotec.Police
                             if (havuz.NetPrimTL > 0) havuz.NetPrimTL = Convert.ToDecimal(havuz.NetPrimTL) * -1;
                             if (havuz.BrutPrimTL > 0) havuz.BrutPrimTL = Convert.ToDecimal(havuz.BrutPrimTL) * -1;
                             if (havuz.KomisyonTL > 0) havuz.KomisyonTL = Convert.ToDecimal(havuz.KomisyonTL) * -1;
+                            if (havuz.DKomisyonTL > 0) havuz.DKomisyonTL = Convert.ToDecimal(havuz.DKomisyonTL) * -1;
                             if (havuz.GiderVergisiTL > 0) havuz.GiderVergisiTL = Convert.ToDecimal(havuz.GiderVergisiTL) * -1;
                             if (havuz.YSVTL > 0) havuz.YSVTL = Convert.ToDecimal(havuz.YSVTL) * -1;
                             if (havuz.TrafikGelistirmeFonuTL > 0) havuz.TrafikGelistirmeFonuTL = Convert.ToDecimal(havuz.TrafikGelistirmeFonuTL) * -1;
