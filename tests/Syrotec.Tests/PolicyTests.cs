@@ -261,6 +261,26 @@ namespace Syrotec.Tests
             Assert.True(Ui.Poll(() => !Ui.Field<Form>(dialog, "form").Visible));
         }
 
+        /// <summary>Opens the policy from the policy pool, takes the steps on its form once it shows the policy, closes both,
+        /// and gives the attachments then stored with the policy.</summary>
+        private static List<PoliceEklerSurregate> AttachmentsStoredAfter(string no, Action<Police.frmPolice> steps)
+        {
+            var pool = OpenFromPolicyPool(no);
+            Police.frmPolice form = null;
+            Ui.Run(() =>
+            {
+                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
+                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+            });
+            steps(form);
+            Ui.Run(() => form.Close());
+            Ui.Poll(() => Open<Police.frmPolice>() == null);
+            Ui.Run(() => Session.CloseTab(pool));
+            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
+                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
+            return Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId)).Ekler;
+        }
+
         /// <summary>The insurer's PDF of a policy, attached on the policy form's Doküman page, is stored with the policy's number, endorsement and insurer.</summary>
         [Fact]
         public void PolicyPdfAttachedOnThePolicyFormIsStoredWithThePolicysNumberAndInsurer()
@@ -282,22 +302,13 @@ namespace Syrotec.Tests
                 police.AcenteNo = allianz.AcenteKodu;
                 police.Dokuman = "";
             });
-            var pool = OpenFromPolicyPool(no);
-            Police.frmPolice form = null;
-            Ui.Run(() =>
+            var ekler = AttachmentsStoredAfter(no, form =>
             {
-                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
-                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+                AttachThroughTheFileDialog(form, dosya);
+                Assert.True(Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count == 1));
             });
-            AttachThroughTheFileDialog(form, dosya);
-            Assert.True(Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count == 1));
-            Ui.Run(() => form.Close());
-            Ui.Poll(() => Open<Police.frmPolice>() == null);
-            Ui.Run(() => Session.CloseTab(pool));
             System.IO.File.Delete(dosya);
-            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
-                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
-            var ek = Assert.Single(Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId)).Ekler);
+            var ek = Assert.Single(ekler);
             Assert.Equal(new[] { no, "0", "045" }, new[] { ek.PoliceNo, ek.ZeyilNo, ek.SirketKodu });
         }
 
@@ -309,25 +320,16 @@ namespace Syrotec.Tests
             string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".txt");
             System.IO.File.WriteAllText(dosya, "ruhsat");
             SavePolicy(no, "34567890132");
-            var pool = OpenFromPolicyPool(no);
-            Police.frmPolice form = null;
-            Ui.Run(() =>
+            var ekler = AttachmentsStoredAfter(no, form =>
             {
-                Ui.WaitUntil(() => (form = Open<Police.frmPolice>()) != null);
-                Ui.WaitUntil(() => Ui.Field<RadTextBox>(form, "txtPoliceNo").Text == no);
+                AttachThroughTheFileDialog(form, dosya);
+                Assert.True(Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count == 1));
+                AttachThroughTheFileDialog(form, null);
+                // an upload the cancel made would be listed within this time
+                Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count > 1, 3);
             });
-            AttachThroughTheFileDialog(form, dosya);
-            Assert.True(Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count == 1));
-            AttachThroughTheFileDialog(form, null);
-            // an upload the cancel made would be listed within this time
-            Ui.Poll(() => Ui.Field<List<PoliceEklerSurregate>>(form, "eklerS").Count > 1, 3);
-            Ui.Run(() => form.Close());
-            Ui.Poll(() => Open<Police.frmPolice>() == null);
-            Ui.Run(() => Session.CloseTab(pool));
             System.IO.File.Delete(dosya);
-            var stored = Stored(() => Client().PoliceListesi(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre,
-                new PoliceFiltreSurregate { Arama = no, PoliceTipi = -1 }).Single());
-            Assert.Single(Stored(() => Client().PoliceAlID(tanimlama.KisiselBilgiler.Kullanici, tanimlama.KisiselBilgiler.Sifre, stored.PolId)).Ekler);
+            Assert.Single(ekler);
         }
 
         [Fact]
