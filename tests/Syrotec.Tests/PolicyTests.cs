@@ -200,20 +200,27 @@ namespace Syrotec.Tests
             Assert.Equal("Ayşe Yılmaz", Stored(() => Client().PoliceAlID(k, sf, stored.PolId)).Musteri.MusteriAdi);
         }
 
+        /// <summary>Writes a one-page PDF named after the policy number, one text line under another, as an insurer's
+        /// policy document reads, and gives its path.</summary>
+        private static string PolicyPdf(string no, params string[] lines)
+        {
+            var pdf = new UglyToad.PdfPig.Writer.PdfDocumentBuilder();
+            var font = pdf.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.Helvetica);
+            var page = pdf.AddPage(UglyToad.PdfPig.Content.PageSize.A4);
+            for (int i = 0; i < lines.Length; i++)
+                page.AddText(lines[i], 10, new UglyToad.PdfPig.Core.PdfPoint(40, 780 - 20 * i), font);
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".pdf");
+            System.IO.File.WriteAllBytes(dosya, pdf.Build());
+            return dosya;
+        }
+
         /// <summary>A policy PDF dropped on the policy form fills the policyholder's e-mail box with the policyholder's e-mail.</summary>
         [Fact]
         public void PolicyPdfDroppedOnThePolicyFormFillsThePolicyholdersOwnEmail()
         {
             string no = "P14P-" + DateTime.Now.Ticks % 100000000;
-            var pdf = new UglyToad.PdfPig.Writer.PdfDocumentBuilder();
-            var font = pdf.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.Helvetica);
-            var page = pdf.AddPage(UglyToad.PdfPig.Content.PageSize.A4);
-            string[] lines = { "PoliceNo: " + no, "TanzimTarihi: 2026-01-15", "BaslangicTarihi: 2026-01-15", "BitisTarihi: 2027-01-15", "TCVergiNo: 78901234570",
-                "SigortaliEPosta: zeynep@ornek.example", "SigortaEttirenTCVergi: 78901234571", "SigortaEttirenEPosta: murat@ornek.example" };
-            for (int i = 0; i < lines.Length; i++)
-                page.AddText(lines[i], 10, new UglyToad.PdfPig.Core.PdfPoint(40, 780 - 20 * i), font);
-            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".pdf");
-            System.IO.File.WriteAllBytes(dosya, pdf.Build());
+            string dosya = PolicyPdf(no, "PoliceNo: " + no, "TanzimTarihi: 2026-01-15", "BaslangicTarihi: 2026-01-15", "BitisTarihi: 2027-01-15", "TCVergiNo: 78901234570",
+                "SigortaliEPosta: zeynep@ornek.example", "SigortaEttirenTCVergi: 78901234571", "SigortaEttirenEPosta: murat@ornek.example");
             var form = OpenPolicyForm();
             string[] eposta = null;
             Ui.Run(() =>
@@ -286,14 +293,7 @@ namespace Syrotec.Tests
         public void PolicyPdfAttachedOnThePolicyFormIsStoredWithThePolicysNumberAndInsurer()
         {
             string no = "P15D-" + DateTime.Now.Ticks % 100000000;
-            var pdf = new UglyToad.PdfPig.Writer.PdfDocumentBuilder();
-            var font = pdf.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.Helvetica);
-            var page = pdf.AddPage(UglyToad.PdfPig.Content.PageSize.A4);
-            string[] lines = { "Allianz Sigorta A.S.", "KASKO SIGORTA POLICESI", "PoliceNo: " + no, "ZeyilNo: 0", "YenilemeNo: 0" };
-            for (int i = 0; i < lines.Length; i++)
-                page.AddText(lines[i], 10, new UglyToad.PdfPig.Core.PdfPoint(40, 780 - 20 * i), font);
-            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".pdf");
-            System.IO.File.WriteAllBytes(dosya, pdf.Build());
+            string dosya = PolicyPdf(no, "Allianz Sigorta A.S.", "KASKO SIGORTA POLICESI", "PoliceNo: " + no, "ZeyilNo: 0", "YenilemeNo: 0");
             // an Allianz policy as the transfer pool commits it, with no document yet
             SavePolicyAndChangeItsRecord(no, "34567890131", police =>
             {
