@@ -798,6 +798,22 @@ namespace Syrotec.Tests
             return screen;
         }
 
+        /// <summary>Lists the staged record in the transfer pool and opens it through right-click > poliçe bilgisi, which shows
+        /// the policy form modally; returns the pool's tab once the form shows the record.</summary>
+        private static Police.uPoliceHavuzu OpenFromTransferPool(string no)
+        {
+            Police.uPoliceHavuzu screen = null;
+            Ui.Run(() =>
+            {
+                screen = TransferPoolListing(no);
+                var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
+                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
+                Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
+            });
+            Assert.True(Ui.Poll(() => Open<Police.frmPolice>() != null && Ui.Field<RadTextBox>(Open<Police.frmPolice>(), "txtPoliceNo").Text == no));
+            return screen;
+        }
+
         [Fact]
         public void TransferPoolCommitsAStagedPolicy()
         {
@@ -874,16 +890,8 @@ namespace Syrotec.Tests
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             string no = "P16M-" + DateTime.Now.Ticks % 100000000;
             StageKaskoPolicy(no, p => { p.BrutPrim = 1200m; p.NetPrim = 1000m; p.SigortaliEPosta = "zeynep@ornek.example"; p.SigortaEttirenEPosta = "murat@ornek.example"; });
-            Police.uPoliceHavuzu screen = null;
-            Ui.Run(() =>
-            {
-                screen = TransferPoolListing(no);
-                var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
-                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
-                Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
-            });
+            var screen = OpenFromTransferPool(no);
             string eposta = null;
-            Assert.True(Ui.Poll(() => Open<Police.frmPolice>() != null && Ui.Field<RadTextBox>(Open<Police.frmPolice>(), "txtPoliceNo").Text == no));
             Ui.Run(() =>
             {
                 var form = Open<Police.frmPolice>();
@@ -902,16 +910,8 @@ namespace Syrotec.Tests
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             string no = "P16K-" + DateTime.Now.Ticks % 100000000;
             StageKaskoPolicy(no, p => { p.BrutPrim = 1200m; p.NetPrim = 1000m; p.Komisyon = 200m; p.DKomisyon = 100m; p.DovizTipi = "USD"; p.Kur = 1.5f; });
-            Police.uPoliceHavuzu screen = null;
-            Ui.Run(() =>
-            {
-                screen = TransferPoolListing(no);
-                var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
-                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
-                Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
-            });
+            var screen = OpenFromTransferPool(no);
             decimal tl = 0, usd = 0;
-            Assert.True(Ui.Poll(() => Open<Police.frmPolice>() != null && Ui.Field<RadTextBox>(Open<Police.frmPolice>(), "txtPoliceNo").Text == no));
             Ui.Run(() =>
             {
                 var form = Open<Police.frmPolice>();
@@ -933,16 +933,8 @@ namespace Syrotec.Tests
             Assert.NotNull(Session.Main); // logs in outside the UI thread's work
             string no = "P16S-" + DateTime.Now.Ticks % 100000000;
             StageKaskoPolicy(no, p => { p.AcenteNo = tanimlama.sirketler[0].AcenteKodu; p.Plaka = "34ZK123"; p.BrutPrim = 1200m; p.NetPrim = 1000m; p.Komisyon = 200m; p.DKomisyon = 100m; p.DovizTipi = "USD"; p.Kur = 1.5f; });
-            Police.uPoliceHavuzu screen = null;
-            Ui.Run(() =>
-            {
-                screen = TransferPoolListing(no);
-                var grid = Ui.Field<RadGridView>(screen, "radGridViewHavuz");
-                grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["PoliceNo"].Value == no);
-                Ui.Post(() => Ui.Call(screen, "mPolice_Click"));
-            });
+            var screen = OpenFromTransferPool(no);
             List<string> shown = null;
-            Assert.True(Ui.Poll(() => Open<Police.frmPolice>() != null && Ui.Field<RadTextBox>(Open<Police.frmPolice>(), "txtPoliceNo").Text == no));
             Ui.Run(() =>
             {
                 var form = Open<Police.frmPolice>();
